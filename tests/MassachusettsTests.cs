@@ -432,5 +432,80 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(4000, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select schD_ma_long_trm_cap_gn from ma_schd_D").Rows[0][0].ToString()));
         }
+
+        /// <summary>Schedule B's long-term gain deduction is half the long-term gain less half the short-term losses: gain 2,000 and losses 1,000 give 500.</summary>
+        [Fact]
+        public void ScheduleBsLongTermDeductionIsLoweredByTheShortTermLosses()
+        {
+            string strReturn = NewReturn("014567893");
+            XMLFormConnect.XMLQuery("insert into capital_gain where term_ind='S' & cap_gain_loss='3000'");
+            XMLFormConnect.XMLQuery("insert into capital_gain where term_ind='S' & cap_gain_loss='-1000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRATaxes2", strReturn);
+            frmMain.Show();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtSchdLongTermGain").JALVOTIXText = "2000";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdOLTSaveandContinue")).PerformClick();
+            frmMain.Dispose();
+            Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", strReturn).Dispose();
+            Assert.Equal(500, BraneNo.FormatAmount(XMLFormConnect.XMLQuery("select schB_lg_trm_gain_ded from ma_schd_B").Rows[0][0].ToString()));
+        }
+
+        /// <summary>Other credits: a historic rehabilitation certificate number without its optional letter ("HRC123") is taken and saved.</summary>
+        [Fact]
+        public void HistoricRehabCertificateWithoutTheOptionalLetterIsSaved()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRAOtherCredits", NewReturn("014567893"));
+            frmMain.Show();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtSchzHistoricRehab").JALVOTIXText = "500";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtSchzHistRehabCredNo").JALVOTIXText = "HRC123";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("HRC123", XMLFormConnect.XMLQuery("select schZ_hist_rehab_cred_no from ma_schd_XYZ").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        /// <summary>General information: a changed foreign address saved while "name/address changed" stays No keeps its foreign flag, so it reloads as foreign.</summary>
+        [Fact]
+        public void AForeignAddressSavedWithNameAddressUnchangedKeepsItsForeignFlag()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRAGeneralInfo", NewReturn("014567894"));
+            frmMain.Show();
+            Find<CheckBox>(frmMain, "chkMaAddressChangeInd").Checked = true;
+            Find<CheckBox>(frmMain, "chkMaForeignAddressInd").Checked = true;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaForeignAddress").JALVOTIXText = "1 RUE DE RIVOLI";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaForeignCity").JALVOTIXText = "PARIS";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaForeignState").JALVOTIXText = "IDF";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaForeignzip").JALVOTIXText = "75001";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboMaForeignCountry").SelectedIndex = 1;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("1|1 RUE DE RIVOLI", string.Join("|", XMLFormConnect.XMLQuery("select ma_foreign_address_ind,ma_address from maform1").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+
+        /// <summary>A state typed into the other-state credit's combo before it matches an item is repeated in the income prompts.</summary>
+        [Fact]
+        public void OtherStateCreditRepeatsAStateTypedBeforeItMatchesTheList()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRACrdits1", NewReturn("014567893"));
+            frmMain.Show();
+            Find<Button>(frmMain, "cmdOthStTaxCreditAdd").PerformClick();
+            Settle();
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboState = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboMaostState");
+            cboState.Text = "N";
+            typeof(ComboBox).GetMethod("OnTextUpdate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cboState, new object[] { EventArgs.Empty });
+            Assert.Equal("Enter the total regular income taxed by the state of N", Find<Label>(frmMain, "lblMaostRegInc").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>The payments page puts each withholding prompt beside its own box (the 1099-B amount is not typed into the other withholding box).</summary>
+        [Fact]
+        public void PaymentsShowsEachWithholdingPromptBesideItsOwnBox()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRAPayments", NewReturn("014567894"));
+            frmMain.Show();
+            foreach (string strName in new[] { "Ma1099BWithholding", "MaValtavoWthHld" })
+                Assert.InRange(Find<Control>(frmMain, "txt" + strName).Top - Find<Label>(frmMain, "lbl" + strName).Top, -5, 5);
+            frmMain.Dispose();
+        }
     }
 }

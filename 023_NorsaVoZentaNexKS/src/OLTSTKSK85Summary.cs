@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.KS
             {
                 talsaNorNew objfrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objfrm.ShowDialog();
+                objfrm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     // The ID is concatenated unquoted here but quoted in ActionOnDeleteRecord;
@@ -196,6 +197,7 @@ namespace NorsaVo.ZentaNex.KS
                     new talsaNorNew("JALVOTIX Confirmation",
                         "Are you sure you want to delete this record?", 2);
                 objfrm.ShowDialog();
+                objfrm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection scIDtoDel = new StringCollection();
@@ -242,9 +244,10 @@ namespace NorsaVo.ZentaNex.KS
                     string strQry = "delete from ks_k85 where ks_k85ID='" + strcolRecIDtoDel[i] + "'";                    
                     XMLConnect.XMLQuery(strQry);
                 }
-                // The list is reloaded only when something was deleted; unlike the Delete button,
-                // this path does not reposition the refund meter.
+                // The list is reloaded and the refund meter repositioned only when something was
+                // deleted, as with the Delete button.
                 ReloadK85CrdtSummary();
+                CalculateRefundMeter();
             }
         }
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)

@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception exc)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
             }
         }
@@ -314,6 +315,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow optHelp = new frmHelpShow(gstrStateAbbr , getAllFAQInfo(), "1001015"); // Default FAQ Id
             optHelp.ShowDialog();
+            optHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -329,9 +331,9 @@ namespace NorsaVo.ZentaNex.KY
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -688,6 +690,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew optWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     optWarning.ShowDialog();
+                    optWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         this.blnErrFlag = false;
                 }

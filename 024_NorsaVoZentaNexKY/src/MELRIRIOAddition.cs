@@ -208,6 +208,7 @@ namespace NorsaVo.ZentaNex.KY
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, System.EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             // The next screen is added before this one is disposed, so the parent is never left
             // empty. If blnErrFlag is set, the user stays on this screen.
@@ -251,6 +252,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception ex)
             {
+                blnErrFlag = true;
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
             }
 
@@ -312,6 +314,7 @@ namespace NorsaVo.ZentaNex.KY
                     NorsaVo.TalviRel.frmHelpShow fhs = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001012");
                     fhs = new NorsaVo.TalviRel.frmHelpShow("KY", lDt_Temp);
                     fhs.ShowDialog();
+                    fhs.Dispose();
                 }
             }
         }
@@ -336,6 +339,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow fhs = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001012");
             fhs.ShowDialog();
+            fhs.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
@@ -397,6 +401,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     NorsaVo.TalviRel.talsaNorNew objWarning = new talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -119,6 +119,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
+                objWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Single quotes are doubled because the ID is placed inside a quoted literal
@@ -296,6 +297,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
+                objWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDs = new StringCollection();
@@ -362,7 +364,7 @@ namespace NorsaVo.ZentaNex.KY
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control supplies its own Tag. An unnamed one falls back to its
                 // parent's Tag.
@@ -391,6 +393,7 @@ namespace NorsaVo.ZentaNex.KY
                     frmHelpShow objHelp = new frmHelpShow("KY", getAllFAQInfo(), "1001008");
                     objHelp = new frmHelpShow("KY", dtHelpFiles);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -399,6 +402,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow objHelp = new frmHelpShow("KY", getAllFAQInfo(), "1001008");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

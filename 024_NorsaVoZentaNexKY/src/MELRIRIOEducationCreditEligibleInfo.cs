@@ -278,8 +278,10 @@ namespace NorsaVo.ZentaNex.KY
                         fileDT.Rows.Add(new object[] { helpStr });
 
                     NorsaVo.TalviRel.frmHelpShow _frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001008");
+                    _frmHelpShow.Dispose();
                     _frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KY", fileDT);
                     _frmHelpShow.ShowDialog();
+                    _frmHelpShow.Dispose();
                 }
             }
         }
@@ -316,6 +318,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow _frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001008");
             _frmHelpShow.ShowDialog();
+            _frmHelpShow.Dispose();
         }
         #endregion
         #region "getAllFAQInfo"
@@ -365,11 +368,12 @@ namespace NorsaVo.ZentaNex.KY
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked  || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared only while SaveData runs and is then set back to true,
+                // The link flag is cleared only while SaveData runs and is then restored,
                 // so later checks in this method still see the link click.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 SaveData();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -385,6 +389,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew _talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _talsaNorNew.ShowDialog();
+                    _talsaNorNew.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

@@ -237,6 +237,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow frmShow = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYFMSIZEWKLN1c");
             frmShow.ShowDialog();
+            frmShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -292,6 +293,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew fwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fwarn.ShowDialog();
+                    fwarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true) blnErrFlag = false;
                 }
                 else

@@ -176,6 +176,7 @@ namespace NorsaVo.ZentaNex.KY {
                         dtbAppIDInfo.Rows.Add(aId);
                     frmHelpShow frmHelpShow = new frmHelpShow("KY", dtbAppIDInfo);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
 
             }
@@ -203,6 +204,7 @@ namespace NorsaVo.ZentaNex.KY {
         {
             frmHelpShow frmHelpShow = new frmHelpShow("KY", getAllFAQInfo(), "1001001");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
@@ -246,11 +248,12 @@ namespace NorsaVo.ZentaNex.KY {
             //validation on lost focus
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
-                // The nav-link flag is cleared around the save and set to true again afterwards,
-                // so later checks in this method see it set even if it was false on entry.
+                // The nav-link flag is cleared around the save and restored afterwards to its
+                // value on entry.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             //End            
 
@@ -271,6 +274,7 @@ namespace NorsaVo.ZentaNex.KY {
                 {
                     talsaNorNew frmErrCEWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmErrCEWarning.ShowDialog();
+                    frmErrCEWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.KY {
         }
         /// <summary>
         /// Validates every field and saves only when validation passes. Exceptions are logged, not
-        /// rethrown, so a failed save leaves blnErrFlag as validation set it.
+        /// rethrown, and they set blnErrFlag so that navigation stops on this screen.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.KY {
             catch (Exception e)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                this.blnErrFlag = true;
                 return;
             }
         }
@@ -736,6 +737,7 @@ namespace NorsaVo.ZentaNex.KY {
 
             frmHelpShow frmObj = new frmHelpShow("KY", getAllFAQInfo(), "1001002");
             frmObj.ShowDialog();
+            frmObj.Dispose();
         }
         /*******************
 	* Name: getAllFAQInfo
@@ -772,9 +774,10 @@ namespace NorsaVo.ZentaNex.KY {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange) { OLTSTFunctions.STKYVerfiyDet(); }
 
@@ -788,6 +791,7 @@ namespace NorsaVo.ZentaNex.KY {
                 {
                     talsaNorNew talsaNorObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorObj.ShowDialog();
+                    talsaNorObj.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }

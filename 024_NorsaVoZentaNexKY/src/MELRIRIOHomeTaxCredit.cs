@@ -279,6 +279,7 @@ namespace NorsaVo.ZentaNex.KY
                         dtbFAQ.Rows.Add(strFAQ);
                     frmHelpShow hp = new frmHelpShow("KY", dtbFAQ);
                     hp.ShowDialog();
+                    hp.Dispose();
                 }
             }
         }
@@ -303,6 +304,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow hp = new frmHelpShow("KY", getAllFAQInfo(), "1001013");
             hp.ShowDialog();
+            hp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -331,10 +333,12 @@ namespace NorsaVo.ZentaNex.KY
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
+                ValidateInputs("ALL");
                 if (!blnErrFlag)
                     SaveData();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -348,6 +352,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew objWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarn.ShowDialog();
+                    objWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

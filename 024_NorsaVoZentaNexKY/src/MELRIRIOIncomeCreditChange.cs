@@ -270,11 +270,11 @@ namespace NorsaVo.ZentaNex.KY
             string strHelpScrIds = "";
             // A Tag may hold several help IDs joined by '#'. Each one becomes a row in the help
             // table.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpScrIds = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpScrIds = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpScrIds != "")
@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.KY
                     frmHelpShow FaqHdrFrmShow = new frmHelpShow("KY", getAllFAQInfo(), "1001001");
                     FaqHdrFrmShow = new frmHelpShow("KY", dt);
                     FaqHdrFrmShow.ShowDialog();
+                    FaqHdrFrmShow.Dispose();
                 }
             }
         }
@@ -317,6 +318,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow FaqHdrFrmShow = new frmHelpShow("KY", getAllFAQInfo(), "1001001");
             FaqHdrFrmShow.ShowDialog();
+            FaqHdrFrmShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -361,11 +363,12 @@ namespace NorsaVo.ZentaNex.KY
 
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag != true)
                     SaveData();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // State verification runs only when the tab-change flag is set.
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -383,6 +386,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew WarnMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     WarnMsg.ShowDialog();
+                    WarnMsg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

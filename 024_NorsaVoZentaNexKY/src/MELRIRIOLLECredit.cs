@@ -369,11 +369,11 @@ namespace NorsaVo.ZentaNex.KY
 
             string strHelpVal = "";
             // Help text comes from the active control's Tag, or its parent's Tag when the control
-            // has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strHelpVal = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpVal = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
 
 
@@ -403,6 +403,7 @@ namespace NorsaVo.ZentaNex.KY
                 // The dialog shown uses only the control-specific help table.
                 frm = new frmHelpShow("KY", dt);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             #endregion
         }
@@ -413,6 +414,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow frm = new frmHelpShow("KY", getAllFAQInfo(), strhelpinfo);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -459,8 +461,9 @@ namespace NorsaVo.ZentaNex.KY
             #region write code for not saving the page if user returns when Error.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {

@@ -106,8 +106,8 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (Exception expException)
                 {
-                    // Save failures are recorded, not rethrown. SaveData also catches its own
-                    // errors, so Save & Continue still navigates after a failed update.
+                    // Save failures are recorded, not rethrown. SaveData catches its own errors
+                    // and sets the error flag, so Save & Continue stays on a failed update.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, expException.Message.ToString());
                 }
             }
@@ -115,6 +115,7 @@ namespace NorsaVo.ZentaNex.KY
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
             if (!blnErrFlag)
             {
@@ -156,6 +157,7 @@ namespace NorsaVo.ZentaNex.KY
             }
             catch (Exception expException)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, expException.Message.ToString());
             }
         }
@@ -196,6 +198,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objFrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objFrmWarning.ShowDialog();
+                objFrmWarning.Dispose();
                 // The confirmation result comes back through a shared global flag, not from the
                 // dialog's return value.
                 if (BraneNo.gblnWarningConfirmInd)
@@ -309,6 +312,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objFrmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objFrmWarning.ShowDialog();
+                objFrmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colRecIDtoDel = new StringCollection();
@@ -386,9 +390,8 @@ namespace NorsaVo.ZentaNex.KY
             // row "2251080".
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag. Only an unnamed one falls back to its
-                // parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag uses its own Tag; otherwise its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -406,6 +409,7 @@ namespace NorsaVo.ZentaNex.KY
                         dttable.Rows.Add(new object[] { strFileNames });
                     frmHelpShow objfrmHelpShow = new frmHelpShow("KY", dttable);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -415,6 +419,7 @@ namespace NorsaVo.ZentaNex.KY
             // The third argument is the same ID as the last row of the FAQ list.
             frmHelpShow objfrmHelpShow = new frmHelpShow("KY", getAllFAQInfo(), "1234567");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         /// <summary>

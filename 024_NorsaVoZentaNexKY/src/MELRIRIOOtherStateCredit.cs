@@ -145,6 +145,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The ID sent here is the item text, which ReloadOutStateCrd always leaves
@@ -301,6 +302,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -408,6 +410,7 @@ namespace NorsaVo.ZentaNex.KY
                     // help files from the tag is displayed.
                     objHelpForm = new frmHelpShow("KY", dtHelpFileNames);
                     objHelpForm.ShowDialog();
+                    objHelpForm.Dispose();
                 }
 
             }
@@ -417,6 +420,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow objHelpForm = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740SECALN5");
             objHelpForm.ShowDialog();
+            objHelpForm.Dispose();
 
         }
 
@@ -487,14 +491,15 @@ namespace NorsaVo.ZentaNex.KY
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (blnErrFlag == false) // no errors exist then continue with the flow which was there on tab click
                 {
                     SaveData();
                 }
-                // gblnIsNaviLinkClicked is cleared around SaveData and set again afterwards, so
+                // gblnIsNaviLinkClicked is cleared around SaveData and restored afterwards, so
                 // the warning check below still sees the link click.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             //check condition for script calculation verification
@@ -515,6 +520,7 @@ namespace NorsaVo.ZentaNex.KY
                     NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

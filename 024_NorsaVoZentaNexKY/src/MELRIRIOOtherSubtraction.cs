@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     int intRecID;
@@ -235,6 +236,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Please select any one record to delete?", 1);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
             }
         }
 
@@ -288,7 +290,7 @@ namespace NorsaVo.ZentaNex.KY
                 if (dtKYOtherSubtract.Rows.Count > 8) // to adjust the width while scroll bar appear
                 {
                     int i = lvwKYOtherAdd.Columns.Count - 1;
-                    lvwKYOtherAdd.Columns[i].Width = lvwKYOtherAdd.Columns[i].Width - 18;
+                    lvwKYOtherAdd.Columns[i].Width = 100 - 18;
                 }
                 // Caps the screen at 14 rows. With 13 rows Add stays enabled; with 14 it is
                 // disabled. The context-menu Add follows the same state.
@@ -337,6 +339,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecCollection = new StringCollection();
@@ -432,6 +435,7 @@ namespace NorsaVo.ZentaNex.KY
                     // The help window is opened with the file list built from the tag.
                     frmHelp = new frmHelpShow("KY", dtblFileName);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -442,6 +446,7 @@ namespace NorsaVo.ZentaNex.KY
             // getAllFAQInfo.
             frmHelpShow frmHelp = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYSCHMLN19");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -488,11 +493,12 @@ namespace NorsaVo.ZentaNex.KY
             // To perform save and calc while tab change
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared while saving and set again afterwards, so the
-                // checks that follow still see that a navigation link caused this dispose.
+                // The navigation flag is cleared while saving and restored afterwards, so the
+                // checks that follow still see whether a navigation link caused this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -512,6 +518,7 @@ namespace NorsaVo.ZentaNex.KY
                     talsaNorNew frmWarn = new talsaNorNew("Warning",
                         BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -264,6 +264,7 @@ namespace NorsaVo.ZentaNex.KY
 					// Only this second form, built from the per-field file list, is shown.
 					objhelpfrm = new frmHelpShow("KY", dtFileName);
 					objhelpfrm.ShowDialog();
+					objhelpfrm.Dispose();
                 }
             }
         }
@@ -293,6 +294,7 @@ namespace NorsaVo.ZentaNex.KY
         { 
             frmHelpShow HelpForm = new frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740LN30b");
             HelpForm.ShowDialog();
+            HelpForm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -333,9 +335,10 @@ namespace NorsaVo.ZentaNex.KY
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange ||  BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -354,6 +357,7 @@ namespace NorsaVo.ZentaNex.KY
              {
               talsaNorNew objWarningForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
               objWarningForm.ShowDialog();
+              objWarningForm.Dispose();
               if (BraneNo.gblnCanBypassWarn)
                    blnErrFlag = false;
                 }

@@ -118,11 +118,13 @@ namespace NorsaVo.ZentaNex.KY
             {
                 NorsaVo.TalviRel.frmHelpShow customMessageBox1 = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740LN36");
                 customMessageBox1.ShowDialog();
+                customMessageBox1.Dispose();
             }
             else
             {
                 NorsaVo.TalviRel.frmHelpShow customMessageBox1 = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "FAQKYFRM740NPLN36");
                 customMessageBox1.ShowDialog();
+                customMessageBox1.Dispose();
             }
         }
          /// <summary>
@@ -242,9 +244,9 @@ namespace NorsaVo.ZentaNex.KY
             String HelpURLLink = "";
             if (this.ActiveControl.Tag != null||this.ActiveControl.Parent.Tag!=null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpURLLink = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     HelpURLLink = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (HelpURLLink != "")
                 {
@@ -266,6 +268,7 @@ namespace NorsaVo.ZentaNex.KY
                     NorsaVo.TalviRel.frmHelpShow customMessageBox = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), strhelpinfo);
                     customMessageBox = new NorsaVo.TalviRel.frmHelpShow("KY", dtHelp);
                     customMessageBox.ShowDialog();
+                    customMessageBox.Dispose();
                 }
             }
 

@@ -452,6 +452,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew fchk = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 fchk.ShowDialog();
+                fchk.Dispose();
                 long recordId;
                 // The ID is concatenated into the query unquoted, so it must parse as a long
                 // first. A non-numeric ID, or a cancelled confirmation, deletes nothing.
@@ -520,7 +521,7 @@ namespace NorsaVo.ZentaNex.KY
                 if (dt.Rows.Count > 8)
                 {
                     var columnIndex = (lvwKyPropTaxSchA.Columns.Count) - 1;
-                    lvwKyPropTaxSchA.Columns[columnIndex].Width = lvwKyPropTaxSchA.Columns[columnIndex].Width - 18;
+                    lvwKyPropTaxSchA.Columns[columnIndex].Width = 208 - 18;
                 }
             }
             catch (Exception ex)
@@ -559,6 +560,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew fchk = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 fchk.ShowDialog();
+                fchk.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -653,6 +655,7 @@ namespace NorsaVo.ZentaNex.KY
                     }
                     frmHelpShow frmhelp = new frmHelpShow("KY", dtFiles);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -662,6 +665,7 @@ namespace NorsaVo.ZentaNex.KY
             // The third argument is the same ID as the last row of the topic table.
             frmHelpShow frmhelp = new frmHelpShow("KY", getAllFAQInfo(), "1234567");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

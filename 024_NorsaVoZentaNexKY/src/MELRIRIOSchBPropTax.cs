@@ -475,6 +475,7 @@ namespace NorsaVo.ZentaNex.KY
 			{
 				NorsaVo.TalviRel.talsaNorNew fr = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				fr.ShowDialog();
+				fr.Dispose();
 
 				// The warning dialog reports the user's answer through this shared flag rather
 				// than through a return value.
@@ -546,7 +547,7 @@ namespace NorsaVo.ZentaNex.KY
                 if (dtblData.Rows.Count > 8)
                 {
                     int intSubTract = this.lvwKyPropTaxSchB.Columns.Count - 1;
-                    this.lvwKyPropTaxSchB.Columns[intSubTract].Width = this.lvwKyPropTaxSchB.Columns[intSubTract].Width - 18;
+                    this.lvwKyPropTaxSchB.Columns[intSubTract].Width = 208 - 18;
                 }
             }
 			catch (Exception error_variable)
@@ -588,6 +589,7 @@ namespace NorsaVo.ZentaNex.KY
 			{
 				NorsaVo.TalviRel.talsaNorNew fr = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				fr.ShowDialog();
+				fr.Dispose();
 				if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
 				{
 					// With only one record there is no pick dialog, so every listed ID, which is
@@ -691,6 +693,7 @@ namespace NorsaVo.ZentaNex.KY
 
 					NorsaVo.TalviRel.frmHelpShow objHelpForm = new NorsaVo.TalviRel.frmHelpShow("KY", dtFAQHelp);
 					objHelpForm.ShowDialog();
+					objHelpForm.Dispose();
 				}
 			}
 		}
@@ -703,6 +706,7 @@ namespace NorsaVo.ZentaNex.KY
             //Added to Call the help form screen
             NorsaVo.TalviRel.frmHelpShow objHelpForm = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1234567");
             objHelpForm.ShowDialog();
+            objHelpForm.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

@@ -168,6 +168,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
+                objWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Doubling single quotes keeps an apostrophe in the ID inside the SQL string
@@ -214,7 +215,7 @@ namespace NorsaVo.ZentaNex.KY
                 if (prevSchFLDInfo.Rows.Count > 8)
                 {
                     int loc = lvwKySchFD.Columns.Count - 1;
-                    lvwKySchFD.Columns[loc].Width = lvwKySchFD.Columns[loc].Width - 18;
+                    lvwKySchFD.Columns[loc].Width = 235 - 18;
                 }
             }
             catch (Exception ex)
@@ -255,6 +256,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 talsaNorNew objWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
+                objWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -350,6 +352,7 @@ namespace NorsaVo.ZentaNex.KY
                     // what the user sees.
                     _jalriFenHelp = new frmHelpShow(USState.KY.ToString(), dtFAQInfo);
                     _jalriFenHelp.ShowDialog();
+                    _jalriFenHelp.Dispose();
                 }
             }
         }
@@ -357,6 +360,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow _jalriFenHelp = new frmHelpShow(USState.KY.ToString(), getAllFAQInfo(), "1001005");
             _jalriFenHelp.ShowDialog();
+            _jalriFenHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

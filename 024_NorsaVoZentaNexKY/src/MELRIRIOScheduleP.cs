@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow hlp = new frmHelpShow("KY", dtFAQ);
                     hlp.ShowDialog();
+                    hlp.Dispose();
                 }
             }
         }
@@ -282,6 +283,7 @@ namespace NorsaVo.ZentaNex.KY
             // is also in the list.
             frmHelpShow hlp = new frmHelpShow("KY", getAllFAQInfo(), "1751066");
             hlp.ShowDialog();
+            hlp.Dispose();
         }
 
         DataTable getAllFAQInfo()
@@ -329,12 +331,13 @@ namespace NorsaVo.ZentaNex.KY
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Saves on tab change, navigation link or return close. The navigation flag is cleared
-            // around SaveData and then set to true, so the checks below see it as set.
+            // around SaveData and then restored, so the checks below see whether a link was clicked.
             if ((Boolean.Parse(BraneNo.gblnVerifySTCalOnTabChange.ToString()) == true) || (Boolean.Parse(BraneNo.gblnIsNaviLinkClicked.ToString()) == true) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 SaveData();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (Boolean.Parse(BraneNo.gblnVerifySTCalOnTabChange.ToString()) == true)
             {
@@ -348,6 +351,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew obj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     obj.ShowDialog();
+                    obj.Dispose();
                     // The warning can let the user bypass it. Only then is the error flag dropped
                     // and disposal allowed.
                     if (Boolean.Parse(BraneNo.gblnCanBypassWarn.ToString()) == true)

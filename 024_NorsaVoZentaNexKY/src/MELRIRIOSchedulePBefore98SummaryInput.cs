@@ -284,6 +284,7 @@ namespace NorsaVo.ZentaNex.KY
             catch (Exception ex)
             {
                 NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                blnErrFlag = true;
             }            
 		}
 
@@ -311,6 +312,7 @@ namespace NorsaVo.ZentaNex.KY
                         dtblFAQFileNames.Rows.Add(new object[] { strfaqid });
                     frmHelpShow frm = new frmHelpShow("KY", dtblFAQFileNames);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -334,6 +336,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow frm = new frmHelpShow("KY", getAllFAQInfo(), "1751066");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -410,6 +413,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew saveFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     saveFrm.ShowDialog();
+                    saveFrm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

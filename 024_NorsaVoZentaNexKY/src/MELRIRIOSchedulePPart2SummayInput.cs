@@ -194,6 +194,9 @@ namespace NorsaVo.ZentaNex.KY {
             {
                 if (strCheckName == "ALL" || strCheckName == "txtOwenershipPer")
                 {
+                    txtExePer.txtData.BackColor = System.Drawing.Color.White;
+                    errproSTKY.SetError(txtExePer, "");
+                    txtExePer.JALVOTIXErrorFlag = 0;
                     if (BraneNo.FormatAmount(txtExePer.JALVOTIXText) > 100)
                     {
                         errproSTKY.SetError(txtExePer, "Percentage should not greater than 100");
@@ -280,6 +283,7 @@ namespace NorsaVo.ZentaNex.KY {
                  this.CalculateRefundMeter();
 			}
 			catch (Exception ex) {
+				blnErrFlag = true;
 				BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
 			}
 		}
@@ -315,6 +319,7 @@ namespace NorsaVo.ZentaNex.KY {
 					frmHelpShow odlgJALVOTIXHelp1 = new frmHelpShow("KY", getAllFAQInfo(), "1001013");
 					odlgJALVOTIXHelp1 = new frmHelpShow("KY", dt);
 					odlgJALVOTIXHelp1.ShowDialog();
+					odlgJALVOTIXHelp1.Dispose();
 				}
 			}
 		}
@@ -339,6 +344,7 @@ namespace NorsaVo.ZentaNex.KY {
 		private void cmdHelp_Click(object sender, EventArgs e) {
                     frmHelpShow odlgJALVOTIXHelp1 = new frmHelpShow("KY", getAllFAQInfo(), "1001013");
                     odlgJALVOTIXHelp1.ShowDialog();
+                    odlgJALVOTIXHelp1.Dispose();
         }
 
 		private DataTable getAllFAQInfo() {
@@ -395,6 +401,7 @@ namespace NorsaVo.ZentaNex.KY {
                 {
                     talsaNorNew jalvotixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarning.ShowDialog();
+                    jalvotixWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;

@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 TalviRel.talsaNorNew frmWarn = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
                 //for deleting values from database.
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -308,6 +309,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 TalviRel.talsaNorNew frmWarn = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection colSSN = new StringCollection();
@@ -371,11 +373,11 @@ namespace NorsaVo.ZentaNex.KY
         {
             string HelpFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     HelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (HelpFileName != "")
@@ -393,6 +395,7 @@ namespace NorsaVo.ZentaNex.KY
                     TalviRel.frmHelpShow _Conditions = new TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001013");
                     _Conditions = new TalviRel.frmHelpShow("KY", dt);
                     _Conditions.ShowDialog();
+                    _Conditions.Dispose();
                 }
             }
         }
@@ -400,6 +403,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             TalviRel.frmHelpShow _form = new TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001013");
             _form.ShowDialog();
+            _form.Dispose();
         }
         #endregion
         #region " Custom Functions "
@@ -448,9 +452,10 @@ namespace NorsaVo.ZentaNex.KY
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 SaveData();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -464,6 +469,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     TalviRel.talsaNorNew frmWarn = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     //If this condition for returning to Federal, then is added.
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.KY
             {
                 NorsaVo.TalviRel.talsaNorNew objWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objWarning.ShowDialog();
+                objWarning.Dispose();
                 int a_commentID;
                 // The id is parsed as an integer before it is put into the DELETE statement, so
                 // text that is not a number never reaches the query and nothing is deleted.
@@ -304,12 +305,12 @@ namespace NorsaVo.ZentaNex.KY
                     lvwOTPComments.Items.Add(new System.Windows.Forms.ListViewItem(SubItems));
                 }
                 // Past 8 rows the list shows a vertical scroll bar. The last column is narrowed by
-                // 18 each time this runs with more than 8 rows, so repeated reloads keep shrinking
-                // it, e.g. 327 becomes 309 and then 291.
+                // 18 from its designer width each time this runs with more than 8 rows, so repeated
+                // reloads leave it at 309.
                 if (a_record.Rows.Count > 8)
                 {
                     int intPos = lvwOTPComments.Columns.Count - 1;
-                    lvwOTPComments.Columns[intPos].Width = lvwOTPComments.Columns[intPos].Width - 18;
+                    lvwOTPComments.Columns[intPos].Width = 327 - 18;
                 }
             }
             catch (System.Exception exc)
@@ -353,6 +354,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("KY", a_record);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -380,6 +382,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("KY", getAllFAQInfo(), "1001227");
             help.ShowDialog();
+            help.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

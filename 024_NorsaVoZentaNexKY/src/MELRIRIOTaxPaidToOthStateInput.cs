@@ -309,6 +309,7 @@ namespace NorsaVo.ZentaNex.KY
                         blnErrFlag = true;
                         talsaNorNew myTestWarningNew = new talsaNorNew("Warning", "Already Record for this state exist", 1);
                         myTestWarningNew.ShowDialog();
+                        myTestWarningNew.Dispose();
                         return;
                     }
                 }
@@ -346,6 +347,7 @@ namespace NorsaVo.ZentaNex.KY
                 blnErrFlag = true;
                 talsaNorNew myTestWarningNew = new talsaNorNew("Warning", "Already Record for this state exist", 1);
                 myTestWarningNew.ShowDialog();
+                myTestWarningNew.Dispose();
 
             }
         }
@@ -360,7 +362,7 @@ namespace NorsaVo.ZentaNex.KY
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
@@ -417,6 +419,7 @@ namespace NorsaVo.ZentaNex.KY
         {
             frmHelpShow frm = new frmHelpShow("KY", getAllFAQInfo(),"FAQKYFRM740SECALN5");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
 

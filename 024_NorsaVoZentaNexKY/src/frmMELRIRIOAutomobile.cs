@@ -91,6 +91,7 @@ namespace NorsaVo.ZentaNex.KY
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
+            this.blnErrFlag = false;
             this.VerifyAndSaveCustomerInfo();
             if (this.blnErrFlag == false)
             {
@@ -131,6 +132,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (Exception exc)
                 {
+                    this.blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
                 }
             }
@@ -178,7 +180,7 @@ namespace NorsaVo.ZentaNex.KY
             string HelpKey = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpKey = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     HelpKey = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -202,6 +204,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow frmHelp = new frmHelpShow("KY", dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
 
             }

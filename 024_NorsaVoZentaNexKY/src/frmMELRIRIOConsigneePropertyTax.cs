@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -394,6 +395,7 @@ namespace NorsaVo.ZentaNex.KY
                         file.Rows.Add(strCaption);
                     frmHelpShow JALVOTIXHelpObj = new frmHelpShow("KY", file);
                     JALVOTIXHelpObj.ShowDialog();
+                    JALVOTIXHelpObj.Dispose();
                 }
             }
         }

@@ -115,8 +115,8 @@ namespace NorsaVo.ZentaNex.KY
 		#region "Save Button code"
 		void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
 		{
-			VerifyAndSaveCustomerInfo();
 			ValidateInputs("ALL");
+			VerifyAndSaveCustomerInfo();
 			if (!blnErrFlag)
 			{
 				blnIsSaveClicked = true;
@@ -166,6 +166,7 @@ namespace NorsaVo.ZentaNex.KY
 				}
                 catch (Exception err)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
                 }
 			}
@@ -186,7 +187,9 @@ namespace NorsaVo.ZentaNex.KY
 
 			cboLessYear.Items.Add("");
 			cboLessYr.Items.Add("");
+			cboLessMon.Items.Clear();
 			cboLessMon.Items.Add("");
+			cboLessDay.Items.Clear();
 			cboLessDay.Items.Add("");
 
             for (int i = BraneNo.TaxYear; i > 1900; i--)
@@ -196,11 +199,11 @@ namespace NorsaVo.ZentaNex.KY
 			}
 			for (int i = 1; i < 13; i++)
 			{
-				cboLessMon.Items.Add(i.ToString());
+				cboLessMon.Items.Add(i.ToString("00"));
 			}
 			for (int i = 1; i < 32; i++)
 			{
-				cboLessDay.Items.Add(i.ToString());
+				cboLessDay.Items.Add(i.ToString("00"));
 			}
 		}
 		#endregion
@@ -501,6 +504,7 @@ namespace NorsaVo.ZentaNex.KY
 					}
 					frmHelpShow objHelp = new frmHelpShow("KY",dtFile);
 					objHelp.ShowDialog();
+					objHelp.Dispose();
 				}
 			}
 		}

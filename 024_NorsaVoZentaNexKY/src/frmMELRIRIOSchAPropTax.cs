@@ -154,6 +154,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
             }
@@ -305,6 +306,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow openhelp = new frmHelpShow("KY", dtdFiles);
                     openhelp.ShowDialog();
+                    openhelp.Dispose();
 
                 }
             }

@@ -180,6 +180,7 @@ namespace NorsaVo.ZentaNex.KY
                 }
                 catch (Exception e)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
                 }
             }
@@ -343,6 +344,7 @@ namespace NorsaVo.ZentaNex.KY
 
                     frmHelpShow HelpTest = new frmHelpShow("KY", idtHelpPath);
                     HelpTest.ShowDialog();
+                    HelpTest.Dispose();
                 }
 
             }

@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.KY
             String strFileNames = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -372,6 +372,7 @@ namespace NorsaVo.ZentaNex.KY
                         dtTemp.Rows.Add(new object[] { strFileNames });
                     frmHelpShow jalriFenFederalHelpShow = new frmHelpShow("KY", dtTemp);
                     jalriFenFederalHelpShow.ShowDialog();
+                    jalriFenFederalHelpShow.Dispose();
                 }
             }
         }
@@ -428,6 +429,7 @@ namespace NorsaVo.ZentaNex.KY
                 {
                     talsaNorNew jalvotixWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarn.ShowDialog();
+                    jalvotixWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }

@@ -393,9 +393,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // The refund meter and the session history are updated even when the database
-                // update threw, because the exception is only logged.
+                // update threw, because they sit after the catch.
                 CalculateRefundMeter();
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
@@ -484,7 +485,7 @@ namespace NorsaVo.ZentaNex.MA
                             blnErrFlag = true;
                         }
                     }
-                    if (cboSchcbLandlordState.SelectedIndex != 1)
+                    if (cboSchcbLandlordState.SelectedIndex != -1)
                     {
                         if ((strCheckName == "ALL") || (strCheckName == "txtSchcbLandlordZip"))
                         {
@@ -539,19 +540,19 @@ namespace NorsaVo.ZentaNex.MA
 
         /// <summary>
         /// Opens help for the focused control. The help key comes from the control's Tag, or from
-        /// its parent's Tag when the control has no name. A Tag may list several keys separated by
+        /// its parent's Tag when the control has no name or no Tag. A Tag may list several keys separated by
         /// '#'.
         /// </summary>
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string fileName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     fileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -574,6 +575,8 @@ namespace NorsaVo.ZentaNex.MA
                     NorsaVo.TalviRel.frmHelpShow Helptestvali = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001013");
                     NorsaVo.TalviRel.frmHelpShow HelpMessageForm = new NorsaVo.TalviRel.frmHelpShow("MA", dt);
                     HelpMessageForm.ShowDialog();
+                    HelpMessageForm.Dispose();
+                    Helptestvali.Dispose();
 
                 }
             }
@@ -605,6 +608,7 @@ namespace NorsaVo.ZentaNex.MA
         {            
             NorsaVo.TalviRel.frmHelpShow openHelpForm = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(),"FAQMASCHCBLN6");
             openHelpForm.ShowDialog();
+            openHelpForm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -669,12 +673,13 @@ namespace NorsaVo.ZentaNex.MA
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked == true || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true)
             {
-                // Clear the navigation-link flag during the save and set it again afterwards. The
-                // save's own code reads shared flags, and the later checks in this method still
-                // need to see that a link was clicked.
+                // Clear the navigation-link flag during the save and restore its earlier value
+                // afterwards. The save's own code reads shared flags, and the later checks in this
+                // method still need to see whether a link was clicked.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)

@@ -149,6 +149,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -165,13 +166,13 @@ namespace NorsaVo.ZentaNex.MA
         {
             string getTagName = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     getTagName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     getTagName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -195,6 +196,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmRFSHA = new frmHelpShow("MA", getAllFAQInfo(), "1001013");
                     frmHelpShow jalriFenShowHelp = new frmHelpShow("MA", dtbTagNames);
                     jalriFenShowHelp.ShowDialog();
+                    jalriFenShowHelp.Dispose();
                 }
             }
         }
@@ -219,6 +221,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmRFSHA = new frmHelpShow("MA", getAllFAQInfo(), "1001013");
             frmRFSHA.ShowDialog();
+            frmRFSHA.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -252,9 +255,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -273,6 +277,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

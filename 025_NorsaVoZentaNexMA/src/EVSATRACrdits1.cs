@@ -197,9 +197,10 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew oltmessage = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     oltmessage.ShowDialog();
+                    oltmessage.Dispose();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
-                        XMLConnect.XMLQuery("delete from ma_oth_st_tax_cred where ma_oth_st_tax_credID='" + lvwOthStTaxPaidCreditSumm.SelectedItems[0].Text.Replace("'", "''") + "'");
+                        XMLConnect.XMLQuery("delete from ma_oth_st_tax_cred where ma_oth_st_tax_credID='" + lvwOthStTaxPaidCreditSumm.SelectedItems[0].SubItems[3].Text.Replace("'", "''") + "'");
                         // The meter is refreshed before the list is reloaded, so both reflect the
                         // removed record.
                         CalculateRefundMeter();
@@ -279,6 +280,7 @@ namespace NorsaVo.ZentaNex.MA
             catch (Exception Ex)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                blnErrFlag = true;
             }
 
             if (!blnErrFlag)
@@ -340,12 +342,13 @@ namespace NorsaVo.ZentaNex.MA
             {
                 talsaNorNew oltmessage = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 oltmessage.ShowDialog();
+                oltmessage.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolAllRecIDs = new StringCollection();
                     for (int lngCount = 0; lngCount < lvwOthStTaxPaidCreditSumm.Items.Count; lngCount++)
                     {
-                        strcolAllRecIDs.Add(lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[0].Text.ToString().Trim());
+                        strcolAllRecIDs.Add(lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[3].Text.ToString().Trim());
                     }
                     ActionOnDeleteRecord(strcolAllRecIDs);
                 }
@@ -360,7 +363,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 for (int lngCount = 0; lngCount < lvwOthStTaxPaidCreditSumm.Items.Count; lngCount++)
                 {
-                    dtbColDescrip.Rows.Add(lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[1].Text.Trim(), lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[2].Text.Trim(), lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[0].Text.Trim());
+                    dtbColDescrip.Rows.Add(lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[0].Text.Trim(), lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[2].Text.Trim(), lvwOthStTaxPaidCreditSumm.Items[lngCount].SubItems[3].Text.Trim());
                 }
                 frmMultiEntryDelete multiEntry = new frmMultiEntryDelete("MA", "Credit for Income Tax Paid to Another State Summary", false, dtbColDescrip);
                 multiEntry.ShowDialog();
@@ -402,13 +405,13 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strHelpFile = "";
             // The help topic comes from the active control's tag, or from its parent's tag when
-            // the active control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // the active control has no name or no tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFile != "")
@@ -433,6 +436,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     JALVOTIXHelp = new frmHelpShow("MA", dtHelp);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -441,6 +445,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow JALVOTIXHelp = new frmHelpShow("MA", this.getAllFAQInfo(), "1001029");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
 
         /// <summary>
@@ -492,10 +497,11 @@ namespace NorsaVo.ZentaNex.MA
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // The navigation-link flag is cleared only for the duration of the save and then
-                // set again. The warning block below still reads it.
+                // restored. The warning block below still reads it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true; //required for the further code
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -516,6 +522,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew oltmessage = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltmessage.ShowDialog();
+                    oltmessage.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

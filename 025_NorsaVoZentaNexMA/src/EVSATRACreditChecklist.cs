@@ -436,6 +436,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // The refund meter label is reached through three levels of parents, so this
                 // control must be hosted at that depth. Otherwise the indexer lookup fails with an
@@ -457,13 +458,13 @@ namespace NorsaVo.ZentaNex.MA
             string strFileName = "";
             // The tag is read from the active control and its parent. If the active control has no
             // parent, reading the parent's tag throws an exception.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim(); // label controls
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -490,6 +491,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001001");
                     frmHelpShow objHelp = new frmHelpShow("MA", dtbl);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -511,6 +513,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow objHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001001");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         /// <summary>
         /// These are the fixed FAQ entries for the MA credits help. The help button also opens at
@@ -539,12 +542,13 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The flag is cleared for the duration of the save and set back to true
-                // afterwards, so the check below still sees that a navigation link caused this
-                // dispose.
+                // The flag is cleared for the duration of the save and restored to its earlier
+                // value afterwards, so the check below still sees whether a navigation link caused
+                // this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -563,6 +567,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew fnc = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fnc.ShowDialog();
+                    fnc.Dispose();
                     // When the user chooses to bypass the warning, the error is cleared, so the
                     // control is disposed below instead of being kept.
                     if (BraneNo.gblnCanBypassWarn)

@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (System.Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -575,6 +576,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmFAQHelpIndiv = new frmHelpShow("MA", getAllFAQInfo(), "1001032");
                     frmHelpShow frm = new frmHelpShow("MA", FileNames);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -605,6 +607,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmFAQHelpIndiv = new frmHelpShow("MA", getAllFAQInfo(), "1001032");
             frmFAQHelpIndiv.ShowDialog();
+            frmFAQHelpIndiv.Dispose();
         }
         #endregion
 
@@ -951,6 +954,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             talsaNorNew frm = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this information?", 2);
             frm.ShowDialog();
+            frm.Dispose();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 XMLConnect.XMLQuery("update maform1 set " + "account_type=''" + ",routing_nbr=''" + ",ewmonth=''" + ",ewday=''" +
@@ -988,9 +992,10 @@ namespace NorsaVo.ZentaNex.MA
           BraneNo.gblnVerifySTCalBlockEvent = false;  
         if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
           {
+              bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
               BraneNo.gblnIsNaviLinkClicked = false;
               VerifyAndSaveCustomerInfo();
-              BraneNo.gblnIsNaviLinkClicked = true;
+              BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
           }
 
           if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -1009,6 +1014,7 @@ namespace NorsaVo.ZentaNex.MA
               {
                   talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                   warn.ShowDialog();
+                  warn.Dispose();
                   if (BraneNo.gblnCanBypassWarn)
                   {
                       blnErrFlag = false; //added to navigate to next screen eventhough error flag is set. 

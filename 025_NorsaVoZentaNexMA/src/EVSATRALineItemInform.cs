@@ -155,9 +155,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // Runs after the save attempt even if it threw, since the exception is only
-                // logged.
+                // Runs after the save attempt even if it threw, since it sits after the
+                // catch.
                 CalculateRefundMeter();
 
             }
@@ -174,15 +175,15 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strImgHelp = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a name uses its own Tag, even when empty; only an unnamed control
-                // falls back to its parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A control with a name uses its own Tag, even when empty; an unnamed or untagged
+                // control falls back to its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strImgHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strImgHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -212,6 +213,7 @@ namespace NorsaVo.ZentaNex.MA
                     // the name is shorter than 7 characters.
                     NorsaVo.TalviRel.frmHelpShow objFrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblHelpImgs);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
 
                 }
 
@@ -240,6 +242,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "6001142");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -276,11 +279,12 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // gblnIsNaviLinkClicked is cleared around the save and set back after, so the save
-                // runs with the flag off while the checks below still see it set.
+                // gblnIsNaviLinkClicked is cleared around the save and restored after, so the save
+                // runs with the flag off while the checks below still see its earlier value.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -299,6 +303,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmErrWarnDisp = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmErrWarnDisp.ShowDialog();
+                    frmErrWarnDisp.Dispose();
                     // If the warning dialog set gblnCanBypassWarn, the error is dropped so the
                     // control is disposed; otherwise blnErrFlag stays set and disposal is skipped
                     // below.

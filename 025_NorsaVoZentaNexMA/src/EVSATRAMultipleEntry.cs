@@ -202,6 +202,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -218,13 +219,13 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strHelpFile = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -247,9 +248,10 @@ namespace NorsaVo.ZentaNex.MA
                         {
                             FileNames.Rows.Add(new object[] { strHelpFile });
                         }
-                         new frmHelpShow("MA", getAllFAQInfo(), "1001014");
+                         new frmHelpShow("MA", getAllFAQInfo(), "1001014").Dispose();
                         frmHelpShow _frmHelpShow = new frmHelpShow("MA", FileNames);
                         _frmHelpShow.ShowDialog();
+                        _frmHelpShow.Dispose();
                     }
                 }
             }
@@ -276,6 +278,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow _frmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001014");
             _frmHelpShow.ShowDialog();
+            _frmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -313,9 +316,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -334,6 +338,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew _talsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _talsaNor.ShowDialog();
+                    _talsaNor.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                     {

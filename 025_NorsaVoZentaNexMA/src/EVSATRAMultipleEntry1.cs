@@ -199,6 +199,7 @@ private void VerifyAndSaveCustomerInfo()
         catch (Exception exc)
         {
             BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+            blnErrFlag = true;
         }
         CalculateRefundMeter();       
     }
@@ -215,14 +216,14 @@ private void ValidateInputs(string strCheckName)
 private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 {
     string strFileName="";
-    if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag!=null)
+    if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
     {
-        if (this.ActiveControl.Name != "")
+        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
         {
         strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
             
         }
-        else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+        else if(System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
         {
         strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             
@@ -248,6 +249,7 @@ private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
              new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001001");
             NorsaVo.TalviRel.frmHelpShow frm_help = new NorsaVo.TalviRel.frmHelpShow("MA", dt);
             frm_help.ShowDialog();
+            frm_help.Dispose();
         }
         
     }
@@ -270,6 +272,7 @@ private void cmdHelp_Click(object sender, System.EventArgs e)
 {
      NorsaVo.TalviRel.frmHelpShow frm_help = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1LN6");
      frm_help.ShowDialog();
+     frm_help.Dispose();
 }
 public DataTable getAllFAQInfo()
 {
@@ -300,9 +303,10 @@ protected override void Dispose(bool disposing)
     BraneNo.gblnVerifySTCalBlockEvent = false;
     if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
     {
+        bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
         BraneNo.gblnIsNaviLinkClicked = false;
         VerifyAndSaveCustomerInfo();
-        BraneNo.gblnIsNaviLinkClicked = true;
+        BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
     }
     if (BraneNo.gblnVerifySTCalOnTabChange)
     {
@@ -318,6 +322,7 @@ protected override void Dispose(bool disposing)
         {
             NorsaVo.TalviRel.talsaNorNew frmw = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
             frmw.ShowDialog();
+            frmw.Dispose();
             if (BraneNo.gblnCanBypassWarn)
             {
                 blnErrFlag = false;

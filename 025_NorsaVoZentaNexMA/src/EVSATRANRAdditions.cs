@@ -106,6 +106,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (System.Exception stEx)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, stEx.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
@@ -121,13 +122,13 @@ namespace NorsaVo.ZentaNex.MA
         {
             string[] fileNames;
             string tagValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagValue = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tagValue = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -152,6 +153,7 @@ namespace NorsaVo.ZentaNex.MA
                     //FAQ frm
                     frmHelpShow helpfrm = new frmHelpShow("MA", faqTable);
                     helpfrm.ShowDialog();
+                    helpfrm.Dispose();
                 }
                 
             }
@@ -174,6 +176,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frm = new frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1NRPYINFOLN14");
             frm.ShowDialog();
+            frm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -203,9 +206,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -221,6 +225,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
+                    frm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

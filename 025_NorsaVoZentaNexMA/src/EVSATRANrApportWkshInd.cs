@@ -241,9 +241,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // This still runs when the update threw, because the exception is only logged, so
-                // a failed save still moves on and is recorded in session history.
+                // This still runs when the update threw; the error flag set above keeps the caller
+                // on this screen.
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
@@ -285,14 +286,14 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strTag = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
-            // the focused control has no name. A Tag with several topics is split on '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // the focused control has no name or no Tag. A Tag with several topics is split on '#'.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -318,6 +319,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow fhel = new frmHelpShow("MA", dt);
                     fhel.ShowDialog();
+                    fhel.Dispose();
                 }
             }
         }
@@ -341,6 +343,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow f = new frmHelpShow("MA", getAllFAQInfo(), "1001009");
             f.ShowDialog();
+            f.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -372,11 +375,12 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and set again afterwards, so the
-                // check below still sees that a navigation link started this disposal.
+                // The navigation flag is cleared around the save and restored afterwards, so the
+                // check below still sees whether a navigation link started this disposal.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -396,6 +400,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew w1 = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     w1.ShowDialog();
+                    w1.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -106,6 +106,7 @@ XMLConnect.XMLQuery("update maform1 set " + "ma_nr_inc_for_py='" + Convert.ToStr
 catch (Exception ex)
 {
 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+blnErrFlag = true;
 }
 CalculateRefundMeter();
 // The session history entry is added only after validation passes, so Back can return to this
@@ -124,15 +125,15 @@ blnErrFlag = false;
 private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 {
 string strJALVOTIXActiveControlTag = "";
-// A control with a non-empty name supplies its own tag; only an unnamed control falls back to its
-// parent's tag.
-if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+// A control with a non-empty name and a tag supplies its own tag; any other control falls back
+// to its parent's tag.
+if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 {
-if (this.ActiveControl.Name != "")
+if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 {
 strJALVOTIXActiveControlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 }
-else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 {
 strJALVOTIXActiveControlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 }
@@ -154,11 +155,13 @@ else
 dtbHelp.Rows.Add(new object[] { strJALVOTIXActiveControlTag });
 }
 
-// This dialog is replaced on the next line before it is shown, so only the tag-based topics
+// This dialog is disposed and replaced before it is shown, so only the tag-based topics
 // appear.
 frmHelpShow frmHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001002");
+frmHelp.Dispose();
 frmHelp = new frmHelpShow("MA", dtbHelp);
 frmHelp.ShowDialog();
+frmHelp.Dispose();
 
 
 }
@@ -187,6 +190,7 @@ private void cmdHelp_Click(object sender, EventArgs e)
 frmHelpShow frmHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001002");
 
 frmHelp.ShowDialog();
+frmHelp.Dispose();
 }
 
 public DataTable getAllFAQInfo()

@@ -485,6 +485,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -507,14 +508,14 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strScreenName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strScreenName = Convert.ToString(this.ActiveControl.Tag).Trim().ToString();
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strScreenName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim().ToString();
                     }
@@ -538,9 +539,11 @@ namespace NorsaVo.ZentaNex.MA
                     }
 
                      frmHelpShow ohelpFAQs = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001021");
+                     ohelpFAQs.Dispose();
                    
                     frmHelpShow ohelp = new NorsaVo.TalviRel.frmHelpShow("MA", fileNames);
                     ohelp.ShowDialog();
+                    ohelp.Dispose();
                 }
             }
         }
@@ -563,6 +566,7 @@ namespace NorsaVo.ZentaNex.MA
         {
               frmHelpShow nasfrom = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "FAQMASCHYLN11");
              nasfrom.ShowDialog();
+             nasfrom.Dispose();
     
 
         }
@@ -609,11 +613,12 @@ namespace NorsaVo.ZentaNex.MA
             //perform other calculation only when, the user click on any link from menu (when the back button is not clicked)
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 //Verify and save the customer info if either save and continue or "navigating to other region link" or closing the return
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -636,6 +641,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew WarningMessage = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     WarningMessage.ShowDialog();
+                    WarningMessage.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                     {

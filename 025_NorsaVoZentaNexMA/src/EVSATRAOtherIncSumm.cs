@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frm = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     frm.ShowDialog();
+                    frm.Dispose();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                     {
@@ -222,7 +223,7 @@ namespace NorsaVo.ZentaNex.MA
                 // Filing indicator "1" together with part-year indicator "0" goes to the
                 // apportionment worksheet. Every other combination goes to deductions and marks a
                 // state tab change.
-                if (dttbl0.Rows[0]["state_filing_ind"].ToString() == "1" && dttbl1.Rows[0]["st_partyear_res_ind"].ToString() == "0")
+                if (dttbl0.Rows.Count > 0 && dttbl1.Rows.Count > 0 && dttbl0.Rows[0]["state_filing_ind"].ToString() == "1" && dttbl1.Rows[0]["st_partyear_res_ind"].ToString() == "0")
                 {
                     EVSATRANrApportWkshInd oltcs1040nrApportion = new EVSATRANrApportWkshInd();
                     oltcs1040nrApportion.Location = new Point(168, 2);
@@ -292,6 +293,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 talsaNorNew frm = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frm.ShowDialog();
+                frm.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -388,6 +390,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(),"1001021");
                     frmHelpShow frm = new frmHelpShow("MA", dttbl0);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -396,6 +399,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frm = new frmHelpShow("MA", getAllFAQInfo(),"1001021");
             frm.ShowDialog();
+            frm.Dispose();
         }
         /// <summary>
         /// This returns a single-row table holding the FAQ file name used by the header Help
@@ -442,11 +446,12 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 // The navigation-link flag is cleared only for the save call and then set back, so
                 // the checks below still see that the exit came through a link.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
@@ -464,6 +469,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
+                    frm.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;

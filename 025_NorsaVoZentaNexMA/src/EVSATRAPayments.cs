@@ -357,6 +357,8 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow ObjfrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001001");
                     frmHelpShow frmHelpShow1 = new frmHelpShow("MA", dtFAQ);
                     frmHelpShow1.ShowDialog();
+                    frmHelpShow1.Dispose();
+                    ObjfrmHelpShow.Dispose();
                 }
             }
         }
@@ -387,6 +389,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow ObjfrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1LN38");
             ObjfrmHelpShow.ShowDialog();
+            ObjfrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -431,11 +434,13 @@ namespace NorsaVo.ZentaNex.MA
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||
                 BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is held false during the save and set back to true
-                // afterwards, so the later checks still know a link caused this dispose.
+                // The navigation-link flag is held false during the save and set back to its
+                // earlier value afterwards, so the later checks still know whether a link caused
+                // this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -454,6 +459,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
+                    objtalsaNor.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

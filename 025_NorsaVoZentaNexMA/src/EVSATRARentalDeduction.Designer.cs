@@ -581,6 +581,7 @@ namespace NorsaVo.ZentaNex.MA
 					frmHelpShow objOLTfrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001021");
 					frmHelpShow objfrmHelpShow = new frmHelpShow("MA", tbHelpFiles);
 					objfrmHelpShow.ShowDialog();
+					objfrmHelpShow.Dispose();
 				}
 			}
 		}
@@ -604,6 +605,7 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			frmHelpShow fHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1LN14");
 			fHelpShow.ShowDialog();
+			fHelpShow.Dispose();
 		}
 		#endregion
 
@@ -665,6 +667,7 @@ namespace NorsaVo.ZentaNex.MA
 				{
 					talsaNorNew _frmwarningMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					_frmwarningMsg.ShowDialog();
+					_frmwarningMsg.Dispose();
 					if (BraneNo.gblnCanBypassWarn)
 					{
 						blnErrFlag = false;

@@ -211,9 +211,9 @@ namespace NorsaVo.ZentaNex.MA
             strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.MA
                     NorsaVo.TalviRel.frmHelpShow dynamicFAQ = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     TalviRel.frmHelpShow jalriFenShowHelp = new TalviRel.frmHelpShow("MA", dtbHelp);
                     jalriFenShowHelp.ShowDialog();
+                    jalriFenShowHelp.Dispose();
                 }
             }
         }
@@ -257,6 +258,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             NorsaVo.TalviRel.frmHelpShow dynamicFAQ = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
             dynamicFAQ.ShowDialog();
+            dynamicFAQ.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -306,6 +308,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew _talsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _talsaNor.ShowDialog();
+                    _talsaNor.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

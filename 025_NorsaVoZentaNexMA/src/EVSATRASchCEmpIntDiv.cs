@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (System.Exception er)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, er.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -198,6 +199,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow ContextHelp = new global::NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     frmHelpShow ErrHelp = new frmHelpShow("MA", dtControlList);
                     ErrHelp.ShowDialog();
+                    ErrHelp.Dispose();
                 }
             }
         }
@@ -259,12 +261,12 @@ namespace NorsaVo.ZentaNex.MA
             if (BraneNo.gblnVerifySTCalOnTabChange ||
                 BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and then set to true whatever its
-                // earlier value was. The warning check below therefore treats a tab change or a
-                // closing return like a navigation-link leave.
+                // The navigation flag is cleared around the save and then restored, so the warning
+                // check below still sees whether a navigation link caused this leave.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -283,6 +285,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew warnDlg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnDlg.ShowDialog();
+                    warnDlg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         this.blnErrFlag = false;

@@ -200,6 +200,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                   
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // The refund meter moves even when the update threw, because the exception is only
@@ -276,6 +277,7 @@ namespace NorsaVo.ZentaNex.MA
                     // "EVSATRASchCHomeDedSec" gives "MA".
                     frmHelpShow frmhelp = new frmHelpShow(this.Name.Substring(5, 2), dtFiles);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
 
             }
@@ -317,6 +319,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmhelp = new frmHelpShow("MA", getAllFAQInfo(), "8001108");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -373,9 +376,10 @@ namespace NorsaVo.ZentaNex.MA
             {
                 // The navigation flag is cleared only while the save runs and is then restored, so
                 // the checks below still see that a navigation link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -391,6 +395,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

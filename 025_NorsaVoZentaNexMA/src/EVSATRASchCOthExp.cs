@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow jalriFenHelp = new frmHelpShow("MA", getAllFAQInfo() , "1001012");
             jalriFenHelp.ShowDialog();
+            jalriFenHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -285,6 +286,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew owarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     owarn.ShowDialog();
+                    owarn.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

@@ -147,6 +147,7 @@ namespace NorsaVo.ZentaNex.MA
                     talsaNorNew msg = new talsaNorNew("Delete Confirmation",
                                                 "Are you sure you want to delete this record?", 2);
                     msg.ShowDialog();
+                    msg.Dispose();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
                         XMLConnect.XMLQuery("delete from ma_schC_oth_exp where ma_schC_oth_expID='" + lvwOthExpSummary.SelectedItems[0].SubItems[0].Text.Replace("'", "''") + "' and ma_schC_id='" + lvwOthExpSummary.SelectedItems[0].SubItems[1].Text.Replace("'", "''") + "'");
@@ -232,6 +233,7 @@ namespace NorsaVo.ZentaNex.MA
                 talsaNorNew msg = new talsaNorNew("Delete Confirmation",
                                                 "Are you sure you want to delete this record?", 2);
                 msg.ShowDialog();
+                msg.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection scolDelID = new StringCollection();
@@ -288,13 +290,13 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string tag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != String.Empty)
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != String.Empty)
                 {
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -318,6 +320,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmFLFAQ = new frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     frmHelpShow frmHelpShow = new frmHelpShow("MA", dtFieldLevelFAQ);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -325,6 +328,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001012");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -359,9 +363,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -378,6 +383,7 @@ namespace NorsaVo.ZentaNex.MA
                     talsaNorNew msg = new talsaNorNew("Warning",
                                                 BraneNo.gstrErrWarnMsg, 2);
                     msg.ShowDialog();
+                    msg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.MA
 				{
                     NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
 					if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
 					{
 						NorsaVo.TalviRel.XMLConnect.XMLQuery("delete from ma_schC_oth_inc where ma_schC_oth_incID='"+lvwOthIncSummary.SelectedItems[0].SubItems[0].Text+"' and ma_schC_id='"+lvwOthIncSummary.SelectedItems[0].SubItems[1].Text+"'");
@@ -274,6 +275,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -352,16 +354,16 @@ namespace NorsaVo.ZentaNex.MA
 
             string strHelpFileName="";
 
-            // The active control's Tag is used when the control has a name. Otherwise its parent's
+            // The active control's Tag is used when the control has a name and a Tag. Otherwise its parent's
             // Tag is used. A Tag of "a#b" opens two help files, "a" and "b".
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -389,6 +391,7 @@ namespace NorsaVo.ZentaNex.MA
                     // control changes which help is shown.
                     NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpFileNames);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
 
 
                 }
@@ -404,6 +407,7 @@ namespace NorsaVo.ZentaNex.MA
             // row.
             NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "8001108");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
 
@@ -459,11 +463,12 @@ namespace NorsaVo.ZentaNex.MA
 			if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
 			{
                 
-					// gblnIsNaviLinkClicked is cleared only while the save runs and is set back to
-					// true afterwards. The test below reads it again together with blnErrFlag.
+					// gblnIsNaviLinkClicked is cleared only while the save runs and is restored
+					// afterwards. The test below reads it again together with blnErrFlag.
+					bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
 					NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 					VerifyAndSaveCustomerInfo();
-                    NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                    NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
@@ -483,6 +488,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;

@@ -283,14 +283,14 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strHelpFileName = "";
             // The help file comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // the control has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -316,6 +316,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     frmHelpShow frmHelp = new frmHelpShow("MA", dtFileName);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -323,6 +324,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001012");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         #region "Functions"
         public DataTable getAllFAQInfo()
@@ -364,9 +366,10 @@ namespace NorsaVo.ZentaNex.MA
             // restored, so the later warning check still sees it.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -386,6 +389,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew childForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     childForm.ShowDialog();
+                    childForm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

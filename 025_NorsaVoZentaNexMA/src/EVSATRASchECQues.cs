@@ -180,6 +180,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
@@ -224,6 +225,7 @@ namespace NorsaVo.ZentaNex.MA
                     new TalviRel.frmHelpShow("MA", getAllFAQInfo(),"1001022");
                     frmHelpShow objhelpFrm = new TalviRel.frmHelpShow("MA", dtFaq);
                     objhelpFrm.ShowDialog();
+                    objhelpFrm.Dispose();
                 }
             }
         }
@@ -246,6 +248,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow objhelpFrm = new TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001022");
             objhelpFrm.ShowDialog();
+            objhelpFrm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

@@ -250,6 +250,7 @@ namespace NorsaVo.ZentaNex.MA
                     // FAQ dialog created just above.
                     frmShowHelp = new frmHelpShow("MA", dtHelpFile);
                     frmShowHelp.ShowDialog();
+                    frmShowHelp.Dispose();
                 }
             }
         }
@@ -278,6 +279,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmShowHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001025");
             frmShowHelp.ShowDialog();
+            frmShowHelp.Dispose();
         }
         #endregion
 
@@ -350,6 +352,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew objWar = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWar.ShowDialog();
+                    objWar.Dispose();
                     //If don't want to save in the error page.
                     if (BraneNo.gblnCanBypassWarn)
                     {

@@ -349,6 +349,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
 
                     if (BraneNo.gblnWarningConfirmInd)
                     {
@@ -563,6 +564,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     //Store Exception in Error Log
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // The history entry is written after the save. Back navigation later retrieves it.
@@ -674,6 +676,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow fq_Help = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     frmHelpShow fq1 = new frmHelpShow("MA", dt);
                     fq1.ShowDialog();
+                    fq1.Dispose();
                 }
             }
         }
@@ -703,6 +706,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow fq = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             fq.ShowDialog();
+            fq.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -945,16 +949,13 @@ namespace NorsaVo.ZentaNex.MA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked) { BraneNo.gblnIsNaviLinkClicked = false; }
 
                 // Saving is attempted only when leaving by tab change, navigation link or closing
-                // the return. Afterwards the navigation-link flag is always true, so the warning
-                // check below treats each such save as navigation.
+                // the return. Afterwards the navigation-link flag is put back as it was.
                 VerifyAndSaveCustomerInfo();
-                if (BraneNo.gblnIsNaviLinkClicked == false)
-                {
-                    BraneNo.gblnIsNaviLinkClicked = true;
-                }
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -973,6 +974,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

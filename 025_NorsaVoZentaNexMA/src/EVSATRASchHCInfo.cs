@@ -434,6 +434,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     //Exception handling
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 //Session History
@@ -524,6 +525,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow ofrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     frmHelpShow ofrmHelpShow1 = new frmHelpShow("MA", dtControlTags);
                     ofrmHelpShow1.ShowDialog();
+                    ofrmHelpShow1.Dispose();
                 }
             }
         }
@@ -554,6 +556,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow ofrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -602,9 +605,10 @@ namespace NorsaVo.ZentaNex.MA
             {
                 //Resetting the Navigation
                 //gblnIsNaviLinkClicked flag was set to false when we clicked on the link,so that check was getting failed
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -624,6 +628,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew ofrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ofrmWarning.ShowDialog();
+                    ofrmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

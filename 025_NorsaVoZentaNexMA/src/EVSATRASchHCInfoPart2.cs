@@ -278,9 +278,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (System.Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // The history insert runs even if the update threw, since the catch only logs the
-                // exception.
+                // The history insert runs even if the update threw, since it sits after the
+                // catch.
                 this.CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
@@ -340,17 +341,17 @@ namespace NorsaVo.ZentaNex.MA
         {
 
             String currentControlTagName = "";
-            // The control's own Tag is used when the control has a name; otherwise the parent's
+            // The control's own Tag is used when the control has a name and a Tag; otherwise the parent's
             // Tag is used. A Tag may hold several help file names separated by '#', each becoming
             // one row.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     currentControlTagName = Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     currentControlTagName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -375,6 +376,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     frmHelpShow frmgenHelpMultiple = new frmHelpShow("MA", dtCurrentControlTagName);
                     frmgenHelpMultiple.ShowDialog();
+                    frmgenHelpMultiple.Dispose();
                 }
             }
         }
@@ -405,6 +407,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmgenHelpSingle = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             frmgenHelpSingle.ShowDialog();
+            frmgenHelpSingle.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -453,11 +456,12 @@ namespace NorsaVo.ZentaNex.MA
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked ||
                 NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and set again afterwards so the
-                // check below still sees that a link was clicked.
+                // The navigation flag is cleared around the save and restored afterwards so the
+                // check below still sees whether a link was clicked.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
@@ -478,6 +482,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew talsaNor1 = new talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNor1.ShowDialog();
+                    talsaNor1.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

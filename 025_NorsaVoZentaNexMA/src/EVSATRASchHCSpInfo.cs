@@ -367,9 +367,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // The refund meter and the session history entry run after the try block, so they
-                // still run when the save query throws and only the exception is logged.
+                // still run when the save query throws; the catch flags the error, so the page stays.
                 CalculateRefundMeter();
                 TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
@@ -459,6 +460,7 @@ namespace NorsaVo.ZentaNex.MA
                     new TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     TalviRel.frmHelpShow frmHelp = new frmHelpShow("MA", lstRelatedFaq);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -485,6 +487,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             TalviRel.frmHelpShow frmHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         /// <summary>
@@ -526,13 +529,14 @@ namespace NorsaVo.ZentaNex.MA
             // runs only when something inside the method sets it again.
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             // When leaving by tab change, navigation link or closing the return, the screen is
-            // saved first. The link flag is cleared during the save and set again afterwards so
+            // saved first. The link flag is cleared during the save and put back afterwards so
             // the warning logic below still sees it.
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -550,6 +554,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     TalviRel.talsaNorNew Warn = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     Warn.ShowDialog();
+                    Warn.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

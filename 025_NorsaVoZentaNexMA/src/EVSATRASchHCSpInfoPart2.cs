@@ -173,8 +173,8 @@ namespace NorsaVo.ZentaNex.MA
                 try
                 {
                     // The fields are refreshed from the controls here, and the navigation branch
-                    // reads them afterwards. A failed update is only logged, so navigation still
-                    // goes ahead.
+                    // reads them afterwards. A failed update sets the error flag, so navigation
+                    // stops.
                     ma_affordhlth_insu_sp_ind = Convert.ToString(rdoMaAffordhlthInsuSpInd.Value);
                     ma_affinsu_priv_sp_ind = Convert.ToString(rdoMaAffordhlthinsuPrivateSpInd.Value);
                     ma_affinsu_govt_sp_ind = Convert.ToString(rdoMaAffordhlthinsuGovtSpInd.Value);
@@ -189,6 +189,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -259,14 +260,14 @@ namespace NorsaVo.ZentaNex.MA
         {
             String strFileName = "";
             // Help opens only when the focused control or its parent has a Tag. A named control
-            // takes its own Tag first; the parent Tag is used only when the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // takes its own Tag first; the parent Tag is used when the control has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim()!= "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!= "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -292,6 +293,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001030");
                     frmHelpShow obroRexhelp = new frmHelpShow("MA", dtFileNames);
                     obroRexhelp.ShowDialog();
+                    obroRexhelp.Dispose();
                 }
             }
         }
@@ -325,6 +327,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow obroRexhelp = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             obroRexhelp.ShowDialog();
+            obroRexhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -375,11 +378,12 @@ namespace NorsaVo.ZentaNex.MA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is cleared during the save and set again afterwards, so the
-                // warning block below still sees that a link was clicked.
+                // The link flag is cleared during the save and restored afterwards, so the
+                // warning block below still sees whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -401,6 +405,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     talsaNorNew oltwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltwarn.ShowDialog();
+                    oltwarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    mblnErrFlag = true;
                 }
 
             // This still runs when the update threw, because the exception is caught and only
@@ -231,14 +232,14 @@ namespace NorsaVo.ZentaNex.MA
             String screenName = "";
 
             // The help topic is taken from the focused control's Tag. When that control's Name is
-            // empty, the Tag comes from its parent.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            // empty or it has no Tag, the Tag comes from its parent.
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     screenName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     screenName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -266,6 +267,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frm = new frmHelpShow("MA", dt);
 
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -295,6 +297,7 @@ namespace NorsaVo.ZentaNex.MA
            
             frmHelpShow objFrmHelp = new frmHelpShow("MA", getAllFAQInfo(), "FAQMASCHLPDE3");
             objFrmHelp.ShowDialog();
+            objFrmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()

@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew obji = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     obji.ShowDialog();
+                    obji.Dispose();
                     // The warning dialog reports its choice through a global flag rather than a
                     // return value, so this flag has to be read right after ShowDialog.
                     if (BraneNo.gblnWarningConfirmInd)
@@ -477,6 +478,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 talsaNorNew obji = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 obji.ShowDialog();
+                obji.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strRecIDtoDel = new StringCollection();
@@ -539,15 +541,15 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFileName = "";
-            // A control with a non-empty name uses its own Tag; otherwise the parent's Tag is
+            // A control with a non-empty name and a Tag uses its own Tag; otherwise the parent's Tag is
             // used. Several help topics can be listed in one Tag, separated by "#".
-            if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -576,6 +578,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow objHelpCont = new frmHelpShow("MA", dtFileName);
                     objHelpCont.ShowDialog();
+                    objHelpCont.Dispose();
 
                 }
             }
@@ -585,6 +588,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow objHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001026");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo() 

@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
 
                     // The warning dialog reports its answer through the shared
                     // gblnWarningConfirmInd flag rather than a dialog result.
@@ -275,6 +276,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 talsaNorNew frmWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -347,15 +349,15 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strControlText = "";
 
-            // The control's own Tag is used when it has a name, otherwise the parent's Tag; '#'
+            // The control's own Tag is used when it has a name and a Tag, otherwise the parent's Tag; '#'
             // separates several help file names in one Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strControlText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -382,6 +384,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001026");
                     frmHelpShow frmHelpshow = new frmHelpShow("MA", dtblHelpFileList);
                     frmHelpshow.ShowDialog();
+                    frmHelpshow.Dispose();
                 }
 
                 return;
@@ -392,6 +395,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow jalriFenHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001026");
             jalriFenHelpShow.ShowDialog();
+            jalriFenHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()

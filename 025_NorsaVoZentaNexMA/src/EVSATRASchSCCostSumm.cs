@@ -222,6 +222,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 talsaNorNew warningframe = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 warningframe.ShowDialog();
+                warningframe.Dispose();
 
                 // The warning dialog reports the user's choice through a global flag, which is
                 // read after ShowDialog returns.
@@ -306,6 +307,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmHelpshow = new frmHelpShow("MA", getAllFAQInfo(), "1001027");
                     frmHelpshow = new frmHelpShow("MA", fileNames);
                     frmHelpshow.ShowDialog();
+                    frmHelpshow.Dispose();
                 }
             }
         }
@@ -317,6 +319,7 @@ namespace NorsaVo.ZentaNex.MA
             // The general help button always opens the fixed FAQ entry from getAllFAQInfo.
             frmHelpShow frmHelpshow = new frmHelpShow("MA", getAllFAQInfo(), "1001027");
             frmHelpshow.ShowDialog();
+            frmHelpshow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

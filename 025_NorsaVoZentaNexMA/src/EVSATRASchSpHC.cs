@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew JALVOTIXDelConfirm = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                     JALVOTIXDelConfirm.ShowDialog();
+                    JALVOTIXDelConfirm.Dispose();
                     if (BraneNo.gblnWarningConfirmInd == true)
                     {
                         // Single quotes in the ID are doubled so that they stay inside the quoted
@@ -687,11 +688,11 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strFileName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFileName != "")
@@ -715,6 +716,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpFrm = new NorsaVo.TalviRel.frmHelpShow("MA", JALVOTIXTable);
                     JALVOTIXHelpFrm.ShowDialog();
+                    JALVOTIXHelpFrm.Dispose();
                 }
             }
         }
@@ -745,6 +747,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpFrm = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030");
             JALVOTIXHelpFrm.ShowDialog();
+            JALVOTIXHelpFrm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -800,12 +803,13 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and set again afterwards, so the
-                // later warning block still sees that a navigation link caused this dispose.
+                // The navigation flag is cleared around the save and restored afterwards, so the
+                // later warning block still sees whether a navigation link caused this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -827,6 +831,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew JALVOTIXWarnDiag = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarnDiag.ShowDialog();
+                    JALVOTIXWarnDiag.Dispose();
                     
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

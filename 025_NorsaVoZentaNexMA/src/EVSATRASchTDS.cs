@@ -118,6 +118,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 NorsaVo.TalviRel.talsaNorNew fmJALVOTIXWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 fmJALVOTIXWarning.ShowDialog();
+                fmJALVOTIXWarning.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     // Quotes are doubled so an id containing an apostrophe, such as a'b, becomes
@@ -289,6 +290,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 NorsaVo.TalviRel.talsaNorNew fmJALVOTIXWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 fmJALVOTIXWarning.ShowDialog();
+                fmJALVOTIXWarning.Dispose();
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colSelectedRecID = new StringCollection();
@@ -385,6 +387,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmHide = new frmHelpShow("MA", getAllFAQInfo(), "1001020");
                     frmHelpShow frmhelp = new frmHelpShow("MA", dtHelp);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -393,6 +396,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmhelp = new frmHelpShow("MA", getAllFAQInfo(), "1001020");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -446,14 +450,15 @@ namespace NorsaVo.ZentaNex.MA
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is dropped around the save and then set again, so that
-                // the save runs as a normal save and the check below still sees the link as
-                // clicked.
+                // The navigation-link flag is dropped around the save and then put back, so that
+                // the save runs as a normal save and the check below still sees whether the link
+                // was clicked.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
 
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {

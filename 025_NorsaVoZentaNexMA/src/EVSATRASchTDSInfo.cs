@@ -145,6 +145,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -203,13 +204,13 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             String NewFaqRef = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     NewFaqRef = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
+                else if ((Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != ""))
                 {
                     NewFaqRef = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -233,6 +234,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow x = new frmHelpShow("MA", getAllFAQInfo(), "1001020");
                     frmHelpShow frmHelpDlg = new frmHelpShow("MA", strFAQData);
                     frmHelpDlg.ShowDialog();
+                    frmHelpDlg.Dispose();
                 }
             }
 
@@ -256,6 +258,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpDlg = new frmHelpShow("MA", getAllFAQInfo(), "1001020");
             frmHelpDlg.ShowDialog();
+            frmHelpDlg.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -284,9 +287,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -299,6 +303,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmFSTWarningDlg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmFSTWarningDlg.ShowDialog();
+                    frmFSTWarningDlg.Dispose();
                     if (BraneNo.gblnCanBypassWarn) { this.blnErrFlag = false; }
                 }
                 else

@@ -269,6 +269,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // A failed update is logged but the refund meter and history entry still go ahead.
@@ -322,6 +323,7 @@ namespace NorsaVo.ZentaNex.MA
                     // help.
                     frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtTemp);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -348,6 +350,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmhelpshow = new frmHelpShow("MA", getAllFAQInfo(), "11001091");
             frmhelpshow.ShowDialog();
+            frmhelpshow.Dispose();
         }
 
         public DataTable getAllFAQInfo()

@@ -134,6 +134,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    this.blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -174,6 +175,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001017");
                     frmHelpShow frmHelpShowObj = new frmHelpShow("MA", dtbl);
                     frmHelpShowObj.ShowDialog();
+                    frmHelpShowObj.Dispose();
                 }
             }
         }
@@ -197,6 +199,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpShowObj = new frmHelpShow("MA", getAllFAQInfo(), "1001017");
             frmHelpShowObj.ShowDialog();
+            frmHelpShowObj.Dispose();
         }
         /// <summary>
         /// Methode used to prepare the table containing filename(s)
@@ -234,9 +237,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing == true))
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -252,6 +256,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew talsaNorObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorObj.ShowDialog();
+                    talsaNorObj.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -303,6 +303,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001018");
                     frmHelp = new frmHelpShow("MA", dtHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -354,6 +355,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmhelp = new frmHelpShow("MA", getAllFAQInfo(), "1001018");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
         /// <summary>
         /// This is the fixed FAQ list for this screen, with a single help file entry.
@@ -438,6 +440,7 @@ namespace NorsaVo.ZentaNex.MA
                     //Check the user entered combination error message and display warning message.
                     talsaNorNew warningMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningMsg.ShowDialog();
+                    warningMsg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

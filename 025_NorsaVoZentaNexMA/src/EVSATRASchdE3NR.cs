@@ -235,8 +235,9 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // These run even when the update threw, because the exception is only logged.
+                // These run even when the update threw, because they sit after the catch.
                 this.CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
@@ -253,17 +254,16 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string hndResNm = "";
-            // Either Tag may be null here. The else branch calls ToString on the parent's Tag, so
-            // a control with no Name whose parent has no Tag throws.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            // Either Tag may be null here; the parent's Tag is read null-safe.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     hndResNm = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         hndResNm = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -290,6 +290,7 @@ namespace NorsaVo.ZentaNex.MA
                     // this control's Name, "EVSATRASchdE3NR", they are "MA".
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -316,6 +317,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow ohsSTNHelpScreen = new frmHelpShow("MA", getAllFAQInfo(), "11001100");
             ohsSTNHelpScreen.ShowDialog();
+            ohsSTNHelpScreen.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

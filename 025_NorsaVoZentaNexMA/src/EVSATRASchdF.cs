@@ -165,8 +165,8 @@ namespace NorsaVo.ZentaNex.MA
         /// <summary>
         /// Saves the state amount only when its box is visible. If the state filing indicator is
         /// not "1", the box is hidden and the stored value is left alone. The refund meter and
-        /// session history are updated even when the update throws, because the exception is only
-        /// stored.
+        /// session history are updated even when the update throws, because they sit after the
+        /// catch.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -187,6 +187,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
@@ -293,6 +294,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 NorsaVo.TalviRel.talsaNorNew frmdDeleteConfirmationWarning = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frmdDeleteConfirmationWarning.ShowDialog();
+                frmdDeleteConfirmationWarning.Dispose();
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -362,15 +364,15 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A named focused control uses its own Tag, even when that Tag is null, which
-                // gives an empty file name and no help.
-                if (this.ActiveControl.Name != "")
+                // A named focused control uses its own Tag when it has one; otherwise the
+                // parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -459,11 +461,12 @@ namespace NorsaVo.ZentaNex.MA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared around the save and set again afterwards.
-                // The later check can then still see that a link started this dispose.
+                // The navigation-link flag is cleared around the save and restored afterwards.
+                // The later check can then still see whether a link started this dispose.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -485,6 +488,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.talsaNorNew frmdDeleteConfirmationWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmdDeleteConfirmationWarning.ShowDialog();
+                    frmdDeleteConfirmationWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

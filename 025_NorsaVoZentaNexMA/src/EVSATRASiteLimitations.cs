@@ -230,6 +230,7 @@ namespace NorsaVo.ZentaNex.MA
                     // "EVSATRASiteLimitations".Substring(5, 2) gives "MA".
                     TalviRel.frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), FAQIdDT);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -261,6 +262,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             TalviRel.frmHelpShow ucForm = new frmHelpShow("MA", getAllFAQInfo(), "12001034");
             ucForm.ShowDialog();
+            ucForm.Dispose();
         }
 
         /// <summary>
@@ -313,12 +315,13 @@ namespace NorsaVo.ZentaNex.MA
 
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || TalviRel.BraneNo.gblnIsNaviLinkClicked == true || TalviRel.BraneNo.gblnIsReturnClosing == true)
             {
-                // gblnIsNaviLinkClicked is cleared while the screen is re-validated and then set
-                // back to true. The checks below read it again to decide whether to show the
+                // gblnIsNaviLinkClicked is cleared while the screen is re-validated and then put
+                // back as it was. The checks below read it again to decide whether to show the
                 // warning dialog.
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (gblnVerifySTCalOnTabChange == true)
@@ -342,6 +345,7 @@ namespace NorsaVo.ZentaNex.MA
                     // screen may close even though a "Yes" answer is still chosen.
                     TalviRel.talsaNorNew talsaNorAlert = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNorAlert.ShowDialog();
+                    talsaNorAlert.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }

@@ -324,6 +324,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception err)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
                 //Push This Control into Session History
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
@@ -382,6 +383,7 @@ namespace NorsaVo.ZentaNex.MA
                     // As in the constructor, the state code comes from characters 5 to 6 of Name.
                     frmHelpShow frmHelpSave = new frmHelpShow(this.Name.Substring(5, 2), dtFAQInfo);
                     frmHelpSave.ShowDialog();
+                    frmHelpSave.Dispose();
                 }
             }
         }
@@ -408,6 +410,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHelpSave = new frmHelpShow("MA", getAllFAQInfo(), "3001040");
             frmHelpSave.ShowDialog();
+            frmHelpSave.Dispose();
         }
         /// <summary>
         /// These are the FAQ file names for this screen; the first is also passed to frmHelpShow as
@@ -445,11 +448,12 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {
-                // The link flag is cleared while saving and then set again, so the error-log check
-                // below still sees that a navigation link was used.
+                // The link flag is cleared while saving and then put back, so the error-log check
+                // below still sees whether a navigation link was used.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -471,6 +475,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     talsaNorNew theErrorLogDialogBox = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     theErrorLogDialogBox.ShowDialog();
+                    theErrorLogDialogBox.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -160,8 +160,9 @@ namespace NorsaVo.ZentaNex.MA
 			catch (Exception ex)
 			{
 				TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+				blnErrFlag = true;
 			}
-			// These two calls run even when the query above threw and was only logged. The refund
+			// These two calls run even when the query above threw and was flagged. The refund
 			// meter and the session history are therefore updated whether or not the save
 			// succeeded.
 			CalculateRefundMeter();
@@ -218,6 +219,7 @@ namespace NorsaVo.ZentaNex.MA
 					new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001001");
 					NorsaVo.TalviRel.frmHelpShow SampleHelp = new NorsaVo.TalviRel.frmHelpShow("MA", dtFileName);
 					SampleHelp.ShowDialog();
+					SampleHelp.Dispose();
 				}
 			}
 		}
@@ -255,6 +257,7 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			NorsaVo.TalviRel.frmHelpShow SampleHelp = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1LN4");
 			SampleHelp.ShowDialog();
+			SampleHelp.Dispose();
 		}
 
 		/// <summary>
@@ -303,12 +306,13 @@ namespace NorsaVo.ZentaNex.MA
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
 				//Stop looping again if invoked from within or outside
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
-				// The navigation flag is cleared around the save and then set again, so that work
+				// The navigation flag is cleared around the save and then put back, so that work
 				// triggered from inside the save does not re-enter this branch. It must be
 				// restored afterwards because the warning block below reads it.
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			//End verify and save data
@@ -334,6 +338,7 @@ namespace NorsaVo.ZentaNex.MA
 					//Display the message box
 					TalviRel.talsaNorNew oltwarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					oltwarn.ShowDialog();
+					oltwarn.Dispose();
 					if (BraneNo.gblnCanBypassWarn)
 					{
 						blnErrFlag = false;

@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.MA
 
 				talsaNorNew objJALVOTIXWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
 				objJALVOTIXWarning.ShowDialog();
+				objJALVOTIXWarning.Dispose();
 				if (BraneNo.gblnWarningConfirmInd)
 				{
 					//Delete Int & Div  Income Item
@@ -317,6 +318,7 @@ namespace NorsaVo.ZentaNex.MA
 
 				talsaNorNew objJALVOTIXWarning = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
 				objJALVOTIXWarning.ShowDialog();
+				objJALVOTIXWarning.Dispose();
 				if (BraneNo.gblnWarningConfirmInd)
 				{
 					//Delete Int & Div Excluded Item
@@ -449,6 +451,7 @@ namespace NorsaVo.ZentaNex.MA
 				// Only the dialog built from the collected help file names is shown.
 				frmHelpShow objfrmHelpDet = new frmHelpShow("MA", dt);
 				objfrmHelpDet.ShowDialog();
+				objfrmHelpDet.Dispose();
 			}
 
 			#endregion
@@ -479,6 +482,7 @@ namespace NorsaVo.ZentaNex.MA
 
 			frmHelpShow objfrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001014");
 			objfrmHelpShow.ShowDialog();
+			objfrmHelpShow.Dispose();
 		}
 
 		/// <summary>
@@ -548,6 +552,7 @@ namespace NorsaVo.ZentaNex.MA
 				{
                     talsaNorNew objJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					objJALVOTIXWarning.ShowDialog();
+					objJALVOTIXWarning.Dispose();
 					if(BraneNo.gblnCanBypassWarn)
 					{
 						blnErrFlag = false;

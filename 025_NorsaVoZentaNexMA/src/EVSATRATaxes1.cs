@@ -142,9 +142,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // The page is added to the session history even when the update above threw,
-                // because the exception is only logged.
+                // The page is added to the session history even when the update above threw;
+                // the catch flags the error, so the page does not move on.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
 
@@ -197,6 +198,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow FAQ = new frmHelpShow("MA", getAllFAQInfo(), "1001011");
                     frmHelpShow frmShow = new frmHelpShow("MA", dtFilePath);
                     frmShow.ShowDialog();
+                    frmShow.Dispose();
                 }
             }
         }
@@ -222,6 +224,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmShow = new frmHelpShow("MA", getAllFAQInfo(), "FAQMASCHBLN14");
             frmShow.ShowDialog();
+            frmShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -256,11 +259,12 @@ namespace NorsaVo.ZentaNex.MA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 // The navigation-link flag is cleared just for the save and then restored, because
                 // the block below still reads it to decide whether to warn.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -279,6 +283,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
+                    frm.Dispose();
                     if (BraneNo.gblnCanBypassWarn) { blnErrFlag = false; }
                 }
                 else

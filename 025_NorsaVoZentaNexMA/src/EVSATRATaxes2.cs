@@ -274,6 +274,7 @@ namespace NorsaVo.ZentaNex.MA
 				{
 					XMLConnect.XMLQuery("delete from ma_schds_diff where ma_other_int_divID='"+this.lvwScheduleDDiffSummary.SelectedItems[0].Text.Replace("'", "''")+"' & ma_schd_name='D'");
 					warnDialog.ShowDialog();
+					warnDialog.Dispose();
 					ReloadScheduleDDiffSumm();
 				}
 			}
@@ -390,6 +391,7 @@ namespace NorsaVo.ZentaNex.MA
 					frmHelpShow frmObj = new frmHelpShow("MA",getAllFAQInfo(),"1001014");
 					frmHelpShow fq =new frmHelpShow("MA",dtab);
 					fq.ShowDialog();
+					fq.Dispose();
 				}
 			}
 		}
@@ -417,6 +419,7 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			frmHelpShow frmObj = new frmHelpShow("MA",getAllFAQInfo(),"FAQMASCHDLN7");
 			frmObj.ShowDialog();
+			frmObj.Dispose();
 		}
 		public DataTable getAllFAQInfo()
 		{
@@ -485,6 +488,7 @@ namespace NorsaVo.ZentaNex.MA
 				{
 					talsaNorNew Warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					Warning.ShowDialog();
+					Warning.Dispose();
 
 					if(BraneNo.gblnCanBypassWarn == true)
 					{

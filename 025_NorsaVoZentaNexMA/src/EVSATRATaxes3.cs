@@ -185,9 +185,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // Runs after the try block, so it still happens when the update throws; the
-                // exception is only recorded.
+                // catch flags the error.
                 CalculateRefundMeter();
                 // Records this page in the session history only after a save attempt, which is
                 // what the Back button later retrieves.
@@ -243,6 +244,7 @@ namespace NorsaVo.ZentaNex.MA
                     NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001015");
                     NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelp1 = new NorsaVo.TalviRel.frmHelpShow("MA", temp);
                     objJALVOTIXHelp1.ShowDialog();
+                    objJALVOTIXHelp1.Dispose();
                 }
             }
         }
@@ -265,6 +267,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001015");
             objJALVOTIXHelp.ShowDialog();
+            objJALVOTIXHelp.Dispose();
         }
         #endregion
 

@@ -270,6 +270,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // This still runs when the update threw, because the catch above only logs.
                 CalculateRefundMeter();
@@ -304,13 +305,13 @@ namespace NorsaVo.ZentaNex.MA
             // Help keywords come from the focused control's Tag, or its parent's Tag. A '#' in a
             // Tag splits it into several help file rows. The designer tags here hold a single
             // keyword each.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -336,6 +337,7 @@ namespace NorsaVo.ZentaNex.MA
                     new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001014");
                     frmHelpShow helpForm = new frmHelpShow("MA", dtSpec);
                     helpForm.ShowDialog();
+                    helpForm.Dispose();
                 }
             }
         }
@@ -374,6 +376,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow helpForm = new frmHelpShow("MA", getAllFAQInfo(), "1001014");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -422,11 +425,12 @@ namespace NorsaVo.ZentaNex.MA
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 //Saving any Unhandled data while back/Navigation event is fired.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The link flag is cleared for the save and set again afterwards, so the warning
-                // check below still sees the navigation.
+                // The link flag is cleared for the save and restored afterwards, so the warning
+                // check below still sees whether a link was clicked.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -446,6 +450,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew frmObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmObj.ShowDialog();
+                    frmObj.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -189,10 +189,11 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
 
-                // The catch above only logs, so the meter update and the session-history insert
-                // run even when the update failed.
+                // The meter update and the session-history insert sit after the catch above, so
+                // they run even when the update failed.
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
@@ -213,16 +214,16 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strTag = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                // A named active control supplies its own Tag. Otherwise the parent's Tag is used
+                // A named active control with a Tag supplies it. Otherwise the parent's Tag is used
                 // when it is not blank.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -256,6 +257,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     frmHelpShow frm = new frmHelpShow("MA", dtTemp);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -283,6 +285,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frm = new frmHelpShow("MA", getAllFAQInfo(), "FAQMAFRM1LN48");
             frm.ShowDialog();
+            frm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -324,12 +327,12 @@ namespace NorsaVo.ZentaNex.MA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is cleared for the nested save and then set to true
-                // again. It ends up true even if the save was entered only for a tab change or for
-                // closing the return, and the warning block below reads it.
+                // The navigation-link flag is cleared for the nested save and then restored to its
+                // earlier value, which the warning block below reads.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             
             //Again called Refund/Due Status Indicator for New Paysummary
@@ -351,6 +354,7 @@ namespace NorsaVo.ZentaNex.MA
                     //modal 2 for error warning
                     talsaNorNew warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warning.ShowDialog();
+                    warning.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;

@@ -312,6 +312,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // refund meter...
@@ -357,6 +358,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow hlp = new frmHelpShow("MA", RuleTable);
 
                     hlp.ShowDialog();
+                    hlp.Dispose();
                 }
             }
         }
@@ -380,6 +382,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow frmHlp = new frmHelpShow("MA", getAllFAQInfo(), "1001010");
             frmHlp.ShowDialog();
+            frmHlp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -427,12 +430,13 @@ namespace NorsaVo.ZentaNex.MA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked)
                 {
                     BraneNo.gblnIsNaviLinkClicked = false;
                 }
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -449,6 +453,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warn.ShowDialog();
+                    warn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -89,10 +89,7 @@ namespace NorsaVo.ZentaNex.MA
                     // Tab order follows row order, from 0 to Count-1, and Save and Continue is
                     // given Count so it comes right after the last box.
                     chkItem[chk].TabIndex = chk;
-                    // This is a substring test on the stored string, not a comparison of whole
-                    // ids. For example, with a stored value of "12#3", both the id "1" and the id
-                    // "2" count as ticked.
-                    if (mAschC_ids.Contains(dtScheduleC.Rows[chk]["scheduleCID"].ToString()))
+                    if (("#" + mAschC_ids + "#").Contains("#" + dtScheduleC.Rows[chk]["scheduleCID"].ToString() + "#"))
                     {
                         chkItem[chk].Checked = true;
                     }
@@ -339,6 +336,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001012");
                     frmHelpShow helpShow = new frmHelpShow("MA", dtHelpIds);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
@@ -360,6 +358,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow helpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001012");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -417,6 +416,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew warnDialog = new talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     warnDialog.ShowDialog();
+                    warnDialog.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

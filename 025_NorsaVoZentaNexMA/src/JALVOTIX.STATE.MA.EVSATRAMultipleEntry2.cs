@@ -162,6 +162,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -184,13 +185,13 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strFAQ = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strFAQ = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strFAQ = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -214,6 +215,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001021");
                     frmHelpShow jalvotixSh = new frmHelpShow("MA", dtFAQ);
                     jalvotixSh.ShowDialog();
+                    jalvotixSh.Dispose();
                 }
             }
         }
@@ -238,6 +240,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmHelpShow jalvotixSh = new frmHelpShow("MA", getAllFAQInfo(), "1001021");
             jalvotixSh.ShowDialog();
+            jalvotixSh.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -275,9 +278,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -294,6 +298,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     talsaNorNew jalvotixInc = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixInc.ShowDialog();
+                    jalvotixInc.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         this.blnErrFlag = false;
