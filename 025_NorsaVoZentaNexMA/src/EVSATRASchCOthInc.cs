@@ -117,13 +117,13 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         if (Convert.ToDouble(txtMaSchcOthInc.JALVOTIXText) > 0)
                         {
-                            DataTable dt = XMLConnect.XMLQuery("select ma_schC_oth_incID from ma_schC_oth_inc where ma_schC_id=" + schdC_id + " and ma_schC_oth_inc_desc='" + txtMaSchcOthIncDesc.JALVOTIXText + "' and ma_schC_oth_inc_elrevan='" + txtMaSchcOthInc.JALVOTIXText + "'");
+                            DataTable dt = XMLConnect.XMLQuery("select ma_schC_oth_incID from ma_schC_oth_inc where ma_schC_id=" + schdC_id + " and ma_schC_oth_inc_desc='" + txtMaSchcOthIncDesc.JALVOTIXText.Replace("'", "''") + "' and ma_schC_oth_inc_elrevan='" + txtMaSchcOthInc.JALVOTIXText + "'");
                             if (dt.Rows.Count == 0)
                             {
                                 dt = XMLConnect.XMLQuery("insert into ma_schC_oth_inc");
                                 ma_schC_oth_incID = dt.Rows[0]["ma_schC_oth_incID"].ToString();
                                 string strMaSchcOthIncUpdqry = "update ma_schC_oth_inc set";
-                                strMaSchcOthIncUpdqry += " ma_schC_oth_inc_desc='" + txtMaSchcOthIncDesc.JALVOTIXText + "'";
+                                strMaSchcOthIncUpdqry += " ma_schC_oth_inc_desc='" + txtMaSchcOthIncDesc.JALVOTIXText.Replace("'", "''") + "'";
                                 strMaSchcOthIncUpdqry += ",ma_schC_oth_inc_elrevan='" + txtMaSchcOthInc.JALVOTIXText + "'";
                                 strMaSchcOthIncUpdqry += ",ma_schC_id=" + schdC_id + " where ma_schC_oth_incID=" + ma_schC_oth_incID ;
                                 XMLConnect.XMLQuery(strMaSchcOthIncUpdqry);
@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.MA
                     else if (action == "Edit")
                     {
                         string strMaSchcOthIncUpdqry = "update ma_schC_oth_inc set";
-                        strMaSchcOthIncUpdqry += " ma_schC_oth_inc_desc='" + txtMaSchcOthIncDesc.JALVOTIXText + "'";
+                        strMaSchcOthIncUpdqry += " ma_schC_oth_inc_desc='" + txtMaSchcOthIncDesc.JALVOTIXText.Replace("'", "''") + "'";
                         strMaSchcOthIncUpdqry += ",ma_schC_oth_inc_elrevan='" + txtMaSchcOthInc.JALVOTIXText + "'";
                         strMaSchcOthIncUpdqry += " where ma_schC_id=" + schdC_id + " and ma_schC_oth_incID=" + ma_schC_oth_incID;
 
@@ -143,6 +143,7 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 catch (Exception ex)
                 {
+                    blnErrFlag = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
@@ -160,11 +161,11 @@ namespace NorsaVo.ZentaNex.MA
             string helpFile = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
