@@ -274,6 +274,18 @@ namespace NorsaVo.ZentaNex.MA
                                         " where fed_schC_id='" + schdC_id + "'"); 
                     if (this.rdoRiskInd.CheckedIndex == 0)
                     {
+                        if (ma_f6198_id == "")
+                        {
+                            DataTable dtblF6198 = XMLConnect.XMLQuery("select ma_f6198ID from ma_f6198 where ma_schC_id='" + schdC_id + "'");
+                            if (dtblF6198.Rows.Count == 0)
+                            {
+                                dtblF6198 = XMLConnect.XMLQuery("insert into ma_f6198 where ma_schC_id='" + schdC_id + "'");
+                            }
+                            if (dtblF6198.Rows.Count > 0)
+                            {
+                                ma_f6198_id = BraneNo.FormatDouble(dtblF6198.Rows[0]["ma_f6198ID"].ToString()).ToString();
+                            }
+                        }
                         XMLConnect.XMLQuery("update ma_f6198 set " +
                                             "ma_f6198_gainloss_schD='" + txtMaF6198GainlossSchd.JALVOTIXText + "'" +
                                             ",ma_f6198_elrevan_f4797='" + txtMaF6198ElrevanF4797.JALVOTIXText + "'" +
@@ -290,6 +302,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 this.CalculateRefundMeter();
             }
@@ -315,7 +328,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             string fileNme = "";
             //First concern is active control focused
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) 
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) 
             {
                 //If no controls focused it may be an panel..
                 if (this.ActiveControl.Name != "")
