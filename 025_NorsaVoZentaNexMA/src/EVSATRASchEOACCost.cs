@@ -161,6 +161,7 @@ namespace NorsaVo.ZentaNex.MA
                 // reloaded afterwards whether or not the user confirmed.
                 jalriFenDeleteConfirm dlgconfirm = new jalriFenDeleteConfirm(lvwMADifferenceSum.SelectedItems[0].SubItems[1].Text, strsql);
                 dlgconfirm.ShowDialog();
+                dlgconfirm.Dispose();
                 lvwRefresh();
             }
         }
@@ -289,7 +290,7 @@ namespace NorsaVo.ZentaNex.MA
             {
                 if (this.ActiveControl.Name != "")
                     fileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     fileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (fileNames != "")
