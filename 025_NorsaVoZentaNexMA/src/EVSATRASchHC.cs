@@ -308,10 +308,11 @@ namespace NorsaVo.ZentaNex.MA
 
             // Answers are saved before leaving for the insurer page so they survive the swap.
             // Validation runs only if CanValidate is "TRUE".
+            // A flag left true by an earlier failed Save & Continue would block the save, so it
+            // is cleared first; it is cleared again below so the page swap can dispose this control.
+            blnErrFlag = false;
             VerifyAndSaveCustomerInfo();
 
-            // A flag left true by an earlier failed Save & Continue blocks the save above. It is
-            // cleared only afterwards, so the page swap below can dispose this control.
             blnErrFlag = false;
             errproGeneralSec.SetError(rdoMaHlthInsuPrInd, "");
             errproGeneralSec.SetError(rdoMaCmnwealthInsuPrInd, "");
@@ -554,7 +555,7 @@ namespace NorsaVo.ZentaNex.MA
                     XMLConnect.XMLQuery(ckhc);
 
                     //Clear private health insurance info if user answered No for having health insurance
-                    if (rdoMaPvtCovPrInd.Value.ToString() == "0" || rdoMaHlthInsuPrInd.Value.ToString() == "0")
+                    if ((rdoMaPvtCovPrInd.Value.ToString() == "0" && rdoMaOtherInsuPrInd.Value.ToString() == "0") || rdoMaHlthInsuPrInd.Value.ToString() == "0")
                     {
                         XMLConnect.XMLQuery("delete from ma_schd_hccs where who_cs = 'P'");
                     }
@@ -743,7 +744,7 @@ namespace NorsaVo.ZentaNex.MA
                 this.Parent.Controls[this.Name].Dispose();
 
                 //Following are used for EVSATRASCHHCINfoPart1 where additional fields needs to be cleared
-                XMLConnect.XMLQuery(" ma_reli_medihlth_pr_ind = ''"
+                XMLConnect.XMLQuery("update ma_schd_hc set ma_reli_medihlth_pr_ind = ''"
                     + ", ma_reli_exmp_pr_ind= ''"
                     + ", ma_unins_pri_mon1 = 0"
                     + ", ma_unins_pri_mon2 = 0"
@@ -777,15 +778,15 @@ namespace NorsaVo.ZentaNex.MA
             //End
 
             //  For JOINT FILING STATUS
-            if (ma_filing_status == "joint" && (ma_hlth_insu_pr_ind == 2 || ma_hlth_insu_pr_ind == 1 &&
+            if (ma_filing_status == "joint" && ((ma_hlth_insu_pr_ind == 2 || ma_hlth_insu_pr_ind == 1 &&
                     (ma_medicare_insu_pr_ind == 1 || ma_vtadminpgm_insu_pr_ind == 1 || ma_other_insu_pr_ind == 1 ||
                     ma_cmnwealth_insu_pr_ind == 1 || ma_pvt_cov_pr_ind == 1) && ma_fed_pov_pr_lvl == 1)
-                    || ma_hlth_insu_pr_ind == 0 && ma_fed_pov_pr_lvl == 1)
+                    || ma_hlth_insu_pr_ind == 0 && ma_fed_pov_pr_lvl == 1))
             {
                 //Following are used for EVSATRAAdditions where additional fields needs to be cleared
                 try
                 {
-                    XMLConnect.XMLQuery(" ma_reli_medihlth_pr_ind = ''"
+                    XMLConnect.XMLQuery("update ma_schd_hc set ma_reli_medihlth_pr_ind = ''"
                      + ", ma_reli_exmp_pr_ind= ''"
                      + ", ma_full_uninsured_pri_ind = ''"
                      + ", ma_unins_pri_mon1 = 0"
@@ -830,7 +831,7 @@ namespace NorsaVo.ZentaNex.MA
                     || ma_hlth_insu_pr_ind == 0 && ma_fed_pov_pr_lvl == 1)
             {
                 //Following are used for EVSATRAAdditions where additional fields needs to be cleared
-                XMLConnect.XMLQuery(" ma_reli_medihlth_pr_ind = ''"
+                XMLConnect.XMLQuery("update ma_schd_hc set ma_reli_medihlth_pr_ind = ''"
                  + ", ma_reli_exmp_pr_ind= ''"
                  + ", ma_full_uninsured_pri_ind = ''"
                  + ", ma_unins_pri_mon1 = 0"
