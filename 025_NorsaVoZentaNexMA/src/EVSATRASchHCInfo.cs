@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     // On a joint return with no penalty, the primary filer's penalty answers are
                     // blanked before going to the spouse screen, so old answers do not carry over.
-                    XMLConnect.XMLQuery(" ma_reli_medihlth_pr_ind = ''" +
+                    XMLConnect.XMLQuery("update ma_schd_hc set ma_reli_medihlth_pr_ind = ''" +
                         ", ma_reli_exmp_pr_ind= ''" +
                         ", ma_hlthinsu_certno_pr_ind= ''" +
                         ", ma_hlthinsur_certnum_pr= ''" +
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.MA
                     // On a return that is not joint, both the primary penalty answers and all
                     // spouse coverage fields and months are cleared, because no spouse screen
                     // follows.
-                    XMLConnect.XMLQuery(" ma_reli_medihlth_pr_ind = ''" +
+                    XMLConnect.XMLQuery("update ma_schd_hc set ma_reli_medihlth_pr_ind = ''" +
                         ", ma_reli_exmp_pr_ind= ''" +
                         ", ma_hlthinsu_certno_pr_ind= ''" +
                         ", ma_hlthinsur_certnum_pr= ''" +
@@ -450,6 +450,7 @@ namespace NorsaVo.ZentaNex.MA
             // The flag is reset on each call, so only the latest check decides whether the screen
             // may be saved and disposed.
             blnErrFlag = false;
+            pr_age = BraneNo.TaxYear - birthyear_pr;
             // This check runs only for a full-year filer who is not 18 and not deceased.
             // Part-year, age-18 and deceased filers may answer all "Yes" or all "No".
             if (strCheckName == "ALL" && ma_resi_status!="PY" && pr_age != 18 && deceased_ind !="Y")
