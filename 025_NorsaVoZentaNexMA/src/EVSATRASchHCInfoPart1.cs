@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     XMLConnect.XMLQuery("update ma_schd_hc set" +
                         " ma_affordhlth_insu_pr_ind= ''" +
+                        ", ma_affinsu_govt_pr_ind= ''" +
                         ", ma_affinsu_priv_pr_ind= ''" +
                         ", ma_hlth_care_appls_ind= 0");
 
