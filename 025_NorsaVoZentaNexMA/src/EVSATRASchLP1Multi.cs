@@ -192,6 +192,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    mblnErrFlag = true;
                 }
                 #endregion "data update"
                 CalculateRefundMeter();
@@ -234,6 +235,10 @@ namespace NorsaVo.ZentaNex.MA
                     mblnErrFlag = true;
                 }
             }
+
+            txtMaIntmLicNo.txtData.BackColor = Color.White;
+            errproSchLP1.SetError(txtMaIntmLicNo, "");
+            txtMaIntmLicNo.JALVOTIXErrorFlag = 0;
 
             if (txtMaIntmLicNo.JALVOTIXText.Length > 12)
             {
@@ -303,6 +308,11 @@ namespace NorsaVo.ZentaNex.MA
                 }
             }
 
+            cboMaIntmPayDay.Appearance.BackColor = Color.White;
+            cboMaIntmPayMon.Appearance.BackColor = Color.White;
+            cboMaIntmPayYear.Appearance.BackColor = Color.White;
+            errproSchLP1.SetError(cboMaIntmPayYear, "");
+
             if (cboMaIntmPayYear.SelectedIndex > 0 || cboMaIntmPayMon.SelectedIndex > 0 || cboMaIntmPayDay.SelectedIndex > 0)
             {
                 int intDaySch4a = 0;
@@ -351,11 +361,11 @@ namespace NorsaVo.ZentaNex.MA
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -428,7 +438,7 @@ namespace NorsaVo.ZentaNex.MA
             if (stateCityInfo.Rows.Count > 0)
             {
                 txtMaIntmUnitCity.JALVOTIXText = stateCityInfo.Rows[0]["city"].ToString();
-                txtMaIntmUnitCity.BackColor = Color.White;
+                txtMaIntmUnitCity.txtData.BackColor = Color.White;
                 errproSchLP1.SetError(txtMaIntmUnitCity, "");
                 cboMaIntmUnitState.Value = stateCityInfo.Rows[0]["state"].ToString();
                 cboMaIntmUnitState.Appearance.BackColor = Color.White;
