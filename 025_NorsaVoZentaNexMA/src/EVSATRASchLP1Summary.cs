@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.MA
 
         private void cmdPropAdd_Click(object sender, System.EventArgs e)
         {
-            if (cmdPropAdd.Enabled == true || cmdPropAdd.Visible == true)
+            if (cmdPropAdd.Enabled == true && cmdPropAdd.Visible == true)
             {
                 ActionMethod("", "Add");
             }
