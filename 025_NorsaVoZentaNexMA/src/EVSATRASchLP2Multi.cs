@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     if (Action == "Add")
                     {
-                        DataTable tmpMaSchLPID = XMLConnect.XMLQuery("select ma_sch_lp_full_compID from ma_sch_lp_full_comp where ma_intm_unit_addr='" + BraneNo.Formatdescription(txtMaCompUnitAddr.JALVOTIXText) + "' and ma_intm_unit_city='" + BraneNo.Formatdescription(txtMaCompUnitCity.JALVOTIXText) + "'");
+                        DataTable tmpMaSchLPID = XMLConnect.XMLQuery("select ma_sch_lp_full_compID from ma_sch_lp_full_comp where ma_comp_unit_addr='" + BraneNo.Formatdescription(txtMaCompUnitAddr.JALVOTIXText) + "' and ma_comp_unit_city='" + BraneNo.Formatdescription(txtMaCompUnitCity.JALVOTIXText) + "'");
                         if (tmpMaSchLPID.Rows.Count==0)
                         {
                              tmpMaSchLPID = XMLConnect.XMLQuery("insert into ma_sch_lp_full_comp");
@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    mblnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
