@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.MA
 
         private void cmdPropertyAdd_Click(object sender, EventArgs e)
         {
-            if (cmdPropertyAdd.Enabled || cmdPropertyAdd.Visible)
+            if (cmdPropertyAdd.Enabled && cmdPropertyAdd.Visible)
             {
                 ActionMethod("", "Add");
             }
@@ -312,6 +312,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     ActionOnDeleteRecord(frmMulti.gstrcolSelectedRecID);
                 }
+                frmMulti.Dispose();
             }
         }
 
