@@ -182,11 +182,11 @@ namespace NorsaVo.ZentaNex.MA
 			{
 				return;
 			}
-			if (ActiveControl.Name != "")
+			if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 			{
 				faqPath = Convert.ToString(ActiveControl.Tag).Trim();
 			}
-			else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+			else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 			{
 				faqPath = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 			}
