@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -820,7 +821,7 @@ namespace NorsaVo.ZentaNex.MA
             appearance21.BorderAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
             this.cboMaceryear.ButtonAppearance = appearance21;
             this.cboMaceryear.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
-            this.cboMaceryear.Location = new System.Drawing.Point(276, 170);
+            this.cboMaceryear.Location = new System.Drawing.Point(383, 170);
             this.cboMaceryear.Name = "cboMaceryear";
             appearance22.BorderColor = System.Drawing.Color.Silver;
             appearance22.BorderColor3DBase = System.Drawing.Color.Silver;
@@ -838,7 +839,7 @@ namespace NorsaVo.ZentaNex.MA
             appearance24.BorderAlpha = Infragistics.Win.Alpha.UseAlphaLevel;
             this.cboMacerday.ButtonAppearance = appearance24;
             this.cboMacerday.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
-            this.cboMacerday.Location = new System.Drawing.Point(276, 170);
+            this.cboMacerday.Location = new System.Drawing.Point(330, 170);
             this.cboMacerday.Name = "cboMacerday";
             appearance25.BorderColor = System.Drawing.Color.Silver;
             appearance25.BorderColor3DBase = System.Drawing.Color.Silver;
