@@ -207,9 +207,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // This runs after the update even if the update threw an exception, because the
-                // catch only logs the error. It reaches three parents up, so the control must sit
+                // catch does not return. It reaches three parents up, so the control must sit
                 // at that depth in a container that has a child named lblRefundMeterEvent.
                 CalculateRefundMeter();
             }
