@@ -263,9 +263,10 @@ namespace NorsaVo.ZentaNex.MA
 
                 catch (Exception err)
                 {
-                    // A failed update is only logged. The refund meter and history steps below
-                    // still run, and the page still moves forward.
+                    // A failed update is logged and flagged, so the page does not move forward.
+                    // The refund meter and history steps below still run.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, err.Message.ToString());
+                    blnErrFlag = true;
                 }
 
 
