@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.MA
                         tbl.Rows.Add(active_ctrl_tag);
                     }
 
-                    frmHelpShow frm12 = new frmHelpShow("MA", getAllFAQInfo(), "1001017");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001017").Dispose();
                     frmHelpShow frm = new frmHelpShow("MA", tbl);
                     frm.ShowDialog();
                     frm.Dispose();
