@@ -302,11 +302,11 @@ namespace NorsaVo.ZentaNex.MA
             // The help text comes from the active control's Tag, or else from its parent's Tag.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strMsg = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strMsg = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
