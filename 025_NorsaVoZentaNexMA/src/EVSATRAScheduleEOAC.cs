@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             VerifyAndSaveCustomerInfo();
             // blnErrFlag was set by ValidateInputs inside VerifyAndSaveCustomerInfo. The page
-            // moves on only when the date check passed.
+            // moves on only when the date check passed and the update succeeded.
             if (blnErrFlag == false)
             {
                 EVSATRASchEOACCost EVSATRASchEOACCost1 = new EVSATRASchEOACCost();
@@ -227,9 +227,9 @@ namespace NorsaVo.ZentaNex.MA
                     // gstrControlName was set in the constructor, and gstrRegionName just above,
                     // so the log names this page and the update step.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // The refresh and history insert run even when the update threw, because the catch
-                // only logs the error.
+                // The refresh and history insert run even when the update threw.
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.MA
 
         private void ValidateInputs(string strCheckName)
         {
-            // The flag is cleared on every call. Only the "ALL" date check sets it, so the zip
+            // The flag is cleared on every call. Here only the "ALL" date check sets it, so the zip
             // lookup on lost focus never blocks Save.
             blnErrFlag = false;
 
