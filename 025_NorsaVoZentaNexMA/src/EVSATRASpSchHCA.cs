@@ -158,9 +158,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
-                // Runs even when the update threw, since the exception is only logged.
+                // Runs even when the update threw.
                 CalculateRefundMeter();
                 // Records this page in the MA history, which the back button later reads.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
@@ -305,11 +306,12 @@ namespace NorsaVo.ZentaNex.MA
             // the answer is saved here instead.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation flag is lowered during the save and raised again afterwards, so
-                // the checks below still see that a link was clicked.
+                // The navigation flag is lowered during the save and restored afterwards, so
+                // the checks below still see whether a link was clicked.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
