@@ -528,11 +528,12 @@ namespace NorsaVo.ZentaNex.MA
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
-				// The navigation-link flag is cleared around the save and set again afterwards, so
-				// the save runs without that flag and the checks below still see it set.
+				// The navigation-link flag is cleared around the save and restored afterwards, so
+				// the save runs without that flag and the checks below still see its earlier value.
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			if (BraneNo.gblnVerifySTCalOnTabChange)
