@@ -213,13 +213,13 @@ namespace NorsaVo.ZentaNex.MA
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
 
-                // A named active control supplies its own Tag even when that Tag is null, which
-                // gives an empty file name and no dialog.
-                if (this.ActiveControl.Name != "")
+                // A named active control supplies its own Tag when it has one; otherwise the
+                // parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strfilename = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strfilename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         temp.Rows.Add(strfilename);
                     }
-                    NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001015");
+                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001015").Dispose();
                     NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelp1 = new NorsaVo.TalviRel.frmHelpShow("MA", temp);
                     objJALVOTIXHelp1.ShowDialog();
                     objJALVOTIXHelp1.Dispose();
