@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.MA
 
                 }
                 catch (Exception excep)
-                { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString()); }
+                { BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString()); blnErrFlag = true; }
                 
                 CalculateRefundMeter();
                 // This records the page in the session history that the Back button later reads to
