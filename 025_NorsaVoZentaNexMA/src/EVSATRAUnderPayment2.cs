@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtTemp.Rows.Add(strTag);
                     }
 
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001001");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001001").Dispose();
 
                     
 
