@@ -209,6 +209,7 @@ namespace NorsaVo.ZentaNex.MA
                     if (objPdfProcess.Start() && objPdfProcess.HasExited == true)
                     {
                         objPdfProcess.Dispose();
+                        objPdfProcess = new System.Diagnostics.Process();
                     }
                 }
             }
