@@ -611,7 +611,8 @@ namespace NorsaVo.ZentaNex
                 }
             }
 
-            if (strCheckName == "ALL" && cboFromYear.Text != "" && cboToYear.Text != "" && cboFromMonth.Text != "" && cboToMonth.Text != "" && cboFromDay.Text != "" && cboToDay.Text != "")
+            if (strCheckName == "ALL" && cboFromYear.Text != "" && cboToYear.Text != "" && cboFromMonth.Text != "" && cboToMonth.Text != "" && cboFromDay.Text != "" && cboToDay.Text != ""
+                && cboFromYear.SelectedIndex > 0 && cboToYear.SelectedIndex > 0 && cboFromMonth.SelectedIndex > 0 && cboToMonth.SelectedIndex > 0 && cboFromDay.SelectedIndex > 0 && cboToDay.SelectedIndex > 0)
             {
                 if (JalneViartyearInfo.FormatAmount(cboFromYear.Text) > JalneViartyearInfo.FormatAmount(cboToYear.Text))
                 {
