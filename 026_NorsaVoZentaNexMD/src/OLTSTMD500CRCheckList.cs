@@ -51,7 +51,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 // Only the first row is read. When the table has no rows, every checkbox keeps the
                 // unchecked state the designer set.
-                DataTable dt = XMLConnect.XMLQuery("select md_cdt_aero_elec_ind,md_cdt_pre_con_ind,md_cdt_elec_ind,md_cdt_flim_ind,md_cdt_partA_ind,md_cdt_partB_ind,md_cdt_partC_ind,md_cdt_partD_ind,md_cdt_partE_ind,md_cdt_partF_ind,md_cdt_partG_ind,md_cdt_partH_ind,md_cdt_partI_ind,md_cdt_partJ_ind,md_cdt_partK_ind,md_cdt_partL_ind,md_cdt_partM_ind,md_cdt_partN_ind,md_cdt_partO_ind,md_cdt_partP_ind,md_cdt_partQ_ind,md_cdt_partR_ind,md_cdt_partT_ind,md_cdt_partS_ind from md_500cr_cdt_org");
+                DataTable dt = XMLConnect.XMLQuery("select md_cdt_aero_elec_ind,md_cdt_pre_con_ind,md_cdt_elec_ind,md_cdt_flim_ind,md_cdt_partA_ind,md_cdt_partB_ind,md_cdt_partC_ind,md_cdt_partD_ind,md_cdt_partE_ind,md_cdt_partF_ind,md_cdt_partG_ind,md_cdt_partH_ind,md_cdt_partI_ind,md_cdt_partJ_ind,md_cdt_partK_ind,md_cdt_partL_ind,md_cdt_partM_ind,md_cdt_partN_ind,md_cdt_partO_ind,md_cdt_partP_ind,md_cdt_partQ_ind,md_cdt_partR_ind,md_cdt_partT_ind,md_cdt_partS_ind,md_cdt_partW_ind from md_500cr_cdt_org");
                 if (dt.Rows.Count > 0)
                 {
                     // A box is ticked only when the stored text is exactly "1". Any other value,
@@ -368,11 +368,12 @@ namespace NorsaVo.ZentaNex.MD
             // saved first, so leaving without Save still keeps the ticks.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The link flag is lowered during the save and then raised again, so the warning
+                // The link flag is lowered during the save and then restored, so the warning
                 // check below still sees a link-driven exit.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 if (BraneNo.gblnIsNaviLinkClicked) { BraneNo.gblnIsNaviLinkClicked = false; }
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // A state tab change runs the state verification after this screen's data is written.
             if (BraneNo.gblnVerifySTCalOnTabChange) { OLTSTFunctions.STMDVerfiyDet(); }
