@@ -218,9 +218,9 @@ namespace NorsaVo.ZentaNex.MD
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					this.blnErrFlag = true;
 				}
-				// These steps run even when the update threw, because the catch above only logs
-				// the error.
+				// These steps run even when the update threw; the error flag then keeps the page.
 				this.CalculateRefundMeter();
 				XMLConnect.manageSessionHistory("INSERT", base.Name, "MD");
 			}
@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.MD
 
 		private void ValidateInputs(string strCheckName)
 		{
-			// Resets the flag on every call. Nothing in this class sets it back to true.
+			// Resets the flag on every call. Only a failed update sets it back to true.
 			this.blnErrFlag = false;
 		}
 
