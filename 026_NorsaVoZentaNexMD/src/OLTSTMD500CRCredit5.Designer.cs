@@ -13,9 +13,10 @@ namespace NorsaVo.ZentaNex.MD
                         || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked
                         || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;                
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                
             }
             
