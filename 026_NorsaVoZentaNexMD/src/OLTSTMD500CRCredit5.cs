@@ -231,9 +231,10 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 #endregion
-                // Runs after the update, even if the update itself failed and was only logged.
+                // Runs after the update, even if the update itself failed.
                 CalculateRefundMeter();
                 // Records this page in the session history so Back can return to it.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MD");
