@@ -225,10 +225,10 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 catch (Exception ex)
                 {
-                    // A failed update is logged and not shown; the code then still records session
-                    // history and moves the refund meter, and Save & Continue still moves on
-                    // because blnErrFlag stays false.
+                    // A failed update is logged and sets blnErrFlag; the code then still records session
+                    // history and moves the refund meter, and Save & Continue keeps this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 XMLConnect.manageSessionHistory("INSERT",this.Name,"MD");
