@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.MD
             String FAQFileName = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (!(ActiveControl.Name == ""))
+                if (!(ActiveControl.Name == "") && ActiveControl.Tag != null)
                 {
                     FAQFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -392,6 +392,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
 
                 }
                 XMLConnect.manageSessionHistory("INSERT", Name, "MD");
