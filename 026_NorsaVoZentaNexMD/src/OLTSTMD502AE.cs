@@ -138,13 +138,16 @@ namespace NorsaVo.ZentaNex.MD
             //Perform Load actions such as retrieve data if it is already been Stored - Start
             
             cboMd502AeAddRealState.Items.Clear();
+            cboMd502AeTradeBusState.Items.Clear();
             // The blank item takes index 0, which is why the checks treat index 0 as no state
             // chosen.
             cboMd502AeAddRealState.Items.Add("");
+            cboMd502AeTradeBusState.Items.Add("");
             DataTable dtState = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
             for (int i = 0; i < dtState.Rows.Count; i++)
             {
                 cboMd502AeAddRealState.Items.Add(dtState.Rows[i]["state_abbr"].ToString().Trim());
+                cboMd502AeTradeBusState.Items.Add(dtState.Rows[i]["state_abbr"].ToString().Trim());
             }
 
             // This region name tags any exception logged while loading.
