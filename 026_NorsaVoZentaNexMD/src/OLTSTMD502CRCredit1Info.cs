@@ -209,6 +209,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                         BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -253,7 +254,7 @@ namespace NorsaVo.ZentaNex.MD
 
             string strTagName = "";
             // to see if focus in on a control
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "")
                 {
