@@ -104,9 +104,6 @@ namespace NorsaVo.ZentaNex.MD
                         LvwItem.SubItems.Add(dtTemp.Rows[i]["md_oth_st_creditID"].ToString());
                         lvwOtherStateTaxCreditSumm.Items.Add(LvwItem);
                     }
-                    // EndUpdate is reached only when rows exist. With zero rows, BeginUpdate is
-                    // left unmatched.
-                    lvwOtherStateTaxCreditSumm.EndUpdate();
                 }
                 // With more than 8 rows, the tax column is 16 px narrower (180 instead of 196), so
                 // the row stays inside the 567 px list.
@@ -122,6 +119,10 @@ namespace NorsaVo.ZentaNex.MD
             catch (Exception objException)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objException.Message.ToString());
+            }
+            finally
+            {
+                lvwOtherStateTaxCreditSumm.EndUpdate();
             }
         }
 
@@ -482,11 +483,12 @@ namespace NorsaVo.ZentaNex.MD
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // The navigation flag is cleared around the save so VerifyAndSaveCustomerInfo runs
-                // as a plain save, then set again so the warning block below still sees the
+                // as a plain save, then restored so the warning block below still sees the
                 // navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
