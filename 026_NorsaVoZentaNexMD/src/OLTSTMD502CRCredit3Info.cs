@@ -201,6 +201,7 @@ namespace NorsaVo.ZentaNex.MD
                }
                catch (Exception ex)
                {
+                   blnErrFlag = true;
                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                                                BraneNo.gstrControlName, ex.Message.ToString());
                }
@@ -241,13 +242,13 @@ namespace NorsaVo.ZentaNex.MD
            string strhlpFileName = "";
            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
            {
-               if (this.ActiveControl.Name != "")
+               if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                {
                    //help file name exist in current control
                    strhlpFileName = Convert.ToString(ActiveControl.Tag).Trim();
 
                }
-               else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+               else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                {
                    //help file name exist in parent control
                    strhlpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
