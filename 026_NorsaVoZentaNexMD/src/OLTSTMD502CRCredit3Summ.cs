@@ -456,13 +456,13 @@ namespace NorsaVo.ZentaNex.MD
             string strGetFileNames = "";
             // The active control's Tag is used if it has a Name; otherwise the parent's Tag is
             // used. Several help file names in one Tag are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
                     strGetFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strGetFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -550,9 +550,10 @@ namespace NorsaVo.ZentaNex.MD
             {
                 // gblnIsNaviLinkClicked is false only while the save runs, then it is restored for
                 // the warning check below.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
