@@ -106,9 +106,9 @@ namespace NorsaVo.ZentaNex.MD
                 }
             }
 
-            // The income header and column titles appear only if at least one income amount is
-            // positive. The row checks below decide each row separately.
-            if (BraneNo.FormatDouble(lblFedTaxableRefund.Text) > 0 || BraneNo.FormatDouble(lblFedAlimonyRec.Text) > 0 || BraneNo.FormatDouble(lblFedCapGain.Text) > 0 || BraneNo.FormatDouble(lblFedOtherGain.Text) > 0 || BraneNo.FormatDouble(lblFedIRADist.Text) > 0 || BraneNo.FormatDouble(lblFedTaxPen.Text) > 0 || BraneNo.FormatDouble(lblFedSuppIncome.Text) > 0 || BraneNo.FormatDouble(lblFedOtherIncome.Text) > 0)
+            // The income header and column titles appear only if at least one income row below
+            // is shown. The row checks below decide each row separately.
+            if (BraneNo.FormatDouble(lblFedTaxableRefund.Text) > 0 || BraneNo.FormatDouble(lblFedAlimonyRec.Text) > 0 || BraneNo.FormatDouble(lblFedCapGain.Text) != 0 || BraneNo.FormatDouble(lblFedOtherGain.Text) != 0 || BraneNo.FormatDouble(lblFedIRADist.Text) > 0 || BraneNo.FormatDouble(lblFedTaxPen.Text) > 0 || BraneNo.FormatDouble(lblFedSuppIncome.Text) != 0 || BraneNo.FormatDouble(lblFedOtherIncome.Text) != 0)
             {
                 lblIncomeDetails.Visible = true;
                 lblTypeIncome.Visible = true;
