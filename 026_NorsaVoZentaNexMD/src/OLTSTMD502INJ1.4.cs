@@ -39,10 +39,10 @@ namespace NorsaVo.ZentaNex.MD
                     txtMdSpChangeDaytimeno.txtData.BackColor = Color.White;
                     errproSummarySec.SetError(txtMdSpChangeDaytimeno, "");
                     txtMdSpChangeDaytimeno.JALVOTIXErrorFlag = 0;
-                    // An empty value or a single character is accepted; any other length must be
+                    // An empty value is accepted; any other length must be
                     // exactly 10. For example, 9 digits is an error and 10 digits passes. Only the
                     // length is tested here, not the characters.
-                    if (txtMdSpChangeDaytimeno.JALVOTIXText.Length > 1 && txtMdSpChangeDaytimeno.JALVOTIXText.Length != 10)
+                    if (txtMdSpChangeDaytimeno.JALVOTIXText.Length > 0 && txtMdSpChangeDaytimeno.JALVOTIXText.Length != 10)
                     {
                         errproSummarySec.SetError(txtMdSpChangeDaytimeno, "Please enter a valid Daytime Phone Number");
                         txtMdSpChangeDaytimeno.txtData.BackColor = BraneNo.JALVOTIXErrColor;
