@@ -231,13 +231,14 @@ namespace NorsaVo.ZentaNex.MD
             // it again; if it is set, the screen records a history entry and steps back.
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Navigation, tab change or return close all save first; the navi-link flag is cleared
-            // during the save and set again afterwards, so the save runs with the flag off while
+            // during the save and restored afterwards, so the save runs with the flag off while
             // later checks still see the navigation.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
