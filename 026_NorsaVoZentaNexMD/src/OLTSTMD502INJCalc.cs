@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.MD
                 if (part == "INT")
                 {
                     // Primary-only interest adds int_on_USSav to the amount, and so does joint
-                    // interest below. Spouse rows add int_inc alone, and their joint_ind is not
+                    // interest below. Spouse rows add it as well, but their joint_ind is not
                     // checked, so a joint "S" row is given entirely to the spouse.
                     if (who == "P" && joint_ind == 0) // pr
                     {
@@ -408,7 +408,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
                     else if (who == "S" ) // sp
                     {
-                        sp_int_tax_exc = sp_int_tax_exc + BraneNo.JALVOTIXRound(int_inc);
+                        sp_int_tax_exc = sp_int_tax_exc + BraneNo.JALVOTIXRound(int_inc + jt_int_tax_exc);
                         DataTable dt1 = XMLFormConnect.XMLQuery("select state_exempt_amount from f1099int_state_exempt where int1099_ID='" + int1099ID+"'");
                         for (int ii = 0; ii < dt1.Rows.Count; ii++)
                         {
@@ -974,9 +974,9 @@ namespace NorsaVo.ZentaNex.MD
                 strSQL = strSQL + ",injsp_addition = 0";
                 strSQL = strSQL + ",othsp_addition = 0";
             }
-            // The gate is md_sub_income, even when othsp_subtraction was derived from
-            // md505nr_add_agi_subra for a nonresident.
-            if (md_sub_income > 0)
+            // The gate is the same subtraction total that othsp_subtraction was derived from:
+            // md505nr_add_agi_subra for a nonresident, md_sub_income otherwise.
+            if ((state_filing_ind == "1" && st_partyear_res_ind == "0") ? md505nr_add_agi_subra > 0 : md_sub_income > 0)
             {
                     strSQL = strSQL + ",injsp_subtraction ='" + injsp_subtraction.ToString() + "'";
                     strSQL = strSQL + ",othsp_subtraction ='" + othsp_subtraction.ToString() + "'";
