@@ -557,7 +557,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <summary>
         /// Opens the PDF through the shell's file association. HasExited is checked right after
         /// Start, so the process is disposed only if it has already ended. The same Process object
-        /// is reused on every click.
+        /// is reused on every click until it is disposed, and then a new one takes its place.
         /// </summary>
         private void Show_Print_Pdf()
         {
@@ -572,6 +572,7 @@ namespace NorsaVo.ZentaNex.MD
                 if (objPdfProcess.Start() && objPdfProcess.HasExited)
                 {
                     objPdfProcess.Dispose();
+                    objPdfProcess = new System.Diagnostics.Process();
                 }
 
                 #endregion
@@ -742,9 +743,9 @@ namespace NorsaVo.ZentaNex.MD
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelp = "";
-            // ActiveControl or its Parent can be null, and a named control with a null Tag still
-            // passes this test. The help keys are '#'-separated file names.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // Nothing is shown while no control has focus, and a named control with a null Tag
+            // still passes this test. The help keys are '#'-separated file names.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 // A named active control uses its own Tag. Only unnamed controls fall back to the
                 // parent's Tag.
