@@ -339,6 +339,10 @@ namespace NorsaVo.ZentaNex.MD
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
+            finally
+            {
+                XMLConnect.gstrFileName = strFileName;
+            }
 
 
             // The click handler is attached only after loading, so a save cannot start while the
@@ -505,7 +509,7 @@ namespace NorsaVo.ZentaNex.MD
             // in the tag separates several help files, each shown as one row.
             if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     aHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
