@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.MD
                        string strSql = "update md_502v set" + " md_502v_total_mileage_1='" + txtMd502VTotalMileage1.JALVOTIXText + "'";
                        strSql = strSql + ",md_502v_reimbursement='" + txtMd502VReimbursement.JALVOTIXText + "'";
                        strSql = strSql + ",md_502v_itemized_deduc='" + txtMd502VItemizedDeduc.JALVOTIXText + "'";
-                       strSql = strSql + ",md_502v_quali_organi='" + txtMd502VQualiOrgani.JALVOTIXText + "'";
+                       strSql = strSql + ",md_502v_quali_organi='" + txtMd502VQualiOrgani.JALVOTIXText.Replace("'", "''") + "'";
                        XMLConnect.XMLQuery(strSql);
 
                        if (rdoMore.Value.ToString() == "0")
@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.MD
                    {
                        //if Any Error Occured while Saving the Control's Data Store Error Info.
                        BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                       blnErrFlag = true;
                    }
                    XMLConnect.manageSessionHistory("INSERT", this.Name, "MD");
                    CalculateRefundMeter();           
@@ -259,11 +260,11 @@ namespace NorsaVo.ZentaNex.MD
             string strCtrTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strCtrTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strCtrTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
