@@ -43,6 +43,7 @@ namespace NorsaVo.ZentaNex.MD
             this.Width = 601;
 
             BraneNo.gstrRegionName = "JALVOTIXRetrive";
+            lblFederalTuitionFeesElrevan.Text = lblFederalEducatorExpensesElrevan.Text = lblFederalStudentLoanInteElrevan.Text = lblFederalIraDeduction.Text = lblFederalAlimonyPaidElrevan.Text = lblFederalAdjustmentsElrevan.Text = lblFederalMovingExpensesElrevan.Text = lblFederalSelfEmpHealthInsuDedElrevan.Text = lblFederalSelfEmpSepSimplePlanElrevan.Text = lblFederalEarlyWithPenaltyElrevan.Text = lblFederalDomesticProductionDedElrevan.Text = lblFederalonehalf.Text = "$ 0";
             try
             {
                 strSqlQuery = "select edu_exp,std_loan_int_ded,tution_fee_ded,other_adj,alimony_paid,self_emp_health_ded,self_emp_SIM_SEP_ded,"
@@ -217,8 +218,8 @@ namespace NorsaVo.ZentaNex.MD
         private void showControls()
         {
             // A row shows only when its federal figure is neither "0" nor blank after the "$ "
-            // prefix is removed. If the first query returned no rows, the label text was never
-            // set. In that case Substring(2) on a label without the prefix would throw.
+            // prefix is removed. If the first query returned no rows, each label keeps its
+            // "$ 0" starting text, so Substring(2) still finds the prefix.
             if (lblFederalTuitionFeesElrevan.Text.Substring(2).Trim() != "0" && lblFederalTuitionFeesElrevan.Text.Substring(2).Trim() != "")
             {
                 // Visible rows are packed upward from intYpos, which starts at 61. Each visible
@@ -485,7 +486,7 @@ namespace NorsaVo.ZentaNex.MD
         private void ValidateInputs(string strCheckName)
         {
             // The flag is cleared once at the top. Any failing pair below sets it, so the result
-            // is the OR over all eleven pairs.
+            // is the OR over all twelve pairs.
             blnErrFlag = false;
             if (strCheckName == "ALL")
             {
@@ -847,6 +848,38 @@ namespace NorsaVo.ZentaNex.MD
 
                 }
             }
+            if (strCheckName == "ALL")
+            {
+                txtPriSelfEmp50Per.txtData.BackColor = System.Drawing.Color.White;
+                txtSpSelfEmp50Per.txtData.BackColor = System.Drawing.Color.White;
+                this.errProGeneralSec.SetError(this.txtSpSelfEmp50Per, "");
+                txtSpSelfEmp50Per.JALVOTIXErrorFlag = 0;
+                txtPriSelfEmp50Per.JALVOTIXErrorFlag = 0;
+                if (txtPriSelfEmp50Per.JALVOTIXText == "" || txtPriSelfEmp50Per.JALVOTIXText.Length == 0 || txtSpSelfEmp50Per.JALVOTIXText == "" || txtSpSelfEmp50Per.JALVOTIXText.Length == 0)
+                {
+                    this.errProGeneralSec.SetError(this.txtSpSelfEmp50Per, BraneNo.getErrorMessage("ElrevanMisMatch"));
+                    txtSpSelfEmp50Per.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSpSelfEmp50Per.JALVOTIXErrorFlag = 1;
+                    txtPriSelfEmp50Per.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriSelfEmp50Per.JALVOTIXErrorFlag = 1;
+                    blnErrFlag = true;
+
+                }
+                else
+                {
+                    if (BraneNo.FormatDouble(lblFederalonehalf.Text.Substring(2).Trim()) != BraneNo.FormatDouble(txtPriSelfEmp50Per.JALVOTIXText.ToString())+BraneNo.FormatDouble(txtSpSelfEmp50Per.JALVOTIXText.ToString()))
+                    {
+                        this.errProGeneralSec.SetError(this.txtSpSelfEmp50Per, BraneNo.getErrorMessage("ElrevanMisMatch"));
+                        txtSpSelfEmp50Per.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtSpSelfEmp50Per.JALVOTIXErrorFlag = 1;
+                        txtPriSelfEmp50Per.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtPriSelfEmp50Per.JALVOTIXErrorFlag = 1;
+                        blnErrFlag = true;
+
+                    }
+
+                }
+            }
         }
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
@@ -893,6 +926,7 @@ namespace NorsaVo.ZentaNex.MD
                     // change what help is opened.
                     frmHelpShow objOLSHelpSHow = new frmHelpShow(Name.Substring(5, 2), dtHelpFileName);
                     objOLSHelpSHow.ShowDialog();
+                    objOLSHelpSHow.Dispose();
                 }
             }
         }
