@@ -456,8 +456,9 @@ namespace NorsaVo.ZentaNex.MD
 
                     catch (Exception excpError)
                     {
-                        // A failed save or calculation is only logged, and blnErrFlag stays false.
+                        // A failed save or calculation is logged, and blnErrFlag is set.
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excpError.Message.ToString());
+                        blnErrFlag = true;
                     }
                 }
                 // This runs after every validated save, even when the update itself failed.
@@ -499,8 +500,8 @@ namespace NorsaVo.ZentaNex.MD
                 else
                 {
                     // The federal amount is parsed back from the label text after the "$ " prefix.
-                    // Values are compared as doubles with exact equality.
-                    if (BraneNo.FormatDouble(lblFederalCapitalGainElrevan.Text.Substring(2).Trim()) != ((BraneNo.FormatDouble(txtPriCapitalGain.JALVOTIXText.ToString())) + (BraneNo.FormatDouble(txtSpCapitalGain.JALVOTIXText.ToString()))))
+                    // Values are compared as decimals with exact equality.
+                    if ((decimal)BraneNo.FormatDouble(lblFederalCapitalGainElrevan.Text.Substring(2).Trim()) != ((decimal)BraneNo.FormatDouble(txtPriCapitalGain.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtSpCapitalGain.JALVOTIXText.ToString())))
                     {
                         errproGeneralSec.SetError(txtSpCapitalGain, BraneNo.getErrorMessage("ElrevanMisMatch"));
                         txtSpCapitalGain.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -530,7 +531,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 else
                 {
-                    if (BraneNo.FormatDouble(lblFederalAlimonyElrevan.Text.Substring(2).Trim()) != ((BraneNo.FormatDouble(txtPriAlimonyInc.JALVOTIXText.ToString())) + (BraneNo.FormatDouble(txtSpAlimonyInc.JALVOTIXText.ToString()))))
+                    if ((decimal)BraneNo.FormatDouble(lblFederalAlimonyElrevan.Text.Substring(2).Trim()) != ((decimal)BraneNo.FormatDouble(txtPriAlimonyInc.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtSpAlimonyInc.JALVOTIXText.ToString())))
                     {
                         errproGeneralSec.SetError(txtSpAlimonyInc, BraneNo.getErrorMessage("ElrevanMisMatch"));
                         txtSpAlimonyInc.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -560,7 +561,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 else
                 {
-                    if (BraneNo.FormatDouble(lblFederalTaxableRefundsElrevan.Text.Substring(2).Trim()) != ((BraneNo.FormatDouble(txtPriTaxableRefund.JALVOTIXText.ToString())) + (BraneNo.FormatDouble(txtSpTaxableRefund.JALVOTIXText.ToString()))))
+                    if ((decimal)BraneNo.FormatDouble(lblFederalTaxableRefundsElrevan.Text.Substring(2).Trim()) != ((decimal)BraneNo.FormatDouble(txtPriTaxableRefund.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtSpTaxableRefund.JALVOTIXText.ToString())))
                     {
                         errproGeneralSec.SetError(txtSpTaxableRefund, BraneNo.getErrorMessage("ElrevanMisMatch"));
                         txtSpTaxableRefund.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -589,7 +590,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 else
                 {
-                    if (BraneNo.FormatDouble(lblFederalRentRoyaltiesElrevan.Text.Substring(2).Trim()) != ((BraneNo.FormatDouble(txtPriSuppIncome.JALVOTIXText.ToString())) + (BraneNo.FormatDouble(txtSpSuppIncome.JALVOTIXText.ToString()))))
+                    if ((decimal)BraneNo.FormatDouble(lblFederalRentRoyaltiesElrevan.Text.Substring(2).Trim()) != ((decimal)BraneNo.FormatDouble(txtPriSuppIncome.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtSpSuppIncome.JALVOTIXText.ToString())))
                     {
                         errproGeneralSec.SetError(txtSpSuppIncome, BraneNo.getErrorMessage("ElrevanMisMatch"));
                         txtSpSuppIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -618,7 +619,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 else
                 {
-                    if (BraneNo.FormatDouble(lblFederalOtherGainsElrevan.Text.Substring(2).Trim()) != ((BraneNo.FormatDouble(txtPriOtherGains.JALVOTIXText.ToString())) + (BraneNo.FormatDouble(txtSpOtherGains.JALVOTIXText.ToString()))))
+                    if ((decimal)BraneNo.FormatDouble(lblFederalOtherGainsElrevan.Text.Substring(2).Trim()) != ((decimal)BraneNo.FormatDouble(txtPriOtherGains.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtSpOtherGains.JALVOTIXText.ToString())))
                     {
                         errproGeneralSec.SetError(txtSpOtherGains, BraneNo.getErrorMessage("ElrevanMisMatch"));
                         txtSpOtherGains.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -648,7 +649,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 else
                 {
-                    if (BraneNo.FormatDouble(lblFederalOtherIncomeElrevan.Text.Substring(2).Trim()) != ((BraneNo.FormatDouble(txtPriOtherIncome.JALVOTIXText.ToString())) + (BraneNo.FormatDouble(txtSpOtherIncome.JALVOTIXText.ToString()))))
+                    if ((decimal)BraneNo.FormatDouble(lblFederalOtherIncomeElrevan.Text.Substring(2).Trim()) != ((decimal)BraneNo.FormatDouble(txtPriOtherIncome.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtSpOtherIncome.JALVOTIXText.ToString())))
                     {
                         errproGeneralSec.SetError(txtSpOtherIncome, BraneNo.getErrorMessage("ElrevanMisMatch"));
                         txtSpOtherIncome.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -677,7 +678,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 else
                 {
-                    if (BraneNo.FormatDouble(lblFederalSsBenefits.Text.Substring(2).Trim()) != ((BraneNo.FormatDouble(txtPriSsBenefits.JALVOTIXText.ToString())) + (BraneNo.FormatDouble(txtSpSsBenefits.JALVOTIXText.ToString()))))
+                    if ((decimal)BraneNo.FormatDouble(lblFederalSsBenefits.Text.Substring(2).Trim()) != ((decimal)BraneNo.FormatDouble(txtPriSsBenefits.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtSpSsBenefits.JALVOTIXText.ToString())))
                     {
                         errproGeneralSec.SetError(txtSpSsBenefits, BraneNo.getErrorMessage("ElrevanMisMatch"));
                         txtSpSsBenefits.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -706,7 +707,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 else
                 {
-                    if (BraneNo.FormatDouble(lblFederalUnempComp.Text.Substring(2).Trim()) != ((BraneNo.FormatDouble(txtPriUnempComp.JALVOTIXText.ToString())) + (BraneNo.FormatDouble(txtSpUnempComp.JALVOTIXText.ToString()))))
+                    if ((decimal)BraneNo.FormatDouble(lblFederalUnempComp.Text.Substring(2).Trim()) != ((decimal)BraneNo.FormatDouble(txtPriUnempComp.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtSpUnempComp.JALVOTIXText.ToString())))
                     {
                         errproGeneralSec.SetError(txtSpUnempComp, BraneNo.getErrorMessage("ElrevanMisMatch"));
                         txtSpUnempComp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -736,7 +737,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 else
                 {
-                    if (BraneNo.FormatDouble(lblFederalTaxableInterest.Text.Substring(2).Trim()) != ((BraneNo.FormatDouble(txtPriInt.JALVOTIXText.ToString())) + (BraneNo.FormatDouble(txtSpInt.JALVOTIXText.ToString()))))
+                    if ((decimal)BraneNo.FormatDouble(lblFederalTaxableInterest.Text.Substring(2).Trim()) != ((decimal)BraneNo.FormatDouble(txtPriInt.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtSpInt.JALVOTIXText.ToString())))
                     {
                         errproGeneralSec.SetError(txtSpInt, BraneNo.getErrorMessage("ElrevanMisMatch"));
                         txtSpInt.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -763,7 +764,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -857,12 +858,13 @@ namespace NorsaVo.ZentaNex.MD
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The flag is dropped while saving and then set back to true. The save therefore
-                // runs as a plain save, and the later check still sees that a navigation link
+                // The flag is dropped while saving and then restored. The save therefore
+                // runs as a plain save, and the later check still sees whether a navigation link
                 // caused this disposal.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
