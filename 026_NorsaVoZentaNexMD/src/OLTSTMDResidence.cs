@@ -223,6 +223,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 //store into session variable
@@ -252,14 +253,14 @@ namespace NorsaVo.ZentaNex.MD
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strContext = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strContext = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strContext = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
