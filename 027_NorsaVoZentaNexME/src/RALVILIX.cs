@@ -678,15 +678,21 @@ namespace NorsaVo.ZentaNex.ME
             ApplicationBusyThread = new Thread(new ThreadStart(this.ApplicationStatusCheck));
             ApplicationBusyThread.Name = "Application Busy Status";
             ApplicationBusyThread.Start();
-            NorsaVo.TalviRel.XMLFormConnect.LoadFileContentToMemory();
-            CallStateCalculation();
-            ReloadStateReturnSummary();
-            fnShowPdf();  
-            // The label is put back to 383 so that this move does not trigger another
-            // recalculation. A later move away from 383 triggers the next one.
-            lblRefundMeterEvent.Location = new Point(383, 23);
-            NorsaVo.TalviRel.XMLFormConnect.StoreMemoryContentToFile();
-            NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+            try
+            {
+                NorsaVo.TalviRel.XMLFormConnect.LoadFileContentToMemory();
+                CallStateCalculation();
+                ReloadStateReturnSummary();
+                fnShowPdf();  
+                // The label is put back to 383 so that this move does not trigger another
+                // recalculation. A later move away from 383 triggers the next one.
+                lblRefundMeterEvent.Location = new Point(383, 23);
+            }
+            finally
+            {
+                NorsaVo.TalviRel.XMLFormConnect.StoreMemoryContentToFile();
+                NorsaVo.TalviRel.BraneNo.gblnIsApplicationBusy = false;
+            }
 
 
         }
