@@ -186,8 +186,8 @@ namespace NorsaVo.ZentaNex.ME
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
 
-            // Save errors are caught and logged inside VerifyAndSaveCustomerInfo; nothing here
-            // sets blnErrFlag, so navigation goes ahead even after a failed save.
+            // Save errors are caught and logged inside VerifyAndSaveCustomerInfo, which sets
+            // blnErrFlag so that navigation does not go ahead after a failed save.
             VerifyAndSaveCustomerInfo();
 
             CalculateRefundMeter();
@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             // The region name tags any exception logged from this save.
             BraneNo.gstrRegionName = "RALVILIXExtUpdate";
+            blnErrFlag = false;
             try
             {
                 string strCmd = "update ind_label_state set ";
@@ -275,6 +276,7 @@ namespace NorsaVo.ZentaNex.ME
             }
             catch (Exception er)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, er.Message.ToString());
             }
 
