@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.ME
 
                 try
                 {
-                    if (Convert.ToInt16(rdome2210ind.Value) == 0)
+                    if (Convert.ToInt16(rdome2210ind.Value) == 0 || Convert.ToInt16(rdome2210ind.Value) == 1)
                     {
                         string query = "update me_1040 set";
                         query += " me_2210_ind=" + Convert.ToInt16(rdome2210ind.Value.ToString());
@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.ME
                     //To show current help tag information
                     obj = new NorsaVo.TalviRel.frmHelpShow("ME", tagTbl);
                     obj.ShowDialog();
+                    obj.Dispose();
                 }
             }
         }
@@ -305,6 +306,7 @@ namespace NorsaVo.ZentaNex.ME
             NorsaVo.TalviRel.frmHelpShow obj;
             obj = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(), "1001028");
             obj.ShowDialog();
+            obj.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -367,6 +369,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     NorsaVo.TalviRel.talsaNorNew frmWarning = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
