@@ -182,6 +182,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception excp2)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, excp2.Message.ToString());
+                    blnErrFlag = true;
                     
                 }
             }
@@ -222,9 +223,9 @@ namespace NorsaVo.ZentaNex.ME
             string FileName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     FileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if ((this.ActiveControl.Parent.Tag).ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     FileName = Convert.ToString((this.ActiveControl.Parent.Tag)).Trim();
                 if (FileName != "")
                 {
@@ -242,10 +243,12 @@ namespace NorsaVo.ZentaNex.ME
                         dtHelp.Rows.Add(FileName);
                     #region FAQ integrated
                     frmHelpShow jalvotixHelpScreen = new frmHelpShow("ME", getAllFAQInfo(), "5001022");//department name is passed to fiid appropriate help screen
+                    jalvotixHelpScreen.Dispose();
                     #endregion
                     //to display respective pages
                     frmHelpShow oltshowHelp = new frmHelpShow("ME", dtHelp);
                     oltshowHelp.ShowDialog();
+                    oltshowHelp.Dispose();
                 }
             }
         }
@@ -273,6 +276,7 @@ namespace NorsaVo.ZentaNex.ME
             frmHelpShow jalvotixHelpScreen = new frmHelpShow("ME", getAllFAQInfo(), "5001022");//department name is passed to fiid appropriate help screen
             #endregion
             jalvotixHelpScreen.ShowDialog();
+            jalvotixHelpScreen.Dispose();
 
         }
         /// <summary>
