@@ -245,6 +245,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception ex)
                 {
                       BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                      blnErrFlag = true;
                 }
             }
             #endregion
