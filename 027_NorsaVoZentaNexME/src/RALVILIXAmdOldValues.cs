@@ -148,11 +148,11 @@ namespace NorsaVo.ZentaNex.ME
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTag = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
