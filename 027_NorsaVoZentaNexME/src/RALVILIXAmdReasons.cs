@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (System.Exception excep)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
