@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.ME
                 me_refund = BraneNo.FormatAmount(dtResData.Rows[0]["me_refund"].ToString());
                 me_amount_owe = BraneNo.FormatAmount(dtResData.Rows[0]["me_amount_owe"].ToString());
 
-                if (rdoBankInfoInd.Value.ToString() == "1")
+                if (Convert.ToString(rdoBankInfoInd.Value) == "1")
                 {
                     rdoAccountType.Value = dtResData.Rows[0]["me_account_type"].ToString();
                     txtRoutingNbr.JALVOTIXText = dtResData.Rows[0]["me_routing_no"].ToString();
@@ -586,9 +586,11 @@ namespace NorsaVo.ZentaNex.ME
                         temp.Rows.Add(filename);
                     
                     frmHelpShow frm1 = new frmHelpShow("ME", getAllFAQInfo(), "1001028");
+                    frm1.Dispose();
                     frm1 = new frmHelpShow("ME", temp);
                     
                     frm1.ShowDialog();
+                    frm1.Dispose();
                 }
             }
         }
@@ -617,6 +619,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow frm1 = new frmHelpShow("ME", getAllFAQInfo(), "1001028");
             frm1.ShowDialog();
+            frm1.Dispose();
 
         }
 
