@@ -443,11 +443,13 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dtbFaqInfo.Rows.Add(JALVOTIXFaqID);
 
-                    // This first dialog is replaced on the next line and never shown; only the
+                    // This first dialog is disposed and replaced before it is shown; only the
                     // dialog built from dtbFaqInfo is opened.
                     frmHelpShow objJALVOTIXHelpShow = new frmHelpShow("ME", getAllFAQInfo(), "2001014");
+                    objJALVOTIXHelpShow.Dispose();
                     objJALVOTIXHelpShow = new frmHelpShow("ME", dtbFaqInfo);
                     objJALVOTIXHelpShow.ShowDialog();
+                    objJALVOTIXHelpShow.Dispose();
 				}
             }
         }
