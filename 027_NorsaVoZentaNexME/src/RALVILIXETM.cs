@@ -568,9 +568,10 @@ namespace NorsaVo.ZentaNex.ME
                 }
                 catch (Exception exp)
                 {
-                    // Save failures are stored, not shown, and blnErrFlag stays false. The caller
-                    // therefore continues to the next screen.
+                    // Save failures are stored, not shown, and blnErrFlag is set. The caller
+                    // therefore stays on this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -953,11 +954,11 @@ namespace NorsaVo.ZentaNex.ME
 
         /// <summary>
         /// Runs the Back path only if the dynamic button exists. It is looked up by the name
-        /// "cmdJALVOTIXBack" and gated by canShowBackButton("IN").
+        /// "cmdJALVOTIXBack" and gated by canShowBackButton("ME").
         /// </summary>
         private void JALVOTIXBackButton_ContextMenu(object sender, System.EventArgs e)
         {
-            if (NorsaVo.TalviRel.BraneNo.canShowBackButton("IN"))
+            if (NorsaVo.TalviRel.BraneNo.canShowBackButton("ME"))
             {
                 Infragistics.Win.Misc.UltraButton btnBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
                 btnBack.Focus();
