@@ -399,11 +399,12 @@ namespace NorsaVo.ZentaNex.ME
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true)) || (BraneNo.gblnIsReturnClosing == true))
             {
-                // The navigation flag is turned off during the save and then back on, so the save
+                // The navigation flag is turned off during the save and then restored, so the save
                 // runs without that state, and the checks below still see the click.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             //error condition
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
