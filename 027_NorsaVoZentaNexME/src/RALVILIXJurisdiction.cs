@@ -236,9 +236,9 @@ namespace NorsaVo.ZentaNex.ME
 					lvwMEJurisdiction.Items[i].Checked=false;
 				}
 			}
-			// Delete is disabled after every reload, so it cannot act until something enables it
-			// again.
-			cmdMEJurisDelete.Enabled=false;
+			// Delete is enabled after every reload; its click handler acts only when one row
+			// is selected.
+			cmdMEJurisDelete.Enabled=true;
 		}
 		#endregion
 
