@@ -608,8 +608,8 @@ namespace NorsaVo.ZentaNex.ME
             }
 
             // The constructor also builds a back button under the same condition, and
-            // ReLocateInputs is called from the constructor, so two buttons are added there.
-            if (TalviRel.BraneNo.canShowBackButton("ME"))
+            // ReLocateInputs is called from the constructor, so a button is added here only when none exists yet.
+            if (TalviRel.BraneNo.canShowBackButton("ME") && this.Controls["cmdJALVOTIXBack"] == null)
             {
                 Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
                 cmdJALVOTIXBack.Click += new EventHandler(this.cmdJALVOTIXBack_Click);
@@ -960,8 +960,16 @@ namespace NorsaVo.ZentaNex.ME
                     // 12000 taxable with 2000 listed gives 10000.
                     pri_tax_pen = Math.Round(Taxpension - TaxpensionNEG);
                     pri_IRA_dist = Math.Round(TaxTotGrossDist);
+                    pri_ira = pri_IRA_dist;
+                    pri_pension = pri_tax_pen;
+                    TotGrossDist = 0;
+                    TaxTotGrossDist = 0;
+                    pension = 0;
+                    Taxpension = 0;
+                    pensionNEG = 0;
+                    TaxpensionNEG = 0;
 
-                    dtResData = XMLConnect.XMLQuery("select r1099_ID,gross_dist,tax_elrevan_inp,dist_code,ira_sep_simp_ind,tax_elrevan_not_det,who,r99_dis_pen_ind from r1099 where who ='1'");
+                    dtResData = XMLConnect.XMLQuery("select r1099_ID,gross_dist,tax_elrevan_inp,dist_code,ira_sep_simp_ind,tax_elrevan_not_det,who,r99_dis_pen_ind from r1099 where who ='S'");
                     for (int i = 0; i < dtResData.Rows.Count; i++)
                     {
                         who1099r = dtResData.Rows[i]["who"].ToString();
@@ -1012,6 +1020,8 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     sp_tax_pen = Math.Round(Taxpension - TaxpensionNEG);
                     sp_IRA_dist = Math.Round(TaxTotGrossDist);
+                    sp_ira = sp_IRA_dist;
+                    sp_pension = sp_tax_pen;
                     #endregion
                     // The split amounts are read from the boxes only after validation has passed,
                     // so each pair here already adds up to its federal figure.
@@ -1035,14 +1045,6 @@ namespace NorsaVo.ZentaNex.ME
 
                     pri_int1099 = FormatAmount(txtPriTaxableInterest.JALVOTIXText);
                     sp_int1099 = FormatAmount(txtSpTaxableInterest.JALVOTIXText);
-
-                    // Per-person total income is the sum of wages, interest, dividends,
-                    // retirement, capital gain, alimony, taxable social security, unemployment,
-                    // other income, refunds, business, farm, supplemental and other gains. It is
-                    // rounded to whole dollars. The business and farm amounts are read further
-                    // down, so here they hold whatever earlier calls left.
-                    pri_total_income = Math.Round(pri_w2 + pri_int1099 + pri_div1099 + pri_ira + pri_pension + pri_capital_gain + pri_alimony_inc + pri_tax_ss_benefits + pri_unemp_comp + pri_other_income + pri_taxable_refund + pri_busi_inc + pri_farm_loss + pri_supp_income + pri_other_gains);
-                    sp_total_income = Math.Round(sp_w2 + sp_int1099 + sp_div1099 + sp_ira + sp_pension + sp_capital_gain + sp_alimony_inc + sp_tax_ss_benefits + sp_unemp_comp + sp_other_income + sp_taxable_refund + sp_busi_inc + sp_farm_loss + sp_supp_income +sp_other_gains);
 
                    
                     // The adjustment is stored with the split but is not part of total income.
@@ -1083,18 +1085,27 @@ namespace NorsaVo.ZentaNex.ME
                         if (who == "P")
                         {
                             if (chkNom != 1)
-                                pri_div1099 = pri_div + ord_div;
+                                pri_div = pri_div + ord_div;
                         }
                         else if (who == "S")
                         {
                             if (chkNom != 1)
-                                sp_div1099 = sp_div + ord_div;
+                                sp_div = sp_div + ord_div;
                         }
                     }
+                    pri_div1099 = pri_div;
+                    sp_div1099 = sp_div;
 
 
                     #endregion
 
+                    // Per-person total income is the sum of wages, interest, dividends,
+                    // retirement, capital gain, alimony, taxable social security, unemployment,
+                    // other income, refunds, business, farm, supplemental and other gains. It is
+                    // rounded to whole dollars, after the business, farm and dividend amounts
+                    // have been read.
+                    pri_total_income = Math.Round(pri_w2 + pri_int1099 + pri_div1099 + pri_ira + pri_pension + pri_capital_gain + pri_alimony_inc + pri_tax_ss_benefits + pri_unemp_comp + pri_other_income + pri_taxable_refund + pri_busi_inc + pri_farm_loss + pri_supp_income + pri_other_gains);
+                    sp_total_income = Math.Round(sp_w2 + sp_int1099 + sp_div1099 + sp_ira + sp_pension + sp_capital_gain + sp_alimony_inc + sp_tax_ss_benefits + sp_unemp_comp + sp_other_income + sp_taxable_refund + sp_busi_inc + sp_farm_loss + sp_supp_income +sp_other_gains);
                     #region Update Value
                     // Neither update has a WHERE clause, so every row of the table receives these
                     // values. Amounts go in as quoted text from double.ToString, which uses the
@@ -1138,9 +1149,9 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception ex)
                 {
                     // Any failure while reading or saving is logged under the region name set
-                    // above and then swallowed. The caller sees no error, and blnErrFlag stays
-                    // false.
+                    // above, and blnErrFlag is set so the flow stays on this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -1425,7 +1436,7 @@ namespace NorsaVo.ZentaNex.ME
             String strtag = "";
             // A tag may list several help files separated by '#'. Each file becomes one row for
             // the help viewer.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 // The control's own tag is used whenever it has a name; the parent's tag is used
@@ -1485,10 +1496,11 @@ namespace NorsaVo.ZentaNex.ME
                 || TalviRel.BraneNo.gblnIsReturnClosing)
             {
                 // Cleared during the save and restored afterwards, so code run by the save sees
-                // the link flag off. The check below still sees it on.
+                // the link flag off. The check below sees its original value.
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
