@@ -411,9 +411,9 @@ namespace NorsaVo.ZentaNex.ME
                   string strHelpCntrlName = "";
                   if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                   {
-                        if (this.ActiveControl.Name != "")
+                        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                               strHelpCntrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                               strHelpCntrlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                         if (strHelpCntrlName != "")
                         {
