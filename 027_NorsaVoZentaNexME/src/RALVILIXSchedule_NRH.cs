@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.ME
             }
 
 
-            if (BraneNo.canShowBackButton("ME"))
+            if (BraneNo.canShowBackButton("ME") && this.Controls["cmdJALVOTIXBack"] == null)
             {
                 UltraButton cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
                 cmdJALVOTIXBack.Click += new EventHandler(cmdJALVOTIXBack_Click);
@@ -795,9 +795,10 @@ namespace NorsaVo.ZentaNex.ME
             // back. Its value decides whether the warning dialog below is shown.
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {  
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // The state verification runs only on a tab change. It runs after the save so it reads
