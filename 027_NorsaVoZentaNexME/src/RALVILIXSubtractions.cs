@@ -425,6 +425,12 @@ namespace NorsaVo.ZentaNex.ME
                     txtMeOtherSubFinEin.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
                 }
+                else
+                {
+                    errproSTMESubtractions.SetError(txtMeOtherSubFinEin, "");
+                    txtMeOtherSubFinEin.txtData.BackColor = txtMeOtherSubFinEin.JALVOTIXBackColor;
+                    txtMeOtherSubFinEin.JALVOTIXErrorFlag = 0;
+                }
             }
         }
         private void ValidateTextOnLostFocus(object sender, EventArgs e)
@@ -473,9 +479,9 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dtTag.Rows.Add(helpTagString);
 
-                    frmHelpShow dlg = new frmHelpShow("ME", getAllFAQInfo(), "5001022");
-                    dlg = new frmHelpShow("ME", dtTag);
+                    frmHelpShow dlg = new frmHelpShow("ME", dtTag);
                     dlg.ShowDialog();
+                    dlg.Dispose();
                 }
             }
         }
