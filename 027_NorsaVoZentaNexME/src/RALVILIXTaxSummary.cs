@@ -191,6 +191,8 @@ namespace NorsaVo.ZentaNex.ME
                     lblRefundOweVal1.Visible = false;
                     pnlNxtPayment.Visible = false;
                     pnlMEElrevanOwe.Visible = false;
+                    dblOverpaid = 0;
+                    dblTaxDue = 0;
                     
 
                 }
@@ -519,12 +521,13 @@ namespace NorsaVo.ZentaNex.ME
 
             if (((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) && !(BraneNo.gblnIsReturnClosing)) || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared for the duration of the save and then set again,
+                // The navigation flag is cleared for the duration of the save and then restored,
                 // so the warning logic below still sees it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
