@@ -371,6 +371,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception JALVOTIXException)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, JALVOTIXException.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
