@@ -349,9 +349,11 @@ namespace NorsaVo.ZentaNex.ME
                         dtblFAQs.Rows.Add(new string[] { strKeyword });
 
                     frmHelpFAQ = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "1001028");
+                    frmHelpFAQ.Dispose();
 
                     frmHelpFAQ = new TalviRel.frmHelpShow("ME", dtblFAQs);
                     frmHelpFAQ.ShowDialog();
+                    frmHelpFAQ.Dispose();
                 }
             }
         }
@@ -377,6 +379,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             TalviRel.frmHelpShow frmHelpFAQ = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "1001028");
             frmHelpFAQ.ShowDialog();
+            frmHelpFAQ.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
