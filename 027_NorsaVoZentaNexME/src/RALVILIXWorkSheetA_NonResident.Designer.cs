@@ -34,6 +34,7 @@ namespace NorsaVo.ZentaNex.ME
                     NorsaVo.TalviRel.talsaNorNew ObjtalsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
 
                     ObjtalsaNor.ShowDialog();
+                    ObjtalsaNor.Dispose();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
