@@ -19,6 +19,7 @@ namespace NorsaVo.ZentaNex.ME
         string me_filing_ind = "";
         bool blnErrFlag = false;
         bool dateflag = false;
+        bool blnSaveFailed = false;
         
         private Infragistics.Win.Misc.UltraButton cmdHelp = new Infragistics.Win.Misc.UltraButton();
 
@@ -342,7 +343,7 @@ namespace NorsaVo.ZentaNex.ME
 
             // Validate txtbox entries
             ValidateInputs("ALL");
-            if (blnErrFlag == false)
+            if (blnErrFlag == false && !blnSaveFailed)
             {
                 // The next screen opens only when the second validation found no errors. Otherwise
                 // the user stays here with the error marks shown.
@@ -361,6 +362,7 @@ namespace NorsaVo.ZentaNex.ME
 
         private void VerifyAndSaveCustomerInfo()
         {
+            blnSaveFailed = false;
             ValidateInputs("ALL");
             if (blnErrFlag == false)
             {
@@ -452,8 +454,9 @@ namespace NorsaVo.ZentaNex.ME
                 }
                 catch (Exception ex)
                 {
-                    // Failures are logged and swallowed, so the caller still sees blnErrFlag
-                    // false. The session history entry above is skipped in that case.
+                    // Failures are logged and blnSaveFailed is set, so the caller stays on this
+                    // screen. The session history entry above is skipped in that case.
+                    blnSaveFailed = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
