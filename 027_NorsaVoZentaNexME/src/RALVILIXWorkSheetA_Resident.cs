@@ -914,9 +914,9 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dt.Rows.Add(new object[] { strhelp });
 
-                    frmHelpShow dlgHelp = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
-                    dlgHelp = new frmHelpShow("ME", dt);
+                    frmHelpShow dlgHelp = new frmHelpShow("ME", dt);
                     dlgHelp.ShowDialog();
+                    dlgHelp.Dispose();
 
 
                 }
@@ -950,6 +950,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow dlgHelp = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
             dlgHelp.ShowDialog();
+            dlgHelp.Dispose();
         }
         /// <summary>
         /// Single-row table naming the screen's FAQ help file, in the FileName column frmHelpShow
@@ -1003,13 +1004,14 @@ namespace NorsaVo.ZentaNex.ME
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Saves on tab change, navigation link or closing. The link flag is cleared during the
-            // save and set back to true afterwards, so the warning check below still sees the link
+            // save and restored afterwards, so the warning check below still sees the link
             // case.
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
