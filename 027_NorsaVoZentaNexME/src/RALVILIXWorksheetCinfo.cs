@@ -409,9 +409,9 @@ namespace NorsaVo.ZentaNex.ME
             {
 
                 //Join the Control tag file name and Parent Control tag folder name to find the path
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     TagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     TagVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (TagVal != "")
@@ -457,6 +457,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             TalviRel.frmHelpShow Help = new TalviRel.frmHelpShow("ME",getAllFAQInfo(), "9001027"); // <formID, selectedRowTitle> 
             Help.ShowDialog();
+            Help.Dispose();
         }
 
 
