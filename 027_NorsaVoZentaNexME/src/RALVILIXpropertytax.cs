@@ -384,6 +384,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     draveLia oltsenderrorreport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                     oltsenderrorreport.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
