@@ -91,7 +91,7 @@ namespace NorsaVo.ZentaNex.ME
                 dtResData = XMLConnect.XMLQuery(query);
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtRecipientaddress.JALVOTIXText = dtResData.Rows[0]["address1"].ToString() + dtResData.Rows[0]["address2"].ToString();
+                    txtRecipientaddress.JALVOTIXText = (dtResData.Rows[0]["address1"].ToString() + " " + dtResData.Rows[0]["address2"].ToString()).Trim();
                     txtRecipientCity.JALVOTIXText = dtResData.Rows[0]["city"].ToString();
                     cboRecipientState.Value = dtResData.Rows[0]["state"].ToString();
                     txtRecipientZipcode.JALVOTIXText = dtResData.Rows[0]["zip"].ToString();
@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.ME
                 txtPayerZipcode.txtData.BackColor = Color.White;
                 errproIncomeSec.SetError(txtPayerZipcode, "");
                 txtPayerZipcode.JALVOTIXErrorFlag = 0;
-                if ((txtPayerZipcode.JALVOTIXText == "" || ((txtPayerZipcode.JALVOTIXText).Length == 0)) || ((txtPayerZipcode.JALVOTIXText).Length < 5))
+                if ((txtPayerZipcode.JALVOTIXText == "" || ((txtPayerZipcode.JALVOTIXText).Length == 0)) || ((txtPayerZipcode.JALVOTIXText).Length < 5) || (txtPayerZipcode.JALVOTIXText == "00000"))
                 {
                     errproIncomeSec.SetError(txtPayerZipcode, BraneNo.getErrorMessage("ZipErr"));
                     txtPayerZipcode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -640,7 +640,7 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXBackButton_ContextMenu(object sender, System.EventArgs e)
         {
             Infragistics.Win.Misc.UltraButton btn = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
-            btn.Focus();
+            if (btn != null) btn.Focus();
             cmdJALVOTIXBack_Click(btn, e);
         }
 
