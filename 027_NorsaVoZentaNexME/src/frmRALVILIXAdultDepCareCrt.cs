@@ -78,8 +78,12 @@ namespace NorsaVo.ZentaNex.ME
                         //populate the other fields in main display pane associated with customer
                         txtMeAdultQualExpense.JALVOTIXText = BraneNo.InputFieldFmtAmount(dtNxtCust1.Rows[0]["me_adult_qual_expense"].ToString());
                     }
-                    // The SSN is set even when no stored row exists. The expense box then keeps
-                    // its previous value.
+                    else
+                    {
+                        txtMeAdultQualExpense.JALVOTIXText = "0";
+                    }
+                    // The SSN is set even when no stored row exists. The expense box is then
+                    // reset to 0.
                     txtmessn.JALVOTIXText = lvwChildDayCreditSumm.SelectedItems[0].SubItems[2].Text.ToString().Trim();
                 }
             }
@@ -151,19 +155,24 @@ namespace NorsaVo.ZentaNex.ME
                     try
                     {
                         DataTable dtLoadCustomerInfo = null;
-                        // If no customer matches the SSN, strFirstName and strLastName keep
-                        // whatever they last held. That can be the last dependent loaded into the
-                        // list.
+                        // If no customer matches the SSN, blnErrFlag is set and the save stops.
                         dtLoadCustomerInfo = XMLConnect.XMLQuery("select first_name,last_name,middle_initial from customer where ssn='" + SqlText(txtmessn.JALVOTIXText) + "'");
                         if (dtLoadCustomerInfo.Rows.Count > 0)
                         {
                             strFirstName = dtLoadCustomerInfo.Rows[0]["first_name"].ToString();
                             strLastName = dtLoadCustomerInfo.Rows[0]["last_name"].ToString();
                         }
+                        else
+                        {
+                            blnErrFlag = true;
+                            return;
+                        }
                     }
                     catch (Exception ex)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                        blnErrFlag = true;
+                        return;
                     }
                    
                     BraneNo.gstrRegionName = "JALVOTIXUpdate";                  
@@ -202,6 +211,7 @@ namespace NorsaVo.ZentaNex.ME
                     catch (Exception ex)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                        blnErrFlag = true;
                     }
                    
                 }
