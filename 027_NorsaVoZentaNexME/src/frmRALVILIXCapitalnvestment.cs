@@ -172,9 +172,9 @@ namespace NorsaVo.ZentaNex.ME
 			// FAQ number.
 			if(this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 					FAQ_QNo = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="") 
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="") 
 					FAQ_QNo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(FAQ_QNo!="")
