@@ -175,9 +175,9 @@ namespace NorsaVo.ZentaNex.ME
             // Help looks up the Tag of the focused control, falling back to its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpNamem = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     HelpNamem = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (HelpNamem != "")
                 {
