@@ -835,8 +835,9 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     draveLia fserr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fserr.ShowDialog();
-                    // If the save fails, the form is disposed. Callers then read blnErrFlag, which
-                    // is still false from validation.
+                    // If the save fails, the form is disposed. blnErrFlag is set so callers do not
+                    // treat the save as done.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
 
