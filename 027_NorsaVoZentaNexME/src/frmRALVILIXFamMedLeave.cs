@@ -88,6 +88,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     frmRALVILIXFamMedLeaveDetails frmOLTMEFamMedLeaveDetails = new frmRALVILIXFamMedLeaveDetails("Add", 0);
                     frmOLTMEFamMedLeaveDetails.ShowDialog();
+                    frmOLTMEFamMedLeaveDetails.Dispose();
                     ReloadMEFamMedInfo();
                 }
             }
@@ -99,6 +100,7 @@ namespace NorsaVo.ZentaNex.ME
                     // would make Convert.ToDecimal throw here.
                     frmRALVILIXFamMedLeaveDetails frmOLTMEFamMedLeaveDetails = new frmRALVILIXFamMedLeaveDetails("Edit", Convert.ToDecimal(lvwMEFamMedLeave.SelectedItems[0].Text));
                     frmOLTMEFamMedLeaveDetails.ShowDialog();
+                    frmOLTMEFamMedLeaveDetails.Dispose();
                     ReloadMEFamMedInfo();
                 }
             }
@@ -162,9 +164,9 @@ namespace NorsaVo.ZentaNex.ME
             // control has focus and has a parent.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     Filename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     Filename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if ((Filename != ""))
