@@ -216,9 +216,9 @@ namespace NorsaVo.ZentaNex.ME
             // Help pages come from the Tag of the focused control or of its parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (lstrControlName != "")
