@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             if (lvwMEOtherNonRef.SelectedItems.Count == 1)
             {
-                if (lvwMEOtherNonRef.SelectedItems[0].SubItems[1].Text == "ME Wellness Programs Credit")
+                if (lvwMEOtherNonRef.SelectedItems[0].SubItems[1].Text == "Wellness Programs Credit")
                 {
                     // This branch only shows the warning and never deletes the row. The user is
                     // pointed to the wellness worksheet instead.
