@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 // A New Markets entry is never deleted from this screen. The dialog only points
                 // the user to the worksheet, and no delete runs whatever the answer.
-                if (lvwMEOtherRef.SelectedItems[0].SubItems[1].Text == "ME New Markets Capital Investment Tax Credit")
+                if (lvwMEOtherRef.SelectedItems[0].SubItems[1].Text == "New Markets Capital Investment Tax Credit")
                 {
                     talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record? please go to ME Worksheet New Markets", 1);
                     frmWarn.ShowDialog();
