@@ -172,9 +172,9 @@ namespace NorsaVo.ZentaNex.ME
 			// control has none.
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 					strFormName = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					strFormName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if (strFormName!="")				
 				{
