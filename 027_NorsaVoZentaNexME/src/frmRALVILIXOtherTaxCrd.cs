@@ -181,11 +181,11 @@ namespace NorsaVo.ZentaNex.ME
             string strpageCode = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                     strpageCode = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strpageCode = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // When no topic is found, no help window is opened.
