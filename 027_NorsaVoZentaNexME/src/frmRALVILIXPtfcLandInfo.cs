@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.ME
                     #endregion
                     #region edit statment
                     strUpdateQuery = "update me_ptfc_land_info set ";
-                    strUpdateQuery = strUpdateQuery + "me_ptfc_land_name='" + txtMePtfcLandName.JALVOTIXText + "'";
+                    strUpdateQuery = strUpdateQuery + "me_ptfc_land_name='" + txtMePtfcLandName.JALVOTIXText.Replace("'", "''") + "'";
                     strUpdateQuery = strUpdateQuery + ",me_ptfc_land_phone='" + BraneNo.FormatNumber(txtMePtfcLandPhone.JALVOTIXText) + "'";
                     strUpdateQuery = strUpdateQuery + " where me_ptfc_land_infoID='" + gstrRecordID.ToString() + "'";
                     TalviRel.XMLConnect.XMLQuery(strUpdateQuery);
@@ -155,6 +155,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             CalculateRefundMeter();
@@ -169,9 +170,9 @@ namespace NorsaVo.ZentaNex.ME
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFNList = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFNList = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFNList != "")
@@ -217,6 +218,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "4001019");
             frmHelp.ShowDialog();            
+            frmHelp.Dispose();
         }
                 
         private System.Data.DataTable getAllFAQInfo()
