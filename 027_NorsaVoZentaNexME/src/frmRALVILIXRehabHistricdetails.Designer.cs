@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.ME
             this.txtRehabHistentityssn.JALVOTIXShowAsLabel = false;
             this.txtRehabHistentityssn.JALVOTIXText = "";
             this.txtRehabHistentityssn.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtRehabHistentityssn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Percentage;
+            this.txtRehabHistentityssn.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Number;
             this.txtRehabHistentityssn.JALVOTIXUpperCase = true;
             this.txtRehabHistentityssn.Size = new System.Drawing.Size(125, 19);
             this.txtRehabHistentityssn.TabIndex = 555733;
