@@ -58,9 +58,9 @@ namespace NorsaVo.ZentaNex.ME
                 //Instantiate the error report screen
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmError.ShowDialog();
-                // After the error report is shown, the form is disposed rather than left open with
-                // partly loaded data.
-                this.Dispose();
+                // After the error report, the form closes as soon as it is shown rather
+                // than left open with partly loaded data.
+                this.Shown += delegate { this.Close(); };
             }
 
             #endregion
@@ -220,13 +220,13 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strHelpLink = "";
 
-            // Help opens only when the active control or its parent carries a tag. The name of the
-            // control picks which tag is used.
+            // Help opens only when the active control or its parent carries a tag. The control's
+            // own tag is used when it has one, otherwise the parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpLink = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpLink = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpLink != "")
