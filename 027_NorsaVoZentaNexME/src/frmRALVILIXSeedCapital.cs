@@ -114,7 +114,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 NorsaVo.TalviRel.draveLia error = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 error.ShowDialog();
-                this.Dispose();
+                this.Shown += delegate { this.Close(); };
             }
             JALVOTIXFedContextMenu jalvoTixContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cMenu = jalvoTixContextMenu.GenerateIndivContextMenu();
