@@ -161,9 +161,9 @@ namespace NorsaVo.ZentaNex.ME
             // rows, A and B.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     HelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     HelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (HelpFileName != "")
