@@ -15,10 +15,10 @@ namespace NorsaVo.ZentaNex.ME
         {
             InitializeComponent();
             this.ApplyTheme();
-            // Stored values are loaded before the control name is set, so an error report raised
-            // during the load carries whatever control name was set before this form.
-            LoadStoredValues();
+            // The control name is set before stored values are loaded, so an error report raised
+            // during the load names this form.
             TalviRel.BraneNo.gstrControlName = this.Name;
+            LoadStoredValues();
             //Sets the Current Form Icon 
             this.Icon = TalviRel.PribeNia.ShowIcon;
             cmdJALVOTIXSave.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
@@ -203,11 +203,11 @@ namespace NorsaVo.ZentaNex.ME
                     txtMEPassthrughOwper.txtData.BackColor = Color.White;
                     errproWelPgm.SetError(txtMEPassthrughOwper, "");
                     txtMEPassthrughOwper.JALVOTIXErrorFlag = 0;
-                    // Only ownership is parsed; text that is not a number throws here rather than
-                    // being reported as a field error. Exactly 100 passes, 101 fails.
-                    Double numOW = Convert.ToDouble(txtMEPassthrughOwper.JALVOTIXText);
+                    // Only ownership is parsed; text that is not a number is reported as a field
+                    // error. Exactly 100 passes, 101 fails.
+                    Double numOW;
 
-                    if (numOW > 100)
+                    if (!Double.TryParse(txtMEPassthrughOwper.JALVOTIXText, out numOW) || numOW > 100)
                     {
                         errproWelPgm.SetError(txtMEPassthrughOwper, "Please Enter the value less than 100");
                         txtMEPassthrughOwper.txtData.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
