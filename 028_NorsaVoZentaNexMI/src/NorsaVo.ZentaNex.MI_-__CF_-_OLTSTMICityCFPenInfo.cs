@@ -57,6 +57,7 @@ namespace NorsaVo.ZentaNex.MI
             this.dblIRAID = dblIRAID;
             this.CalledCity = strCityName;
             this.mi_CFCityAbbr = strCityAbbr;
+            this.Mi_cityCF_MulID = Mi_city_MulID;
             JALVOTIXFedContextMenu objfedContextMenu = new JALVOTIXFedContextMenu();
             var objContext = objfedContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = objContext;
@@ -151,6 +152,8 @@ namespace NorsaVo.ZentaNex.MI
                     draveLia frmor = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmor.ShowDialog();
                     this.Dispose();
+                    blnErrFlag = true;
+                    return;
                 }
                 // This needs a control named "lblRefundMeterEvent" three parent levels up, so the
                 // screen must be hosted at that depth when saving.
