@@ -240,6 +240,18 @@ namespace NorsaVo.ZentaNex.MI
                 //For From and To Date
                 if (strCheckName == "ALL")
                 {
+                    this.errproMICityPH.SetError(cboFromDay, "");
+                    this.errproMICityPH.SetError(cboFromMonth, "");
+                    this.errproMICityPH.SetError(cboFromYear, "");
+                    this.errproMICityPH.SetError(cboToDay, "");
+                    this.errproMICityPH.SetError(cboToMonth, "");
+                    this.errproMICityPH.SetError(cboToYear, "");
+                    this.cboFromDay.Appearance.BackColor = System.Drawing.Color.White;
+                    this.cboFromMonth.Appearance.BackColor = System.Drawing.Color.White;
+                    this.cboFromYear.Appearance.BackColor = System.Drawing.Color.White;
+                    this.cboToDay.Appearance.BackColor = System.Drawing.Color.White;
+                    this.cboToMonth.Appearance.BackColor = System.Drawing.Color.White;
+                    this.cboToYear.Appearance.BackColor = System.Drawing.Color.White;
 
                     if (this.cboFromYear.Text != "" && this.cboToYear.Text != ""
                         && this.cboFromMonth.Text != "" && this.cboToMonth.Text != ""
