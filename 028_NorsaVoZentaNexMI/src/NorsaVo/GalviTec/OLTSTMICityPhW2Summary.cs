@@ -322,7 +322,7 @@ namespace NorsaVo.ZentaNex.MI
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
 				if(this.ActiveControl.Name != "")
-					currentHelpTag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+					currentHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					currentHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
 				
