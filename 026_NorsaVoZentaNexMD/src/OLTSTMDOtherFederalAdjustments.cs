@@ -472,6 +472,7 @@ namespace NorsaVo.ZentaNex.MD
                     catch (Exception excep)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
+                        blnErrFlag = true;
                     }
                     // The refund meter is repositioned even when the save threw an exception. It
                     // only depends on validation having passed.
@@ -886,16 +887,16 @@ namespace NorsaVo.ZentaNex.MD
             string strTag = "";
          
 
-            // Help uses the focused control's Tag. If that control has no name, it uses its
-            // parent's Tag instead. Nothing is shown when neither gives text.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // Help uses the focused control's Tag. If that control has no name or no Tag, it uses
+            // its parent's Tag instead. Nothing is shown when neither gives text.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -1008,12 +1009,11 @@ namespace NorsaVo.ZentaNex.MD
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is lowered during the save and raised again afterward.
-                // It is restored to true even if it was only the tab-change or closing flag that
-                // triggered the save.
+                // The navigation-link flag is lowered during the save and restored afterward.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
             VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
