@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.MD
             catch (Exception objException)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objException.Message.ToString());
+                blnErrFlag = true;
             }
             if (!blnErrFlag)
             {
@@ -390,16 +391,16 @@ namespace NorsaVo.ZentaNex.MD
         {
             string strHelpFileName = "";
             // The help file comes from the active control's Tag, or from its parent's Tag when the
-            // control has no Name. Several files can be joined by '#'; for example
+            // control has no Name or no Tag. Several files can be joined by '#'; for example
             // "3001030#3001031" gives two rows.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
