@@ -239,15 +239,15 @@ namespace NorsaVo.ZentaNex.MD
                        
             string strHelpFile = "";
 
-            // The active control's Tag is used when it has a name, and its parent's Tag is used
-            // otherwise. A Tag of "a#b" gives two help files, "a" and "b".
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            // The active control's Tag is used when it has a name and a Tag, and its parent's Tag
+            // is used otherwise. A Tag of "a#b" gives two help files, "a" and "b".
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -538,9 +538,10 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 catch (Exception ex)
                 {
-                    // A storage failure is logged and then swallowed. Session history and the
-                    // refund meter still run after it, and blnErrFlag stays false.
+                    // A storage failure is logged and flagged, so the page stays. Session history
+                    // and the refund meter still run after it.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // The screen is recorded in the history only after a save is attempted. The Back
