@@ -255,12 +255,12 @@ namespace NorsaVo.ZentaNex.MD
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strhelp = "";
-            // When the focused control has a name, its own Tag is used, even if that Tag is empty;
-            // the parent's Tag is used only for a control without a name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // When the focused control has a name and a Tag, its own Tag is used, even if that Tag
+            // is empty; otherwise the parent's Tag is used.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strhelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strhelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strhelp = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strhelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strhelp != "")
                 {
                     DataTable dt = new DataTable();
