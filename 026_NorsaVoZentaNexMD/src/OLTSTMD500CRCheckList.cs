@@ -211,10 +211,10 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception Ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
-                // The page is recorded in session history even when the update above threw,
-                // because the catch only logs.
+                // The page is recorded in session history even when the update above threw.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MD");
             }
         }
@@ -255,11 +255,11 @@ namespace NorsaVo.ZentaNex.MD
             string strFaqFile = "";
             // Context help uses the Tag of the focused control, falling back to its parent's Tag.
             // For the checkboxes, the Tag holds the help page id.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFaqFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFaqFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFaqFile != "")
