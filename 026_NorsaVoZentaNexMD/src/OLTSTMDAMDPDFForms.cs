@@ -747,13 +747,13 @@ namespace NorsaVo.ZentaNex.MD
             // still passes this test. The help keys are '#'-separated file names.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A named active control uses its own Tag. Only unnamed controls fall back to the
-                // parent's Tag.
-                if (this.ActiveControl.Name != "")
+                // A named active control with a Tag uses its own Tag. Other controls fall back to
+                // the parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
