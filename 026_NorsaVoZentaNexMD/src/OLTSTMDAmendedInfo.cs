@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception exSaveAMD)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exSaveAMD.Message.ToString());
+                    blnErrFlag = true;
                 }
                 BraneNo.gstrRegionName = "JALVOTIXUpdateOrgInfo";
                 // This block runs even if the previous one failed, so the original-check answers
@@ -256,6 +257,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception exSaveBasic)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exSaveBasic.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -273,16 +275,16 @@ namespace NorsaVo.ZentaNex.MD
         {
             String objTagvalue = "";
 
-            // A control with a name uses its own Tag; only an unnamed control falls back to the
-            // parent's Tag.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            // A control with a name and a Tag uses its own Tag; any other control falls back to
+            // the parent's Tag.
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
 
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     objTagvalue = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     objTagvalue = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
