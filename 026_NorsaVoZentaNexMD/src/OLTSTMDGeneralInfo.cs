@@ -371,12 +371,15 @@ namespace NorsaVo.ZentaNex.MD
                             lvwMDHealthCareCov.Items.Add(item);
                         }
                     }
-                    lvwMDHealthCareCov.EndUpdate();
                 }
             }
             catch (Exception expObj)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, expObj.Message.ToString());
+            }
+            finally
+            {
+                lvwMDHealthCareCov.EndUpdate();
             }
         }
 
@@ -595,6 +598,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception expObj)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, expObj.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "MD");
@@ -763,13 +767,13 @@ namespace NorsaVo.ZentaNex.MD
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String helpFileName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     helpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -955,9 +959,10 @@ namespace NorsaVo.ZentaNex.MD
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
 
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
