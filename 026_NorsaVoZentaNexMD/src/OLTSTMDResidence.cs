@@ -351,9 +351,10 @@ namespace NorsaVo.ZentaNex.MD
 
       if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
       {
+        bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
         BraneNo.gblnIsNaviLinkClicked = false;
         VerifyAndSaveCustomerInfo();
-        BraneNo.gblnIsNaviLinkClicked = true;
+        BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
       }
       //Verify and refresh calculation
       if (BraneNo.gblnVerifySTCalOnTabChange)
