@@ -727,7 +727,8 @@ namespace NorsaVo.ZentaNex
                     this.blnErrFlag = true;
                 }
             }
-            if (strCheckName == "ALL" && cboFromYearSP.Text != "" && cboToYearSP.Text != "" && cboFromMonthSP.Text != "" && cboToMonthSP.Text != "" && cboFromDaySP.Text != "" && cboToDaySP.Text != "")
+            if (strCheckName == "ALL" && cboFromYearSP.Text != "" && cboToYearSP.Text != "" && cboFromMonthSP.Text != "" && cboToMonthSP.Text != "" && cboFromDaySP.Text != "" && cboToDaySP.Text != ""
+                && cboFromYearSP.SelectedIndex > 0 && cboToYearSP.SelectedIndex > 0 && cboFromMonthSP.SelectedIndex > 0 && cboToMonthSP.SelectedIndex > 0 && cboFromDaySP.SelectedIndex > 0 && cboToDaySP.SelectedIndex > 0)
             {
                 if (this.gstrFilingStatus == "joint")
                 {
