@@ -242,5 +242,29 @@ namespace NorsaVo.Tests
             Assert.Equal(7072.5, OLTSTMDAuditCalculations.BracketTax(150000, true), 6);
             Assert.Equal(12760 + 0.0575 * 10000, OLTSTMDAuditCalculations.BracketTax(260000, false), 6);
         }
+
+        [Fact]
+        public void Form502AEsBusinessStateIsChosenSavedAndShownAgain()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "MDSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD502AE", strReturn);
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoMD502AE")).CheckedIndex = 1;
+            foreach (string strState in new[] { "cboMd502AeAddRealState", "cboMd502AeTradeBusState" })
+            {
+                var cboState = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(frmMain, strState);
+                cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "MD");
+            }
+            Find(frmMain, "txtMd502AeAddRealZip").Text = "21201";
+            Find(frmMain, "txtMd502AeTradeBusZip").Text = "21202";
+            Click(Find(frmMain, "OLTSTMD502AE"), "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("MD", Stored("md_502ae_trade_bus_state", "md_502ae"));
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD502AE", strReturn);
+            Assert.Equal("MD", ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(frmMain, "cboMd502AeTradeBusState")).Text);
+            frmMain.Dispose();
+        }
     }
 }
