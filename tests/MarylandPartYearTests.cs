@@ -266,5 +266,24 @@ namespace NorsaVo.Tests
             Assert.Equal("MD", ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(frmMain, "cboMd502AeTradeBusState")).Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void CreditChecklistsPartWAndAerospaceTicksAreSavedAndTickedAgain()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "MDSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD500CRCheckList", strReturn);
+            ((CheckBox)Find(frmMain, "chkMdCdtPartWInd")).Checked = true;
+            ((CheckBox)Find(frmMain, "chkMdCdtAeroElecInd")).Checked = true;
+            Click(Find(frmMain, "OLTSTMD500CRCheckList"), "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("1", Stored("md_cdt_partW_ind", "md_500cr_cdt_org"));
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD500CRCheckList", strReturn);
+            Assert.True(((CheckBox)Find(frmMain, "chkMdCdtPartWInd")).Checked);
+            Assert.True(((CheckBox)Find(frmMain, "chkMdCdtAeroElecInd")).Checked);
+            frmMain.Dispose();
+        }
     }
 }
