@@ -285,5 +285,25 @@ namespace NorsaVo.Tests
             Assert.True(((CheckBox)Find(frmMain, "chkMdCdtAeroElecInd")).Checked);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void APartYearDateTypedAsTextIsMarkedAndTheResidenceStays()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "TNPYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.TN.OLTSTTN", strReturn);
+            Control ctlInfo = Find(frmMain, "JalneViartyearInfo");
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(ctlInfo, "rdoResidentType")).Value = "P";
+            foreach (string[] strDate in new[] { new[] { "cboFromMonth", "03" }, new[] { "cboFromDay", "15" }, new[] { "cboFromYear", "2O23" },
+                    new[] { "cboToMonth", "12" }, new[] { "cboToDay", "31" }, new[] { "cboToYear", BraneNo.TaxYear.ToString() } })
+            {
+                Find(ctlInfo, strDate[0]).Text = strDate[1];
+            }
+            Click(ctlInfo, "cmdJALVOTIXSaveandContinue");
+            Assert.True(Shows(frmMain, "JalneViartyearInfo"));
+            Assert.Equal(BraneNo.JALVOTIXErrColor, ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(ctlInfo, "cboFromYear")).Appearance.BackColor);
+            frmMain.Dispose();
+        }
     }
 }
