@@ -158,10 +158,10 @@ namespace NorsaVo.ZentaNex.ME
             string tagValue = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         tagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tagValue != "")
