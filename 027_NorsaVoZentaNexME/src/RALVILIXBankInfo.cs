@@ -561,11 +561,11 @@ namespace NorsaVo.ZentaNex.ME
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                // A named active control supplies its own Tag. Otherwise the parent's Tag is used.
+                // A named active control with a Tag supplies it. Otherwise the parent's Tag is used.
                 // A '#' in the tag separates several FAQ file names, and each becomes one row.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     filename = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     filename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (filename != "")
