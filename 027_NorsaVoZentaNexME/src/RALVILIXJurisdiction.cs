@@ -321,11 +321,11 @@ namespace NorsaVo.ZentaNex.ME
             string topicSelect = "";
 
             // Help uses the Tag of the active control, or its parent's Tag if the control itself
-            // has no name. A Tag containing '#' lists several help files, one for each part.
+            // has no name or no Tag. A Tag containing '#' lists several help files, one for each part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") topicSelect = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") topicSelect = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) topicSelect = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") topicSelect = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
                 if (topicSelect != "")
