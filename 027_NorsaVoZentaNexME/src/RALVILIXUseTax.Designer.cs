@@ -327,9 +327,9 @@ namespace NorsaVo.ZentaNex.ME
             string strKeyword = "";
             if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strKeyword = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strKeyword = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strKeyword != "")
