@@ -604,8 +604,8 @@ namespace NorsaVo.ZentaNex.ME
             String strFAQNo = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "") strFAQNo = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQNo = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strFAQNo = System.Convert.ToString(ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strFAQNo = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strFAQNo != "")
                 {
                     DataTable dt = new DataTable();
