@@ -877,10 +877,10 @@ namespace NorsaVo.ZentaNex.ME
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // A named active control uses its own Tag, even when that Tag is empty. The
-                // parent's Tag is used only when the control has no name.
-                if (this.ActiveControl.Name != "")
+                // parent's Tag is used when the control has no name or no Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFile != "")
