@@ -250,13 +250,13 @@ namespace NorsaVo.ZentaNex.ME
 			string keyName="";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				// A named control uses its own Tag as the help key; an unnamed one, such as the
-				// inner box of a custom text control, falls back to its parent's Tag.
-				if (this.ActiveControl.Name != "")
+				// A named control uses its own Tag as the help key; an unnamed or untagged one, such
+				// as the inner box of a custom text control, falls back to its parent's Tag.
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					keyName = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else
 				{
-					if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+					if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 						keyName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
 				
