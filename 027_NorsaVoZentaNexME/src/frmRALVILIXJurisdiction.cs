@@ -248,10 +248,10 @@ namespace NorsaVo.ZentaNex.ME
             string xControlName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag; an unnamed one falls back to its
-                // parent's Tag.
-                if (this.ActiveControl.Name != "") xControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") xControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named active control uses its own Tag; an unnamed or untagged one falls back
+                // to its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) xControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") xControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (xControlName != "")
                 {
                     DataTable dtData = new DataTable();
