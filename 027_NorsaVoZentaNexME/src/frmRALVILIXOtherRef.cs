@@ -195,11 +195,11 @@ namespace NorsaVo.ZentaNex.ME
             string strFAQId = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // The control's own tag is used when the control has a name; otherwise the
-                // parent's tag is used.
-                if (this.ActiveControl.Name != "")
+                // The control's own tag is used when the control has a name and a tag; otherwise
+                // the parent's tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQId = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQId = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQId != "")
                 {
