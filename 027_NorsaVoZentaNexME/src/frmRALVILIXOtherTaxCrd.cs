@@ -180,10 +180,10 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strpageCode = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name.
+            // the control has no name or no Tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strpageCode = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strpageCode = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
