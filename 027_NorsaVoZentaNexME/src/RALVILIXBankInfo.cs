@@ -668,11 +668,12 @@ namespace NorsaVo.ZentaNex.ME
             // verify the databse values when change of screen by any of the navigation link click
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared while saving and set back to true afterwards. The
+                // The navigation flag is cleared while saving and restored afterwards. The
                 // error check below reads it to decide whether to show the warning popup.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
