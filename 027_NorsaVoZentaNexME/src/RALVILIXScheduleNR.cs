@@ -505,12 +505,12 @@ namespace NorsaVo.ZentaNex.ME
                   BraneNo.gblnVerifySTCalBlockEvent = false;
                   if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
                   {
-                        // The navigation flag is cleared during the save and then set back to
-                        // true, so the check further down sees it set even if it was false on
-                        // entry.
+                        // The navigation flag is cleared during the save and then restored,
+                        // so the check further down sees it as it was on entry.
+                        bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                         BraneNo.gblnIsNaviLinkClicked = false;
                         VerifyAndSaveCustomerInfo();
-                        BraneNo.gblnIsNaviLinkClicked = true;
+                        BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                   }
                   if (BraneNo.gblnVerifySTCalOnTabChange)
                   {
