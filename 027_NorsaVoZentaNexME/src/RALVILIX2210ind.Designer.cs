@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception e)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             
