@@ -300,8 +300,8 @@ namespace NorsaVo.ZentaNex.ME
             VerifyAndSaveCustomerInfo();
             CalculateRefundMeter();
 
-            // blnErrFlag was set by the validation inside VerifyAndSaveCustomerInfo. Only a clean
-            // pass clears the incomplete marker for ME and moves on to the forms screen.
+            // blnErrFlag was set by the validation or a failed save in VerifyAndSaveCustomerInfo.
+            // Only a clean pass clears the incomplete marker for ME and moves on to the forms screen.
             if (!blnErrFlag)
             {
                 string strUpdateQry="update ind_label_state set st_incomplete_ind=0 where state='ME'";
@@ -424,6 +424,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
