@@ -307,6 +307,7 @@ namespace NorsaVo.ZentaNex.ME
                         catch (Exception objEx)
                         {
                               BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,objEx.Message.ToString());
+                              blnErrFlag = true;
                         }
                   }
             }
