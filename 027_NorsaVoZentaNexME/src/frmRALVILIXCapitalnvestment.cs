@@ -154,8 +154,9 @@ namespace NorsaVo.ZentaNex.ME
 				{
 					draveLia jalriFenReportError = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					jalriFenReportError.ShowDialog();
-					// If saving fails, the dialog is disposed after the report. blnErrFlag stays
-					// false, so the caller then calls Close on a disposed form.
+					// If saving fails, the dialog is disposed after the report. blnErrFlag is
+					// set so the caller does not treat the save as done.
+					blnErrFlag = true;
 					this.Dispose();
 				}								
 			}		
