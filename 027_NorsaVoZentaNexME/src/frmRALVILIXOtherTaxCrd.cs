@@ -146,6 +146,7 @@ namespace NorsaVo.ZentaNex.ME
                     jalriFenErrReport.ShowDialog();
                     // The form is disposed after a failed save, so the user's edits on this screen
                     // are dropped.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
 
