@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.ME
             // The back button is looked up by name and exists only when canShowBackButton allowed
             // it to be added.
             Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
-            cmdJALVOTIXBack.Focus();
+            if (cmdJALVOTIXBack != null) cmdJALVOTIXBack.Focus();
             cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
         }
 
