@@ -174,5 +174,29 @@ namespace NorsaVo.Tests
                 Assert.Contains("301", strWords);
             }
         }
+
+        /// <summary>
+        /// Save &amp; Continue on the tax summary of a return that shows a refund goes to the bank page, which opens though the
+        /// return holds no answer to its direct deposit question yet, and shows the refund with the answer No.
+        /// </summary>
+        [Fact]
+        public void BankPageOpensFromTheTaxSummaryOnAReturnNotYetAskedForDirectDeposit()
+        {
+            NewReturn("004567895");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTME");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ucShell.GetType().GetMethod("infrStateTaxSummary_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            Assert.Equal("RALVILIXTaxSummary", ctlPages[ctlPages.Count - 1].Name);
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Control ctlBank = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("RALVILIXBankInfo", ctlBank.Name);
+            Assert.Equal("$ 301", Find<Label>(ctlBank, "lblPayElrevan").Text);
+            Assert.Equal("0", Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlBank, "rdoBankInfoInd").Value);
+            frmMain.Dispose();
+        }
     }
 }
