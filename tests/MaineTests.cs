@@ -198,5 +198,61 @@ namespace NorsaVo.Tests
             Assert.Equal("0", Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlBank, "rdoBankInfoInd").Value);
             frmMain.Dispose();
         }
+
+        /// <summary>
+        /// On the credit for tax paid to another jurisdiction, an entry added through its dialog can be deleted again: Delete,
+        /// confirmed, takes it off the list and out of the return.
+        /// </summary>
+        [Fact]
+        public void AnotherJurisdictionsEntryAddedOnItsPageIsDeletedAgain()
+        {
+            string strReturn = "MESAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTME");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ucShell.GetType().GetMethod("llblDedNav_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            for (int intPage = 0; intPage < 2; intPage++)
+            {
+                Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+                Application.DoEvents();
+            }
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("RALVILIXJurisdiction", ctlPage.Name);
+            ListView lvwEntries = Find<ListView>(ctlPage, "lvwMEJurisdiction");
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal && frmOpen.Visible).ToList())
+                    {
+                        if (frmOpen is frmRALVILIXJurisdiction)
+                        {
+                            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmOpen, "cboMEJuriPaid").Value = "NH";
+                            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmOpen, "txtIncomeJuri").JALVOTIXText = "5000";
+                            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmOpen, "txtIncPaidJuri").JALVOTIXText = "300";
+                            Find<Button>(frmOpen, "cmdJALVOTIXSaveandContinue").PerformClick();
+                        }
+                        else if (frmOpen is talsaNorNew)
+                        {
+                            Find<Button>(frmOpen, "cmdWarningYes").PerformClick();
+                        }
+                    }
+                };
+                tmrDialog.Start();
+                Find<Button>(ctlPage, "cmdMEJurisAdd").PerformClick();
+                Assert.Equal(new[] { "NH", "300" }, new[] { lvwEntries.Items[0].SubItems[2].Text, lvwEntries.Items[0].SubItems[4].Text });
+                lvwEntries.Items[0].Selected = true;
+                lvwEntries.FocusedItem = lvwEntries.Items[0];
+                Find<Button>(ctlPage, "cmdMEJurisDelete").PerformClick();
+            }
+            Assert.Empty(lvwEntries.Items);
+            Assert.Equal(0, XMLConnect.XMLQuery("select me_scha_oth_jurisd_wkshID from me_scha_oth_jurisd_wksh").Rows.Count);
+            frmMain.Dispose();
+        }
     }
 }
