@@ -254,5 +254,38 @@ namespace NorsaVo.Tests
             Assert.Equal(0, XMLConnect.XMLQuery("select me_scha_oth_jurisd_wkshID from me_scha_oth_jurisd_wksh").Rows.Count);
             frmMain.Dispose();
         }
+
+        /// <summary>
+        /// After the tax summary of a return due a refund, that of a return with no Maine tax and nothing paid (AGI 20,000, no
+        /// withholding or estimate) goes on by Save &amp; Continue to the forms page, not to the bank page of a refund.
+        /// </summary>
+        [Fact]
+        public void TaxSummaryWithNeitherRefundNorTaxDueGoesOnToTheFormsPageAfterOneWithARefund()
+        {
+            foreach (string strSSN in new[] { "004567896", "004567897" })
+            {
+                NewReturn(strSSN);
+                if (strSSN == "004567897")
+                {
+                    XMLConnect.XMLQuery("update ind_agincome set tot_adj_gross_inc='20000'");
+                    XMLConnect.XMLQuery("update state_withheld set st_withheld='0'");
+                    XMLConnect.XMLQuery("update me_1040_esti_payments set me_est_pymts_colA='0'");
+                }
+                Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", XMLConnect.gstrFileName);
+                frmMain.Show();
+                Application.DoEvents();
+                Control ucShell = Find<Control>(frmMain, "OLTSTME");
+                Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+                ucShell.GetType().GetMethod("infrStateTaxSummary_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+                Assert.Equal("RALVILIXTaxSummary", ctlPages[ctlPages.Count - 1].Name);
+                if (strSSN == "004567897")
+                {
+                    Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal("RALVILIXPDFForms", ctlPages[ctlPages.Count - 1].Name);
+                }
+                frmMain.Dispose();
+            }
+        }
     }
 }
