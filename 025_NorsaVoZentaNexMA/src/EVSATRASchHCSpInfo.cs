@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.MA
                     // When the spouse has died, the window ends the month before the death month,
                     // but only when that end is earlier than the end already set. A death in month
                     // 7 gives an end of 6.
-                    if (deceased_ind_sp == "Y" && deceased_year_sp == 2008)
+                    if (deceased_ind_sp == "Y" && deceased_year_sp == TalviRel.BraneNo.TaxYear)
                     {
                         day[1] = 31;
                         day[2] = 29;
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         lstRelatedFaq.Rows.Add(toShowHelpText);
                     }
-                    new TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
                     TalviRel.frmHelpShow frmHelp = new frmHelpShow("MA", lstRelatedFaq);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
