@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtFileName.Rows.Add(new object[] { strHelpFileName });
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001012");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001012").Dispose();
                     frmHelpShow frmHelp = new frmHelpShow("MA", dtFileName);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
