@@ -586,6 +586,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // Runs after a successful validation, even if the database step logged an
                 // exception.
@@ -636,11 +637,11 @@ namespace NorsaVo.ZentaNex.MA
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     controlName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     controlName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
