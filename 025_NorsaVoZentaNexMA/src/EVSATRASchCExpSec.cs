@@ -449,6 +449,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ae)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ae.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -472,13 +473,13 @@ namespace NorsaVo.ZentaNex.MA
             String strHelpIndex = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -587,9 +588,10 @@ namespace NorsaVo.ZentaNex.MA
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			if(BraneNo.gblnVerifySTCalOnTabChange)
