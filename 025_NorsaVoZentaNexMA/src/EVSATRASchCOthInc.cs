@@ -186,8 +186,8 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dt.Rows.Add(helpFile);
                     }
-                    NorsaVo.TalviRel.frmHelpShow HelpObj = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
-                    HelpObj = new NorsaVo.TalviRel.frmHelpShow("MA", dt);
+                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012").Dispose();
+                    NorsaVo.TalviRel.frmHelpShow HelpObj = new NorsaVo.TalviRel.frmHelpShow("MA", dt);
                     HelpObj.ShowDialog();
                     HelpObj.Dispose();
                 }
@@ -246,9 +246,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             //VERIFY-CALCULATE BUTTON
