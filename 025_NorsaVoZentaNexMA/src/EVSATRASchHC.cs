@@ -645,11 +645,11 @@ namespace NorsaVo.ZentaNex.MA
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tagInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tagInfo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -674,7 +674,7 @@ namespace NorsaVo.ZentaNex.MA
                         dt.Rows.Add(tagInfo);
                     }
 
-                    frmHelpShow fq_Help = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
                     frmHelpShow fq1 = new frmHelpShow("MA", dt);
                     fq1.ShowDialog();
                     fq1.Dispose();
