@@ -433,11 +433,11 @@ namespace NorsaVo.ZentaNex.MA
             // control has no name. Text with '#' lists several help files, one per piece.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     toShowHelpText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     toShowHelpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
