@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dt.Rows.Add(screenName);
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001026");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001026").Dispose();
                     frmHelpShow frm = new frmHelpShow("MA", dt);
 
                     frm.ShowDialog();
