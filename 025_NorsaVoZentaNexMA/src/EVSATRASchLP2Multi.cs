@@ -377,11 +377,11 @@ namespace NorsaVo.ZentaNex.MA
             string tmpFAQCurCntrlId = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tmpFAQCurCntrlId = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tmpFAQCurCntrlId = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         tmpDTFileName.Rows.Add(new object[] { tmpFAQCurCntrlId });
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001026");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001026").Dispose();
                     frmHelpShow frmhelp = new frmHelpShow("MA", tmpDTFileName);
                     frmhelp.ShowDialog();
                     frmhelp.Dispose();
