@@ -572,9 +572,9 @@ namespace NorsaVo.ZentaNex.MA
                         dtFileName.Rows.Add(new Object[] { strFileName });
                     }
 
-                    // This FAQ dialog is built but never shown; only the topic dialog below is
-                    // displayed.
-                    frmHelpShow objHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001026");
+                    // This FAQ dialog is built but never shown, so it is disposed at once; only the
+                    // topic dialog below is displayed.
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001026").Dispose();
 
                     frmHelpShow objHelpCont = new frmHelpShow("MA", dtFileName);
                     objHelpCont.ShowDialog();
