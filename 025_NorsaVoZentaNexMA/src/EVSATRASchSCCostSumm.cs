@@ -276,11 +276,11 @@ namespace NorsaVo.ZentaNex.MA
             // parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     fileTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -304,8 +304,8 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         fileNames.Rows.Add(fileTag);
                     }
-                    frmHelpShow frmHelpshow = new frmHelpShow("MA", getAllFAQInfo(), "1001027");
-                    frmHelpshow = new frmHelpShow("MA", fileNames);
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001027").Dispose();
+                    frmHelpShow frmHelpshow = new frmHelpShow("MA", fileNames);
                     frmHelpshow.ShowDialog();
                     frmHelpshow.Dispose();
                 }
