@@ -374,6 +374,7 @@ namespace NorsaVo.ZentaNex.MA
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 
 				CalculateRefundMeter();
@@ -551,11 +552,11 @@ namespace NorsaVo.ZentaNex.MA
 			// is used. A '#' in the tag splits it into several help topic IDs.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strFAQIDs = System.Convert.ToString((this.ActiveControl.Tag)).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strFAQIDs = System.Convert.ToString((this.ActiveControl.Parent.Tag)).Trim();
 				}
@@ -579,7 +580,7 @@ namespace NorsaVo.ZentaNex.MA
 					{
 						dtFAQIDs.Rows.Add(strFAQIDs);
 					}
-                    frmHelpShow frmhelpshow = new frmHelpShow("MA", getAllFAQInfo(), "1001027");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001027").Dispose();
 					frmHelpShow frmhelpablepages = new frmHelpShow("MA", dtFAQIDs);
 					frmhelpablepages.ShowDialog();
 					frmhelpablepages.Dispose();
