@@ -237,6 +237,7 @@ namespace NorsaVo.ZentaNex.MA
                         BraneNo.gstrControlName,
                         ex.Message.ToString()
                     );
+                    blnErrFlag = true;
                 }   
 
                 //Refund Meter design change calling this procedure
@@ -271,13 +272,13 @@ namespace NorsaVo.ZentaNex.MA
             // per part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
                 {
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         helpIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -300,8 +301,8 @@ namespace NorsaVo.ZentaNex.MA
                         dtHelp.Rows.Add(helpIndex);
                     }
 
-                    frmHelpShow frmHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001018");
-                    frmHelp = new frmHelpShow("MA", dtHelp);
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001018").Dispose();
+                    frmHelpShow frmHelp = new frmHelpShow("MA", dtHelp);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
                 }
@@ -414,11 +415,12 @@ namespace NorsaVo.ZentaNex.MA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 //Verify and save calculation
                 this.VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
