@@ -394,11 +394,11 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtFAQRelevant.Rows.Add(new string[] { strFileName });
                     }
-                    System.Windows.Forms.Form frmHelp = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001001");                    
+                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001001").Dispose();
 
                     // Only this dialog, with the relevant topics, is shown. The form built just
-                    // above is replaced before it is displayed.
-                    frmHelp = new NorsaVo.TalviRel.frmHelpShow("MA", dtFAQRelevant);
+                    // above is disposed without being displayed.
+                    System.Windows.Forms.Form frmHelp = new NorsaVo.TalviRel.frmHelpShow("MA", dtFAQRelevant);
                     frmHelp.ShowDialog();
                 }
             }
