@@ -202,13 +202,13 @@ namespace NorsaVo.ZentaNex.MA
             // parent's Tag is used.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
 
                     strFaqId = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
 
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFaqId = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
