@@ -360,9 +360,9 @@ namespace NorsaVo.ZentaNex.MA
             // row of the help table.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     stHelpControlName = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     stHelpControlName = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (stHelpControlName != "")
                 {
