@@ -188,11 +188,11 @@ namespace NorsaVo.ZentaNex.MA
             // Tag.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     tagName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tagName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.MA
                         faqFiles.Rows.Add(tagName);
                     }
                     //for FAQs
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
                     var frm = new frmHelpShow("MA", faqFiles);
                     frm.ShowDialog();
                 }
