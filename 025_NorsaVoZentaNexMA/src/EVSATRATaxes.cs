@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			VerifyAndSaveCustomerInfo();
 			// blnErrFlag is set by VerifyAndSaveCustomerInfo; the screen only moves on when the
-			// save passed validation.
+			// save passed validation and its update did not fail.
 			if (blnErrFlag == false)
 			{
 				//Go to Next Screen
@@ -381,6 +381,7 @@ namespace NorsaVo.ZentaNex.MA
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 				CalculateRefundMeter();
 				// The screen is recorded in session history only after a save that passed
@@ -411,11 +412,11 @@ namespace NorsaVo.ZentaNex.MA
 			// parent's Tag is used. A Tag containing '#' lists several help files.
 			if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
 			{
-				if (ActiveControl.Name != "")
+				if (ActiveControl.Name != "" && ActiveControl.Tag != null)
 				{
 					strHelpFIleName = Convert.ToString(ActiveControl.Tag).Trim();
 				}
-				else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strHelpFIleName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 				}
@@ -447,7 +448,7 @@ namespace NorsaVo.ZentaNex.MA
 					dt.Rows.Add(new object[] { strHelpFIleName });
 				}
 
-				new frmHelpShow("MA",getAllFAQInfo(),"1001014");
+				new frmHelpShow("MA",getAllFAQInfo(),"1001014").Dispose();
 				// Only the dialog built from the collected help file names is shown.
 				frmHelpShow objfrmHelpDet = new frmHelpShow("MA", dt);
 				objfrmHelpDet.ShowDialog();
