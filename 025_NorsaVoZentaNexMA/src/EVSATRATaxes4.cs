@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtSpec.Rows.Add(strHelp);
                     }
 
-                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001014");
+                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001014").Dispose();
                     frmHelpShow helpForm = new frmHelpShow("MA", dtSpec);
                     helpForm.ShowDialog();
                     helpForm.Dispose();
