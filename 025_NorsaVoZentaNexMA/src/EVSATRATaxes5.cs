@@ -272,10 +272,10 @@ namespace NorsaVo.ZentaNex.MA
             // the active control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQCodes = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQCodes = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFAQCodes != "")
@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtFAQCodes.Rows.Add(new object[] { strFAQCodes });
                     }
-                    NorsaVo.TalviRel.frmHelpShow helpGenFileObj = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001015");
+                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001015").Dispose();
                     NorsaVo.TalviRel.frmHelpShow FAQHlpObj = new NorsaVo.TalviRel.frmHelpShow("MA", dtFAQCodes);
                     FAQHlpObj.ShowDialog();
                     FAQHlpObj.Dispose();
