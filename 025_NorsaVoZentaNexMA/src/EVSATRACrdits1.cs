@@ -432,9 +432,9 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtHelp.Rows.Add(strHelpFile);
                     }
-                    frmHelpShow JALVOTIXHelp = new frmHelpShow("MA", this.getAllFAQInfo(), "1001029");
+                    new frmHelpShow("MA", this.getAllFAQInfo(), "1001029").Dispose();
 
-                    JALVOTIXHelp = new frmHelpShow("MA", dtHelp);
+                    frmHelpShow JALVOTIXHelp = new frmHelpShow("MA", dtHelp);
                     JALVOTIXHelp.ShowDialog();
                     JALVOTIXHelp.Dispose();
                 }
