@@ -167,11 +167,11 @@ private void VerifyAndSaveCustomerInfo()
             {
                 if (strType == "D" || strType == "F")
                 {
-                    strSqlQuery = "select ma_schds_diffID from ma_schds_diff where ma_schd_name='" + strType + "' & ma_diff_desc='" + txtMaDiffDesc.JALVOTIXText + "'";
+                    strSqlQuery = "select ma_schds_diffID from ma_schds_diff where ma_schd_name='" + strType + "' & ma_diff_desc='" + BraneNo.Formatdescription(txtMaDiffDesc.JALVOTIXText) + "'";
                 }
                 else if (strType == "E")
                 {
-                    strSqlQuery = "select ma_schds_diffID from ma_schds_diff where ma_schd_name='" + strType + "' & ma_diff_desc='" + txtMaDiffDesc.JALVOTIXText + "' & ma_schE_part='" + maSchEPart + "'";
+                    strSqlQuery = "select ma_schds_diffID from ma_schds_diff where ma_schd_name='" + strType + "' & ma_diff_desc='" + BraneNo.Formatdescription(txtMaDiffDesc.JALVOTIXText) + "' & ma_schE_part='" + maSchEPart + "'";
                 }
                 if (XMLConnect.XMLQuery(strSqlQuery).Rows.Count == 0)
                 {
@@ -246,7 +246,7 @@ private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
             {
                 dt.Rows.Add(strFileName);
             }
-             new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001001");
+             new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001001").Dispose();
             NorsaVo.TalviRel.frmHelpShow frm_help = new NorsaVo.TalviRel.frmHelpShow("MA", dt);
             frm_help.ShowDialog();
             frm_help.Dispose();
