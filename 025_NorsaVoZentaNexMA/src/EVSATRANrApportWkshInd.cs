@@ -315,7 +315,7 @@ namespace NorsaVo.ZentaNex.MA
                         dt.Rows.Add(strTag);
                     }
 
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001009");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001009").Dispose();
 
                     frmHelpShow fhel = new frmHelpShow("MA", dt);
                     fhel.ShowDialog();
