@@ -223,7 +223,7 @@ namespace NorsaVo.ZentaNex.MA
                         FAQTable.Rows.Add(stHelp);
                     }
 
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
                     frmHelpShow frmHelp = new frmHelpShow("MA", FAQTable);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();
