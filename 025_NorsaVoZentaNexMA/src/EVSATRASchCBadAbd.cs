@@ -165,6 +165,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception Ex)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // Reaches three parents up for the refund meter label. This fails if the page is
                 // not nested at that depth.
