@@ -507,5 +507,25 @@ namespace NorsaVo.Tests
                 Assert.InRange(Find<Control>(frmMain, "txt" + strName).Top - Find<Label>(frmMain, "lbl" + strName).Top, -5, 5);
             frmMain.Dispose();
         }
+
+        /// <summary>Health care: private insurance No and other coverage Yes keeps the insurer added for that coverage when the page is saved.</summary>
+        [Fact]
+        public void AnInsurerAddedForOtherCoverageIsKeptWhenPrivateIsNo()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchHC", NewReturn("014567895"));
+            frmMain.Show();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMaHlthInsuPrInd").CheckedIndex = 0;
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMaOtherInsuPrInd").Value = "1";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdHCPriAdd")).PerformClick();
+            Settle();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaHlthinsurCompName").JALVOTIXText = "BLUE CROSS";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal(new[] { "BLUE CROSS" }, XMLFormConnect.XMLQuery("select ma_hlthinsur_comp_name from ma_schd_hccs where who_cs='P'").Rows
+                .Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
+            frmMain.Dispose();
+        }
     }
 }
