@@ -527,5 +527,22 @@ namespace NorsaVo.Tests
                 .Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
             frmMain.Dispose();
         }
+
+        /// <summary>A spouse who died in March of the tax year, insured January to March: the months after the death are no penalty, so the page goes on to the additions.</summary>
+        [Fact]
+        public void ASpouseWhoDiedInTheTaxYearHasNoPenaltyForTheMonthsAfter()
+        {
+            string strReturn = NewReturn("014567896");
+            XMLFormConnect.XMLQuery("insert into customer where relation='S' & first_name='JOHN' & last_name='QUINCY' & birthyear='1974' & deceased_ind='Y' & deceased_month='3' & deceased_year='" + BraneNo.TaxYear + "'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchHCSpInfo", strReturn);
+            frmMain.Show();
+            for (int intMonth = 1; intMonth <= 3; intMonth++)
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMaUninsSpMon" + intMonth).Value = "1";
+            Control ctlHost = Find<Control>(frmMain, "EVSATRASchHCSpInfo").Parent;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("EVSATRAAdditions", ctlHost.Controls[ctlHost.Controls.Count - 1].Name);
+            frmMain.Dispose();
+        }
     }
 }
