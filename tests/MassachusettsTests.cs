@@ -544,5 +544,40 @@ namespace NorsaVo.Tests
             Assert.Equal("EVSATRAAdditions", ctlHost.Controls[ctlHost.Controls.Count - 1].Name);
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule C's other income: a description with an apostrophe ("OWNER'S REBATE") is saved with its amount.</summary>
+        [Fact]
+        public void ScheduleCsOtherIncomeWithAnApostropheInItsDescriptionIsSaved()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            // The federal return's business, which the MA pages read.
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into scheduleC where aloc_state='MA' & schC_travel='400' & schC_net_profit_loss='5000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", strReturn);
+            frmMain.Show();
+            Settle();
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStAdditions"]).DropDownItems["llblScheduleCNav"].PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Find<ListView>(ctlPages[ctlPages.Count - 1], "lvwSchCSummary").Items[0].Selected = true;
+            ((Button)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdSchCEdit")).PerformClick();
+            Settle();
+            for (int intPage = 0; ctlPages[ctlPages.Count - 1].Name != "EVSATRASchCOthIncSummary" && intPage < 5; intPage++)
+            {
+                ((Button)ctlPages[ctlPages.Count - 1].Controls.Find("cmdJALVOTIXSaveandContinue", true).Concat(ctlPages[ctlPages.Count - 1].Controls.Find("cmdOLTSaveandContinue", true)).First()).PerformClick();
+                Settle();
+            }
+            ((Button)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdOthIncAdd")).PerformClick();
+            Settle();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtMaSchcOthIncDesc").JALVOTIXText = "OWNER'S REBATE";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtMaSchcOthInc").JALVOTIXText = "250";
+            ((Button)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("EVSATRASchCOthIncSummary", ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+            Assert.Equal("OWNER'S REBATE|250", string.Join("|", XMLFormConnect.XMLQuery("select ma_schC_oth_inc_desc,ma_schC_oth_inc_elrevan from ma_schC_oth_inc").Rows[0].ItemArray));
+        }
     }
 }
