@@ -922,12 +922,12 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpList = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //this is help based on Current focus
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpList = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")//this is help based on Current Tab
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")//this is help based on Current Tab
                     strHelpList = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpList != "")
                 {
@@ -943,10 +943,7 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     else
                         objCache.Rows.Add(new object[] { strHelpList });
-                    // The first form built here is replaced before it is shown, so only the
-                    // focused control's topics appear.
-                    frmHelpShow objodc = new frmHelpShow("IN", getAllFAQInfo(), "2001039");
-                    objodc = new frmHelpShow("IN", objCache);
+                    frmHelpShow objodc = new frmHelpShow("ME", objCache);
                     objodc.ShowDialog();
                 }
             }
@@ -1070,7 +1067,7 @@ namespace NorsaVo.ZentaNex.ME
 
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            frmHelpShow objodc = new frmHelpShow("IN", getAllFAQInfo(), "2001039");
+            frmHelpShow objodc = new frmHelpShow("ME", getAllFAQInfo(), "2001039");
             objodc.ShowDialog();
         }
 
@@ -1111,11 +1108,11 @@ namespace NorsaVo.ZentaNex.ME
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // The link flag is cleared while saving so that the save does not react to it,
-                // then set to true. This lets the check below treat any of the three triggers as a
-                // navigation.
+                // then restored for the check below.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
