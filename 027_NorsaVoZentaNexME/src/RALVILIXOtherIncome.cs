@@ -1439,11 +1439,11 @@ namespace NorsaVo.ZentaNex.ME
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                // The control's own tag is used whenever it has a name; the parent's tag is used
-                // only for unnamed controls.
-                if (this.ActiveControl.Name != "")
+                // The control's own tag is used when it has a name and a tag; otherwise the
+                // parent's tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strtag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strtag != "")
                 {
