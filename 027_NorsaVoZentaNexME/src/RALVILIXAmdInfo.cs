@@ -261,14 +261,14 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strHelpContext = "";
 
-            // A control's own Tag is used when it has a name; otherwise the parent's Tag is used.
+            // A control's own Tag is used when it has a name and a Tag; otherwise the parent's Tag is used.
             // A help context may list several files separated by '#', and each one becomes a row
             // in the file table.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpContext = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpContext = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpContext != "")
