@@ -214,14 +214,14 @@ namespace NorsaVo.ZentaNex.ME
         {
             String jalvotixHelpText = "";
 
-            // Help text comes from the focused control's Tag. If that control has no Name, it
+            // Help text comes from the focused control's Tag. If that control has no Name or no Tag, it
             // comes from its parent's Tag instead. A '#' in the text separates several help file
             // names, and each one becomes its own row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     jalvotixHelpText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     jalvotixHelpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (jalvotixHelpText != "")
