@@ -234,8 +234,8 @@ namespace NorsaVo.ZentaNex.ME
 
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
-            // VerifyAndSaveCustomerInfo sets blnErrFlag through ValidateInputs. That flag alone
-            // decides whether navigation happens below.
+            // VerifyAndSaveCustomerInfo sets blnErrFlag through ValidateInputs or a failed save.
+            // That flag alone decides whether navigation happens below.
             VerifyAndSaveCustomerInfo();
             CalculateRefundMeter();
 
@@ -316,6 +316,7 @@ namespace NorsaVo.ZentaNex.ME
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                               BraneNo.gstrControlName,
                                               ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -427,13 +428,13 @@ namespace NorsaVo.ZentaNex.ME
             String strHelpFileName = "";
 
             //Check for Parent Tag if ActiveControl is inside control
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 //Check for control's own tag
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 //For binded controls
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
@@ -532,11 +533,12 @@ namespace NorsaVo.ZentaNex.ME
                     BraneNo.gblnIsNaviLinkClicked == true ||
                     BraneNo.gblnIsReturnClosing == true)
             {
-                // The link flag is cleared during the save and then set again. The warning block
+                // The link flag is cleared during the save and then restored. The warning block
                 // below reads it to decide whether to prompt.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
