@@ -855,6 +855,7 @@ namespace NorsaVo.ZentaNex.ME {
                 }
                 catch (Exception ex) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // Runs after the save attempt even if the write threw, because the catch does not
                 // return.
@@ -1049,14 +1050,14 @@ namespace NorsaVo.ZentaNex.ME {
 
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string tempHelpFileIds = "";
-            // The active control's Tag is used when the control has a name. Otherwise the parent's
+            // The active control's Tag is used when the control has a name and a Tag. Otherwise the parent's
             // Tag is used. Several help ids in one Tag are separated by '#', and each becomes a
             // row of the table passed to the help form.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tempHelpFileIds = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tempHelpFileIds = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (tempHelpFileIds != "")
                 {
@@ -1075,7 +1076,6 @@ namespace NorsaVo.ZentaNex.ME {
                     else
                         tempDtbl.Rows.Add(tempHelpFileIds);
 
-                    frmHelpShowScreen = new frmHelpShow("ME", getAllFAQInfo(), "10001083");                  
                     // This form, built from the table of tag ids, is the one shown.
                     frmHelpShowScreen = new frmHelpShow("ME", tempDtbl);
                     // Shown modally, so the screen waits until the help form is closed.
