@@ -314,12 +314,12 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string HelpFiles = "";
-            // When the focused control has no name, its parent's Tag is used as the help key
+            // When the focused control has no name or no Tag, its parent's Tag is used as the help key
             // instead. A '#' in the tag separates several help topics.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") HelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") HelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) HelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") HelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (HelpFiles != "")
                 {
@@ -334,10 +334,7 @@ namespace NorsaVo.ZentaNex.ME
                         }
                     }
                     else dtHelp.Rows.Add(HelpFiles);
-                    // This first form is replaced by the next line, so only the topics from the
-                    // tag are shown.
-                    frmHelpShow frmHelp = new frmHelpShow("ME", getAllFAQInfo(), "1001028");
-                    frmHelp = new frmHelpShow("ME", dtHelp);
+                    frmHelpShow frmHelp = new frmHelpShow("ME", dtHelp);
                     frmHelp.ShowDialog();
                 }
             }
