@@ -573,9 +573,8 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string tag = "";
-            // Assumes ActiveControl and its Parent are set when the menu is used. Otherwise this
-            // line throws.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // Nothing happens when no control has focus.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -596,9 +595,7 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dt.Rows.Add(tag);
 
-                    TalviRel.frmHelpShow HelpForm1 = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "6001024");
-                    
-                    HelpForm1 = new TalviRel.frmHelpShow("ME", dt);
+                    TalviRel.frmHelpShow HelpForm1 = new TalviRel.frmHelpShow("ME", dt);
                     HelpForm1.ShowDialog();
                 }
             }
