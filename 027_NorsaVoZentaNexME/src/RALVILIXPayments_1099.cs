@@ -282,12 +282,12 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strHelpFileNames = "";
             // Help topics come from the Tag of the focused control, or of its parent when the
-            // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // control has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileNames != "")
@@ -390,11 +390,11 @@ namespace NorsaVo.ZentaNex.ME
                 || BraneNo.gblnIsNaviLinkClicked == true
                 || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation-link flag is false during the save and true afterwards, even if
-                // it was false when this block was entered through a tab change or return close.
+                // The navigation-link flag is false during the save and restored afterwards.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // Verification on State Entries during the State Tab Change -- Start
