@@ -456,6 +456,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -656,12 +657,12 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strFAQName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strFAQName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQName != "")
                 {
@@ -677,10 +678,7 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     else
                         dtblFAQ.Rows.Add(strFAQName);
-                    // The dialog is built with all topics and then immediately replaced by one
-                    // holding only the selected topics. Only that second dialog is shown.
-                    frmHelpShow ShowHelp = new frmHelpShow("ME", getAllFAQInfo(), "8001068");
-                    ShowHelp = new frmHelpShow("ME", dtblFAQ);
+                    frmHelpShow ShowHelp = new frmHelpShow("ME", dtblFAQ);
                     ShowHelp.ShowDialog();
                 }
             }
