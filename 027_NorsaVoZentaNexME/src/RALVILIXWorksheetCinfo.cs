@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.ME
 
             string TagVal = "";
             //Check if Control has tag field and Parent control has tag field
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 //Join the Control tag file name and Parent Control tag folder name to find the path
@@ -433,7 +433,6 @@ namespace NorsaVo.ZentaNex.ME
                         dt.Rows.Add(TagVal);
 
                     //Open the FAQ page with content based on the path found above
-                    Help = new TalviRel.frmHelpShow("ME",getAllFAQInfo(), "9001027"); // <formID, selectedRowTitle> 
                     Help = new TalviRel.frmHelpShow("ME", dt);
                     Help.ShowDialog();
                 }
