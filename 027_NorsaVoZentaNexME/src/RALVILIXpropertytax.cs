@@ -337,8 +337,8 @@ namespace NorsaVo.ZentaNex.ME
                     // Implement  Save here
                    
                         string strSQL = "update me_pro_tax_cre set ";
-                        strSQL = strSQL + "me_property_addr='" + txtMePropertyAddr.JALVOTIXText + "'";
-                        strSQL = strSQL + ",me_property_city='" + txtMePropertyCity.JALVOTIXText + "'";
+                        strSQL = strSQL + "me_property_addr='" + txtMePropertyAddr.JALVOTIXText.Replace("'", "''") + "'";
+                        strSQL = strSQL + ",me_property_city='" + txtMePropertyCity.JALVOTIXText.Replace("'", "''") + "'";
                         strSQL = strSQL + ",me_property_state='" + cboMePropertyState.Text + "'";
                         strSQL = strSQL + ",me_property_zip='" + txtMePropertyZip.JALVOTIXText + "'";
                         strSQL = strSQL + ",me_pro_tax_paid='" + txtMeProTaxPaid.JALVOTIXText + "'";
@@ -372,9 +372,9 @@ namespace NorsaVo.ZentaNex.ME
                         strSQL = strSQL + ",me_pro_wage_sal='0'";
                         strSQL = strSQL + ",me_pro_othrinc='0'";
                     }
-                        strSQL = strSQL + ",me_landlord_fname='" + txtMeLandlordFname.JALVOTIXText + "'";
-                        strSQL = strSQL + ",me_landlord_mintl='" + txtMeLandlordMintl.JALVOTIXText + "'";
-                        strSQL = strSQL + ",me_landlord_lname='" + txtMeLandlordLname.JALVOTIXText + "'";
+                        strSQL = strSQL + ",me_landlord_fname='" + txtMeLandlordFname.JALVOTIXText.Replace("'", "''") + "'";
+                        strSQL = strSQL + ",me_landlord_mintl='" + txtMeLandlordMintl.JALVOTIXText.Replace("'", "''") + "'";
+                        strSQL = strSQL + ",me_landlord_lname='" + txtMeLandlordLname.JALVOTIXText.Replace("'", "''") + "'";
                         strSQL = strSQL + ",me_landlord_telnum='" + txtMeLandlordTelnum.JALVOTIXText + "'";
 
                         XMLConnect.XMLQuery(strSQL);
@@ -481,11 +481,11 @@ namespace NorsaVo.ZentaNex.ME
         
             string faqFiles = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     faqFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     faqFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (faqFiles != "")
@@ -506,7 +506,6 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dtFAQInfo.Rows.Add(new object[] { faqFiles });
 
-                    helpscreen = new frmHelpShow("ME", getAllFAQInfo(), "4001019");   // To load all FAQ info
                     helpscreen = new frmHelpShow("ME", dtFAQInfo);
                     helpscreen.ShowDialog();
                 }
