@@ -247,6 +247,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -264,16 +265,16 @@ namespace NorsaVo.ZentaNex.ME
 
         /// <summary>
         /// Uses the active control's Tag as the help ID, or its parent's Tag when the control has
-        /// no name. A '#' in the tag separates several help files, and each becomes its own row.
+        /// no name or no Tag. A '#' in the tag separates several help files, and each becomes its own row.
         /// </summary>
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpScrID = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpScrID = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpScrID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpScrID != "")
