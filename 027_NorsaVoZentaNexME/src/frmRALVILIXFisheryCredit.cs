@@ -94,7 +94,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             VerifyAndSaveCustomerInfo();
             // The form stays open while blnErrFlag is set, so the user can correct the flagged ID;
-            // a failed save inside the try is not reported through this flag.
+            // a failed save inside the try sets it too.
             if (blnErrFlag == false )
             {
                 this.Close();
@@ -133,6 +133,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     NorsaVo.TalviRel.draveLia frmErrRpt = new NorsaVo.TalviRel.draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, oErr.Message.ToString());
                     frmErrRpt.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -171,14 +172,13 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpFileName = "";
-            // Help reads the active control's Tag, and when that control has no name, its parent's
+            // Help reads the active control's Tag, and when that control has no name or no Tag, its parent's
             // Tag. The Tag may list several help files separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A named control with a null Tag gives an empty name here, and no help is shown.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 
                 if (helpFileName != "")
