@@ -160,6 +160,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     NorsaVo.TalviRel.draveLia odraveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     odraveLia.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -214,7 +215,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             string lstrControlName = "";
             // Help pages come from the Tag of the focused control or of its parent.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
