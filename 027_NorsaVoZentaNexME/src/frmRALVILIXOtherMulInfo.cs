@@ -395,13 +395,13 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string lstrFileName = "";
-            // The first test reads the control's Tag when its name is non-empty. If only the
-            // parent has a Tag, Convert.ToString gives "" and no help opens.
-            if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
+            // The first test reads the control's Tag when its name is non-empty and it has one;
+            // otherwise the parent's Tag is used.
+            if (ActiveControl != null && ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null)))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     lstrFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     lstrFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (lstrFileName != "")
                 {
