@@ -160,11 +160,11 @@ namespace NorsaVo.ZentaNex.ME
         {
             String strFileToOpen = "";
             // Help comes from the Tag of the active control, or from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileToOpen = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileToOpen = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileToOpen != "")
                 {
