@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFNList = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
@@ -192,8 +192,7 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dtblValue.Rows.Add(strFNList);
 
-                    TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "4001019");
-                    frmHelp = new TalviRel.frmHelpShow("ME", dtblValue);
+                    TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("ME", dtblValue);
                     frmHelp.ShowDialog();
                 }
             }
@@ -280,9 +279,10 @@ namespace NorsaVo.ZentaNex.ME
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
