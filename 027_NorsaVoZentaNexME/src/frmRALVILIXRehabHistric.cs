@@ -175,14 +175,13 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileNames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a non-empty name supplies its own Tag, even when that Tag is
-                // null, which gives an empty file name and no help. The parent's Tag is used only
-                // for an unnamed control.
-                if (this.ActiveControl.Name!="")
+                // A control with a non-empty name supplies its own Tag when it has one; otherwise
+                // the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileNames != "")
                 {
