@@ -262,12 +262,10 @@ namespace NorsaVo.ZentaNex.ME
             String strHelpFilename = "";
             // Help looks for a help file name on the focused control's Tag, falling back to its
             // parent's Tag; a '#'-separated Tag lists several help files.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                // When the control has a name, its own Tag is used even if that Tag is null, which
-                // yields an empty file name and no help window.
-                if (ActiveControl.Name != "") { strHelpFilename = Convert.ToString(ActiveControl.Tag).Trim(); }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") { strHelpFilename = Convert.ToString(ActiveControl.Parent.Tag).Trim(); }
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) { strHelpFilename = Convert.ToString(ActiveControl.Tag).Trim(); }
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") { strHelpFilename = Convert.ToString(ActiveControl.Parent.Tag).Trim(); }
 
                 if (strHelpFilename != "")
                 {
