@@ -287,5 +287,43 @@ namespace NorsaVo.Tests
                 frmMain.Dispose();
             }
         }
+
+        /// <summary>
+        /// On a copy of the sample with two 1099-DIVs of the primary (1,000 and 500), an IRA distribution of his (2,000) and
+        /// a pension of the spouse's (6,000), Save &amp; Continue on Other Income stores each one's dividends and total income.
+        /// </summary>
+        [Fact]
+        public void OtherIncomeStoresEachPersonsDividendsAndRetirementInTheirTotalIncome()
+        {
+            string strReturn = "MESAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into div1099 where ord_div='1000' & chkNom='0' & who='P'",
+                "insert into div1099 where ord_div='500' & chkNom='0' & who='P'",
+                "insert into r1099 where who='P' & gross_dist='2000' & tax_elrevan_inp='2000' & dist_code='7' & ira_sep_simp_ind='1' & r99_dis_pen_ind='0'",
+                "insert into r1099 where who='S' & gross_dist='6000' & tax_elrevan_inp='6000' & dist_code='7' & ira_sep_simp_ind='0' & r99_dis_pen_ind='0'" })
+            {
+                XMLConnect.XMLQuery(strInsert);
+            }
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTME");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ucShell.GetType().GetMethod("llblOther_Income_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("RALVILIXOtherIncome", ctlPage.Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtPriTaxableInterest").JALVOTIXText = "3000";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtSpTaxableInterest").JALVOTIXText = "0";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("RALVILIXWorkSheetB", ctlPages[ctlPages.Count - 1].Name);
+            // The primary: wages 80,000, interest 3,000, dividends 1,500 and the IRA's 2,000; the spouse: the pension's 6,000.
+            System.Data.DataRow drSplit = XMLConnect.XMLQuery("select pri_div1099,sp_div1099,pri_total_income,sp_total_income from ind_joint_income").Rows[0];
+            Assert.Equal(new object[] { "1500", "0", "86500", "6000" }, drSplit.ItemArray);
+            frmMain.Dispose();
+        }
     }
 }
