@@ -325,5 +325,35 @@ namespace NorsaVo.Tests
             Assert.Equal(new object[] { "1500", "0", "86500", "6000" }, drSplit.ItemArray);
             frmMain.Dispose();
         }
+
+        /// <summary>On a copy of the sample, a landlord's name with an apostrophe is stored by the property tax page's Save &amp; Continue, which goes on to the additions.</summary>
+        [Fact]
+        public void PropertyTaxPageStoresALandlordsNameWithAnApostrophe()
+        {
+            string strReturn = "MESAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTME");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ucShell.GetType().GetMethod("llblSTMEPropertyTax_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("RALVILIXpropertytax", ctlPage.Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtMeLandlordFname").JALVOTIXText = "Nora";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtMeLandlordLname").JALVOTIXText = "O'Brien";
+            // A failed save shows its error report: closed here, so the run goes on to the asserts.
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            Find<Button>(ctlPage, "cmdJALVOTIXSave").PerformClick();
+            Application.DoEvents();
+            tmrDialog.Dispose();
+            Assert.Equal("O'Brien", XMLConnect.XMLQuery("select me_landlord_lname from me_pro_tax_cre").Rows[0][0]);
+            Assert.Equal("RALVILIXAdditions", ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+        }
     }
 }
