@@ -661,9 +661,9 @@ namespace NorsaVo.ZentaNex.ME
             // in the table passed to frmHelpShow.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
@@ -680,10 +680,8 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     else
                         aDataTable.Rows.Add(new object[] { strFileName });
-                    // frmHelpShow receives the state code "ME", a table of help files with a
-                    // FileName column, and a topic id.
-                    frmHelpShowObj = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
-
+                    // frmHelpShow receives the state code "ME" and a table of help files with a
+                    // FileName column.
                     frmHelpShowObj = new frmHelpShow("ME", aDataTable);
                     frmHelpShowObj.ShowDialog();
 
