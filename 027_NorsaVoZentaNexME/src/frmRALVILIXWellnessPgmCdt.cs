@@ -89,9 +89,9 @@ namespace NorsaVo.ZentaNex.ME
             {
                 TalviRel.draveLia oFrmSendErrReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                 oFrmSendErrReport.ShowDialog();
-                // After reporting a load failure the form disposes itself, so the caller gets a
-                // disposed form.
-                Dispose();
+                // After reporting a load failure the form closes as soon as it is shown, so a
+                // partly loaded form is not used.
+                Shown += delegate { Close(); };
             }
         }
 
@@ -133,12 +133,12 @@ namespace NorsaVo.ZentaNex.ME
             string strHelpName = "";
                        
             // Help text comes from the active control's Tag, falling back to its parent's Tag when
-            // the control has no name.
+            // the control has no name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpName != "")
