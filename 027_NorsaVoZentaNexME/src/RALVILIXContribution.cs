@@ -419,14 +419,14 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string JALVOTIXFaqID = "";
-            // The FAQ id comes from the focused control's Tag. If the control's Name is empty, the
-            // parent's Tag is used instead. A Tag may hold several ids separated by '#', and each
-            // id becomes one row of the help table.
+            // The FAQ id comes from the focused control's Tag. If the control has no Name or no
+            // Tag, the parent's Tag is used instead. A Tag may hold several ids separated by '#',
+            // and each id becomes one row of the help table.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     JALVOTIXFaqID = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     JALVOTIXFaqID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(JALVOTIXFaqID!=""){
@@ -523,13 +523,15 @@ namespace NorsaVo.ZentaNex.ME
             BraneNo.gblnVerifySTCalBlockEvent = false;
 
             // Saves when a tab-change verify or a navigation link is pending, or when the return
-            // is closing. gblnIsNaviLinkClicked is cleared around the save and set again
-            // afterwards so a warning raised here is treated as coming from a navigation link.
+            // is closing. gblnIsNaviLinkClicked is cleared around the save and restored
+            // afterwards, so a warning raised here is treated as coming from a navigation link
+            // only when one was clicked.
             if (!(BraneNo.gblnVerifySTCalOnTabChange == false && (BraneNo.gblnIsNaviLinkClicked == false)) || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true; /* This flag will be used when 'Warning Pop-up' is opened from dispose() method */
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked; /* This flag will be used when 'Warning Pop-up' is opened from dispose() method */
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
