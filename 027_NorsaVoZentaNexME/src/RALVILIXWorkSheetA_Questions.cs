@@ -354,13 +354,13 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strHelpId = "";
 
-            // The help id comes from the focused control's Tag. When that control has no name, the
-            // parent's Tag is used instead.
+            // The help id comes from the focused control's Tag. When that control has no name or
+            // no Tag, the parent's Tag is used instead.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpId = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpId = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpId != "")
@@ -381,8 +381,7 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dtHelpInfo.Rows.Add(strHelpId);
 
-                    frmHelpShow helpShow = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
-                    helpShow = new frmHelpShow("ME", dtHelpInfo);
+                    frmHelpShow helpShow = new frmHelpShow("ME", dtHelpInfo);
                     helpShow.ShowDialog();
                 }
             }
