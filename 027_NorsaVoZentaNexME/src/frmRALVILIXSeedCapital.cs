@@ -224,10 +224,10 @@ namespace NorsaVo.ZentaNex.ME
                     txtowrshp.txtData.BackColor = System.Drawing.Color.White;
                     errproWrkSeed.SetError(txtowrshp, "");
                     txtowrshp.JALVOTIXErrorFlag = 0;
-                    double d = System.Convert.ToDouble(txtowrshp.JALVOTIXText);
-                    // Only values above 100 are rejected, so exactly 100 passes. The box allows at
-                    // most 3 characters.
-                    if (d > 100)
+                    double d;
+                    // Only values above 100 are rejected, so exactly 100 passes; text that is not a
+                    // number is rejected too. The box allows at most 3 characters.
+                    if (!double.TryParse(txtowrshp.JALVOTIXText, out d) || d > 100)
                     {
                         errproWrkSeed.SetError(txtowrshp, "Please Enter the value less than 100");
                         txtowrshp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -253,12 +253,12 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strcontrolname = "";
             // Help topics come from the Tag of the active control, or of its parent when the
-            // control has no name.
+            // control has no name or no Tag.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strcontrolname = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strcontrolname = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strcontrolname != "")
                 {
