@@ -416,10 +416,9 @@ namespace NorsaVo.ZentaNex.ME
             //Added condition to check method applicable for ListBox Control.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named focused control uses its own Tag, even when that Tag is null, which
-                // gives an empty note and no dialog.
-                if (this.ActiveControl.Name != "") strHelpNote = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpNote = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named focused control uses its own Tag; without one, its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpNote = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpNote = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpNote != "")
                 {
                     System.Data.DataTable dtFAQInfo = new System.Data.DataTable();
@@ -434,8 +433,7 @@ namespace NorsaVo.ZentaNex.ME
                         }
                     }
                     else dtFAQInfo.Rows.Add(strHelpNote);
-                    frmHelpShow frmToCall = new frmHelpShow("ME", getAllFAQInfo(), "1001028");
-                    frmToCall = new frmHelpShow("ME", dtFAQInfo);
+                    frmHelpShow frmToCall = new frmHelpShow("ME", dtFAQInfo);
                     frmToCall.ShowDialog();
                 }
             }
@@ -531,11 +529,12 @@ namespace NorsaVo.ZentaNex.ME
             if (BraneNo.gblnVerifySTCalOnTabChange ||
             BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation flag is cleared while saving and set back to true, so the check
-                // below still sees it as set whatever its earlier value.
+                // The navigation flag is cleared while saving and restored after, so the check
+                // below sees it as it was.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             //Logic specifier to check verification action perform is #Click or tab movement
             if (BraneNo.gblnVerifySTCalOnTabChange)
