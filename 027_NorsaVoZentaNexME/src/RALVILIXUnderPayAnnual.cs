@@ -386,12 +386,12 @@ namespace NorsaVo.ZentaNex.ME
             string strUrl = "";
 
             // Help topics come from the Tag of the active control, or from its parent's Tag when
-            // the control has an empty Name.
+            // the control has an empty Name or no Tag.
             if (!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null))
             {
-                if (!(this.ActiveControl.Name == ""))
+                if (!(this.ActiveControl.Name == "") && !(this.ActiveControl.Tag == null))
                     strUrl = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strUrl = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strUrl != "")
                 {
@@ -412,8 +412,6 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         type.Rows.Add(strUrl);
 
-                    DataTable dt = getAllFAQInfo();
-                    fhelp = new frmHelpShow("ME", dt, "2210017");                     
                     fhelp = new NorsaVo.TalviRel.frmHelpShow("ME", type);                    
                     fhelp.ShowDialog();
                 }
