@@ -193,10 +193,10 @@ namespace NorsaVo.ZentaNex.ME
                     txtReaExpowrshp.txtData.BackColor = Color.White;
                     errproWrkRea.SetError(txtReaExpowrshp, "");
                     txtReaExpowrshp.JALVOTIXErrorFlag = 0;
-                    double dblowrshp = Convert.ToDouble(txtReaExpowrshp.JALVOTIXText);
-                    // Exactly 100 is accepted; only values above 100 are rejected. An empty box
-                    // skips the check entirely.
-                    if (dblowrshp > 100)
+                    double dblowrshp;
+                    // Exactly 100 is accepted; only values above 100, or text that is not a number,
+                    // are rejected. An empty box skips the check entirely.
+                    if (!double.TryParse(txtReaExpowrshp.JALVOTIXText, out dblowrshp) || dblowrshp > 100)
                     {
                         errproWrkRea.SetError(txtReaExpowrshp, "Please Enter the value less than 100");
                         txtReaExpowrshp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
