@@ -64,11 +64,11 @@ namespace NorsaVo.ZentaNex.ME
             }
             catch (Exception ex)
             {
-                // After the report the form is disposed, so a screen whose load failed is not
-                // used.
+                // After the report the form closes as soon as it is shown, so a screen whose load
+                // failed is not used.
                 draveLia obj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 obj.ShowDialog();
-                Dispose();
+                Shown += delegate { Close(); };
             }
             //Right click menu and Escape button
             JALVOTIXFedContextMenu cont = new JALVOTIXFedContextMenu();
