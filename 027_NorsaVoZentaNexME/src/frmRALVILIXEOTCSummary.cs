@@ -87,6 +87,7 @@ namespace NorsaVo.ZentaNex.ME
                     // The worksheet dialog reads its own row of the return.
                     frmRALVILIXEducationalOpportunity frmOLTSTEducationalOpp = new frmRALVILIXEducationalOpportunity();
                     frmOLTSTEducationalOpp.ShowDialog();
+                    frmOLTSTEducationalOpp.Dispose();
                     
                     // The list is rebuilt after the child dialog closes so added or edited rows
                     // show up, whether or not the user saved.
@@ -99,6 +100,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     frmRALVILIXEducationalOpportunity frmOLTSTEducationalOpp = new frmRALVILIXEducationalOpportunity();
                     frmOLTSTEducationalOpp.ShowDialog();
+                    frmOLTSTEducationalOpp.Dispose();
                     ReloadMEEotcInfo();
                 }
             }            
