@@ -94,6 +94,7 @@ namespace NorsaVo.ZentaNex.ME
 				{
 					frmRALVILIXOtherMulInfo objJALVOTIXMulInfo = new frmRALVILIXOtherMulInfo("Add",0,gstrMeFormType);
 					objJALVOTIXMulInfo.ShowDialog();
+					objJALVOTIXMulInfo.Dispose();
 					ReloadMESubInfo();
 				}
 			}
@@ -105,6 +106,7 @@ namespace NorsaVo.ZentaNex.ME
 					// not numeric throws here.
 					frmRALVILIXOtherMulInfo objJALVOTIXMulInfo = new frmRALVILIXOtherMulInfo("Edit",Convert.ToDecimal(lvwMEOtherSub.SelectedItems[0].Text),gstrMeFormType);
 					objJALVOTIXMulInfo.ShowDialog();
+					objJALVOTIXMulInfo.Dispose();
 					ReloadMESubInfo();
 				}
 			}
