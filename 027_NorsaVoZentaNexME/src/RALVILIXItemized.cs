@@ -241,6 +241,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
 
@@ -266,11 +267,11 @@ namespace NorsaVo.ZentaNex.ME
             // row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // If the focused control has any name, only its own Tag is used and the parent is
-                // never tried. An empty Tag then gives an empty key, and no help dialog is shown.
-                if (this.ActiveControl.Name != "")
+                // A named focused control with a Tag uses its own Tag; otherwise the parent's Tag
+                // is tried.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
@@ -292,11 +293,7 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dtHelpFiles.Rows.Add(strHelpFile);
 
-                        frm = new frmHelpShow("ME", getAllFAQInfo(), "5001022");
-
-                     // This frm replaces the one built on the line before. Only the dialog built
-                     // from the Tag's pages is shown.
-                     frm = new frmHelpShow("ME", dtHelpFiles);
+                    frm = new frmHelpShow("ME", dtHelpFiles);
                     frm.ShowDialog();
                 }
             }
@@ -400,13 +397,14 @@ namespace NorsaVo.ZentaNex.ME
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // On a tab change, a navigation link or the return closing, the screen is saved
             // silently before it goes away. gblnIsNaviLinkClicked is dropped to false around
-            // VerifyAndSaveCustomerInfo and put back to true afterwards, so the check below still
-            // sees it set.
+            // VerifyAndSaveCustomerInfo and restored afterwards, so the check below sees it as it
+            // was.
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked == true || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
