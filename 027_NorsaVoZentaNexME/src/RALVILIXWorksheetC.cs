@@ -309,13 +309,13 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strhelptag = "";
-            // The tag comes from the active control if that control has a name, otherwise from its
-            // parent's tag.
+            // The tag comes from the active control if that control has a name and a tag,
+            // otherwise from its parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelptag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhelptag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strhelptag != "")
@@ -407,11 +407,12 @@ namespace NorsaVo.ZentaNex.ME
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared while saving and then set true afterwards,
-                // whatever it was before. The error check below relies on it being true.
+                // The navigation flag is cleared while saving and then restored, so the error
+                // check below sees it as it was.
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
