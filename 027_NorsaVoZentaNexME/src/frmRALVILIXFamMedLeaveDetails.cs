@@ -77,8 +77,8 @@ namespace NorsaVo.ZentaNex.ME
             gdecMEFamMedID = MEEduLoanPayRecID;
 
             // In Edit mode the saved row is loaded into the fields, and the amounts are formatted
-            // for input. If the load throws, an error report is shown and the form is disposed
-            // before it is shown.
+            // for input. If the load throws, an error report is shown and the form closes as
+            // soon as it is shown.
             if (gstrAction == "Edit")
             {
                 BraneNo.gstrRegionName = "RALVILIXRetrive me_fam_medleave_wksht";
@@ -111,7 +111,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     draveLia frmERReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     frmERReport.ShowDialog();
-                    this.Dispose();
+                    this.Shown += delegate { this.Close(); };
                 }
             }
 
@@ -252,8 +252,8 @@ namespace NorsaVo.ZentaNex.ME
                     this.txtMeFamPassPercent.txtData.BackColor = Color.White;
                     this.errproSTME.SetError(this.txtMeFamPassPercent, "");
                     this.txtMeFamPassPercent.JALVOTIXErrorFlag = 0;
-                    double lfPercent = Convert.ToDouble(txtMeFamPassPercent.JALVOTIXText);
-                    if (lfPercent > 100)
+                    double lfPercent;
+                    if (!double.TryParse(txtMeFamPassPercent.JALVOTIXText, out lfPercent) || lfPercent > 100)
                     {
                         errproSTME.SetError(this.txtMeFamPassPercent, BraneNo.getErrorMessage("PercentErr"));
                         txtMeFamPassPercent.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -298,11 +298,10 @@ namespace NorsaVo.ZentaNex.ME
             // '#'-separated tag opens several help files.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control that has a name uses its own Tag, even when that Tag is null, which
-                // gives an empty string here.
-                if (this.ActiveControl.Name != "")
+                // A control that has a name and a Tag uses its own Tag; otherwise its parent's.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     controlTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     controlTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (controlTag != "")
