@@ -45,14 +45,12 @@ namespace NorsaVo.ZentaNex.ME
         {
             InitializeComponent();
             ApplyTheme();
+            // The control name is read by the error report in LoadStoredValues and
+            // VerifyAndSaveCustomerInfo, so it is set here before the load and any save.
+            TalviRel.BraneNo.gstrControlName = this.Name;
             // Stored values are loaded after InitializeComponent so they replace the designer
             // defaults of "0" and "". If no row exists the defaults stay.
             LoadStoredValues();
-            // The control name is read by the error report in LoadStoredValues and
-            // VerifyAndSaveCustomerInfo, so it is set here before any save can run.
-            // LoadStoredValues runs first, so an error during loading reports whatever name was
-            // set before.
-            TalviRel.BraneNo.gstrControlName = this.Name;
             this.Icon = TalviRel.PribeNia.ShowIcon;
             this.cmdJALVOTIXSave.Click += new System.EventHandler(cmdJALVOTIXSaveandContinue_Click);
             TalviRel.JALVOTIXFedContextMenu ocmObject = new TalviRel.JALVOTIXFedContextMenu();
@@ -99,7 +97,7 @@ namespace NorsaVo.ZentaNex.ME
         /// <summary>
         /// Reads the single stored credit row and fills the fields. Money fields go through
         /// InputFieldFmtAmount; names, EINs and the percentage are shown as stored. Any failure
-        /// shows the error report and disposes the form.
+        /// shows the error report, and the form closes as soon as it is shown.
         /// </summary>
         private void LoadStoredValues()
         {
@@ -132,7 +130,7 @@ namespace NorsaVo.ZentaNex.ME
                 TalviRel.draveLia ofrmSendErrorReport = new TalviRel.draveLia
                     (TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                 ofrmSendErrorReport.ShowDialog();
-                base.Dispose();
+                this.Shown += delegate { this.Close(); };
             }
         }
 
@@ -181,14 +179,13 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strDefaultValue = "";
-            // Both Tags are checked here, but the branch below reads only the control's own Tag
-            // whenever the control has a name. The parent's Tag is used only for an unnamed
-            // control.
+            // The control's own Tag is used when the control has a name and a Tag; otherwise the
+            // parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strDefaultValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strDefaultValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strDefaultValue != "")
                 {
@@ -254,10 +251,10 @@ namespace NorsaVo.ZentaNex.ME
                     errproWrkCap.SetError(txtMePassentityOwper, "");
                     txtMePassentityOwper.JALVOTIXErrorFlag = 0;
 
-                    Double dblValue = Convert.ToDouble(txtMePassentityOwper.JALVOTIXText);
-                    // A value of exactly 100 passes; only values above 100 are flagged, even
-                    // though the message says less than 100.
-                    if (dblValue > 100)
+                    Double dblValue;
+                    // A value of exactly 100 passes; only values above 100, or text that is not a
+                    // number, are flagged, even though the message says less than 100.
+                    if (!Double.TryParse(txtMePassentityOwper.JALVOTIXText, out dblValue) || dblValue > 100)
                     {
                         errproWrkCap.SetError(txtMePassentityOwper, "Please Enter the value less than 100");
                         txtMePassentityOwper.txtData.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
