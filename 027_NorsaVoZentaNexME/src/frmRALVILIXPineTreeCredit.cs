@@ -14,13 +14,13 @@ namespace NorsaVo.ZentaNex.ME
         {
             InitializeComponent();
             ApplyTheme();
+            BraneNo.gstrControlName = Name;
             // Stored values load before the tier handlers are attached, so filling both boxes from
             // the data store does not make one box clear the other.
             LoadStoredValues();
             // Both tier boxes share one handler that keeps at most one of them checked.
             chkTier1.CheckedChanged += new EventHandler(chk_Checked_Business_Ind);
             chkTier2.CheckedChanged += new EventHandler(chk_Checked_Business_Ind);
-            BraneNo.gstrControlName = Name;
             Icon = PribeNia.ShowIcon;
             cmdJALVOTIXSave.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
             JALVOTIXFedContextMenu OLTMEContextMenu = new JALVOTIXFedContextMenu();
@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 draveLia.ShowDialog();
-                Dispose();
+                Shown += delegate { Close(); };
             }
         }
         /// <summary>
@@ -197,8 +197,8 @@ namespace NorsaVo.ZentaNex.ME
                 txtmepineownpercnt.txtData.BackColor = Color.White;
                 errproWrkCap.SetError(txtmepineownpercnt, "");
                 txtmepineownpercnt.JALVOTIXErrorFlag = 0;
-                double dblAmount = Convert.ToDouble(txtmepineownpercnt.JALVOTIXText);
-                if (dblAmount > 100)
+                double dblAmount;
+                if (!double.TryParse(txtmepineownpercnt.JALVOTIXText, out dblAmount) || dblAmount > 100)
                 {
                     errproWrkCap.SetError(txtmepineownpercnt, "Please Enter the value less than 100");
                     txtmepineownpercnt.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -215,8 +215,8 @@ namespace NorsaVo.ZentaNex.ME
                 txtMeValtavoDevPerc.txtData.BackColor = Color.White;
                 errproWrkCap.SetError(txtMeValtavoDevPerc, "");
                 txtMeValtavoDevPerc.JALVOTIXErrorFlag = 0;
-                double dblAmount = Convert.ToDouble(txtMeValtavoDevPerc.JALVOTIXText);
-                if (dblAmount > 100)
+                double dblAmount;
+                if (!double.TryParse(txtMeValtavoDevPerc.JALVOTIXText, out dblAmount) || dblAmount > 100)
                 {
                     errproWrkCap.SetError(txtMeValtavoDevPerc, "Please Enter the value less than 100");
                     txtMeValtavoDevPerc.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -229,12 +229,12 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strHelpScreen = "";
             // The help topic comes from the active control's Tag, or from its parent's Tag when
-            // the control has no name.
+            // the control has no name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpScreen = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpScreen = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelpScreen != "")
                 {
