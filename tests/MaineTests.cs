@@ -355,5 +355,26 @@ namespace NorsaVo.Tests
             Assert.Equal("RALVILIXAdditions", ctlPages[ctlPages.Count - 1].Name);
             frmMain.Dispose();
         }
+
+        /// <summary>The wellness program credit's ownership share pasted as text that is no number: Save marks the box and keeps the dialog open, saving nothing.</summary>
+        [Fact]
+        public void WellnessCreditMarksAnOwnershipThatIsNoNumberInsteadOfThrowingOnSave()
+        {
+            string strReturn = "MESAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmCredit = Program.CreateWindow("NorsaVo.ZentaNex.ME.frmRALVILIXWellnessPgmCdt", strReturn);
+            frmCredit.Show();
+            Application.DoEvents();
+            var txtOwnership = Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmCredit, "txtMEPassthrughOwper");
+            txtOwnership.txtData.SelectAll();
+            txtOwnership.txtData.Paste("5x");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmCredit, "cmdJALVOTIXSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(1, txtOwnership.JALVOTIXErrorFlag);
+            Assert.True(frmCredit.Visible);
+            Assert.Equal(0, XMLConnect.XMLQuery("select me_passthrugh_owper from me_welnes_prgm_crd").Rows.Count);
+            frmCredit.Dispose();
+        }
     }
 }
