@@ -324,8 +324,10 @@ namespace NorsaVo.ZentaNex.MA {
 
                   } catch (Exception ex) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // Both steps run even if the update threw, because the exception is only logged.
+                // Both steps run even if the update threw; the catch flags the error, so the page
+                // does not move on.
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
@@ -427,6 +429,7 @@ namespace NorsaVo.ZentaNex.MA {
                         dt.Rows.Add(tag_val);
                     }
                     frmHelpShow helpFrm = new frmHelpShow("MA", this.getAllFAQInfo(), "1001030");
+                    helpFrm.Dispose();
                     helpFrm = new frmHelpShow("MA", dt);
                     helpFrm.ShowDialog();
                     helpFrm.Dispose();
@@ -515,12 +518,13 @@ namespace NorsaVo.ZentaNex.MA {
 
 
             // On a tab change, navigation link or return close, the screen is saved first. The
-            // navigation flag is lowered during the save and raised again afterwards so the
+            // navigation flag is lowered during the save and restored afterwards so the
             // warning step below still sees it.
             if (BraneNo.gblnVerifySTCalOnTabChange  || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing) {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 			if (BraneNo.gblnVerifySTCalOnTabChange) {
 							OLTSTFunctions.STMAVerfiyDet();
