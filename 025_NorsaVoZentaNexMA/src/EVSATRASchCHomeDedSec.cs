@@ -81,10 +81,10 @@ namespace NorsaVo.ZentaNex.MA
 
 
             // The label starts as "$" from the designer and the federal amount is appended to it.
-            // The character after "$" is its first digit, so "$0.00" hides the entry row and shows
-            // the note, while "$125.00" shows the row. A length of 1 means no federal row was
-            // found.
-            if (lblSchcExpBusiUseHomeElrevan.Text.Trim().Length > 1 && lblSchcExpBusiUseHomeElrevan.Text.Trim().Substring(1, 1) != "0")
+            // The amount after "$" is read as a number, so "$0" hides the entry row and shows
+            // the note, while "$0.5" or "$125" shows the row. A length of 1 means no federal row
+            // was found.
+            if (lblSchcExpBusiUseHomeElrevan.Text.Trim().Length > 1 && BraneNo.FormatDouble(lblSchcExpBusiUseHomeElrevan.Text.Trim().Substring(1)) != 0)
             {
                 lblSchcExpBusiUseHome.Visible = true;
                 lblSchcExpBusiUseHomeElrevan.Visible = true;
