@@ -303,9 +303,9 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tag = "";
-            // ActiveControl must not be null here. When a control has a Name, its own Tag is used
-            // even when that Tag is null, and then tag becomes empty.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // Nothing is shown when no control has focus. When a control has a Name, its own Tag is
+            // used even when that Tag is null, and then tag becomes empty.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
@@ -392,13 +392,14 @@ namespace NorsaVo.ZentaNex.MA
         protected override void Dispose(bool disposing)
         {
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
-            // The navigation-link flag is cleared around the save and set again afterwards, so the
+            // The navigation-link flag is cleared around the save and restored afterwards, so the
             // check below still sees it.
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
