@@ -339,13 +339,14 @@ namespace NorsaVo.ZentaNex.MA
             // below only if something sets it again during verification.
             BraneNo.gblnVerifySTCalBlockEvent = false;
 
-            // The navigation flag is cleared around VerifyAndSaveCustomerInfo and set back to true
-            // afterwards. The checks below still see that a link was clicked.
+            // The navigation flag is cleared around VerifyAndSaveCustomerInfo and restored
+            // afterwards. The checks below still see whether a link was clicked.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
