@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.MA
                 txtMaNodaysLessProp.BackColor = Color.White;
                 Errschfaf.SetError(txtMaNodaysLessProp, "");
                 //If the number of days from user is greater than 365 then error message is displayed.
-                if (Convert.ToInt16(txtMaNodaysLessProp.JALVOTIXText.ToString()) > 365)
+                if (txtMaNodaysLessProp.JALVOTIXText.ToString().Trim() != "" && Convert.ToInt16(txtMaNodaysLessProp.JALVOTIXText.ToString()) > 365)
                 {
                     Errschfaf.SetError(txtMaNodaysLessProp, "Please Enter Valid Date");
                     txtMaNodaysLessProp.BackColor = BraneNo.JALVOTIXErrColor;
@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.MA
                 txtMaNodaysUseProp.BackColor = Color.White;
                 Errschfaf.SetError(txtMaNodaysUseProp, "");
                 //If the number of days from user is greater than 365 then error message is displayed.
-                if (Convert.ToInt16(txtMaNodaysUseProp.JALVOTIXText.ToString()) > 365)
+                if (txtMaNodaysUseProp.JALVOTIXText.ToString().Trim() != "" && Convert.ToInt16(txtMaNodaysUseProp.JALVOTIXText.ToString()) > 365)
                 {
                     Errschfaf.SetError(txtMaNodaysUseProp, "Please Enter Valid Date");
                     txtMaNodaysUseProp.BackColor = BraneNo.JALVOTIXErrColor;
@@ -248,6 +248,7 @@ namespace NorsaVo.ZentaNex.MA
                     frmHelpShow frmShowHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001025");
                     // The dialog shown is the one built from the Tag topics, which replaces the
                     // FAQ dialog created just above.
+                    frmShowHelp.Dispose();
                     frmShowHelp = new frmHelpShow("MA", dtHelpFile);
                     frmShowHelp.ShowDialog();
                     frmShowHelp.Dispose();
