@@ -284,7 +284,8 @@ namespace NorsaVo.ZentaNex.MA
             }
 
             frmHelpShow frmhelp = new frmHelpShow("MA", this.getAllFAQInfo(), "1001007");
-            // Only this dialog is shown; the FAQ form built above is not shown.
+            frmhelp.Dispose();
+            // Only this dialog is shown; the FAQ form built above is disposed unshown.
             frmHelpShow frmhelpshow = new frmHelpShow("MA", dtHelpShow);
             frmhelpshow.ShowDialog();
             frmhelpshow.Dispose();
