@@ -164,7 +164,7 @@ namespace NorsaVo.ZentaNex.MA
             string strHelpFile = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
             // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "")
                 {
