@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.MA
                 dtbGrid.Rows.Add(new Object[] { lblLvwDescription.Text, "" });
                 for (int iLoop = 0; iLoop < lvwSchdTDSSummary.Items.Count; iLoop++)
                 {
-                    dtbGrid.Rows.Add(new Object[] { lvwSchdTDSSummary.Items[iLoop].SubItems[1].Text.Trim(), lvwSchdTDSSummary.Items[iLoop].SubItems[0].Text.Trim() });
+                    dtbGrid.Rows.Add(new Object[] { lvwSchdTDSSummary.Items[iLoop].SubItems[1].Text.Trim(), "", lvwSchdTDSSummary.Items[iLoop].SubItems[0].Text.Trim() });
                 }
                 frmMultiEntryDelete frmMultiEntryDeletefrmDummy = new frmMultiEntryDelete("MA", "Schedule-TDS Summary", false, dtbGrid);
                 frmMultiEntryDeletefrmDummy.ShowDialog();
