@@ -239,15 +239,15 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strtag = "";
             // Help comes from the focused control's tag, or from its parent's tag when the focused
-            // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // control has no name or no tag; nothing is shown when no control has focus.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strtag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
