@@ -409,12 +409,12 @@ namespace NorsaVo.ZentaNex.MA {
         /// <param name="e"></param>
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string tag_val = "";
-            // A named active control uses its own Tag. Otherwise the parent's Tag is used. A Tag
-            // may list several help files separated by '#', one row per file.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") {
+            // A named active control with a Tag uses its own Tag. Otherwise the parent's Tag is
+            // used. A Tag may list several help files separated by '#', one row per file.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     tag_val = Convert.ToString(this.ActiveControl.Tag).Trim();
-                } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+                } else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") {
                     tag_val = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (tag_val != "") {
