@@ -331,11 +331,11 @@ namespace NorsaVo.ZentaNex.MA
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) 
             {
                 //If no controls focused it may be an panel..
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     fileNme = (Convert.ToString(this.ActiveControl.Tag)).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     fileNme = (Convert.ToString(this.ActiveControl.Parent.Tag)).Trim();
                 }
@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtblFAQfileName.Rows.Add(new object[] { fileNme });
                     }
 
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001012");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001012").Dispose();
                     frmHelpShow frm = new frmHelpShow("MA", dtblFAQfileName);
                     frm.ShowDialog();
                     frm.Dispose();
