@@ -240,8 +240,9 @@ namespace NorsaVo.ZentaNex.MA
         }
         
         /// <summary>
-        /// Saves only when validation passes. A failure inside the update is logged and swallowed,
-        /// and the refund display and session history are still updated.
+        /// Saves only when validation passes. A failure inside the update is logged and flags the
+        /// error, so the page does not move on; the refund display and session history are still
+        /// updated.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -284,6 +285,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName, TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
@@ -303,15 +305,15 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string tag = "";
-            // Nothing is shown when no control has focus. When a control has a Name, its own Tag is
-            // used even when that Tag is null, and then tag becomes empty.
+            // Nothing is shown when no control has focus. A named control with a Tag uses its own
+            // Tag; otherwise the parent's Tag is used.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -333,7 +335,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtHelpIds.Rows.Add(tag);
                     }
 
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001012");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001012").Dispose();
                     frmHelpShow helpShow = new frmHelpShow("MA", dtHelpIds);
                     helpShow.ShowDialog();
                     helpShow.Dispose();
