@@ -244,19 +244,18 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strArray = "";
 
-            // Both tags null means no help topic, so nothing opens.
-            if ((this.ActiveControl.Tag == null) && (this.ActiveControl.Parent.Tag == null))
+            // No focused control, or both tags null, means no help topic, so nothing opens.
+            if (this.ActiveControl == null || (this.ActiveControl.Tag == null && this.ActiveControl.Parent.Tag == null))
             {
                 return;
             }
 
-            // A named active control uses its own tag even if empty; the parent tag is used only
-            // for an unnamed control, and a null parent tag there throws.
-            if (this.ActiveControl.Name != "")
+            // A named active control with a tag uses its own tag; otherwise the parent tag is used.
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
             {
                 strArray = Convert.ToString(this.ActiveControl.Tag).Trim();
             }
-            else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+            else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
             {
                 strArray = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
