@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     // For a deceased filer the mandate ends the month before the death month, but
                     // only if that is earlier than the end already set.
-                    if (deceased_ind == "Y" && deceased_year == 2008)
+                    if (deceased_ind == "Y" && deceased_year == BraneNo.TaxYear)
                     {
                         day[1] = 31; day[2] = 29; day[3] = 31; day[4] = 30; day[5] = 31; day[6] = 30; day[7] = 31; day[8] = 31;
                         day[9] = 30; day[10] = 31; day[11] = 30; day[12] = 31;
@@ -497,13 +497,13 @@ namespace NorsaVo.ZentaNex.MA
             string strHelp = "";
             // Help text comes from the active control's Tag, or from its parent's Tag. A '#' in
             // the tag separates several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -524,6 +524,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtControlTags.Rows.Add(strHelp);
                     }
                     frmHelpShow ofrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    ofrmHelpShow.Dispose();
                     frmHelpShow ofrmHelpShow1 = new frmHelpShow("MA", dtControlTags);
                     ofrmHelpShow1.ShowDialog();
                     ofrmHelpShow1.Dispose();
