@@ -219,15 +219,15 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strHelpFileName = "";
 
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                // A control with a name uses its own Tag as the help key. An unnamed control falls
-                // back to its parent's Tag.
-                if (ActiveControl.Name != "")
+                // A control with a name and a Tag uses its own Tag as the help key. Any other
+                // control falls back to its parent's Tag.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -253,9 +253,9 @@ namespace NorsaVo.ZentaNex.MA
 
                     //Added for Help
                     DataTable FAQInfo = getAllFAQInfo();
-                    // This help form is created but never shown. Only the form built from the Tag
-                    // rows is displayed.
-                    new frmHelpShow("MA", FAQInfo, "1001030");
+                    // This help form is created but never shown, and is disposed at once. Only the
+                    // form built from the Tag rows is displayed.
+                    new frmHelpShow("MA", FAQInfo, "1001030").Dispose();
                     frmHelpShow InITMHelpShow = new frmHelpShow("MA", oTableFedHelp);
                     InITMHelpShow.ShowDialog();
                     InITMHelpShow.Dispose();
