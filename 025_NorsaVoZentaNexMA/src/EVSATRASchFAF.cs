@@ -141,7 +141,7 @@ namespace NorsaVo.ZentaNex.MA
         }
         /// <summary>
         /// Saving is skipped entirely when validation fails. Session history records this page only
-        /// after the update has been attempted, and a failed update is only logged.
+        /// after the update has been attempted, and a failed update is logged and flags the error.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -168,6 +168,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
@@ -218,13 +219,13 @@ namespace NorsaVo.ZentaNex.MA
             string strHelpFile = "";
             // Help topics come from the Tag of the focused control or its parent. A Tag may list
             // several topics separated by '#', and each becomes one row.
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strHelpFile = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFile = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -328,12 +329,13 @@ namespace NorsaVo.ZentaNex.MA
             //Not click savecontinue [contextmenu, click on continue tab]         
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The flag is cleared before saving and then set again afterwards, so the later
-                // warning branch still sees that the user left through a navigation link.
+                // The flag is cleared before saving and then restored afterwards, so the later
+                // warning branch still sees whether the user left through a navigation link.
                 VerifyAndSaveCustomerInfo();
                 //While clicking on warning msg ok button back and skip buttons are enabled, this will override
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             //Not click on the save continue return - Instead click the resdiance state check list id            
             if (BraneNo.gblnVerifySTCalOnTabChange)
