@@ -163,15 +163,15 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strHelpFile = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name.
+            // the control has no name or no Tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFile = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtFilePath.Rows.Add(new object[] { strHelpFile });
                     }
                     frmHelpShow FAQ = new frmHelpShow("MA", getAllFAQInfo(), "1001011");
+                    FAQ.Dispose();
                     frmHelpShow frmShow = new frmHelpShow("MA", dtFilePath);
                     frmShow.ShowDialog();
                     frmShow.Dispose();
