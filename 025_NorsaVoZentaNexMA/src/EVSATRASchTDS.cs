@@ -356,13 +356,13 @@ namespace NorsaVo.ZentaNex.MA
             string strHelpFile = "";
             // Help is taken from the focused control's Tag, or from its parent's Tag. Several
             // files in one Tag are separated by '#', for example "a#b" gives two rows.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFile = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -383,8 +383,10 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtHelp.Rows.Add(new object[] { strHelpFile });
                     }
-                    // This object is built but never shown; only the dialog below is displayed.
+                    // This object is built but never shown, and is disposed at once; only the
+                    // dialog below is displayed.
                     frmHelpShow frmHide = new frmHelpShow("MA", getAllFAQInfo(), "1001020");
+                    frmHide.Dispose();
                     frmHelpShow frmhelp = new frmHelpShow("MA", dtHelp);
                     frmhelp.ShowDialog();
                     frmhelp.Dispose();
