@@ -146,13 +146,13 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpTag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtbl.Rows.Add(strHelpTag);
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001017");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001017").Dispose();
                     frmHelpShow frmHelpShowObj = new frmHelpShow("MA", dtbl);
                     frmHelpShowObj.ShowDialog();
                     frmHelpShowObj.Dispose();
