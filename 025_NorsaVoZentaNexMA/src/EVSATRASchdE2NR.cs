@@ -295,15 +295,15 @@ namespace NorsaVo.ZentaNex.MA
             string File_Name = "";
             // If the active control has no Tag and its parent's Tag is also null, no help is
             // shown.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    // A named active control uses its own Tag, which can be empty, and then no
-                    // help opens even when the parent has a Tag.
+                    // A named active control with a Tag uses it; a control without one falls
+                    // back to the parent's Tag below.
                     File_Name = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     File_Name = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
