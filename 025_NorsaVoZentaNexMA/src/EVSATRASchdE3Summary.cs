@@ -300,7 +300,7 @@ namespace NorsaVo.ZentaNex.MA
             string strMsg = "";
 
             // The help text comes from the active control's Tag, or else from its parent's Tag.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -333,8 +333,10 @@ namespace NorsaVo.ZentaNex.MA
                         statefaqdetails.Rows.Add(strMsg);
                     }
 
-                    // This dialog is built but never shown. Only the one below is displayed.
+                    // This dialog is built but never shown, and is disposed at once. Only the one
+                    // below is displayed.
                     frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001018");
+                    frm.Dispose();
 
                     frmHelpShow openStateDgrs = new frmHelpShow("MA", statefaqdetails);
                     openStateDgrs.ShowDialog();
