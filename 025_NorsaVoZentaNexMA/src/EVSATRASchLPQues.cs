@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.MA
 			string faqPath = "";
 			// Help needs a Tag on the focused control or on its parent; a '#'-separated Tag opens
 			// one help entry per part, e.g. "a#b" gives two rows.
-			if (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null)
+			if (ActiveControl == null || (ActiveControl.Tag == null && ActiveControl.Parent.Tag == null))
 			{
 				return;
 			}
@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.MA
 			{
 				dt.Rows.Add(faqPath);
 			}
-			new frmHelpShow("MA", getAllFAQInfo(), "1001026");
+			new frmHelpShow("MA", getAllFAQInfo(), "1001026").Dispose();
 			frmHelpShow helpForm = new frmHelpShow("MA", dt);
 			helpForm.ShowDialog();
 			helpForm.Dispose();
