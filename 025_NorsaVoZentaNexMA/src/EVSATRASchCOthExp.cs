@@ -166,6 +166,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (System.Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -182,7 +183,7 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpName = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
@@ -208,7 +209,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtHelpInfo.Rows.Add(strHelpName);
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001012");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001012").Dispose();
                     frmHelpShow jalriFenHelp = new NorsaVo.TalviRel.frmHelpShow("MA", dtHelpInfo);
                     ((System.Windows.Forms.Form)jalriFenHelp).ShowDialog();
                 }
@@ -269,9 +270,10 @@ namespace NorsaVo.ZentaNex.MA
 
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
