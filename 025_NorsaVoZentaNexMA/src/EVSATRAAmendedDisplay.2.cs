@@ -59,6 +59,7 @@ namespace NorsaVo.ZentaNex.MA {
                 }
                 catch (Exception exception) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", Name, "MA");
@@ -72,9 +73,10 @@ namespace NorsaVo.ZentaNex.MA {
         protected override void Dispose(bool disposing) {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing) {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange) {
                 OLTSTFunctions.STMAVerfiyDet();
@@ -120,7 +122,7 @@ namespace NorsaVo.ZentaNex.MA {
 
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
             string tag = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))) {
                 if ((this.ActiveControl.Name != "") && (this.ActiveControl.Tag != null)) {
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
