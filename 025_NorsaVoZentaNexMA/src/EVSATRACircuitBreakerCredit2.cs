@@ -194,6 +194,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtbTagNames.Rows.Add(getTagName);
                     }
                     frmHelpShow frmRFSHA = new frmHelpShow("MA", getAllFAQInfo(), "1001013");
+                    frmRFSHA.Dispose();
                     frmHelpShow jalriFenShowHelp = new frmHelpShow("MA", dtbTagNames);
                     jalriFenShowHelp.ShowDialog();
                     jalriFenShowHelp.Dispose();
