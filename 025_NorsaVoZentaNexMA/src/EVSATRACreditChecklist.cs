@@ -486,9 +486,9 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtbl.Rows.Add(new object[] { strFileName });
                     }
-                    // This FAQ help form is created but never shown, so only the file-based help
-                    // dialog below appears.
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001001");
+                    // This FAQ help form is created but never shown, and is disposed at once, so
+                    // only the file-based help dialog below appears.
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001001").Dispose();
                     frmHelpShow objHelp = new frmHelpShow("MA", dtbl);
                     objHelp.ShowDialog();
                     objHelp.Dispose();
