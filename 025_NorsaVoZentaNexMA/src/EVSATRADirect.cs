@@ -546,13 +546,13 @@ namespace NorsaVo.ZentaNex.MA
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strControlName = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strControlName = System.Convert.ToString(this.ActiveControl.Tag).Trim();//Get the ToolTip Value into this String Variable
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strControlName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();//Get the ToolTip Value into this String Variable
                 }
@@ -574,6 +574,7 @@ namespace NorsaVo.ZentaNex.MA
                     }
                     //to download the partial help
                     frmHelpShow frmFAQHelpIndiv = new frmHelpShow("MA", getAllFAQInfo(), "1001032");
+                    frmFAQHelpIndiv.Dispose();
                     frmHelpShow frm = new frmHelpShow("MA", FileNames);
                     frm.ShowDialog();
                     frm.Dispose();
