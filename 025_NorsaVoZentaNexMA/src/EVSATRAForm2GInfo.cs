@@ -588,13 +588,13 @@ namespace NorsaVo.ZentaNex.MA
         {
             DataTable helpTable = new DataTable();
             string activeHelpControl = "";
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     activeHelpControl = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     activeHelpControl = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -613,7 +613,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         helpTable.Rows.Add(new object[] { activeHelpControl });
                     }
-                    new NorsaVo.TalviRel.frmHelpShow("MA", this.getAllFAQInfo(), "1001004");
+                    new NorsaVo.TalviRel.frmHelpShow("MA", this.getAllFAQInfo(), "1001004").Dispose();
                     new NorsaVo.TalviRel.frmHelpShow("MA", helpTable).ShowDialog();
                 }
             }
