@@ -150,6 +150,7 @@ namespace NorsaVo.ZentaNex.MA
                     }
                     //FAQ
                     frmHelpShow helpfrm1 = new frmHelpShow("MA", getAllFAQInfo(), "1001009");                    
+                    helpfrm1.Dispose();
                     //FAQ frm
                     frmHelpShow helpfrm = new frmHelpShow("MA", faqTable);
                     helpfrm.ShowDialog();
