@@ -167,14 +167,14 @@ namespace NorsaVo.ZentaNex.MA
         private void OLTHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string strControlFileName = "";
-            // A control with a name supplies its own Tag. An unnamed control, such as an inner
-            // part of a composite box, falls back to its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // A control with a name and a Tag supplies its own Tag. Any other control, such as an
+            // inner part of a composite box, falls back to its parent's Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strControlFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strControlFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strControlFileName != "")
@@ -197,6 +197,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtControlList.Rows.Add(new Object[] { strControlFileName });
                     }
                     frmHelpShow ContextHelp = new global::NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
+                    ContextHelp.Dispose();
                     frmHelpShow ErrHelp = new frmHelpShow("MA", dtControlList);
                     ErrHelp.ShowDialog();
                     ErrHelp.Dispose();
