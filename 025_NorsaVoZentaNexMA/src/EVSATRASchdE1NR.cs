@@ -292,14 +292,14 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strTemp = "";
             // Help is taken from the focused control's Tag, or from its parent's Tag when the
-            // control has no name; several help file names may be joined by '#'.
-            if (((Control)(this.ActiveControl)).Tag != null || ((Control)(this.ActiveControl)).Parent.Tag != null)
+            // control has no name or no Tag; several help file names may be joined by '#'.
+            if (this.ActiveControl != null && (((Control)(this.ActiveControl)).Tag != null || ((Control)(this.ActiveControl)).Parent.Tag != null))
             {
-                if (((Control)(this.ActiveControl)).Name != "")
+                if (((Control)(this.ActiveControl)).Name != "" && ((Control)(this.ActiveControl)).Tag != null)
                 {
                     strTemp = Convert.ToString(((Control)(this.ActiveControl)).Tag).Trim();
                 }
-                else if (((Control)(this.ActiveControl)).Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(((Control)(this.ActiveControl)).Parent.Tag).Trim() != "")
                 {
                     strTemp = Convert.ToString(((Control)(this.ActiveControl)).Parent.Tag).Trim();
                 }
