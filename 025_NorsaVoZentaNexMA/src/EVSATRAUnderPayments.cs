@@ -328,13 +328,13 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpCtrl = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpCtrl = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpCtrl = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         RuleTable.Rows.Add(strHelpCtrl);
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001010");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001010").Dispose();
                     frmHelpShow hlp = new frmHelpShow("MA", RuleTable);
 
                     hlp.ShowDialog();
