@@ -579,5 +579,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal("OWNER'S REBATE|250", string.Join("|", XMLFormConnect.XMLQuery("select ma_schC_oth_inc_desc,ma_schC_oth_inc_elrevan from ma_schC_oth_inc").Rows[0].ItemArray));
         }
+
+        /// <summary>Health care: a filer who turns 18 in the tax year may answer all twelve months Yes, and the first save takes it.</summary>
+        [Fact]
+        public void HealthCareOfAFilerTurning18TakesTwelveInsuredMonthsAtTheFirstSave()
+        {
+            string strReturn = NewReturn("014567895");
+            XMLFormConnect.XMLQuery("update customer set birthyear='" + (BraneNo.TaxYear - 18) + "' where relation='P'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchHCInfo", strReturn);
+            frmMain.Show();
+            for (int intMonth = 1; intMonth <= 12; intMonth++)
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMaUninsPriMon" + intMonth).CheckedIndex = 0;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select ma_unins_pri_mon1 from ma_schd_hc").Rows.Count);
+            frmMain.Dispose();
+        }
     }
 }
