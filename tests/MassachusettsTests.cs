@@ -595,5 +595,40 @@ namespace NorsaVo.Tests
             Assert.Equal(1, XMLFormConnect.XMLQuery("select ma_unins_pri_mon1 from ma_schd_hc").Rows.Count);
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule TDS: of two entries added through its page, the one picked in the context menu's delete list is deleted.</summary>
+        [Fact]
+        public void ScheduleTdsDeletesTheEntryPickedAmongSeveral()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchTDS", NewReturn("014567896"));
+            frmMain.Show();
+            foreach (string strForm in new[] { "SCHEDULE B", "SCHEDULE D" })
+            {
+                Find<Button>(frmMain, "cmdSchTDSAdd").PerformClick();
+                Control ucInfo = Find<Control>(frmMain, "EVSATRASchTDSInfo");
+                Find<Control>(ucInfo, "txtMaSchdFormName").Text = strForm;
+                Find<Control>(ucInfo, "txtMaLineNum").Text = "12";
+                Find<Control>(ucInfo, "txtMaStmtNum").Text = "1";
+                Find<Control>(ucInfo, "txtMaStmtLine1").Text = "SEE STATEMENT";
+                Find<Button>(ucInfo, "cmdJALVOTIXSaveandContinue").PerformClick();
+                Settle();
+            }
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDelete = Application.OpenForms.OfType<frmMultiEntryDelete>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmDelete != null)
+                {
+                    tmrDialog.Stop();
+                    frmDelete.Controls.OfType<ListView>().First().Items[0].Checked = true;
+                    Find<Button>(frmDelete, "cmdDelete").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(frmMain, "EVSATRASchTDS").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal(new[] { "SCHEDULE D" }, XMLFormConnect.XMLQuery("select ma_schd_form_name from ma_schd_tds").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
+            frmMain.Dispose();
+        }
     }
 }
