@@ -630,5 +630,19 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "SCHEDULE D" }, XMLFormConnect.XMLQuery("select ma_schd_form_name from ma_schd_tds").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
             frmMain.Dispose();
         }
+
+        /// <summary>The Schedule FAF page saves with a day count box left empty.</summary>
+        [Fact]
+        public void ScheduleFafSavesWithADayCountLeftEmpty()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchFAF", NewReturn("014567897"));
+            frmMain.Show();
+            Find<Control>(frmMain, "txtMaNodaysLessProp").Text = "";
+            Find<Control>(frmMain, "txtMaNodaysUseProp").Text = "120";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("|120", string.Join("|", XMLFormConnect.XMLQuery("select ma_nodays_less_prop,ma_nodays_use_prop from ma_sch_FAF").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }
