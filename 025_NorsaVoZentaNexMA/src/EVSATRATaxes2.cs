@@ -107,9 +107,8 @@ namespace NorsaVo.ZentaNex.MA
 					for(int i=0;i<dtbl.Rows.Count;i++)
 					{
 						// Each detail ID found in Part II rows is checked against the Section
-						// 1231/1245/1250/1255/1244 codes, and only the first matching row's gain
-						// or loss is added, so two rows for one ID add once.
-						DataTable dtRetrieve = XMLConnect.XMLQuery("select f4797_gain_loss from form_4797_property_det where f4797_irs_code='Section 1231' or f4797_irs_code='Section 1245' or f4797_irs_code='Section 1250'or f4797_irs_code='Section 1255'or f4797_irs_code='Section 1244' and form_4797_property_detID='" + dtbl.Rows[i]["form_4797_property_detID"].ToString().Replace("'", "''") + "'");
+						// 1231/1245/1250/1255/1244 codes, and that row's gain or loss is added.
+						DataTable dtRetrieve = XMLConnect.XMLQuery("select f4797_gain_loss from form_4797_property_det where (f4797_irs_code='Section 1231' or f4797_irs_code='Section 1245' or f4797_irs_code='Section 1250'or f4797_irs_code='Section 1255'or f4797_irs_code='Section 1244') and form_4797_property_detID='" + dtbl.Rows[i]["form_4797_property_detID"].ToString().Replace("'", "''") + "'");
 						if(dtRetrieve.Rows.Count>0)
 						{
 							ma_LT_capgl_f4797 = ma_LT_capgl_f4797 + BraneNo.FormatDouble(dtRetrieve.Rows[0]["f4797_gain_loss"].ToString());
@@ -267,14 +266,12 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			if(this.lvwScheduleDDiffSummary.SelectedItems.Count == 1)
 			{
-				// The confirmation form is built before it is shown, so the flag checked next
-				// still holds its value from an earlier dialog.
 				talsaNorNew warnDialog = new talsaNorNew("Delete Confirmation","Are you sure you want to delete this record?",2);
+				warnDialog.ShowDialog();
+				warnDialog.Dispose();
 				if(BraneNo.gblnWarningConfirmInd==true)
 				{
-					XMLConnect.XMLQuery("delete from ma_schds_diff where ma_other_int_divID='"+this.lvwScheduleDDiffSummary.SelectedItems[0].Text.Replace("'", "''")+"' & ma_schd_name='D'");
-					warnDialog.ShowDialog();
-					warnDialog.Dispose();
+					XMLConnect.XMLQuery("delete from ma_schds_diff where ma_schds_diffID='"+this.lvwScheduleDDiffSummary.SelectedItems[0].Text.Replace("'", "''")+"' & ma_schd_name='D'");
 					ReloadScheduleDDiffSumm();
 				}
 			}
@@ -359,7 +356,7 @@ namespace NorsaVo.ZentaNex.MA
 			string strHelpURLs = "";
 			// The help topic is taken from the Tag of the active control, or of its parent if the
 			// control has no name. Several topics are split on '#' into separate rows.
-			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
+			if(this.ActiveControl!=null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
 				if(this.ActiveControl.Name!="")
 				{
@@ -389,6 +386,7 @@ namespace NorsaVo.ZentaNex.MA
 					}
 					// Code added to show All the FAQ'S in FAQ section
 					frmHelpShow frmObj = new frmHelpShow("MA",getAllFAQInfo(),"1001014");
+					frmObj.Dispose();
 					frmHelpShow fq =new frmHelpShow("MA",dtab);
 					fq.ShowDialog();
 					fq.Dispose();
@@ -465,9 +463,10 @@ namespace NorsaVo.ZentaNex.MA
 			BraneNo.gblnVerifySTCalBlockEvent=false;
 			if(BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			
 			if(BraneNo.gblnVerifySTCalOnTabChange)
