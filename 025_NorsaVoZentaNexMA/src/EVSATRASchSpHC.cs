@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.MA
             // selected.
             if (lvwSchHCSummary.SelectedItems.Count == 1)
             {
+                CanValidate = "FALSE";
                 PrivateInsuranceAction("Edit");
 
             }
