@@ -1607,6 +1607,10 @@ namespace NorsaVo.ZentaNex.MA
 				{
 					yearValue0 = (BraneNo.FormatInt(((cboMaceryear.Value).ToString())));
 				}
+				errproEOAC.SetError(cboMaceryear, "");
+				cboMacerday.Appearance.BackColor = Color.White;
+				cboMacermonth.Appearance.BackColor = Color.White;
+				cboMaceryear.Appearance.BackColor = Color.White;
 				if ((BraneNo.IsValidDate(yearValue0, monthValue0, dayValue0)) == 0)
 				{
 					if (cboMaceryear.SelectedIndex == -1 || cboMaceryear.SelectedIndex == 0)
@@ -1669,7 +1673,7 @@ namespace NorsaVo.ZentaNex.MA
 					{
 					    dtblHelpFiles.Rows.Add(strContextMenuPagename);
 					}
-					new frmHelpShow("MA",getAllFAQInfo(), "1001028");
+					new frmHelpShow("MA",getAllFAQInfo(), "1001028").Dispose();
 					frmHelpShow frmShow = new frmHelpShow("MA", dtblHelpFiles);
 					frmShow.ShowDialog();
 					frmShow.Dispose();
