@@ -98,6 +98,9 @@ namespace NorsaVo.ZentaNex.MA
            
             this.cmdHelp.Click += new EventHandler(cmdHelp_Click);
             this.cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
+            this.rdoMaAffordhlthInsuPrInd.ValueChanged += new EventHandler(rdoMaAffordhlthInsuPrInd_ValueChanged);
+            this.rdoMaAffordhlthinsuGovtPrInd.ValueChanged += new EventHandler(rdoMaAffordhlthinsuGovtPrInd_ValueChanged);
+            rdoMaAffordhlthInsuPrInd_ValueChanged(new object(), new EventArgs());
             #endregion
 
             if (BraneNo.canShowBackButton("MA"))
