@@ -331,6 +331,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             frmSTOLTBlankForm objfrmblank = new frmSTOLTBlankForm("WHERETOSEND", "MA Department of Revenue,Customer Service Bureau,PO Box 7031,Boston, MA 02204");
             objfrmblank.ShowDialog();
+            objfrmblank.Dispose();
         }
 
         private void llblHowToPay_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -349,6 +350,7 @@ namespace NorsaVo.ZentaNex.MA
             }
             frmSTOLTBlankForm objfrmblank = new frmSTOLTBlankForm("MA", strMessage);
             objfrmblank.ShowDialog();
+            objfrmblank.Dispose();
         }
 
         /// <summary>
@@ -651,11 +653,12 @@ namespace NorsaVo.ZentaNex.MA
                 this.objPdfProcess.StartInfo.FileName = mstrOutPDFName;
                 this.objPdfProcess.StartInfo.Arguments = "Acrobat";
                 this.objPdfProcess.StartInfo.CreateNoWindow = false;
-                // HasExited is checked right after Start, so the Process is disposed only if it
-                // has already finished by then.
+                // HasExited is checked right after Start, so the Process is disposed, and replaced
+                // by a new one, only if it has already finished by then.
                 if (this.objPdfProcess.Start() && this.objPdfProcess.HasExited)
                 {
                     this.objPdfProcess.Dispose();
+                    this.objPdfProcess = new Process();
                 }
             }
             catch (Exception ex)
@@ -760,8 +763,9 @@ namespace NorsaVo.ZentaNex.MA
             #region "Save History,Setup Error Ind & Warning title and Message for return Detail If exists"
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
