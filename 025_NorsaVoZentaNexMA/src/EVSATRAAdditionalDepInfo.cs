@@ -367,7 +367,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtFAQs.Rows.Add(strHelp);
                     }
 
-                    frmHelpShow frmHelpShwObj = new frmHelpShow("MA", getAllFAQInfo(), "1001029");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001029").Dispose();
 
                     frmHelpShow objFAQFrm = new frmHelpShow("MA", dtFAQs);
                     objFAQFrm.ShowDialog();
@@ -430,9 +430,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (APT.gblnVerifySTCalOnTabChange || APT.gblnIsNaviLinkClicked || APT.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = APT.gblnIsNaviLinkClicked;
                 APT.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                APT.gblnIsNaviLinkClicked = true;
+                APT.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
