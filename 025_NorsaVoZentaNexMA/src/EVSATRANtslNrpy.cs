@@ -157,7 +157,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtHelp.Rows.Add(faqFileName);
                     }
                     // This FAQ form is built but never shown; only cLinks below is displayed.
-                    frmHelpShow CFAQ = new frmHelpShow("MA", getAllFAQInfo(), "1001019");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001019").Dispose();
 
                     frmHelpShow cLinks = new frmHelpShow("MA", dtHelp);
                     cLinks.ShowDialog();
