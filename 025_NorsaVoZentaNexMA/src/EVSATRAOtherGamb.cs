@@ -229,15 +229,15 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strValue = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // An active control with a name uses its own tag. Otherwise the parent's tag is
-                // used.
-                if (this.ActiveControl.Name != "")
+                // An active control with a name and a tag uses its own tag. Otherwise the parent's
+                // tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 } 
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
