@@ -324,6 +324,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     ActionOnDeleteRecord(fmd.gstrcolSelectedRecID);                    
                 }
+                fmd.Dispose();
             }
         }
 
@@ -360,14 +361,14 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strHelpPath = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name. A Tag may list several help files separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // the control has no name or no Tag. A Tag may list several help files separated by '#'.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpPath = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpPath = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -387,7 +388,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dttbl0.Rows.Add(new object[] { strHelpPath });
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(),"1001021");
+                    new frmHelpShow("MA", getAllFAQInfo(),"1001021").Dispose();
                     frmHelpShow frm = new frmHelpShow("MA", dttbl0);
                     frm.ShowDialog();
                     frm.Dispose();
