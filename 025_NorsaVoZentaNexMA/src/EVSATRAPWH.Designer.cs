@@ -144,6 +144,10 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (strCheckName == "ALL")
                 {
+                    this.errproCreditSec.SetError(this.cboMaPwhPerYy1, "");
+                    this.cboMaPwhPerDd1.Appearance.BackColor = Color.White;
+                    this.cboMaPwhPerMm1.Appearance.BackColor = Color.White;
+                    this.cboMaPwhPerYy1.Appearance.BackColor = Color.White;
                     if (this.cboMaPwhPerDd1.SelectedIndex > 0 || this.cboMaPwhPerMm1.SelectedIndex > 0 || this.cboMaPwhPerYy1.SelectedIndex > 0)
                     {
                         int intDay = 0;
@@ -176,6 +180,10 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (strCheckName == "ALL")
                 {
+                    this.errproCreditSec.SetError(this.cboMaPwhPerYy2, "");
+                    this.cboMaPwhPerDd2.Appearance.BackColor = Color.White;
+                    this.cboMaPwhPerMm2.Appearance.BackColor = Color.White;
+                    this.cboMaPwhPerYy2.Appearance.BackColor = Color.White;
                     if (this.cboMaPwhPerDd2.SelectedIndex > 0 || this.cboMaPwhPerMm2.SelectedIndex > 0 || this.cboMaPwhPerYy2.SelectedIndex > 0)
                     {
                         int intDay = 0;
@@ -208,6 +216,10 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (strCheckName == "ALL")
                 {
+                    this.errproCreditSec.SetError(this.cboMaPwhPerYy3, "");
+                    this.cboMaPwhPerDd3.Appearance.BackColor = Color.White;
+                    this.cboMaPwhPerMm3.Appearance.BackColor = Color.White;
+                    this.cboMaPwhPerYy3.Appearance.BackColor = Color.White;
                     if (this.cboMaPwhPerDd3.SelectedIndex > 0 || this.cboMaPwhPerMm3.SelectedIndex > 0 || this.cboMaPwhPerYy3.SelectedIndex > 0)
                     {
                         int intDay = 0;
@@ -240,6 +252,10 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (strCheckName == "ALL")
                 {
+                    this.errproCreditSec.SetError(this.cboMaPwhPerYy4, "");
+                    this.cboMaPwhPerDd4.Appearance.BackColor = Color.White;
+                    this.cboMaPwhPerMm4.Appearance.BackColor = Color.White;
+                    this.cboMaPwhPerYy4.Appearance.BackColor = Color.White;
                     if (this.cboMaPwhPerDd4.SelectedIndex > 0 || this.cboMaPwhPerMm4.SelectedIndex > 0 || this.cboMaPwhPerYy4.SelectedIndex > 0)
                     {
                         int intDay = 0;
@@ -272,6 +288,10 @@ namespace NorsaVo.ZentaNex.MA
                 }
                 if (strCheckName == "ALL")
                 {
+                    this.errproCreditSec.SetError(this.cboMaPwhPerYy5, "");
+                    this.cboMaPwhPerDd5.Appearance.BackColor = Color.White;
+                    this.cboMaPwhPerMm5.Appearance.BackColor = Color.White;
+                    this.cboMaPwhPerYy5.Appearance.BackColor = Color.White;
                     if (this.cboMaPwhPerDd5.SelectedIndex > 0 || this.cboMaPwhPerMm5.SelectedIndex > 0 || this.cboMaPwhPerYy5.SelectedIndex > 0)
                     {
                         int intDay = 0;
@@ -307,7 +327,7 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string h = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
