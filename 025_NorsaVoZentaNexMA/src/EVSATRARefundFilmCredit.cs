@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             String helpFileName = "";
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
@@ -443,7 +443,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtHelpInfo.Rows.Add(helpFileName);
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001019");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001019").Dispose();
                     frmHelpShow jalvotixHelp = new frmHelpShow("MA", dtHelpInfo); jalvotixHelp.ShowDialog();
                 }
             }
@@ -506,9 +506,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
