@@ -513,8 +513,9 @@ namespace NorsaVo.ZentaNex.MA
 				}
 				catch (Exception OLTMAex)
 				{
-					//write the error to log and continue the flow.
+					//write the error to log and flag it.
 					NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, OLTMAex.Message.ToString());
+					blnErrFlag = true;
 				}
 
 				CalculateRefundMeter();
@@ -551,13 +552,13 @@ namespace NorsaVo.ZentaNex.MA
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
 		{
 			string sHlpLink = "";
-			if ( (this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null) )
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					sHlpLink = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					sHlpLink = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -578,7 +579,7 @@ namespace NorsaVo.ZentaNex.MA
 					{
 						tbHelpFiles.Rows.Add(sHlpLink);
 					}
-					frmHelpShow objOLTfrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001021");
+					new frmHelpShow("MA", getAllFAQInfo(), "1001021").Dispose();
 					frmHelpShow objfrmHelpShow = new frmHelpShow("MA", tbHelpFiles);
 					objfrmHelpShow.ShowDialog();
 					objfrmHelpShow.Dispose();
@@ -648,9 +649,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
 			if ( (BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing) )
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 
 			if (BraneNo.gblnVerifySTCalOnTabChange)
