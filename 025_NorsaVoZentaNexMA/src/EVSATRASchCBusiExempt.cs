@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception strerr)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, strerr.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -209,7 +210,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             String strTag;
             strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
@@ -232,7 +233,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtbHelp.Rows.Add(new object[] { strTag });
                     }
-                    NorsaVo.TalviRel.frmHelpShow dynamicFAQ = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
+                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012").Dispose();
                     TalviRel.frmHelpShow jalriFenShowHelp = new TalviRel.frmHelpShow("MA", dtbHelp);
                     jalriFenShowHelp.ShowDialog();
                     jalriFenShowHelp.Dispose();
@@ -288,9 +289,10 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
