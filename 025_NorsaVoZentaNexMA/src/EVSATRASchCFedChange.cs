@@ -184,6 +184,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
                                                  NorsaVo.TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // Runs after every save attempt that passed validation, even one whose update
@@ -225,15 +226,15 @@ namespace NorsaVo.ZentaNex.MA
         {
             string ugJalvotixHelp = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     ugJalvotixHelp = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     ugJalvotixHelp = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -254,7 +255,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtHelpFiles.Rows.Add(new object[] { ugJalvotixHelp });
                     }
-                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
+                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012").Dispose();
                     var frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("MA", dtHelpFiles);
                     frmHelpShow.ShowDialog();
                 }
