@@ -264,6 +264,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     ActionOnDeleteRecord(frmMultEntryDelete.gstrcolSelectedRecID);
                 }
+                frmMultEntryDelete.Dispose();
             }
         }
         private void ActionOnDeleteRecord(StringCollection strcolRecIDtoDel)
@@ -317,7 +318,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtFieldLevelFAQ.Rows.Add(new object[] { tag });
                     }
-                    frmHelpShow frmFLFAQ = new frmHelpShow("MA", getAllFAQInfo(), "1001012");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001012").Dispose();
                     frmHelpShow frmHelpShow = new frmHelpShow("MA", dtFieldLevelFAQ);
                     frmHelpShow.ShowDialog();
                     frmHelpShow.Dispose();
