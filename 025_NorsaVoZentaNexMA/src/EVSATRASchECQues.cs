@@ -196,13 +196,13 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(Object sender, EventArgs e)
         {
             String strTag = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtFaq.Rows.Add(strTag);
                     }
-                    new TalviRel.frmHelpShow("MA", getAllFAQInfo(),"1001022");
+                    new TalviRel.frmHelpShow("MA", getAllFAQInfo(),"1001022").Dispose();
                     frmHelpShow objhelpFrm = new TalviRel.frmHelpShow("MA", dtFaq);
                     objhelpFrm.ShowDialog();
                     objhelpFrm.Dispose();
