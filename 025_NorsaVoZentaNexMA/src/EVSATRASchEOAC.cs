@@ -1521,6 +1521,7 @@ namespace NorsaVo.ZentaNex.MA
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 				CalculateRefundMeter();
 				NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
@@ -1646,13 +1647,13 @@ namespace NorsaVo.ZentaNex.MA
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strContextMenuPagename = "";
-			if (!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null))
+			if (!(this.ActiveControl == null) && (!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null)))
 			{
-				if (!(this.ActiveControl.Name == ""))
+				if (!(this.ActiveControl.Name == "") && !(this.ActiveControl.Tag == null))
 				{
 					strContextMenuPagename = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (!(this.ActiveControl.Parent.Tag.ToString().Trim() == ""))
+				else if (!(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() == ""))
 				{
 					strContextMenuPagename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
