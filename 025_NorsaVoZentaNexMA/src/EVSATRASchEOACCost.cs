@@ -285,10 +285,10 @@ namespace NorsaVo.ZentaNex.MA
             string fileNames = "";
 
             // Help files come from the Tag of the active control, or from its parent's Tag when
-            // the control has no name. Several file names in one Tag are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // the control has no name or no Tag. Several file names in one Tag are separated by '#'.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     fileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     fileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -309,8 +309,8 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtFileName.Rows.Add(new object[] { fileNames });
                     }
-                    // This form is built and never shown or kept.
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001028");
+                    // This form is built and disposed without being shown.
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001028").Dispose();
 
                     frmHelpShow helpMultiple = new frmHelpShow("MA", dtFileName);
                     helpMultiple.ShowDialog();
