@@ -361,6 +361,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName,
                         NorsaVo.TalviRel.BraneNo.gstrControlName, Ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // The refund meter and the session history are updated only after a save that
                 // passed validation.
@@ -441,11 +442,11 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             String strFileID = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileID = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileID = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFileID != "")
@@ -466,7 +467,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtFileID.Rows.Add(strFileID);
                     }
                     //Common screen call
-                    frmHelpShow flHelp = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
                     frmHelpShow flHelpInd = new frmHelpShow("MA", dtFileID);
                     flHelpInd.ShowDialog();
                     flHelpInd.Dispose();
@@ -535,11 +536,12 @@ namespace NorsaVo.ZentaNex.MA
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || (BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing))
             {
-                // The navigation flag is cleared during the save and set again afterwards, so the
+                // The navigation flag is cleared during the save and restored afterwards, so the
                 // save runs as a plain save.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
