@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtCurrentControlTagName.Rows.Add(currentControlTagName);
                     }
 
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
                     frmHelpShow frmgenHelpMultiple = new frmHelpShow("MA", dtCurrentControlTagName);
                     frmgenHelpMultiple.ShowDialog();
                     frmgenHelpMultiple.Dispose();
