@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtFileNames.Rows.Add(strFileName);
                     }
                     // This form object is created and never shown.
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
                     frmHelpShow obroRexhelp = new frmHelpShow("MA", dtFileNames);
                     obroRexhelp.ShowDialog();
                     obroRexhelp.Dispose();
