@@ -382,7 +382,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtblHelpFileList.Rows.Add(new Object[] { strControlText });
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001026");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001026").Dispose();
                     frmHelpShow frmHelpshow = new frmHelpShow("MA", dtblHelpFileList);
                     frmHelpshow.ShowDialog();
                     frmHelpshow.Dispose();
