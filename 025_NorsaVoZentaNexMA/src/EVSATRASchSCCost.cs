@@ -239,9 +239,9 @@ namespace NorsaVo.ZentaNex.MA
             {
                 // Colours and the year error are reset before the checks, so a problem fixed since
                 // the last attempt no longer shows as an error.
-                cboMaPaidday.BackColor = System.Drawing.Color.White;
-                cboMaPaidmonth.BackColor = System.Drawing.Color.White;
-                cboMaPaidyear.BackColor = System.Drawing.Color.White;
+                cboMaPaidday.Appearance.BackColor = System.Drawing.Color.White;
+                cboMaPaidmonth.Appearance.BackColor = System.Drawing.Color.White;
+                cboMaPaidyear.Appearance.BackColor = System.Drawing.Color.White;
                 errproSchEOACCost.SetError(cboMaPaidyear, "");
               
                 //Year for Acquisition was answered
@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.MA
             // the date and the description.
             if (strCheckName == "ALL" || strCheckName == "txtMADescription" )
             {
-                txtMADescription.BackColor = System.Drawing.Color.White;
+                txtMADescription.txtData.BackColor = System.Drawing.Color.White;
                 errproSchEOACCost.SetError(txtMADescription, "");
 
                 if (txtMADescription.JALVOTIXText == "")
@@ -310,15 +310,15 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strTag = "";
-            // Help uses the focused control's Tag. If the control has no name, it uses the
-            // parent's Tag instead. A Tag that holds several help files separates them with '#'.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            // Help uses the focused control's Tag. If the control has no name or no Tag, it uses
+            // the parent's Tag instead. A Tag that holds several help files separates them with '#'.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -344,7 +344,7 @@ namespace NorsaVo.ZentaNex.MA
 
 
                     {
-                        new frmHelpShow("MA", getAllFAQInfo(), "1001027");
+                        new frmHelpShow("MA", getAllFAQInfo(), "1001027").Dispose();
                         
                         frmHelpShow hlpExtend = new frmHelpShow("MA", ExtendHelp);
                         hlpExtend.ShowDialog();
