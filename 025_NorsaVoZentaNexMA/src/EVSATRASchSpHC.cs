@@ -713,7 +713,7 @@ namespace NorsaVo.ZentaNex.MA
                     else
                         JALVOTIXTable.Rows.Add(strFileName);
 
-                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
 
                     NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpFrm = new NorsaVo.TalviRel.frmHelpShow("MA", JALVOTIXTable);
                     JALVOTIXHelpFrm.ShowDialog();
