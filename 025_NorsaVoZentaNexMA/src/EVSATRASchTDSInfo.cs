@@ -231,7 +231,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         strFAQData.Rows.Add(new object[] { NewFaqRef });
                     }
-                    frmHelpShow x = new frmHelpShow("MA", getAllFAQInfo(), "1001020");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001020").Dispose();
                     frmHelpShow frmHelpDlg = new frmHelpShow("MA", strFAQData);
                     frmHelpDlg.ShowDialog();
                     frmHelpDlg.Dispose();
