@@ -319,15 +319,14 @@ namespace NorsaVo.ZentaNex.MA
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string active_ctrl_tag = "";
-            // When the control's Name is not empty, its own Tag is used even if that Tag is null,
-            // which gives an empty string.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // A named control with a Tag uses its own Tag; otherwise the parent's Tag is used.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     active_ctrl_tag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     active_ctrl_tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
