@@ -187,14 +187,14 @@ namespace NorsaVo.ZentaNex.MA
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			object objTag = "";
-			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+			if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
 			{
-				// A named active control uses its own tag. Otherwise the parent's tag is used.
-				if (this.ActiveControl.Name != "")
+				// A named active control with a tag uses it. Otherwise the parent's tag is used.
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					objTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					objTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.MA
 					{
 						dtFileName.Rows.Add(Convert.ToString(objTag).Trim());
 					}
-					new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001001");
+					new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001001").Dispose();
 					NorsaVo.TalviRel.frmHelpShow SampleHelp = new NorsaVo.TalviRel.frmHelpShow("MA", dtFileName);
 					SampleHelp.ShowDialog();
 					SampleHelp.Dispose();
