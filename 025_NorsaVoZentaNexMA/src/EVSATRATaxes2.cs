@@ -334,6 +334,7 @@ namespace NorsaVo.ZentaNex.MA
 				catch(Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 
 				CalculateRefundMeter();
@@ -355,14 +356,14 @@ namespace NorsaVo.ZentaNex.MA
 		{
 			string strHelpURLs = "";
 			// The help topic is taken from the Tag of the active control, or of its parent if the
-			// control has no name. Several topics are split on '#' into separate rows.
+			// control has no name or no Tag. Several topics are split on '#' into separate rows.
 			if(this.ActiveControl!=null && (this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null))
 			{
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 				{
 					strHelpURLs = System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				} 
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+				else if(System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 				{
 					strHelpURLs = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
