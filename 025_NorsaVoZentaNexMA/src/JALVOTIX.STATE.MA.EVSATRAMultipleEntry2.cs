@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtFAQ.Rows.Add(new object[] { strFAQ });
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001021");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001021").Dispose();
                     frmHelpShow jalvotixSh = new frmHelpShow("MA", dtFAQ);
                     jalvotixSh.ShowDialog();
                     jalvotixSh.Dispose();
