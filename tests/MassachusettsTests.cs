@@ -644,5 +644,36 @@ namespace NorsaVo.Tests
             Assert.Equal("|120", string.Join("|", XMLFormConnect.XMLQuery("select ma_nodays_less_prop,ma_nodays_use_prop from ma_sch_FAF").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule D's differences: a row added through its entry page is deleted once the user confirms the delete.</summary>
+        [Fact]
+        public void AScheduleDDifferenceIsDeletedOnceTheUserConfirms()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRATaxes2", strReturn);
+            frmMain.Show();
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdScheduleDDiffAdd").PerformClick();
+            Settle();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaDiffDesc").JALVOTIXText = "WASH SALE";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaDiffElrevan").JALVOTIXText = "700";
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            ListView lvwDifferences = Find<ListView>(frmMain, "lvwScheduleDDiffSummary");
+            Assert.Equal(1, lvwDifferences.Items.Count);
+            lvwDifferences.Items[0].Selected = true;
+            using (Timer tmrDialog = new Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.OfType<talsaNorNew>().Where(frmOpen => frmOpen.Visible).ToList()
+                    .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdScheduleDDiffDelete").PerformClick();
+            }
+            Assert.Empty(lvwDifferences.Items);
+            Assert.Empty(XMLFormConnect.XMLQuery("select ma_schds_diffID from ma_schds_diff where ma_schd_name='D'").Rows);
+            frmMain.Dispose();
+        }
+
     }
 }
