@@ -675,5 +675,23 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>A nonresident's Schedule D page: Form 4797 Part II properties of Sections 1231 and 1245, 1,000 and 3,000, each count once in the federal amount.</summary>
+        [Fact]
+        public void ScheduleDsFederalPartIIAmountTakesEachForm4797PropertyOnce()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            // The federal return's nonresident filing for MA and its Form 4797 Part II properties, which the MA page reads.
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("update ind_label_state set state_filing_ind='1' where state='MA'");
+            XMLFormConnect.XMLQuery("insert into form_4797_property_det where which_part_ind='P2' & f4797_irs_code='Section 1231' & f4797_gain_loss='1000'");
+            XMLFormConnect.XMLQuery("insert into form_4797_property_det where which_part_ind='P2' & f4797_irs_code='Section 1245' & f4797_gain_loss='3000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRATaxes2", strReturn);
+            frmMain.Show();
+            Assert.Equal("4000", Find<Label>(frmMain, "lblSchdFedLongTrmCapGn").Text);
+            frmMain.Dispose();
+        }
+
     }
 }
