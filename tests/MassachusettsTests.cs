@@ -693,5 +693,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Health care, part 2: Yes to the employer's affordable insurance hides the government and private questions that follow a No.</summary>
+        [Fact]
+        public void HealthCarePart2HidesTheFollowUpQuestionsWhenTheEmployerOfferedInsurance()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchHCInfoPart2", strReturn);
+            frmMain.Show();
+            Panel pnlGovernment = Find<Panel>(frmMain, "pnlPriAffordInfo");
+            Assert.True(pnlGovernment.Visible);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMaAffordhlthInsuPrInd").CheckedIndex = 0;
+            Assert.False(pnlGovernment.Visible);
+            Assert.False(Find<Panel>(frmMain, "pnlSpAffordInfo").Visible);
+            frmMain.Dispose();
+        }
     }
 }
