@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             if (lvwSchHCSummary.SelectedItems.Count == 1)
             {
+                CanValidate = "FALSE";
                 PrivateInsuranceAction("Edit");
             }
         }
