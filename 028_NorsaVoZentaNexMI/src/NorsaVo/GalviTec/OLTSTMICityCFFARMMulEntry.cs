@@ -120,9 +120,11 @@ namespace NorsaVo.ZentaNex.MI
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    blnErrFlag = true;
                     draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrorReport.ShowDialog();
                     base.Dispose(); // added since the load_form is not able to dispose the form. 
+                    return;
 
                 }
                 CalculateRefundMeter();
