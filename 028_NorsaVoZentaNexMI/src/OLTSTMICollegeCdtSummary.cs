@@ -514,13 +514,14 @@ namespace NorsaVo.ZentaNex.MI
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared while saving and then set again, so the later
+                // The navigation flag is cleared while saving and then restored, so the later
                 // check still sees the navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
                 // Restored so the warning block below still knows a navigation link caused the
                 // exit.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (!blnErrFlag)
             {
