@@ -438,11 +438,12 @@ namespace NorsaVo.ZentaNex.MI
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
 
-                // The navigation flag is lowered while saving and then raised again. Because of
+                // The navigation flag is lowered while saving and then restored. Because of
                 // that, the error block below always sees it set and clears it there.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
