@@ -327,12 +327,13 @@ namespace NorsaVo.ZentaNex.MI
             
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared for the duration of the save and then set again,
+                // The navigation flag is cleared for the duration of the save and then restored,
                 // so VerifyAndSaveCustomerInfo runs with it off and the checks below still see it
                 // set.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // The state verification runs only when the save passed validation and the dispose
             // came from a tab change.
