@@ -375,12 +375,13 @@ namespace NorsaVo.ZentaNex.MI
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is dropped while saving and then raised again, so the save
+                // The navigation flag is dropped while saving and then restored, so the save
                 // runs as a plain save. The later check at 349 still sees the navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;//Note :This is set to false as there will be two clicks 
                 if (!blnErrFlag)  //for saving the summary
                     VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (!blnErrFlag)
