@@ -339,9 +339,10 @@ namespace NorsaVo.ZentaNex.MD
            //If screen validation purpose is desired at the time of Event triggered or navigation change, then do the following..
            if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
            {
+               bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                BraneNo.gblnIsNaviLinkClicked = false;
                VerifyAndSaveCustomerInfo();
-               BraneNo.gblnIsNaviLinkClicked = true;
+               BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
            }
 
 
