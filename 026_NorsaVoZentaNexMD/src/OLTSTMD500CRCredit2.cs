@@ -203,7 +203,7 @@ namespace NorsaVo.ZentaNex.MD
             // control has no name. Several topics are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     contextHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
