@@ -237,9 +237,9 @@ namespace NorsaVo.ZentaNex.MD
 			string text = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				// When the active control has a name, only its own Tag is used, even if that Tag
-				// is null. In that case text stays empty and no help is shown.
-				if (this.ActiveControl.Name != "")
+				// When the active control has a name and a Tag, its own Tag is used; otherwise
+				// the parent's Tag.
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					text = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
