@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.MD
             // control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strSplit = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
