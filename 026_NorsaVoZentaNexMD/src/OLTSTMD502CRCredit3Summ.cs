@@ -458,7 +458,7 @@ namespace NorsaVo.ZentaNex.MD
             // used. Several help file names in one Tag are separated by '#'.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strGetFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
