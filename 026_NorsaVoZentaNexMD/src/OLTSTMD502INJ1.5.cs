@@ -105,7 +105,7 @@ namespace NorsaVo.ZentaNex.MD
             // Otherwise it comes from the parent's tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFaqKey = Convert.ToString(ActiveControl.Tag).Trim();
                 }
