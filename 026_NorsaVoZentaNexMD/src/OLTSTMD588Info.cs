@@ -1034,7 +1034,7 @@ namespace NorsaVo.ZentaNex.MD
 			string strContext = "";
 			if (((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
 			{
-				if ((this.ActiveControl.Name != ""))
+				if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
 				{
 					strContext = (System.Convert.ToString(this.ActiveControl.Tag)).Trim();
 				}
