@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.MD {
             // Check if the either contextmenu root control or its parent has a tag defined.. 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
                 //  Check if the contextmenu root control has a tag defined otherwise load the active control's parent tag.
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
