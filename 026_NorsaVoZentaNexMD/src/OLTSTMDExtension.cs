@@ -520,7 +520,7 @@ namespace NorsaVo.ZentaNex.MD
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     sFileNameTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
