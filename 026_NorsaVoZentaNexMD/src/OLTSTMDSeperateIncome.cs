@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.MD {
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
 			string helpName = "";
 			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
-				if (this.ActiveControl.Name != "") {
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
 					helpName = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
