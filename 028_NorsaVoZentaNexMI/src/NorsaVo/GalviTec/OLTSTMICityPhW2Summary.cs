@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.MI
 			// is used.
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					currentHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					currentHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
