@@ -359,7 +359,7 @@ namespace NorsaVo.ZentaNex.MI
             // the control has no name. Several names are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpfiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpfiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
