@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.MI
 			// becomes a row. An empty tag shows no help.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					stContextMenuTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					stContextMenuTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
