@@ -197,11 +197,11 @@ namespace NorsaVo.ZentaNex.MI
         private void OLTHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFAQMenuName = "";
-            // The Name test decides whose Tag is used: a named active control uses its own Tag
-            // even when that Tag is null, which gives an empty topic and no dialog.
+            // The Name and Tag tests decide whose Tag is used: a named active control with a Tag
+            // uses its own Tag, any other the parent's.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if ((this.ActiveControl.Name != ""))
+                if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
                     strFAQMenuName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQMenuName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
