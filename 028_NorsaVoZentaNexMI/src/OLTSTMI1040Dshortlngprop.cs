@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.MI
             // the control has no Name.
             if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strcheckfortags = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strcheckfortags = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
