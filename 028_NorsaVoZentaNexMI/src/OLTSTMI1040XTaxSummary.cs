@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.MI
 			// to the help form.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpValue = Convert.ToString(this.ActiveControl.Tag).Trim();
 
