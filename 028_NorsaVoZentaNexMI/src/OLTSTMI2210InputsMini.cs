@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.MI
                         // parent's Tag.
                         if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                         {
-                                if (this.ActiveControl.Name != "")
+                                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                                         strContext = Convert.ToString(this.ActiveControl.Tag).Trim();
                                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                                         strContext = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
