@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.MI
             // parent's Tag is used instead.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     mstrHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     mstrHelpFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
