@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.MI
             string str = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
