@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.MI
             // control has no name.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelp = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
