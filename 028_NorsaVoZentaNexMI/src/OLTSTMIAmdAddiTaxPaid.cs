@@ -282,7 +282,7 @@ namespace NorsaVo.ZentaNex.MI
             // control has no name. A '#'-separated Tag gives one help file row per part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpSearchString = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpSearchString = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
