@@ -180,7 +180,7 @@ namespace NorsaVo.ZentaNex.MI
             // the control has no name.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 {
