@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.MI
             String str = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim() ;
