@@ -274,9 +274,9 @@ namespace NorsaVo.ZentaNex.MI
             // may be joined with '#', for example "2501134#2501135" gives two rows.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A focused control that has a name uses its own Tag even when that Tag is null,
-                // which yields an empty string and no help window.
-                if (ActiveControl.Name != "")
+                // A focused control that has a name and a Tag uses its own Tag; otherwise the
+                // parent's Tag is used.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpScreen = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpScreen = Convert.ToString(ActiveControl.Parent.Tag).Trim();
