@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpFile = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFile = (Convert.ToString(ActiveControl.Tag)).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFile = (Convert.ToString(ActiveControl.Parent.Tag)).Trim();
