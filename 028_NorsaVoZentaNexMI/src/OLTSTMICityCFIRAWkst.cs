@@ -787,10 +787,9 @@ namespace NorsaVo.ZentaNex.MI
 			// throws.
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				// When the active control has a name, its own Tag is used even if that Tag is
-				// null. Convert.ToString then turns null into an empty string, so no help is
-				// shown.
-				if(this.ActiveControl.Name != "")
+				// When the active control has a name and a Tag, its own Tag is used; otherwise
+				// the parent's Tag.
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					sScreenHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if(this.ActiveControl.Parent.Tag.ToString().Trim() !=  "")
 					sScreenHelpName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
