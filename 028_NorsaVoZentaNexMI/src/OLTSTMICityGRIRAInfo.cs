@@ -178,10 +178,10 @@ namespace NorsaVo.ZentaNex.MI
 			// Either the focused control or its parent must carry a Tag before any help is shown.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if ((this.ActiveControl.Name != ""))
+				if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
 				{
-					// A named control is expected to carry its own Tag. The parent's Tag is used
-					// only when the name is empty.
+					// A named control with a Tag uses its own Tag. The parent's Tag is used
+					// otherwise.
 					tagValue = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
 				}
 				else if ((this.ActiveControl.Parent.Tag.ToString().Trim() != ""))
