@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.MI
              // control has no name.
              if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
              {
-                 if (ActiveControl.Name != "")
+                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                      strTag = Convert.ToString(ActiveControl.Tag).Trim();
                  else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                      strTag = Convert.ToString(ActiveControl.Parent.Tag).Trim();
