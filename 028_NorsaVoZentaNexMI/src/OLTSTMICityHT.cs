@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.MI
             // the control has no name.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQid = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQid = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
