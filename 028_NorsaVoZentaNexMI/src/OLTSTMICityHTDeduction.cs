@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 // The active control's own Tag is used when it has a name. Otherwise the parent's
                 // Tag is used.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpContent = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpContent = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
