@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.MI
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // If the tag is available in direct active control, use the same
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
