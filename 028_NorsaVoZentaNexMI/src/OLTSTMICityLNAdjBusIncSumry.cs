@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.MI
             // becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagname = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tagname = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
