@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.MI
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
 				// A named active control supplies its own Tag; otherwise the parent's Tag is used.
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpName=Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
 					strHelpName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
