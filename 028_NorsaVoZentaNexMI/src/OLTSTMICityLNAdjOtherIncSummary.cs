@@ -348,9 +348,9 @@ namespace NorsaVo.ZentaNex.MI
             // gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // If ActiveControl is null, this check throws. If Tag is null but Parent.Tag is
-                // not, an empty name leads to Parent.Tag being used.
-                if (this.ActiveControl.Name != "")
+                // If ActiveControl is null, this check throws. An empty name or a null Tag
+                // leads to Parent.Tag being used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCntrlValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strCntrlValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
