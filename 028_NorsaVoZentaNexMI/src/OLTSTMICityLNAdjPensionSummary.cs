@@ -217,7 +217,7 @@ namespace NorsaVo.ZentaNex.MI
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 //when the control has a name
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagInfo = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 //when the control has no name, use the parent's tag
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
