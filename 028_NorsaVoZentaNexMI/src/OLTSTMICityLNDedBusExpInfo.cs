@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.MI
             string strTagArray = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagArray = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 {
