@@ -784,7 +784,7 @@ namespace NorsaVo.ZentaNex.MI
 			// name, from its parent's Tag.
 			if(this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpFileName=System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else  if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
 					strHelpFileName=System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim()	;
