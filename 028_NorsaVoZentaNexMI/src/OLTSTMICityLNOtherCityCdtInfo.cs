@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.MI
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
 
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tagvalueseg = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tagvalueseg = Convert.ToString(ActiveControl.Parent.Tag).Trim();
