@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.MI
             String scrname = "";//to store ScreenName + TabPageName of where Help has been Called
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")//to check that the user not at the Tabpagename
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)//to check that the user not at the Tabpagename
                     scrname = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     scrname = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
