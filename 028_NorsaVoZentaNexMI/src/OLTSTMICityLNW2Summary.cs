@@ -317,7 +317,7 @@ namespace NorsaVo.ZentaNex.MI
             // parent's Tag is used.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strControlName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strControlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
