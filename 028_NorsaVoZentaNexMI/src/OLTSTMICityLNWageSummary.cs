@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.MI
             // control has no name. When both are empty, no help window opens.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrFAQ = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     lstrFAQ = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
