@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.MI {
             // Help comes from the focused control's Tag, or from its parent's Tag when the control
             // has no name. A Tag may hold several file names separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strCurrentCntrl = System.Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
                 }
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
