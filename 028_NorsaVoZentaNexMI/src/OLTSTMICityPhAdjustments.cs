@@ -421,7 +421,7 @@ namespace NorsaVo.ZentaNex.MI
             // the active control's own Tag is read directly.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tag = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString().Trim());
