@@ -321,7 +321,7 @@ public class OLTSTMICityTaxMain : System.Windows.Forms.UserControl
 		if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 		{
 			// A named control uses its own Tag. An unnamed control falls back to its parent's Tag.
-			if (this.ActiveControl.Name != "")
+			if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				helpText = Convert.ToString(this.ActiveControl.Tag).Trim();
 			else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 				helpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
