@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.MI
             // Tag when the control has no name.
             if(this.ActiveControl.Tag != null ||this.ActiveControl.Parent.Tag != null)
             {
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
             else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 strControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
