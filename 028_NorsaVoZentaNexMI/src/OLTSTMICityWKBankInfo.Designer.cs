@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.MI
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     helpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
