@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.MI
             // '#' in the Tag separates several file names, and each becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
