@@ -277,7 +277,7 @@ namespace NorsaVo.ZentaNex.MI
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 // check for textbox when field is empty
-                if (ActiveControl.Name != "")    // to get credit code irrespective of either amount field or credit code is in focus
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)    // to get credit code irrespective of either amount field or credit code is in focus
                     info = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     info = Convert.ToString(ActiveControl.Parent.Tag).Trim();
