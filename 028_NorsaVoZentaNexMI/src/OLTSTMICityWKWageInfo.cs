@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.MI
             String strHelpID = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpID = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
