@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 // A named active control supplies its own Tag; an unnamed one falls back to its
                 // parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagHelpInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTagHelpInfo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
