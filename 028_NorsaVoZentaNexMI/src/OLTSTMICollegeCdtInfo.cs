@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpFormName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFormName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFormName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
