@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.MI
             // a tag made of several help file names joined by '#' opens all of them.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strtag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strtag != "")
