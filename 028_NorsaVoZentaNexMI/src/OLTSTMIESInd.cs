@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.MI
             // ActiveControl.Tag is set. In that case a null Parent.Tag gives an empty value.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strVal = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
