@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpFilename = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFilename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFilename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
