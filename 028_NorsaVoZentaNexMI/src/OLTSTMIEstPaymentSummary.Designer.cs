@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpFileNames = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileNames = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFileNames = Convert.ToString(ActiveControl.Parent.Tag).Trim();
