@@ -195,7 +195,7 @@ namespace NorsaVo.ZentaNex.MI
             // otherwise it comes from the parent's Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
