@@ -358,9 +358,9 @@ namespace NorsaVo.ZentaNex.MI
             // Help uses the focused control's Tag. '#' separates several help file names.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a name uses its own Tag, even if that Tag is empty. Otherwise the
-                // parent's Tag is used.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a Tag uses its own Tag, even if that Tag is empty.
+                // Otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
