@@ -242,7 +242,7 @@ namespace NorsaVo.ZentaNex.MI
             string faqControls = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     faqControls = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     faqControls = Convert.ToString(ActiveControl.Parent.Tag).Trim();
