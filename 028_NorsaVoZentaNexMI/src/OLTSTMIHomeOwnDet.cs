@@ -451,7 +451,7 @@ namespace NorsaVo.ZentaNex.MI
             ////to get active control's tag string
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     gErrTagString = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     gErrTagString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
