@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.MI
             string faqFileNames = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     faqFileNames = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     faqFileNames = Convert.ToString(ActiveControl.Parent.Tag).Trim();
