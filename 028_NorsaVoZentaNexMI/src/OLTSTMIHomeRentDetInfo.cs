@@ -528,7 +528,7 @@ namespace NorsaVo.ZentaNex.MI
             // control has no name. Several topics in one Tag are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strHelpXML = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpXML = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpXML = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpXML != "")
                 {
