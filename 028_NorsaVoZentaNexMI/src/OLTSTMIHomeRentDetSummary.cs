@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.MI
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
              //mean if the control from which right click pressed have tag or its parent have tag
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTopic = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTopic = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
