@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 // A control with a name uses its own tag; one without a name uses its parent's
                 // tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
