@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.MI
 			{
 				// A named active control supplies its own Tag. An unnamed one falls back to its
 				// parent's Tag.
-				if (this.ActiveControl.Name != "") ctrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) ctrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") ctrlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				//------------------------
 				// to open the help screen
