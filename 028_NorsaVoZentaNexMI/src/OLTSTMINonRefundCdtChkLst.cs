@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.MI
             // help file names in one Tag are separated by '#'.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     stringHelp = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     stringHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
