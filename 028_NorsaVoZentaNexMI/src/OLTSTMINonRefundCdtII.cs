@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.MI
             // control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     HelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
