@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelp = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "") strHelp = Convert.ToString(ActiveControl.Tag).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strHelp = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelp != "")
                 {
