@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.MI
             // is used. A Tag containing '#' lists several help files, one row each.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFiles = System.Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFiles = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
