@@ -338,7 +338,7 @@ namespace NorsaVo.ZentaNex.MI
             string strConName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strConName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strConName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
