@@ -247,7 +247,7 @@ namespace NorsaVo.ZentaNex.MI
             // becomes one row.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpTag = Convert.ToString(ActiveControl.Tag).Trim();
                 else
                     if (ActiveControl.Parent.Tag.ToString().Trim() != "")
