@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.MI
             // Otherwise it comes from its parent's Tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strShow = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strShow = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
