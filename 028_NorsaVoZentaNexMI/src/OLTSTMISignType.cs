@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.MI
             // name. A tag holding several FAQ files separated by '#' becomes one row per file.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strFAQTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFAQTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQTag != "")
                 {
