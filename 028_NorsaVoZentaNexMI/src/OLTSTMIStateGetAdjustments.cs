@@ -904,7 +904,7 @@ namespace NorsaVo.ZentaNex.MI
             // names are separated by '#' and each one becomes a row.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strfile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strfile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
