@@ -458,7 +458,7 @@ namespace NorsaVo.ZentaNex.MI
 			// after the Name test.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					strHelpFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
