@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.MI
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strPropValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
