@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.MI
             // The help topic comes from the Tag of the focused control, or from its parent's Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strIndexName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strIndexName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
