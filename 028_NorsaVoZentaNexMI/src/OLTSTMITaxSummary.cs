@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.MI
              // containing '#' is split into several help files.
              if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
              {
-                 if (ActiveControl.Name != "")
+                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                      strControlName = Convert.ToString(ActiveControl.Tag).Trim();
                  else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                      strControlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
