@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.MI
             // name. A '#' in the tag separates several help files, which become one row each.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     ctrlValue = Convert.ToString(ActiveControl.Tag).Trim();
                 else
                     if (ActiveControl.Parent.Tag.ToString().Trim() != "")
