@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.MI {
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string strContextMenuTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
-                if (this.ActiveControl.Name != "") 
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) 
                     strContextMenuTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strContextMenuTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
