@@ -796,7 +796,7 @@ namespace NorsaVo.ZentaNex.MI
             // control has no name. The Tag names the help topic for that line.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileToBeshown = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileToBeshown = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
