@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.MI
             // no name. Tags joined by '#' become one help file per part: "a#b" gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
