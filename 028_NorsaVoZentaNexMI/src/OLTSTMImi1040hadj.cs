@@ -377,7 +377,7 @@ namespace NorsaVo.ZentaNex.MI
 			string strTag = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
