@@ -465,6 +465,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // Runs after the update whether or not the update logged an exception. It resets
@@ -492,7 +493,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <param name="strCheckName">Indication as to what to validate - only pass "ALL" to check all the controls</param>
         private void ValidateInputs(string strCheckName)
         {
-            // Clears the error flag. Nothing here sets it, so save always proceeds.
+            // Clears the error flag, so save always proceeds; only a failed update sets it.
             blnErrFlag = false;
         }
 
