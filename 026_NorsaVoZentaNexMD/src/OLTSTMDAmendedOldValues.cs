@@ -403,6 +403,7 @@ namespace NorsaVo.ZentaNex.MD {
                     XMLConnect.XMLQuery(strSqlQuery);
                 } catch (Exception ex) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
