@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.MD
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 			}
 		}
