@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception exOLTMsg)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 //Update Data for Payment Voucher
@@ -263,6 +264,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception exOLTMsg)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             XMLConnect.manageSessionHistory("INSERT", Name, "MD"); CalculateRefundMeter();
