@@ -163,6 +163,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception exception)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception.Message.ToString());
+                    blnErrFlag = true;
                 }
                 this.CalculateRefundMeter();
             }
