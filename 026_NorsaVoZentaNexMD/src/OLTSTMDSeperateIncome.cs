@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.MD {
 				}
 				catch (Exception ex) {
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 				CalculateRefundMeter();
 				XMLConnect.manageSessionHistory("INSERT", this.Name, "MD");
