@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.MD {
 						txtMdSepAddincome.JALVOTIXErrorFlag = 1;
 						blnErrFlag = true;
 					}
-					else if ((BraneNo.FormatDouble(lblMdTotalAddition.Text.Trim()) != BraneNo.FormatDouble(txtMdSepAddincome.JALVOTIXText.ToString()) + BraneNo.FormatDouble(txtMdSepAddincomeSp.JALVOTIXText.ToString()))) {
+					else if (((decimal)BraneNo.FormatDouble(lblMdTotalAddition.Text.Trim()) != (decimal)BraneNo.FormatDouble(txtMdSepAddincome.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtMdSepAddincomeSp.JALVOTIXText.ToString()))) {
 						errproDeductionSec.SetError(txtMdSepAddincomeSp, BraneNo.getErrorMessage("ElrevanMisMatch"));
 						txtMdSepAddincomeSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 						txtMdSepAddincomeSp.JALVOTIXErrorFlag = 1;
@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.MD {
 						txtMdSepSubincome.JALVOTIXErrorFlag = 1;
 						blnErrFlag = true;
 					}
-					else if ((BraneNo.FormatDouble(lblMdTotalSubtraction.Text.Trim()) != BraneNo.FormatDouble(txtMdSepSubincome.JALVOTIXText.ToString()) + BraneNo.FormatDouble(txtMdSepSubincomeSp.JALVOTIXText.ToString()))) {
+					else if (((decimal)BraneNo.FormatDouble(lblMdTotalSubtraction.Text.Trim()) != (decimal)BraneNo.FormatDouble(txtMdSepSubincome.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtMdSepSubincomeSp.JALVOTIXText.ToString()))) {
 						errproDeductionSec.SetError(txtMdSepSubincomeSp, BraneNo.getErrorMessage("ElrevanMisMatch"));
 						txtMdSepSubincomeSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 						txtMdSepSubincomeSp.JALVOTIXErrorFlag = 1;
