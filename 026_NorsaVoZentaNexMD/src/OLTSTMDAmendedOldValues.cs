@@ -260,6 +260,8 @@ namespace NorsaVo.ZentaNex.MD {
             } catch (Exception ex) {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
+            // A query above that threw left the amended file in place; the working return is used again.
+            XMLConnect.gstrFileName = strOrgCD;
 
             cmdOLTSaveandContinue.Click += cmdOLTSaveandContinue_Click;
 
