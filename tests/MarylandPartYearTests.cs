@@ -305,5 +305,21 @@ namespace NorsaVo.Tests
             Assert.Equal(BraneNo.JALVOTIXErrColor, ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(ctlInfo, "cboFromYear")).Appearance.BackColor);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void SpousesSplitOfAnAmountWithCentsIsTakenWhenItAddsUp()
+        {
+            string strReturn = NewReturn("insert into ind_filing_status where filing_status='joint'",
+                "insert into customer where relation='P'", "insert into customer where relation='S'",
+                "insert into ind_income where capital_gains='300.30' & taxable_int='0'");
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMDOtherFederalIncome", strReturn);
+            Find(frmMain, "txtPriCapitalGain").Text = "100.10";
+            Find(frmMain, "txtSpCapitalGain").Text = "200.20";
+            Click(Find(frmMain, "OLTSTMDOtherFederalIncome"), "cmdJALVOTIXSaveandContinue");
+            Assert.False(Shows(frmMain, "OLTSTMDOtherFederalIncome"));
+            Assert.Equal(new[] { "100.10", "200.20" }, new[] { "pri_capital_gain", "sp_capital_gain" }.Select(strColumn => Stored(strColumn, "ind_joint_income")));
+            frmMain.Dispose();
+        }
+
     }
 }
