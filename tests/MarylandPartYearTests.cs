@@ -321,5 +321,16 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void InjuredSpousesIncomeHeaderShowsOverALossOnly()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD502INJ1", NewReturn("insert into ind_income where capital_gains='-3000'"));
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoMore")).Value = 1;
+            Application.DoEvents();
+            Assert.True(Find(frmMain, "txtInjspCapitalGains").Visible);
+            Assert.True(Find(frmMain, "lblIncomeDetails").Visible);
+            Assert.True(Find(frmMain, "lblTypeIncome").Visible);
+            frmMain.Dispose();
+        }
     }
 }
