@@ -332,5 +332,23 @@ namespace NorsaVo.Tests
             Assert.True(Find(frmMain, "lblTypeIncome").Visible);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void InjuredSpousesNewAddressRefusesAOneDigitPhoneNumber()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD502INJ1", NewReturn());
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoMore")).Value = 1;
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoStMdSpAddChangeInd")).Value = 1;
+            Application.DoEvents();
+            Find(frmMain, "txtMdSpChangeAdd").Text = "12 MAIN ST";
+            Find(frmMain, "txtMdSpChangeCity").Text = "BALTIMORE";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(frmMain, "cboMdSpChangeState")).Value = "MD";
+            Find(frmMain, "txtMdSpChangeZip").Text = "21201";
+            Find(frmMain, "txtMdSpChangeDaytimeno").Text = "5";
+            Click(Find(frmMain, "OLTSTMD502INJ1"), "cmdJALVOTIXSaveandContinue");
+            Assert.True(Shows(frmMain, "OLTSTMD502INJ1"));
+            Assert.Null(Stored("md_Sp_change_daytimeno", "md_502inj"));
+            frmMain.Dispose();
+        }
     }
 }
