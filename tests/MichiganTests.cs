@@ -613,5 +613,27 @@ namespace NorsaVo.Tests
             string strReturn = NewReturn(mstrFiduciaryEntity, "insert into mi_1041_general where mi_1041_name='ESTATE OF MIRA HOLT' & mi_1041_address='210 OTTAWA ST' & mi_1041_city='LANSING' & mi_1041_state='MI' & mi_1041_zipcode='48933' & mi_1041_fed_ein='381234567' & mi_1041_filingstatus='1' & mi_1041_begin_date='01012023' & mi_1041_end_date='12312023' & mi_1041_create_date='03142023'");
             SavesAndShowsAgain(mstrFiduciary + "PELTERELGeneralInfo", strReturn, "mi_1041_general", "txtScorpStaddr", "mi_1041_address", "45 CEDAR ST");
         }
+
+        [Fact]
+        public void PortHuronW2DatesLoseTheirErrorOnceCorrected()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMICityPhW2Summary", SampleWith());
+            Find<Button>(frmMain, "cmdW2Add").PerformClick();
+            Application.DoEvents();
+            Infragistics.Win.UltraWinEditors.UltraComboEditor cboFromYear = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboFromYear");
+            foreach (string[] strDate in new[] { new[] { "cboFromDay", "10" }, new[] { "cboFromMonth", "05" }, new[] { "cboFromYear", "2023" }, new[] { "cboToDay", "10" }, new[] { "cboToMonth", "05" }, new[] { "cboToYear", "2022" } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, strDate[0]).Value = strDate[1];
+            Find<JALVOTIXTxtBox>(frmMain, "txtW2EmpName").JALVOTIXText = "LAKE PORT CO";
+            Find<Button>(frmMain, "cmdOLTSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(BraneNo.JALVOTIXErrColor, cboFromYear.Appearance.BackColor);
+            // The dates corrected, the empty address still keeps the page.
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboToYear").Value = "2023";
+            Find<Button>(frmMain, "cmdOLTSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.NotNull(Page(frmMain, "OLTSTMICityPhW2Info"));
+            Assert.NotEqual(BraneNo.JALVOTIXErrColor, cboFromYear.Appearance.BackColor);
+            frmMain.Dispose();
+        }
     }
 }
