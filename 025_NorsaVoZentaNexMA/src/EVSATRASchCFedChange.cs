@@ -258,6 +258,7 @@ namespace NorsaVo.ZentaNex.MA
                     new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012").Dispose();
                     var frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("MA", dtHelpFiles);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -289,6 +290,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             var frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001012");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         /// <summary>
