@@ -219,6 +219,7 @@ namespace NorsaVo.ZentaNex.MA
                     new frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
                     var frm = new frmHelpShow("MA", faqFiles);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -259,6 +260,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             var frm = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         //-----------------------------------------------------------------------------------------
