@@ -284,6 +284,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMD500CRCheckList" that is "MD".
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -313,6 +314,7 @@ namespace NorsaVo.ZentaNex.MD
             // checkbox's Tag.
             frmHelpShow objHelp = new frmHelpShow("MD", getAllFAQInfo(), "4001074");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
