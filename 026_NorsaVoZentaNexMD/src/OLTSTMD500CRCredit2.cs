@@ -233,6 +233,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMD500CRCredit2" that is "MD".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -262,6 +263,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow frmhelpShow = new frmHelpShow("MD", getAllFAQInfo(), "4001075");
             frmhelpShow.ShowDialog();
+            frmhelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
