@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.MD
                     // this page that is "MD".
                     frmHelpShow frmshow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmshow.ShowDialog();
+                    frmshow.Dispose();
                 }
             }
         }
@@ -307,6 +308,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow frmHelp = new frmHelpShow("MD", getAllFAQInfo(), "4001086");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
