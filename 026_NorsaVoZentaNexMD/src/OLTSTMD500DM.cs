@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.MD
                     // that is "MD".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtTable);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
