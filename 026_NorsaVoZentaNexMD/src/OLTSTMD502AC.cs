@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
                     frmHelpShow FAQHelp = new frmHelpShow((Name.Substring(5, 2)), dtFaqData);
                     FAQHelp.ShowDialog();
+                    FAQHelp.Dispose();
                 }
             }
         }
@@ -404,6 +405,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow FAQHelp = new frmHelpShow("MD", getAllFAQInfo(), "8001143");
             FAQHelp.ShowDialog();
+            FAQHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
