@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMD502AE" gives "MD".
                     frmHelpShow objFormEdit = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     objFormEdit.ShowDialog();
+                    objFormEdit.Dispose();
                 }
             }
         }
