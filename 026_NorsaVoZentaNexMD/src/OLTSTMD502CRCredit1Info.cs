@@ -285,6 +285,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
                     frmHelpShow fhs = new frmHelpShow(Name.Substring(5, 2), DT);
                     fhs.ShowDialog();
+                    fhs.Dispose();
                 }
             }
         }
@@ -306,6 +307,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             NorsaVo.TalviRel.frmHelpShow f = new NorsaVo.TalviRel.frmHelpShow("MD", getAllFAQInfo(), "3001030");
             f.ShowDialog();
+            f.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
