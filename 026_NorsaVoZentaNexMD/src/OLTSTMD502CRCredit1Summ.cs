@@ -424,6 +424,7 @@ namespace NorsaVo.ZentaNex.MD
                     // OLTSTMD502CRCredit1Summ gives "MD".
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQInfo);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -432,6 +433,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow objHelp = new frmHelpShow("MD", getAllFAQInfo(), "3001030");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         /// <summary>
