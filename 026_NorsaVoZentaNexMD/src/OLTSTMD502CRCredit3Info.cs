@@ -272,6 +272,7 @@ namespace NorsaVo.ZentaNex.MD
                    }
                    frmHelpShow jalriFenHelp = new frmHelpShow(this.Name.Substring(5, 2), tblJALVOTIXContextHelp);
                    jalriFenHelp.ShowDialog();
+                   jalriFenHelp.Dispose();
                }
            }
        }
@@ -298,6 +299,7 @@ namespace NorsaVo.ZentaNex.MD
            //Open Help form with this instance
            frmHelpShow OLTMDFAQ = new frmHelpShow("MD", getAllFAQInfo(), strFAQQuestionnaireNum);
            OLTMDFAQ.ShowDialog();
+           OLTMDFAQ.Dispose();
        }
        /// <summary>
        /// Passes back the FAQ questions related in this screen
