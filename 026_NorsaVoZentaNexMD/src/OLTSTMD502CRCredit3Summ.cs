@@ -489,6 +489,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMD502CRCredit3Summ" this gives "MD".
                     frmHelpShow JALVOTIXHelpInfo = new frmHelpShow(this.Name.Substring(5, 2), dtFileList);
                     JALVOTIXHelpInfo.ShowDialog();
+                    JALVOTIXHelpInfo.Dispose();
                 }
             }
         }
@@ -497,6 +498,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow HelpShow = new frmHelpShow("MD", getAllFAQInfo(), "3001042");
             HelpShow.ShowDialog();
+            HelpShow.Dispose();
         }//cmdHelp_Click
 
         public DataTable getAllFAQInfo()
