@@ -137,6 +137,7 @@ namespace NorsaVo.ZentaNex.MD
                     // help window. This requires the name to be at least 7 characters long.
                     frmHelpShow f = new frmHelpShow(this.Name.Substring(5, 2), dtShowMessage);
                     f.ShowDialog();
+                    f.Dispose();
                 }
             }
                  
@@ -163,6 +164,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow f = new frmHelpShow("MD", getAllFAQInfo(), "5001062");
             f.ShowDialog();
+            f.Dispose();
         }
 
         public DataTable getAllFAQInfo()
