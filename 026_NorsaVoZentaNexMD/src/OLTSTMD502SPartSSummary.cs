@@ -367,6 +367,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMD502SPartSSummary" gives "MD".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
 			        frmHelp.ShowDialog();
+			        frmHelp.Dispose();
                 }
             }
         }
@@ -375,6 +376,7 @@ namespace NorsaVo.ZentaNex.MD
 
             frmHelpShow oFrm = new frmHelpShow("MD", getAllFAQInfo(), "3001030");
             oFrm.ShowDialog();
+            oFrm.Dispose();
 		}
 
          public DataTable getAllFAQInfo()
