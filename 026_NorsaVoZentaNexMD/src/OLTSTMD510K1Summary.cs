@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), tmpDataTbl);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -338,6 +339,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow frm = new frmHelpShow("MD", getAllFAQInfo(), "3001030");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
