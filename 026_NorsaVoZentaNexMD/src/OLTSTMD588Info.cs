@@ -1061,6 +1061,7 @@ namespace NorsaVo.ZentaNex.MD
 					}
 					NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dt);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}	
@@ -1085,6 +1086,7 @@ namespace NorsaVo.ZentaNex.MD
 		{
             NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("MD", getAllFAQInfo(), "3001030");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 		}
 		
 		public System.Data.DataTable getAllFAQInfo()
