@@ -778,6 +778,7 @@ namespace NorsaVo.ZentaNex.MD
                     // update.
                     NorsaVo.TalviRel.frmHelpShow objJALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpTable);
                     objJALVOTIXHelp.ShowDialog();
+                    objJALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -807,6 +808,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow("MD", getAllFAQInfo(), "");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         /// <summary>
