@@ -538,6 +538,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMDAmendedFederal" that is "MD".
                     frmHelpShow frmTest = new frmHelpShow(Name.Substring(5, 2), dt);
                     frmTest.ShowDialog();
+                    frmTest.Dispose();
                 }
             }
         }
