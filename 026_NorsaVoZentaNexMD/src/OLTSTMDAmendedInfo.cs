@@ -312,6 +312,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "MD" for this screen.
                     frmHelpShow objfrmHelp = new frmHelpShow(this.Name.Substring(5, 2), dstbl);
                     objfrmHelp.ShowDialog();
+                    objfrmHelp.Dispose();
                 }
             }
         }
@@ -339,6 +340,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow objfrmHelp = new frmHelpShow("MD", getAllFAQInfo(), "");
             objfrmHelp.ShowDialog();
+            objfrmHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
