@@ -446,6 +446,7 @@ namespace NorsaVo.ZentaNex.MD {
 
                     frmHelpShow frmFaq = new frmHelpShow(this.Name.Substring(5, 2), dtFaqInfo);
                     frmFaq.ShowDialog();
+                    frmFaq.Dispose();
                 }
             }
         }
@@ -468,6 +469,7 @@ namespace NorsaVo.ZentaNex.MD {
         private void cmdHelp_Click(object sender, EventArgs e) {
             frmHelpShow frmFaq = new frmHelpShow("MD", getAllFAQInfo(), "");//Help
             frmFaq.ShowDialog();
+            frmFaq.Dispose();
         }
 
         public DataTable getAllFAQInfo() {
