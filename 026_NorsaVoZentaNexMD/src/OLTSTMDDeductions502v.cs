@@ -290,6 +290,7 @@ namespace NorsaVo.ZentaNex.MD
                    
                      TalviRel.frmHelpShow showHelp_obj = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), strFAQDescTable);
                      showHelp_obj.ShowDialog();
+                     showHelp_obj.Dispose();
                 }
             }
         }
@@ -330,11 +331,13 @@ namespace NorsaVo.ZentaNex.MD
             {
                 TalviRel.frmHelpShow showHelp_obj_schedule = new TalviRel.frmHelpShow("MD", getAllFAQInfo(), "2001019");
                 showHelp_obj_schedule.ShowDialog();
+                showHelp_obj_schedule.Dispose();
             }
             else
             {
                 TalviRel.frmHelpShow showHelp_obj_schedule = new TalviRel.frmHelpShow("MD", getAllFAQInfo(), "1001004");
                 showHelp_obj_schedule.ShowDialog();
+                showHelp_obj_schedule.Dispose();
             }
         }
         public System.Data.DataTable getAllFAQInfo()
