@@ -552,6 +552,7 @@ namespace NorsaVo.ZentaNex.MD
 
                     frmHelpShow HelpScreen = new frmHelpShow(Name.Substring(5, 2), dtMessage);
                     HelpScreen.ShowDialog();
+                    HelpScreen.Dispose();
                 }
             }
         }
@@ -571,6 +572,7 @@ namespace NorsaVo.ZentaNex.MD
         private void cmdHelp_Click(object sender, System.EventArgs e)
         {            frmHelpShow OLTHelp = new frmHelpShow("MD", getAllFAQInfo(), "");
             OLTHelp.ShowDialog();
+            OLTHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
