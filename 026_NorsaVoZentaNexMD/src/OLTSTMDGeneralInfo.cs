@@ -797,6 +797,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -820,6 +821,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow objHelp = new frmHelpShow("MD", getAllFAQInfo(), "");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         private void cmdMDPenEdit_Click(object sender, EventArgs e)
         {
