@@ -178,6 +178,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow show = new frmHelpShow("MD", this.getAllFAQInfo(), "3001030");
             show.ShowDialog();
+            show.Dispose();
         }
 
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
@@ -426,6 +427,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
                     frmHelpShow show = new frmHelpShow(base.Name.Substring(5, 2), table);
                     show.ShowDialog();
+                    show.Dispose();
                 }
             }
         }
