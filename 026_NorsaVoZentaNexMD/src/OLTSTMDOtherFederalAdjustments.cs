@@ -960,6 +960,7 @@ namespace NorsaVo.ZentaNex.MD
             // The FAQ list passed to help has a FileName column and no rows.
             frmHelpShow helpForm = new frmHelpShow("MD", getAllFAQInfo(), "");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
         /// <summary>
         /// To pass fileNames for FAQ
