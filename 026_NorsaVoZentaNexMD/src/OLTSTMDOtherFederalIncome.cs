@@ -789,6 +789,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMDOtherFederalIncome" that is "MD".
                     frmHelpShow objHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
@@ -814,6 +815,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow objHelpShow = new frmHelpShow("MD", getAllFAQInfo(), "");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
