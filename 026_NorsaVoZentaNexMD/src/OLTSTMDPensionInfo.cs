@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
                     frmHelpShow frmHelp = new frmHelpShow(Name.Substring(5, 2), dt);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
                 
             }
