@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
            frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), infocus);
            frmHelpShow.ShowDialog();
+           frmHelpShow.Dispose();
                 }
             }
 
@@ -313,6 +314,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow frmHelpShow = new frmHelpShow("MD", getAllFAQInfo(), "");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
