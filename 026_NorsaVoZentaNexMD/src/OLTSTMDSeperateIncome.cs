@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.MD {
 					}
 					frmHelpShow FormshowHelp = new frmHelpShow(this.Name.Substring(5, 2), DT);
 					FormshowHelp.ShowDialog();
+					FormshowHelp.Dispose();
 				}
 			}
 		}
