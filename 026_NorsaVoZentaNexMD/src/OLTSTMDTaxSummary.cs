@@ -315,6 +315,7 @@ namespace NorsaVo.ZentaNex.MD
 
                     frmHelpShow strHelp = new frmHelpShow(this.Name.Substring(5, 2), allFAQInfo);
                     strHelp.ShowDialog();
+                    strHelp.Dispose();
                 }
             }
         }
