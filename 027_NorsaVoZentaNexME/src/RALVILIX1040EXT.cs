@@ -317,6 +317,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     NorsaVo.TalviRel.frmHelpShow helpFrm = new NorsaVo.TalviRel.frmHelpShow("ME", dt1);
                     helpFrm.ShowDialog();
+                    helpFrm.Dispose();
                 }
             }
 
@@ -350,6 +351,7 @@ namespace NorsaVo.ZentaNex.ME
 
             frmHelpShow helpFrm = new frmHelpShow("ME", getAllFAQInfo(), "28001197");
             helpFrm.ShowDialog(); 
+            helpFrm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
