@@ -174,6 +174,7 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("ME", dtIds);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -201,6 +202,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(), "3001083");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
