@@ -184,6 +184,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("ME", dtTableColumns);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -209,6 +210,7 @@ namespace NorsaVo.ZentaNex.ME
 
             NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("ME",getAllFAQInfo(), "3001083");
             help.ShowDialog();
+            help.Dispose();
         }
 
        
