@@ -240,6 +240,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     var frmHelp = new frmHelpShow("ME", helpFileTbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -267,6 +268,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow frmHelp = new frmHelpShow("ME", getAllFAQInfo(), "3001083");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
