@@ -476,6 +476,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow objJALVOTIXHelpShow = new frmHelpShow("ME", getAllFAQInfo(), "2001014");
             objJALVOTIXHelpShow.ShowDialog();
+            objJALVOTIXHelpShow.Dispose();
         }
 
         /// <summary>
