@@ -945,6 +945,7 @@ namespace NorsaVo.ZentaNex.ME
                         objCache.Rows.Add(new object[] { strHelpList });
                     frmHelpShow objodc = new frmHelpShow("ME", objCache);
                     objodc.ShowDialog();
+                    objodc.Dispose();
                 }
             }
         }
@@ -1069,6 +1070,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow objodc = new frmHelpShow("ME", getAllFAQInfo(), "2001039");
             objodc.ShowDialog();
+            objodc.Dispose();
         }
 
         /// <summary>
