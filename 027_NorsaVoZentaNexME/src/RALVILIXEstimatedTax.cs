@@ -1108,6 +1108,7 @@ namespace NorsaVo.ZentaNex.ME {
             // Always opens the fixed FAQ list, whichever control has focus.
             frmHelpShow frmHelpShowScreen = new frmHelpShow("ME", getAllFAQInfo(), "10001083");
             frmHelpShowScreen.ShowDialog();
+            frmHelpShowScreen.Dispose();
         }
 
         private DataTable getAllFAQInfo()
