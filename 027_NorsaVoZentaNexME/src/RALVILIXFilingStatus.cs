@@ -336,6 +336,7 @@ namespace NorsaVo.ZentaNex.ME
                     else dtHelp.Rows.Add(HelpFiles);
                     frmHelpShow frmHelp = new frmHelpShow("ME", dtHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -362,6 +363,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow frmHelp = new frmHelpShow("ME", getAllFAQInfo(),"1001028");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
