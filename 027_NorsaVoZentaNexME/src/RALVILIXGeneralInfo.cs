@@ -435,6 +435,7 @@ namespace NorsaVo.ZentaNex.ME
                     else dtFAQInfo.Rows.Add(strHelpNote);
                     frmHelpShow frmToCall = new frmHelpShow("ME", dtFAQInfo);
                     frmToCall.ShowDialog();
+                    frmToCall.Dispose();
                 }
             }
         }
@@ -470,6 +471,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             NorsaVo.TalviRel.frmHelpShow frmToCall = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(), "1001028");
             frmToCall.ShowDialog();
+            frmToCall.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
