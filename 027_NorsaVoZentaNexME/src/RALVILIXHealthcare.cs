@@ -597,6 +597,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     TalviRel.frmHelpShow HelpForm1 = new TalviRel.frmHelpShow("ME", dt);
                     HelpForm1.ShowDialog();
+                    HelpForm1.Dispose();
                 }
             }
         }
@@ -626,6 +627,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             TalviRel.frmHelpShow HelpForm1 = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "6001024");
             HelpForm1.ShowDialog();
+            HelpForm1.Dispose();
         }
 
         /// <summary>
