@@ -334,6 +334,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow frm = new frmHelpShow("ME", getAllFAQInfo(), "5001022");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
