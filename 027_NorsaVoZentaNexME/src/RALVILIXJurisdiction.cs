@@ -346,6 +346,7 @@ namespace NorsaVo.ZentaNex.ME
                     frmHelpShow HelpShow = new frmHelpShow("ME", getAllFAQInfo(),"21001149");
 					HelpShow = new frmHelpShow("ME", HelpFiles);
                     HelpShow.ShowDialog();
+                    HelpShow.Dispose();
                 }
             }
 		}
@@ -373,6 +374,7 @@ namespace NorsaVo.ZentaNex.ME
 		{            
 			frmHelpShow CallHelp = new frmHelpShow("ME", getAllFAQInfo(),"21001149");
 			CallHelp.ShowDialog();
+			CallHelp.Dispose();
 		}
 
 
