@@ -1462,6 +1462,7 @@ namespace NorsaVo.ZentaNex.ME
                         dtFileNames.Rows.Add(new object[] { strtag });
                     TalviRel.frmHelpShow frmHelpShow = new TalviRel.frmHelpShow("ME", dtFileNames);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
@@ -1568,6 +1569,7 @@ namespace NorsaVo.ZentaNex.ME
             // built by getAllFAQInfo.
             NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(), "6001025");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
