@@ -309,6 +309,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow ObjFrmHelpShow = new frmHelpShow("ME", dtblHelpFilenames);
                     ObjFrmHelpShow.ShowDialog();
+                    ObjFrmHelpShow.Dispose();
                 }
             }
         }
@@ -343,6 +344,7 @@ namespace NorsaVo.ZentaNex.ME
             // The FAQ topic ID is passed both as the only file row and as the topic to open.
             frmHelpShow frmHelpObj = new frmHelpShow("ME", getAllFAQInfo(), "1001034");
             frmHelpObj.ShowDialog();
+            frmHelpObj.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
