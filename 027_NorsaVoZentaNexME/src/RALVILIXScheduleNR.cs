@@ -439,6 +439,7 @@ namespace NorsaVo.ZentaNex.ME
                               // created on the line above is replaced.
                               objfrmHelp = new frmHelpShow("ME", dtblhelp);
                               objfrmHelp.ShowDialog();
+                              objfrmHelp.Dispose();
                         }
                   }
             }
@@ -464,6 +465,7 @@ namespace NorsaVo.ZentaNex.ME
 		{
 			frmHelpShow objfrmHelp = new frmHelpShow("ME", getAllFAQInfo(),"6001024");
 			objfrmHelp.ShowDialog();
+			objfrmHelp.Dispose();
 		}
 		private DataTable getAllFAQInfo()
 		{
