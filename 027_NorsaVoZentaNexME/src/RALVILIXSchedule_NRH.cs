@@ -680,6 +680,7 @@ namespace NorsaVo.ZentaNex.ME
                         dtblFAQ.Rows.Add(strFAQName);
                     frmHelpShow ShowHelp = new frmHelpShow("ME", dtblFAQ);
                     ShowHelp.ShowDialog();
+                    ShowHelp.Dispose();
                 }
             }
         }
@@ -741,6 +742,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow ShowHelp = new frmHelpShow("ME", getAllFAQInfo(), "8001068");
             ShowHelp.ShowDialog();
+            ShowHelp.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
