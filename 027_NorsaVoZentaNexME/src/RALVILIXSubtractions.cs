@@ -508,6 +508,7 @@ namespace NorsaVo.ZentaNex.ME
             //Context help button
             frmHelpShow dlg = new frmHelpShow("ME", getAllFAQInfo(), "5001022");
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
