@@ -447,6 +447,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow objHelp = new frmHelpShow("ME", aDataTable);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -478,6 +479,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow frmobjhelp = new frmHelpShow("ME", getAllFAQInfo(), "30001199");
             frmobjhelp.ShowDialog();
+            frmobjhelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
