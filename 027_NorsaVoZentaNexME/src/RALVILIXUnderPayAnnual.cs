@@ -449,6 +449,7 @@ namespace NorsaVo.ZentaNex.ME
             // Tag-based topics.
             frmHelpShow fhelp = new frmHelpShow("ME", dt, "2210017");
             fhelp.ShowDialog();
+            fhelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
