@@ -712,6 +712,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow frmHelpShowObj = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
             frmHelpShowObj.ShowDialog();
+            frmHelpShowObj.Dispose();
         }
 
         /// <summary>
