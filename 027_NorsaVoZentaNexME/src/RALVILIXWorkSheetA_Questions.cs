@@ -383,6 +383,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow helpShow = new frmHelpShow("ME", dtHelpInfo);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
@@ -410,6 +411,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow helpShow = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
 
         /// <summary>
