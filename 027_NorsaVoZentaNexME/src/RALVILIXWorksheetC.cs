@@ -336,6 +336,7 @@ namespace NorsaVo.ZentaNex.ME
                         dt.Rows.Add(strhelptag);
                     TalviRel.frmHelpShow dlglocatorexists1 = new TalviRel.frmHelpShow("ME", dt);
                     dlglocatorexists1.ShowDialog();
+                    dlglocatorexists1.Dispose();
                 }
             }
         }
@@ -365,6 +366,7 @@ namespace NorsaVo.ZentaNex.ME
             // The topic passed here is the same one put in the FAQ table below.
             TalviRel.frmHelpShow fproc = new TalviRel.frmHelpShow("ME", this.getAllFAQInfo(), "9001027");
             fproc.ShowDialog();
+            fproc.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
