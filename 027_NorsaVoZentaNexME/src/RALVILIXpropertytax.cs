@@ -528,6 +528,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow helpscreen = new frmHelpShow("ME", getAllFAQInfo(), "4001019");   // To load all FAQ info
             helpscreen.ShowDialog();
+            helpscreen.Dispose();
         }
 
         /// <summary>
