@@ -621,6 +621,7 @@ namespace NorsaVo.ZentaNex.ME
                     else dt.Rows.Add(new object[] { strFAQNo });
                     frmHelpShow formHelp = new NorsaVo.TalviRel.frmHelpShow("ME", dt);
                     formHelp.ShowDialog();
+                    formHelp.Dispose();
                 }
             }
         }
@@ -651,6 +652,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow formHelp = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(), "1001034");
             formHelp.ShowDialog();
+            formHelp.Dispose();
         }
 
 
