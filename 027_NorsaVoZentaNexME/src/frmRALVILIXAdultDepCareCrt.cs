@@ -260,6 +260,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow frmHelp = new frmHelpShow("ME",tbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -277,6 +278,7 @@ namespace NorsaVo.ZentaNex.ME
             // passed as the separate third argument.
             frmHelpShow frmHelp = new frmHelpShow("ME",getAllFAQInfo(),"401094");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
 
