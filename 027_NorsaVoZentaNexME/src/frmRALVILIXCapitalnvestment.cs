@@ -199,6 +199,7 @@ namespace NorsaVo.ZentaNex.ME
 					// "ME" selects this state's help set for the chosen files.
 					frmHelpShow frmShowHelp = new frmHelpShow("ME",dt);
 					frmShowHelp.ShowDialog();	
+					frmShowHelp.Dispose();
 				}
 			}
 		}
@@ -229,6 +230,7 @@ namespace NorsaVo.ZentaNex.ME
 			// the active control.
 			frmHelpShow  frmHelpShow=new frmHelpShow("ME",objDataTable ,"1001016");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}        
         #endregion       
           
