@@ -198,6 +198,7 @@ namespace NorsaVo.ZentaNex.ME
                         dt.Rows.Add(HelpNamem);
                     frmHelpShow Ipm = new frmHelpShow("ME", dt);
                     Ipm.ShowDialog();
+                    Ipm.Dispose();
                 }
             }
         }
@@ -206,6 +207,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow Ipm = new frmHelpShow("ME", getAllFAQInfo(), "11001085");
             Ipm.ShowDialog();
+            Ipm.Dispose();
         }
 
         private DataTable getAllFAQInfo()
