@@ -901,6 +901,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow HelpInfo = new frmHelpShow("ME", DtFAQInfo);
                     HelpInfo.ShowDialog();
+                    HelpInfo.Dispose();
                 }
             }
 
@@ -918,6 +919,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow HelpInfo = new frmHelpShow("ME", getAllFAQInfo(), "14001093");
             HelpInfo.ShowDialog();
+            HelpInfo.Dispose();
         }
 
         /// <summary>
