@@ -189,6 +189,7 @@ namespace NorsaVo.ZentaNex.ME
                 }
                 frmHelpShow frmHelpShow = new frmHelpShow("ME", CustomDt1);
                 frmHelpShow.ShowDialog();
+                frmHelpShow.Dispose();
             }
         }
         /// <summary>
@@ -199,6 +200,7 @@ namespace NorsaVo.ZentaNex.ME
             //Get All FAQ Data For This Screen
             frmHelpShow frmHelpShow = new frmHelpShow("ME", getAllFAQInfo(), "11001085");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
