@@ -324,6 +324,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow objhelp = new frmHelpShow("ME", dt);
                     objhelp.ShowDialog();
+                    objhelp.Dispose();
                 }
             }
         }
@@ -335,6 +336,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow objRep = new frmHelpShow("ME", getAllFAQInfo(), "1001034");
             objRep.ShowDialog();
+            objRep.Dispose();
         }
 
         //return  help string
