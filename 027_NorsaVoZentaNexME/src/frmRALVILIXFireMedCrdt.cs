@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow frmContextMenuHelpObj = new frmHelpShow("ME", dtbl);
                     frmContextMenuHelpObj.ShowDialog();
+                    frmContextMenuHelpObj.Dispose();
                 }
             }
         }
@@ -313,6 +314,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("ME", getAllFAQInfo(), "1001016");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
       
