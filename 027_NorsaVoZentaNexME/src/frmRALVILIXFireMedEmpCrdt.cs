@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.ME
 					//show help form
 					frmHelpShow fm_Help=new frmHelpShow("ME",dt_FAQFileInfo);
 					fm_Help.ShowDialog();
+					fm_Help.Dispose();
 				}
 			}
 		}
@@ -310,6 +311,7 @@ namespace NorsaVo.ZentaNex.ME
 			//create data table
 			frmHelpShow frmHelp=new frmHelpShow("ME",getAllFAQInfo(),"1001034");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 		}
 
 		// to get respective FAQ
