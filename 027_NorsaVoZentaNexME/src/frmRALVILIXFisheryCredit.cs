@@ -204,6 +204,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("ME", FileName);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -220,6 +221,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             NorsaVo.TalviRel.frmHelpShow frm = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(),"22001154");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
