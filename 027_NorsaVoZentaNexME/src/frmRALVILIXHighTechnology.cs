@@ -243,6 +243,7 @@ namespace NorsaVo.ZentaNex.ME
                     // The help form receives one row per page name in the FileName column.
                     NorsaVo.TalviRel.frmHelpShow lfrmHelp = new NorsaVo.TalviRel.frmHelpShow("ME", tableFAQsource);
                     lfrmHelp.ShowDialog();
+                    lfrmHelp.Dispose();
                 }
             }
         }
@@ -262,6 +263,7 @@ namespace NorsaVo.ZentaNex.ME
             // The third argument matches the first row of getAllFAQInfo, so that page opens first.
             NorsaVo.TalviRel.frmHelpShow lfrmHelp = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(), "16001114");
             lfrmHelp.ShowDialog();
+            lfrmHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
