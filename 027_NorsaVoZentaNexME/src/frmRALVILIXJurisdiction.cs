@@ -266,6 +266,7 @@ namespace NorsaVo.ZentaNex.ME
                     else dtData.Rows.Add(xControlName);
                     frmHelpShow Help = new frmHelpShow("ME", dtData);
                     Help.ShowDialog();
+                    Help.Dispose();
                 }
             }
         }
@@ -289,6 +290,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow hlpShow = new frmHelpShow("ME", getAllFAQInfo(), "21001149");
             hlpShow.ShowDialog();
+            hlpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()
