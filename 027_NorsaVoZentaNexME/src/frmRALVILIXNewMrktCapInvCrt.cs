@@ -205,6 +205,7 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     TalviRel.frmHelpShow ofrmhelpShow = new TalviRel.frmHelpShow("ME", dt);
                     ofrmhelpShow.ShowDialog();
+                    ofrmhelpShow.Dispose();
                 }
             }
         }
@@ -220,6 +221,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             TalviRel.frmHelpShow ofrmhelpShow = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "19001141");
             ofrmhelpShow.ShowDialog();
+            ofrmhelpShow.Dispose();
         }
 
         /// <summary>
