@@ -421,6 +421,7 @@ namespace NorsaVo.ZentaNex.ME
                         HelpList.Rows.Add(new object[] { lstrFileName });
                     var newForm = new frmHelpShow("ME", HelpList);
                     newForm.ShowDialog();
+                    newForm.Dispose();
                 }
             }
         }
@@ -441,6 +442,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             var newForm = new frmHelpShow("ME", getAllFAQInfo(), "1001034");
             newForm.ShowDialog();
+            newForm.Dispose();
         }
         /// <summary>
         /// getAllFAQInfo
