@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow frmhelp = new frmHelpShow("ME", dtFileInfo);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -196,6 +197,7 @@ namespace NorsaVo.ZentaNex.ME
             DataTable dtFileInfo = getAllFAQInfo();
             frmHelpShow frmhelp = new frmHelpShow("ME", dtFileInfo, strFileToOpen);
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
