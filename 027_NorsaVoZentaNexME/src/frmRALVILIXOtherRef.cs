@@ -222,6 +222,7 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     frmHelpShow objShowFAQ = new frmHelpShow("ME", dtFAQId);
                     objShowFAQ.ShowDialog();
+                    objShowFAQ.Dispose();
                 }
             }
         }
@@ -232,6 +233,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow objShowFAQ = new frmHelpShow("ME", getAllFAQInfo(),"11001085");
             objShowFAQ.ShowDialog();
+            objShowFAQ.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
