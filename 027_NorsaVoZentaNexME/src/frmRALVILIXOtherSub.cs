@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.ME
 						dtHelpFAQ.Rows.Add(new object[]{strFormName});
 					frmHelpShow objHelpFAQ = new frmHelpShow("ME",dtHelpFAQ);
 					objHelpFAQ.ShowDialog();					
+					objHelpFAQ.Dispose();
 				}																	
 			}
 		}
@@ -204,6 +205,7 @@ namespace NorsaVo.ZentaNex.ME
 		{			
 			frmHelpShow objHelpFAQ = new frmHelpShow("ME", getAllFAQInfo(),"11001085");
 			objHelpFAQ.ShowDialog();		
+			objHelpFAQ.Dispose();
 		}
 
 		private DataTable getAllFAQInfo()
