@@ -208,6 +208,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow FrmHelpShow = new frmHelpShow("ME", dtHelpFileName);
                     FrmHelpShow.ShowDialog();
+                    FrmHelpShow.Dispose();
                 }
 
             }
@@ -226,6 +227,7 @@ namespace NorsaVo.ZentaNex.ME
             // The topic passed on its own is the same as the first row of the FAQ list.
             frmHelpShow FrmHelpShow = new frmHelpShow("ME", getAllFAQInfo(), "22001154");
             FrmHelpShow.ShowDialog();
+            FrmHelpShow.Dispose();
         }
 
         /// <summary>
