@@ -273,6 +273,7 @@ namespace NorsaVo.ZentaNex.ME
             // receives the full list along with that entry.
             frmHelpShow ofrmhelpshow = new frmHelpShow("ME", getAllFAQInfo(), "17001121");
             ofrmhelpshow.ShowDialog();
+            ofrmhelpshow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
