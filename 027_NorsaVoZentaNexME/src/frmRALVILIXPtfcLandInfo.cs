@@ -194,6 +194,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("ME", dtblValue);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
