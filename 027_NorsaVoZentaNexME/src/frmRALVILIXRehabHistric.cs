@@ -200,6 +200,7 @@ namespace NorsaVo.ZentaNex.ME
                         dtHelp.Rows.Add(new object[] { strFileNames });
                     TalviRel.frmHelpShow ObjHelp = new TalviRel.frmHelpShow("ME", dtHelp);
                     ObjHelp.ShowDialog();
+                    ObjHelp.Dispose();
                 }
             }
         }
@@ -209,6 +210,7 @@ namespace NorsaVo.ZentaNex.ME
             // from getAllFAQInfo.
             TalviRel.frmHelpShow ObjHelpFAQ = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "11001085");
             ObjHelpFAQ.ShowDialog();
+            ObjHelpFAQ.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
