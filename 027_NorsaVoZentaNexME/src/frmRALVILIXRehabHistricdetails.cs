@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.ME
                         dtbl.Rows.Add(strHelpFilename);
                     frmHelpShow helpwindow = new frmHelpShow("ME", dtbl);
                     helpwindow.ShowDialog();
+                    helpwindow.Dispose();
                 }
             }
         }
@@ -304,6 +305,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow frmHelpShowobj = new frmHelpShow("ME", getAllFAQInfo(), "1001034");
             frmHelpShowobj.ShowDialog();
+            frmHelpShowobj.Dispose();
         }
 
         /// <summary>
