@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     frmHelpShow oHelp = new frmHelpShow("ME", dtFileName);
                     oHelp.ShowDialog();
+                    oHelp.Dispose();
                 }
 
 
@@ -272,6 +273,7 @@ namespace NorsaVo.ZentaNex.ME
             // The first FAQ id doubles as the help topic shown first.
             frmHelpShow oHelp = new frmHelpShow("ME", getAllFAQInfo(), "15001109");
             oHelp.ShowDialog();
+            oHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
