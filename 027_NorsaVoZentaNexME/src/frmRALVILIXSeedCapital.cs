@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.ME
                     // "ME" selects the help folder passed to frmHelpShow.
                     frmHelpShow HelpFolder = new frmHelpShow("ME", dtTaxFormName);
                     HelpFolder.ShowDialog();
+                    HelpFolder.Dispose();
                 }
             }
         }
@@ -296,6 +297,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow objFAQFile = new frmHelpShow("ME", getAllFAQInfo(), "12001089");
             objFAQFile.ShowDialog();
+            objFAQFile.Dispose();
         }
         /// <summary>
         /// Builds the FAQ file list for the help viewer. Its first entry matches the id that
