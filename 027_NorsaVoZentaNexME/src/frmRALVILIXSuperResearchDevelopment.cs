@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow frmHelpJalvotix = new frmHelpShow("ME", dtFAQ);
                     frmHelpJalvotix.ShowDialog();
+                    frmHelpJalvotix.Dispose();
                 }
             }
         }
@@ -203,6 +204,7 @@ namespace NorsaVo.ZentaNex.ME
             // them.
             frmHelpShow frmHelpJalvotix = new frmHelpShow("ME", getAllFAQInfo(), "20001145");
             frmHelpJalvotix.ShowDialog();
+            frmHelpJalvotix.Dispose();
         }
 
         private DataTable getAllFAQInfo()
