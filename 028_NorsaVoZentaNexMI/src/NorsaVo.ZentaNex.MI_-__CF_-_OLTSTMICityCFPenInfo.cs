@@ -193,6 +193,7 @@ namespace NorsaVo.ZentaNex.MI
             // and the same prefix layout.
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -233,6 +234,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     NorsaVo.TalviRel.frmHelpShow objHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFiles);
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
