@@ -381,6 +381,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     TalviRel.frmHelpShow imgviewpopup = new TalviRel.frmHelpShow("MI", dtblFAQInfo);
                     imgviewpopup.ShowDialog();
+                    imgviewpopup.Dispose();
                 }
             }
         }
