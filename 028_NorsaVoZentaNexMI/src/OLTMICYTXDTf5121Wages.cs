@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.MI
 					
                     frmHelpShow frmHelp = new frmHelpShow("MI", faqTable);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -363,6 +364,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
             frmHelpShow objfrmJALVOTIXHelp = new frmHelpShow("MI", this.getAllFAQInfo(), "8751323");
 			objfrmJALVOTIXHelp.ShowDialog();
+			objfrmJALVOTIXHelp.Dispose();
 		}
 		public DataTable getAllFAQInfo()
 		{
