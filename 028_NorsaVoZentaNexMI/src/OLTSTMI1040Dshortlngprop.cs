@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow help = new frmHelpShow("MI", getAllFAQInfo(), "3501156");
             help.ShowDialog();
+            help.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -303,6 +304,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow help = new frmHelpShow("MI", getAllFAQInfo(), "3501156");
                     help = new frmHelpShow("MI", preDtbl);
                     help.ShowDialog();
+                    help.Dispose();
 
                 }
             }
