@@ -306,6 +306,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow obltHelp = new NorsaVo.TalviRel.frmHelpShow("MI", this.getAllFAQInfo(),"FAQMIFRM104HDE01");
             obltHelp.ShowDialog();
+            obltHelp.Dispose();
         }
         //To get FAQ Info
         public System.Data.DataTable getAllFAQInfo()
@@ -455,6 +456,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     NorsaVo.TalviRel.frmHelpShow obltHelp = new NorsaVo.TalviRel.frmHelpShow("MI", dtbFAQInfo);
                     obltHelp.ShowDialog();
+                    obltHelp.Dispose();
                 }
 
             }
