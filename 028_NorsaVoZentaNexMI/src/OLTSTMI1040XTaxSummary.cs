@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.MI
 
 					frmHelpShow fm = new frmHelpShow("MI", dt);
 					fm.ShowDialog();
+					fm.Dispose();
 				}
 			}
 		}
