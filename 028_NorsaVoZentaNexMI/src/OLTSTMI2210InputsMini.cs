@@ -266,6 +266,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                         frmHelpShow jalvotixFrmHelp = new frmHelpShow("MI", getAllFAQInfo(), "5251185");
                         jalvotixFrmHelp.ShowDialog();
+                        jalvotixFrmHelp.Dispose();
                 }
 
                 /// <summary>
@@ -314,6 +315,7 @@ namespace NorsaVo.ZentaNex.MI
                                         NorsaVo.TalviRel.frmHelpShow jalvotixFrmHelp = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "5251185");
                                         jalvotixFrmHelp = new NorsaVo.TalviRel.frmHelpShow("MI", dt);
                                         jalvotixFrmHelp.ShowDialog();
+                                        jalvotixFrmHelp.Dispose();
                                 }
                         }
                 }
