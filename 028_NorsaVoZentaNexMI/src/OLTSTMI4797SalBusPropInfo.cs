@@ -236,6 +236,7 @@ namespace NorsaVo.ZentaNex.MI
             // The same help file name is passed here and listed by getAllFAQInfo.
             frmHelpShow frmHs = new frmHelpShow("MI", getAllFAQInfo(), "4001161");  // for OLTSTMI4797SalBusPropInfo filename
             frmHs.ShowDialog();
+            frmHs.Dispose();
         }
 
         /// <summary>
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow frmHS = new frmHelpShow("MI", getAllFAQInfo(), "4001161");
                     frmHS = new frmHelpShow("MI", mobjHelpTable);
                     frmHS.ShowDialog();
+                    frmHS.Dispose();
                 }
             }
         }
