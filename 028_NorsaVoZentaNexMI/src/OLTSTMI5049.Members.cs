@@ -91,6 +91,7 @@ namespace NorsaVo.ZentaNex.MI
             dtFileName.Rows.Add(new object[] { "FAQMI5049" });
             frmHelpShow frmHelp = new frmHelpShow("MI", dtFileName);
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         /// <summary>The homestead answer enables the page's parts as the load does (0: part 2, 1: both, 2: neither).</summary>
