@@ -717,6 +717,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     TalviRel.frmHelpShow WebForm = new TalviRel.frmHelpShow("MI", dtblHelpFiles);
                     WebForm.ShowDialog();
+                    WebForm.Dispose();
                 }
             }  
         }
