@@ -363,6 +363,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow show = new frmHelpShow("MI", this.getAllFAQInfo(), "FAQMIFRMSCH1LN06");
                     show = new frmHelpShow("MI", table);
                     show.ShowDialog();
+                    show.Dispose();
                 }
             }
         }
