@@ -245,6 +245,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow helpFrm = new frmHelpShow("MI", multipleHelpFile);
                     helpFrm.ShowDialog();
+                    helpFrm.Dispose();
                 }
             }
         }
