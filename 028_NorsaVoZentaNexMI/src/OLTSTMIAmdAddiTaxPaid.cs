@@ -264,6 +264,7 @@ namespace NorsaVo.ZentaNex.MI
             NorsaVo.TalviRel.frmHelpShow jalvotixHelp = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1AMDLN29");
 
             jalvotixHelp.ShowDialog();
+            jalvotixHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -304,6 +305,7 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "5501197");
                     help = new NorsaVo.TalviRel.frmHelpShow("MI", dtRef);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
