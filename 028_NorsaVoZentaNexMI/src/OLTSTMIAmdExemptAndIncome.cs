@@ -162,6 +162,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow Help = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1AMDLN37a");
             Help.ShowDialog();
+            Help.Dispose();
         }
 
         public DataTable getAllFAQInfo()
