@@ -618,6 +618,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow obj = new frmHelpShow("MI", getAllFAQInfo(), "1001005");
             obj.ShowDialog();
+            obj.Dispose();
         }
 
         #region getAllFAQInfo - getAllFAQInfo()
