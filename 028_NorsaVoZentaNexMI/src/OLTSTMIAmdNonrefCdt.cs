@@ -231,6 +231,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow jalvotixHelp = new frmHelpShow("MI", faqFileNames);
                     jalvotixHelp = new frmHelpShow("MI", getAllFAQInfo(), "5501197");
                     jalvotixHelp.ShowDialog();
+                    jalvotixHelp.Dispose();
                 }
             }
         }
