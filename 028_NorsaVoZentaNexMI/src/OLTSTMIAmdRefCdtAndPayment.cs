@@ -173,6 +173,7 @@ namespace NorsaVo.ZentaNex.MI
             // in getAllFAQInfo.
             TalviRel.frmHelpShow objhelp = new TalviRel.frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1AMDLN23");
             objhelp.ShowDialog();
+            objhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
