@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow("MI", getAllFAQInfo(), "2501136");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -299,6 +300,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frm = new frmHelpShow("MI", dtTemp);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
