@@ -257,6 +257,7 @@ namespace NorsaVo.ZentaNex.MI
             // The same help file ID is passed directly and as the single FAQ row.
             frmHelpShow frmHP = new frmHelpShow("MI", getAllFAQInfo(), "5501211");
             frmHP.ShowDialog();
+            frmHP.Dispose();
         }
         #endregion
 
@@ -301,6 +302,7 @@ namespace NorsaVo.ZentaNex.MI
                         FAQ.Rows.Add(strHelpFile);
                     frmHelpShow frmHP = new frmHelpShow("MI", FAQ);
                     frmHP.ShowDialog();
+                    frmHP.Dispose();
                 }
 
             }
