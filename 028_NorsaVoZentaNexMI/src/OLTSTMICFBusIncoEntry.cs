@@ -225,6 +225,7 @@ namespace NorsaVo.ZentaNex.MI
 
             TalviRel.frmHelpShow HrFile = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396"); 
             HrFile.ShowDialog();
+            HrFile.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
