@@ -238,6 +238,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objBal = new frmHelpShow(this.Name.Substring(5,2), getAllFAQInfo(), "6751396");
             objBal.ShowDialog();
+            objBal.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.MI
                     }
                     frmHelpShow objBal = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     objBal.ShowDialog();
+                    objBal.Dispose();
                 }
             }
         }
