@@ -204,6 +204,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
 			NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow(Name.Substring(5, 2), getAllFAQInfo(), "6751396");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}
 
         public DataTable getAllFAQInfo()
@@ -241,6 +242,7 @@ namespace NorsaVo.ZentaNex.MI
 
 					NorsaVo.TalviRel.frmHelpShow frmHelpShow = new NorsaVo.TalviRel.frmHelpShow(Name.Substring(5, 2), tblFAQ);
 					frmHelpShow.ShowDialog();
+					frmHelpShow.Dispose();
 				}
 			}
 		}
