@@ -616,6 +616,7 @@ namespace NorsaVo.ZentaNex.MI
                     // help form. Renaming the control changes it.
                     frmHelpShow frmFAQtoShow = new frmHelpShow(this.Name.Substring(5, 2), dtblFAQInfo);
                     frmFAQtoShow.ShowDialog();
+                    frmFAQtoShow.Dispose();
                 }
             }
         }
@@ -638,6 +639,7 @@ namespace NorsaVo.ZentaNex.MI
             // Opens the full FAQ list for this screen with the first topic preselected.
             frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001214");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
