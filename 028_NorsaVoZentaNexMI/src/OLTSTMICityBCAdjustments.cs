@@ -232,6 +232,7 @@ namespace NorsaVo.ZentaNex.MI
             // characters long.
             frmHelpShow FAQ = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001221");
             FAQ.ShowDialog();
+            FAQ.Dispose();
         }
         /// <summary>
         /// These are the help file keys listed under the help button. They match the Tags on the
