@@ -342,6 +342,7 @@ namespace NorsaVo.ZentaNex.MI
             // screen. A name shorter than seven characters would throw.
             frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001226");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -385,6 +386,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmHelpShow1 = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     frmHelpShow1.ShowDialog();
+                    frmHelpShow1.Dispose();
                 }
             }
         }
