@@ -429,6 +429,7 @@ namespace NorsaVo.ZentaNex.MI
             TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001243");
 
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
 
         }
         public System.Data.DataTable getAllFAQInfo()
@@ -473,6 +474,7 @@ namespace NorsaVo.ZentaNex.MI
                     TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQInfo);
 
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
