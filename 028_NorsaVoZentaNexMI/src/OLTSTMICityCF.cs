@@ -636,6 +636,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow frmshowhelp = new TalviRel.frmHelpShow(Name.Substring(5, 2), this.getAllFAQInfo(), "6751380");
             frmshowhelp.ShowDialog();
+            frmshowhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
