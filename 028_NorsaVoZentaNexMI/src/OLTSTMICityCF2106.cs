@@ -316,6 +316,7 @@ namespace NorsaVo.ZentaNex.MI
                     else { dtFAQName.Rows.Add(strFAQInfo); }
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQName);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -331,6 +332,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
