@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow Help = new frmHelpShow(Name.Substring(5, 2), dtFiles);
                     Help.ShowDialog();
+                    Help.Dispose();
                 }
             }
         }
@@ -302,6 +303,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow Help = new frmHelpShow(Name.Substring(5, 2), getAllFAQInfo(), "6501216");
             Help.ShowDialog();
+            Help.Dispose();
         }
 
         public DataTable getAllFAQInfo()
