@@ -340,6 +340,7 @@ namespace NorsaVo.ZentaNex.MI
             DataTable dtHelpInfo = getAllFAQInfo();
             frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dtHelpInfo, "6751385");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -397,6 +398,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dtHelpInfo);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
