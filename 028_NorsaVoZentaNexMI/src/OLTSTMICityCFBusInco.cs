@@ -125,6 +125,7 @@ namespace NorsaVo.ZentaNex.MI
                     // which selects the state.
                     frmHelpShow vHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     vHelpShow.ShowDialog();
+                    vHelpShow.Dispose();
                 }
             }
         }
@@ -353,6 +354,7 @@ namespace NorsaVo.ZentaNex.MI
             // The help ID matches the single file name that getAllFAQInfo returns.
             frmHelpShow vHelpShow = new frmHelpShow("MI", getAllFAQInfo(), "6751396");
             vHelpShow.ShowDialog();
+            vHelpShow.Dispose();
         }
 
         /// <summary>
