@@ -118,6 +118,7 @@ namespace NorsaVo.ZentaNex.MI
                     // help set is opened.
                     frmHelpShow frmHelpS = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     frmHelpS.ShowDialog();
+                    frmHelpS.Dispose();
                 }
             }
         }
