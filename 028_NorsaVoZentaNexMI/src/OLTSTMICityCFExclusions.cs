@@ -448,6 +448,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow hlp = new frmHelpShow("MICYTX", HelpFileNames);
                     hlp.ShowDialog();
+                    hlp.Dispose();
                 }
             }
 
@@ -482,6 +483,7 @@ namespace NorsaVo.ZentaNex.MI
             frmHelpShow hlp = new frmHelpShow(Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             //modal form
             hlp.ShowDialog();
+            hlp.Dispose();
         }
 
         public DataTable getAllFAQInfo() // a list of all the help file manual names
