@@ -138,6 +138,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -180,6 +181,7 @@ namespace NorsaVo.ZentaNex.MI
                     }
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
