@@ -816,6 +816,7 @@ namespace NorsaVo.ZentaNex.MI
 					// Substring throws.
 					TalviRel.frmHelpShow _frmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5,2),dTableHelp);
 					_frmHelpShow.ShowDialog();
+					_frmHelpShow.Dispose();
 					
 				}
 				
@@ -847,6 +848,7 @@ namespace NorsaVo.ZentaNex.MI
 			
 			TalviRel.frmHelpShow _frmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5,2),getAllFAQInfo(),"7001398");
 			_frmHelpShow.ShowDialog();
+			_frmHelpShow.Dispose();
 		}
 		/// <summary>
 		/// This returns the single FAQ file entry that the Help button uses.
