@@ -313,6 +313,7 @@ namespace NorsaVo.ZentaNex.MI
             // the listed topics.
             TalviRel.frmHelpShow newIndHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             newIndHelp.ShowDialog();
+            newIndHelp.Dispose();
         }
 
 
