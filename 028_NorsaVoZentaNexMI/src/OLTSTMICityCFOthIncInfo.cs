@@ -108,6 +108,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
@@ -250,6 +251,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     frmHelpShow.ShowDialog();
+                    frmHelpShow.Dispose();
                 }
             }
         }
