@@ -521,6 +521,7 @@ namespace NorsaVo.ZentaNex.MI
             // New JALVOTIXKey Help Object
             frmHelpShow mHelpForm = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             mHelpForm.ShowDialog();
+            mHelpForm.Dispose();
         }
 
         /// <summary>
