@@ -495,6 +495,7 @@ namespace NorsaVo.ZentaNex.MI
             NorsaVo.TalviRel.frmHelpShow jalriFenFedHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001243");
 
             jalriFenFedHelp.ShowDialog();
+            jalriFenFedHelp.Dispose();
         }
         /// <summary>
         /// Returns an empty FileName table, so the help form receives no FAQ files from this
@@ -543,6 +544,7 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.frmHelpShow jalriFenFedHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFileName);
 
                     jalriFenFedHelp.ShowDialog();
+                    jalriFenFedHelp.Dispose();
                 }
             }
         }
