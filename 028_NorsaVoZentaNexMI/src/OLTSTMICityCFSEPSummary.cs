@@ -350,6 +350,7 @@ using NorsaVo.TalviRel;
                         // is passed here.
                         frmHelpShow frmHelpShowObj = new frmHelpShow(this.Name.Substring(5, 2), tblFaqCont);
                         frmHelpShowObj.ShowDialog();
+                        frmHelpShowObj.Dispose();
                     }
                 }
             }
@@ -358,6 +359,7 @@ using NorsaVo.TalviRel;
 			{
 				frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), this.getAllFAQInfo(),"6751396");
 				objHelp.ShowDialog();
+				objHelp.Dispose();
 			}
 			/// <summary>
 			/// Returns a one-row table holding the single help file name for this screen, the same
