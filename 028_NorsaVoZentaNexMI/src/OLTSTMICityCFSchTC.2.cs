@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.MI
                     // ArgumentOutOfRangeException here.
                     frmHelpShow ofrmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQInfo);
                     ofrmHelp.ShowDialog();
+                    ofrmHelp.Dispose();
                 }
             }
         }
@@ -298,6 +299,7 @@ namespace NorsaVo.ZentaNex.MI
             // rows.
             frmHelpShow ofrmHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             ofrmHelp.ShowDialog();
+            ofrmHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
