@@ -113,6 +113,7 @@ namespace NorsaVo.ZentaNex.MI
             DataTable dtFrmHelpShow = getAllFAQInfo();
             frmHelpShow faqHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFrmHelpShow, "6751396");
             faqHelpShow.ShowDialog();
+            faqHelpShow.Dispose();
         }
 
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
@@ -263,6 +264,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow faqContextHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtContextHelpShow);
                     faqContextHelpShow.ShowDialog();
+                    faqContextHelpShow.Dispose();
 
                 }
             }
