@@ -130,6 +130,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
 
             }
@@ -155,6 +156,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow help1 = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001223");
             help1.ShowDialog();
+            help1.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
