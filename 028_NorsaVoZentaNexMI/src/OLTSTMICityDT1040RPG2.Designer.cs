@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.MI
                     else faqResults.Rows.Add(strHelpfulInfo);
                     frmHelpShow helpScreen = new frmHelpShow(this.Name.Substring(5, 2), faqResults);
                     helpScreen.ShowDialog();
+                    helpScreen.Dispose();
                 }
             }
         }
