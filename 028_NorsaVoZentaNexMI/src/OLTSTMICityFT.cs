@@ -454,6 +454,7 @@ namespace NorsaVo.ZentaNex.MI
             // getAllFAQInfo.
             frmHelpShow helpform = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6501216");
             helpform.ShowDialog();
+            helpform.Dispose();
         }
         /// <summary>
         /// Lists every help file for this page, including the Tags set on its fields.
