@@ -259,6 +259,7 @@ namespace NorsaVo.ZentaNex.MI
             //Defaulting help related to top view and its file name
             TalviRel.frmHelpShow jalvotixHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751380");
             jalvotixHelp.ShowDialog();
+            jalvotixHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -298,6 +299,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     TalviRel.frmHelpShow jalvotixHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     jalvotixHelp.ShowDialog();
+                    jalvotixHelp.Dispose();
                 }
             }
 
