@@ -174,6 +174,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtFileNames.Rows.Add(relatedHelp);
                     frmHelpShow frmshwObj = new frmHelpShow(this.Name.Substring(5, 2), dtFileNames);
                     frmshwObj.ShowDialog();
+                    frmshwObj.Dispose();
                 }
 
             }
@@ -198,6 +199,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow frmshowObj = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6501216");
             frmshowObj.ShowDialog();
+            frmshowObj.Dispose();
 
         }
         public DataTable getAllFAQInfo()
