@@ -281,6 +281,7 @@ namespace NorsaVo.ZentaNex.MI
                         lstFAQName.Rows.Add(helpIds);
                     TalviRel.frmHelpShow Frm = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), lstFAQName);
                     Frm.ShowDialog();
+                    Frm.Dispose();
                 }
             }
         }
