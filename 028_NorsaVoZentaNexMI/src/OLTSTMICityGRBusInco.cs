@@ -132,6 +132,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICityGRBusInco" that gives "MI".
                     frmHelpShow jalvotixFrmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelpInfo);
                     jalvotixFrmHelp.ShowDialog();
+                    jalvotixFrmHelp.Dispose();
                 }
             }
         }
