@@ -306,6 +306,7 @@ namespace NorsaVo.ZentaNex.MI
             // "OLTSTMICityGRBusiAlloc" that is "MI". The name must be at least 7 characters long.
             frmHelpShow fHelpShow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751383");
             fHelpShow.ShowDialog();
+            fHelpShow.Dispose();
         }
 
 
@@ -358,6 +359,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow fHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelpOptions);
                     fHelpShow.ShowDialog();
+                    fHelpShow.Dispose();
 
                 }
             }
