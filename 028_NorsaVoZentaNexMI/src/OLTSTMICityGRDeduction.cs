@@ -541,6 +541,7 @@ namespace NorsaVo.ZentaNex.MI
             // "OLTSTMICityGRDeduction" that is "MI".
             frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751385");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
