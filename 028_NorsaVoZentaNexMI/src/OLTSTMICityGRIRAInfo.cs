@@ -164,6 +164,7 @@ namespace NorsaVo.ZentaNex.MI
 			// that gives "MI".
 			frmHelpShow objfrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
 			objfrmHelpShow.ShowDialog();
+			objfrmHelpShow.Dispose();
 		}
 		public DataTable getAllFAQInfo()
 		{
