@@ -259,6 +259,7 @@ namespace NorsaVo.ZentaNex.MI
                      // help set opens.
                      NorsaVo.TalviRel.frmHelpShow fp = new NorsaVo.TalviRel.frmHelpShow(Name.Substring(5, 2), dt);
                      fp.ShowDialog();
+                     fp.Dispose();
                  }
              }
         }
@@ -290,6 +291,7 @@ namespace NorsaVo.ZentaNex.MI
             // The FAQ table holds one row with the same ID passed here.
             NorsaVo.TalviRel.frmHelpShow fp = new NorsaVo.TalviRel.frmHelpShow(Name.Substring(5, 2), getAllFAQInfo(), "7001398");
             fp.ShowDialog();
+            fp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
