@@ -350,6 +350,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICityGRIncome" that is "MI". A name shorter than 7 characters throws.
                     frmHelpShow ofrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFileName);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }
@@ -370,6 +371,7 @@ namespace NorsaVo.ZentaNex.MI
             // appears again in the list from getAllFAQInfo.
             frmHelpShow ofrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         /// <summary>
