@@ -135,6 +135,7 @@ namespace NorsaVo.ZentaNex.MI
             // the prefix, and a Name shorter than 7 characters throws.
             frmHelpShow objHelpShow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             objHelpShow.ShowDialog();
+            objHelpShow.Dispose();
         }
 
         /*
@@ -320,6 +321,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtFaq.Rows.Add(new Object[] { tsStrHelpFileName });
                     frmHelpShow objHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFaq); ;
                     objHelpShow.ShowDialog();
+                    objHelpShow.Dispose();
                 }
             }
         }
