@@ -343,6 +343,7 @@ namespace NorsaVo.ZentaNex.MI {
                     frmHelpShow obj = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
 
                     obj.ShowDialog();
+                    obj.Dispose();
                 }
             }
         }
@@ -353,6 +354,7 @@ namespace NorsaVo.ZentaNex.MI {
             // shows only the focused control's topics.
             frmHelpShow obj = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             obj.ShowDialog();
+            obj.Dispose();
         }//help
 
         /// <summary>
