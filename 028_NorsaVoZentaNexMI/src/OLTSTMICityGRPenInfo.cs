@@ -192,6 +192,7 @@ namespace NorsaVo.ZentaNex.MI
             // opened.
             frmHelpShow objJALVOTIXSrh = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             objJALVOTIXSrh.ShowDialog();
+            objJALVOTIXSrh.Dispose();
         }
         /// <summary>
         /// This function sending all the supporting file info regarding this form
@@ -238,6 +239,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtTableInfo.Rows.Add(new object[] { strHelpKeyWord });
                     frmHelpShow objJALVOTIXSrh = new frmHelpShow(this.Name.Substring(5, 2), dtTableInfo);
                     objJALVOTIXSrh.ShowDialog();
+                    objJALVOTIXSrh.Dispose();
                 }
             }
         }
