@@ -476,6 +476,7 @@ namespace NorsaVo.ZentaNex.MI
             // "OLTSTMICityGRRZBusinessInfo" that gives "MI".
             TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(),"6001250");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         /// <summary>
@@ -520,6 +521,7 @@ namespace NorsaVo.ZentaNex.MI
                     TalviRel.frmHelpShow objHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), tempDataTable);
 
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
 
             }
