@@ -522,6 +522,7 @@ namespace NorsaVo.ZentaNex.MI
             // least 7 characters.
             NorsaVo.TalviRel.frmHelpShow frm_help = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2), getAllFAQInfo(), "6001243");
             frm_help.ShowDialog();
+            frm_help.Dispose();
         }
 
         /// <summary>
@@ -567,6 +568,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     NorsaVo.TalviRel.frmHelpShow frm_help = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtsrc);
                     frm_help.ShowDialog();
+                    frm_help.Dispose();
                 }
             }
         }
