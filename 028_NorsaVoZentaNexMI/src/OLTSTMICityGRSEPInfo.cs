@@ -101,6 +101,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow HelpShow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             HelpShow.ShowDialog(); 
+            HelpShow.Dispose();
         }
 
         private void cmdJALVOTIXBack_Click(object sender, System.EventArgs e)
@@ -262,6 +263,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow HelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     HelpShow.ShowDialog();
+                    HelpShow.Dispose();
                 }
             }
         }
