@@ -582,6 +582,7 @@ namespace NorsaVo.ZentaNex.MI
                     // Display the FAQ help
                     frmHelpShow frmFAQ = new frmHelpShow(this.Name.Substring(5, 2), dtAllFAQList);
                     frmFAQ.ShowDialog();
+                    frmFAQ.Dispose();
                 }
             }
         }
@@ -592,6 +593,7 @@ namespace NorsaVo.ZentaNex.MI
             // "OLTSTMICityGRSEPSummary" that is "MI".
             frmHelpShow frmFAQ = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             frmFAQ.ShowDialog();
+            frmFAQ.Dispose();
         }
 
         public DataTable getAllFAQInfo()
