@@ -381,6 +381,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
             TalviRel.frmHelpShow objJALVOTIXHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6501216");
 			objJALVOTIXHelp.ShowDialog();
+			objJALVOTIXHelp.Dispose();
 		}
 
         public DataTable getAllFAQInfo()
