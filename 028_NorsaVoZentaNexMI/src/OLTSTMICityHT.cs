@@ -514,6 +514,7 @@ namespace NorsaVo.ZentaNex.MI
                     // changes which state help opens.
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dtblFAQinfo);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -538,6 +539,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6501216");
             frm.ShowDialog();
+            frm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
