@@ -174,6 +174,7 @@ namespace NorsaVo.ZentaNex.MI
                     // control changes the help section it opens.
                     TalviRel.frmHelpShow frmHS = new TalviRel.frmHelpShow(Convert.ToString(this.Name.Substring(5, 2)), dtbl);
                     frmHS.ShowDialog();
+                    frmHS.Dispose();
                 }
             }
         }
@@ -203,6 +204,7 @@ namespace NorsaVo.ZentaNex.MI
             // help.
             TalviRel.frmHelpShow frmHS = new TalviRel.frmHelpShow(Convert.ToString(this.Name.Substring(5, 2)), getAllFAQInfo(), "6501216");
             frmHS.ShowDialog();
+            frmHS.Dispose();
         }
 
         /// <summary>
