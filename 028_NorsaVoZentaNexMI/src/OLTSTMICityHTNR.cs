@@ -290,6 +290,7 @@ namespace NorsaVo.ZentaNex.MI
                     // set.
                     NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblHelp);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -324,6 +325,7 @@ namespace NorsaVo.ZentaNex.MI
 
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6501216");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
         /// <summary>
         /// To Get All the FAQ Information
