@@ -267,6 +267,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow pcHelp = new frmHelpShow(this.Name.Substring(5, 2),getAllFAQInfo(),"6501216");
             pcHelp.ShowDialog();
+            pcHelp.Dispose();
             
         }
 
