@@ -452,6 +452,7 @@ namespace NorsaVo.ZentaNex.MI
                     // Instantiate the help form
                     TalviRel.frmHelpShow frmHelpScreen = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblFAQ);
                     frmHelpScreen.ShowDialog();
+                    frmHelpScreen.Dispose();
                 }
             }
         }
@@ -491,6 +492,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow frmHelpScreen = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(),"6501216");
             frmHelpScreen.ShowDialog();
+            frmHelpScreen.Dispose();
         }
 
         public DataTable getAllFAQInfo()
