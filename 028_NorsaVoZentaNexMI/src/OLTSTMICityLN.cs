@@ -437,6 +437,7 @@ namespace NorsaVo.ZentaNex.MI
                     // class changes the help area, and a name shorter than 7 characters throws.
                     frmHelpShow objfrmhelpmessage = new frmHelpShow(this.Name.Substring(5, 2), dtFAQInfo);
                     objfrmhelpmessage.ShowDialog();
+                    objfrmhelpmessage.Dispose();
                 }
             }
         }
@@ -478,6 +479,7 @@ namespace NorsaVo.ZentaNex.MI
             NorsaVo.TalviRel.frmHelpShow objfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7001398");
 
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
 
         }
 
