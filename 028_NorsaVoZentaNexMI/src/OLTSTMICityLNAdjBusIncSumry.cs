@@ -198,6 +198,7 @@ namespace NorsaVo.ZentaNex.MI
                     // control's Name they are "MI".
                     NorsaVo.TalviRel.frmHelpShow hs = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dthelp);
                     hs.ShowDialog();
+                    hs.Dispose();
                 }
             }
 
@@ -228,6 +229,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow hs = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             hs.ShowDialog();
+            hs.Dispose();
         }
 
         public DataTable getAllFAQInfo()
