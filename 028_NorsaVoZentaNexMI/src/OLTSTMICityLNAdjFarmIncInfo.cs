@@ -336,6 +336,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     NorsaVo.TalviRel.frmHelpShow MyfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtData);
                     MyfrmHelpShow.ShowDialog();
+                    MyfrmHelpShow.Dispose();
 
                 }
             }
@@ -362,6 +363,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow MyfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             MyfrmHelpShow.ShowDialog();
+            MyfrmHelpShow.Dispose();
 
         }
         public DataTable getAllFAQInfo()
