@@ -226,6 +226,7 @@ namespace NorsaVo.ZentaNex.MI
                     // control name, so the name must be at least 7 characters long.
                     NorsaVo.TalviRel.frmHelpShow objFAQ = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQLink);
                     objFAQ.ShowDialog();
+                    objFAQ.Dispose();
                 }
             }
         }
@@ -255,6 +256,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow objFAQ = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             objFAQ.ShowDialog();
+            objFAQ.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
