@@ -278,6 +278,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
 			NorsaVo.TalviRel.frmHelpShow tmphelpfrmspousal = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
 			tmphelpfrmspousal.ShowDialog();
+			tmphelpfrmspousal.Dispose();
 		}
 
 		/// <summary>
