@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.MI
 					// be at least 7 characters long.
 					frmHelpShow ufrmHelp = new frmHelpShow(this.Name.Substring(5,2),dt);
 					ufrmHelp.ShowDialog();
+					ufrmHelp.Dispose();
 				}
 			}
 		}
@@ -240,6 +241,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
 			frmHelpShow ufrmHelp=new frmHelpShow(this.Name.Substring(5,2),getAllFAQInfo(),"8001415");
 			ufrmHelp.ShowDialog();
+			ufrmHelp.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()
