@@ -375,6 +375,7 @@ namespace NorsaVo.ZentaNex.MI
                     // characters throws.
                     frmHelpShow frmHelpFAQ = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQAdded);
                     frmHelpFAQ.ShowDialog();
+                    frmHelpFAQ.Dispose();
                 }
             }
         }
@@ -406,6 +407,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow frmHelpFAQ = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             frmHelpFAQ.ShowDialog();
+            frmHelpFAQ.Dispose();
         }
 
         public DataTable getAllFAQInfo()
