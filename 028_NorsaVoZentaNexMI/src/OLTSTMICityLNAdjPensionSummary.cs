@@ -276,6 +276,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
