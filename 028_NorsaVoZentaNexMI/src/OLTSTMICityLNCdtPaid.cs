@@ -134,6 +134,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICityLNCdtPaid" that is "MI".
                     TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dt);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -413,6 +414,7 @@ namespace NorsaVo.ZentaNex.MI
             // getAllFAQInfo.
             TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
