@@ -201,6 +201,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow objfrmHelpShow = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -241,6 +242,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     NorsaVo.TalviRel.frmHelpShow objHelptag = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     objHelptag.ShowDialog();
+                    objHelptag.Dispose();
                 }
             }
         }
