@@ -283,6 +283,7 @@ namespace NorsaVo.ZentaNex.MI
                     }
                     frmHelpShow frmhelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -317,6 +318,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmhelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {            
