@@ -375,6 +375,7 @@ namespace NorsaVo.ZentaNex.MI
                     // prefix length.
                     NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpFileList);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -406,6 +407,7 @@ namespace NorsaVo.ZentaNex.MI
             // The FAQ topic ID passed here must match the single row that getAllFAQInfo returns.
             NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
