@@ -751,6 +751,7 @@ namespace NorsaVo.ZentaNex.MI
             // passed to the help form.
             frmHelpShow objShowHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001243");
             objShowHelp.ShowDialog();
+            objShowHelp.Dispose();
         }
 
 
@@ -814,6 +815,7 @@ namespace NorsaVo.ZentaNex.MI
 
 					frmHelpShow objShowHelp =new frmHelpShow(this.Name.Substring(5,2),dtHelpData);
 					objShowHelp.ShowDialog();                    
+					objShowHelp.Dispose();
 				}
 			}
 		}
