@@ -231,6 +231,7 @@ namespace NorsaVo.ZentaNex.MI
                     else dtHelpDetFileName.Rows.Add(strFileName);
                     NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpDetFileName);
                     JALVOTIXHelp.ShowDialog();
+                    JALVOTIXHelp.Dispose();
                 }
             }
         }
@@ -252,6 +253,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow JALVOTIXHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
