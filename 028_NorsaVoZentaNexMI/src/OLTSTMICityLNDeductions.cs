@@ -382,6 +382,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow fhelp = new frmHelpShow(this.Name.Substring(5, 2),getAllFAQInfo(),"7001409");
             fhelp.ShowDialog();
+            fhelp.Dispose();
         }
         /// <summary>
         /// This returns the single FAQ file id, the same id used as the Tag on every entry box on
