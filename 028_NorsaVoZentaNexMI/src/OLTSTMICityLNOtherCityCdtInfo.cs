@@ -194,6 +194,7 @@ namespace NorsaVo.ZentaNex.MI
                         filename.Rows.Add(tagvalueseg);
                     NorsaVo.TalviRel.frmHelpShow frmhelpshow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), filename);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
                 }
             }
         }
@@ -215,6 +216,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow helpobj = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "");
             helpobj.ShowDialog();
+            helpobj.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
