@@ -361,6 +361,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     NorsaVo.TalviRel.frmHelpShow oHelpComments = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), objFAQTable);
                     oHelpComments.ShowDialog();
+                    oHelpComments.Dispose();
                 }
             }
         }
@@ -391,6 +392,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow oFaq = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7001397");
             oFaq.ShowDialog();
+            oFaq.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
