@@ -378,6 +378,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow FAQPopup = new frmHelpShow(this.Name.Substring(5, 2), dtFAQFileNames);
                     FAQPopup.ShowDialog();
+                    FAQPopup.Dispose();
 				}
 			}
 		}
@@ -404,6 +405,7 @@ namespace NorsaVo.ZentaNex.MI
 
             frmHelpShow FAQPopup = new frmHelpShow(this.Name.Substring(5, 2), dtAllFAQInfo, "7001398");
             FAQPopup.ShowDialog();
+            FAQPopup.Dispose();
         }
 
         public DataTable getAllFAQInfo()
