@@ -345,6 +345,7 @@ namespace NorsaVo.ZentaNex.MI
                     // 7 characters would throw.
                     frmHelpShow frmHelp1 = new frmHelpShow(this.Name.Substring(5, 2), dtblFaq); 
                     frmHelp1.ShowDialog();
+                    frmHelp1.Dispose();
                 }
             }
         }
@@ -377,6 +378,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), this.getAllFAQInfo(),"7001398"); 
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
