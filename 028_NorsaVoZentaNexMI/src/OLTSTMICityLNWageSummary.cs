@@ -548,6 +548,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICityLNWageSummary" that gives "MI".
                     frmHelpShow frmHelpFed = new frmHelpShow(Name.Substring(5, 2), dt);
                     frmHelpFed.ShowDialog();
+                    frmHelpFed.Dispose();
                 }
             }
         }
@@ -580,6 +581,7 @@ namespace NorsaVo.ZentaNex.MI
             // The header help button always opens help file "8001415", whatever control has focus.
             frmHelpShow objFAQHepl = new frmHelpShow(Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             objFAQHepl.ShowDialog();
+            objFAQHepl.Dispose();
         }
 
         public DataTable getAllFAQInfo()
