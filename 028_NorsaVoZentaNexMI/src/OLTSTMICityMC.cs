@@ -343,6 +343,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmhelp = new frmHelpShow(this.Name.Substring(5,2), getAllFAQInfo(), "7251295");
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -389,6 +390,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmhelp = new frmHelpShow(this.Name.Substring(5, 2), dtLocal);
                     frmhelp.ShowDialog();  
+                    frmhelp.Dispose();
                 }
 
             }
