@@ -317,6 +317,7 @@ namespace NorsaVo.ZentaNex.MI
             // throw.
             frmHelpShow objFRMHelp = new frmHelpShow(this.Name.Substring(5, 2), this.getAllFAQInfo(), "7251296");
             objFRMHelp.ShowDialog();
+            objFRMHelp.Dispose();
         }
 
         //This method is used to get all the FAQ File Info related to this control page    
@@ -375,6 +376,7 @@ namespace NorsaVo.ZentaNex.MI
                     // the Tag are shown.
                     frmHelpShow objFRMHelp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     objFRMHelp.ShowDialog();
+                    objFRMHelp.Dispose();
                 }
             }
         }
