@@ -188,6 +188,7 @@ namespace NorsaVo.ZentaNex.MI
                     //End - Help for Multiple File Name
                     frmHelpShow childForm = new frmHelpShow(this.Name.Substring(5, 2), ifnList);
                     childForm.ShowDialog();
+                    childForm.Dispose();
                 }
             }
         }
