@@ -353,6 +353,7 @@ namespace NorsaVo.ZentaNex.MI
             // the help form. The screen name must stay at least 7 characters long.
             NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), this.getAllFAQInfo(),"8251328");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         //Get all faq related to this form.
@@ -413,6 +414,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
