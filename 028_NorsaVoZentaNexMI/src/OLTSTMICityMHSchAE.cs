@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmLHelpFiles = new frmHelpShow(this.Name.Substring(5, 2), dTabFileNames);
                         frmLHelpFiles.ShowDialog();
+                        frmLHelpFiles.Dispose();
                 }
             }
         }
@@ -393,6 +394,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelpFiles = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8251328");
             frmHelpFiles.ShowDialog();
+            frmHelpFiles.Dispose();
         }
 
         public DataTable getAllFAQInfo()
