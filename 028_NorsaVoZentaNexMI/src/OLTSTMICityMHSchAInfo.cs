@@ -211,6 +211,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8251328");
             help.ShowDialog();
+            help.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
