@@ -230,6 +230,7 @@ namespace NorsaVo.ZentaNex.MI
             // least 7 characters long.
             frmHelpShow helpdialog = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(),"8251356");
             helpdialog.ShowDialog();
+            helpdialog.Dispose();
 
         }
         /// <summary>
@@ -277,6 +278,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow helpdialog = new frmHelpShow(this.Name.Substring(5, 2), templateTable);
                     helpdialog.ShowDialog();
+                    helpdialog.Dispose();
                 }
 
             }
