@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.MI
             // Characters 5 and 6 of the control name pick the state. "OLTSTMICityPH" gives "MI".
             NorsaVo.TalviRel.frmHelpShow frmhs = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7751472");
             frmhs.ShowDialog();
+            frmhs.Dispose();
         }
 
         /// <summary>
@@ -311,6 +312,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtFAQs.Rows.Add(new object[] { strFAQModule });
                     NorsaVo.TalviRel.frmHelpShow frmhs = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQs);
                     frmhs.ShowDialog();
+                    frmhs.Dispose();
                 }
             }
         }
