@@ -562,6 +562,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7501359");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
