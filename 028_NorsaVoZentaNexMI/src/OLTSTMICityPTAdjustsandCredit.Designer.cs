@@ -341,6 +341,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7501378");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
