@@ -429,6 +429,7 @@ string strMiPTResidentType = "";
 
 					NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpForm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2),dtQueryInfo);
 					JALVOTIXHelpForm.ShowDialog();
+					JALVOTIXHelpForm.Dispose();
 				}
 
 			}
@@ -445,6 +446,7 @@ string strMiPTResidentType = "";
 		{
 			NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpForm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2),getAllFAQInfo(), "7501360");
 			JALVOTIXHelpForm.ShowDialog();
+			JALVOTIXHelpForm.Dispose();
 		}
 		
 		public DataTable getAllFAQInfo()
