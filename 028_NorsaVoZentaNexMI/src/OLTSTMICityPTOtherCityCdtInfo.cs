@@ -179,6 +179,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objFrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7501379");
             objFrmHelpShow.ShowDialog();
+            objFrmHelpShow.Dispose();
         }
 
         //This procedure collects the filename associated with the current control and collection of other filenames
@@ -213,6 +214,7 @@ namespace NorsaVo.ZentaNex.MI
                     else dt_NRHelpFiles.Rows.Add(strTag);
                     frmHelpShow objFrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dt_NRHelpFiles);
                     objFrmHelpShow.ShowDialog();
+                    objFrmHelpShow.Dispose();
                 }
             }
         }
