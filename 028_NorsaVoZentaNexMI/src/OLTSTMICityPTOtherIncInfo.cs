@@ -348,6 +348,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow(Name.Substring(5, 2), getAllFAQInfo(), "7501374");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
         #endregion
 
@@ -396,6 +397,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow jalriFenHelp = new frmHelpShow(Name.Substring(5, 2), dtFiles);
                     jalriFenHelp.ShowDialog();
+                    jalriFenHelp.Dispose();
                 }
 
             }
