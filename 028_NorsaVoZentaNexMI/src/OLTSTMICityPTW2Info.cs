@@ -333,6 +333,7 @@ namespace NorsaVo.ZentaNex.MI
         {            
             frmHelpShow objJALVOTIXHelp = new frmHelpShow(this.Name.Substring(5,2), getAllFAQInfo(), "7501366");
             objJALVOTIXHelp.ShowDialog();          
+            objJALVOTIXHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
