@@ -391,6 +391,7 @@ namespace NorsaVo.ZentaNex.MI
             // long.
             frmHelpShow help = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7751287");
             help.ShowDialog();
+            help.Dispose();
         }
         /// <summary>
         /// Lists every help file this screen's fields use in their Tag values, for the general Help
@@ -445,6 +446,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtblHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
