@@ -352,6 +352,7 @@ namespace NorsaVo.ZentaNex.MI
             // "OLTSTMICityPhBusiInc" it gives "MI".
             var childFrm = new frmHelpShow(Name.Substring(5, 2), getAllFAQInfo(), "7751274");
             childFrm.ShowDialog();
+            childFrm.Dispose();
         }
         /// <summary>
         /// These are the help topics offered by the help button, in the order listed.
@@ -406,6 +407,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     var childFrm = new frmHelpShow(Name.Substring(5, 2), FAQReqdInfo);
                     childFrm.ShowDialog();
+                    childFrm.Dispose();
                 }
             }
         }
