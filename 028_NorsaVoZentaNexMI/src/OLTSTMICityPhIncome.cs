@@ -254,6 +254,7 @@ namespace NorsaVo.ZentaNex.MI
             // this control. The name must be at least 7 characters long.
             frmHelpShow FAQDialog = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7751259");
             FAQDialog.ShowDialog();
+            FAQDialog.Dispose();
         }
 
         /// <summary>
@@ -313,6 +314,7 @@ namespace NorsaVo.ZentaNex.MI
                     }
                     frmHelpShow FAQDialog = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     FAQDialog.ShowDialog();
+                    FAQDialog.Dispose();
                 }
             }
         }
