@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.MI
 
 					TalviRel.frmHelpShow helpform = new TalviRel.frmHelpShow(this.Name.Substring(5,2), dtbltemp);
 					helpform.ShowDialog();
+					helpform.Dispose();
 				}
 			}
 		}
@@ -232,6 +233,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
 			TalviRel.frmHelpShow helpform = new TalviRel.frmHelpShow(this.Name.Substring(5,2),getAllFAQInfo(), "8001415");
 			helpform.ShowDialog();
+			helpform.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()
