@@ -195,6 +195,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow objfrmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbFAQ);
                     objfrmHelp.ShowDialog();
+                    objfrmHelp.Dispose();
                 }
             }
         }
@@ -232,6 +233,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow objfrmHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "");
             objfrmHelp.ShowDialog();
+            objfrmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
