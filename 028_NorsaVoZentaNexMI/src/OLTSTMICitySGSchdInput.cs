@@ -964,6 +964,7 @@ namespace NorsaVo.ZentaNex.MI
                     // characters long, so "OLTSTMICity…" yields "MI".
                     frmHelpShow frmHelpShow1 = new frmHelpShow(this.Name.Substring(5, 2) , dtFAQInfo);
                     frmHelpShow1.ShowDialog();
+                    frmHelpShow1.Dispose();
                 }
 
             }
@@ -1006,6 +1007,7 @@ namespace NorsaVo.ZentaNex.MI
             // returns.
             frmHelpShow frmHelpShow1 = new frmHelpShow(this.Name.Substring(5, 2) ,getAllFAQInfo(), "8001414");
             frmHelpShow1.ShowDialog();
+            frmHelpShow1.Dispose();
 
         }
         #region FAQ Help
