@@ -436,6 +436,7 @@ namespace NorsaVo.ZentaNex.MI
                     // at least 7 characters.
                     NorsaVo.TalviRel.frmHelpShow HelpInform = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), FaqInfo);
                     HelpInform.ShowDialog();
+                    HelpInform.Dispose();
                 }
             }
         }
@@ -465,6 +466,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow HelpInform = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(),"8001415");
             HelpInform.ShowDialog();
+            HelpInform.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
