@@ -314,6 +314,7 @@ namespace NorsaVo.ZentaNex.MI
                     // is "MI", so renaming the control changes this value.
                     frmHelpShow frmhlpshow = new frmHelpShow(this.Name.Substring(5, 2), datatable);
                     frmhlpshow.ShowDialog();
+                    frmhlpshow.Dispose();
                 }
             }
         }
@@ -345,6 +346,7 @@ namespace NorsaVo.ZentaNex.MI
             // argument.
             frmHelpShow hlpshow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             hlpshow.ShowDialog();
+            hlpshow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
