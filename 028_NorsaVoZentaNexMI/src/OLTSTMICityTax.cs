@@ -285,6 +285,7 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("MI", dtHelp);
 
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
 
             }
