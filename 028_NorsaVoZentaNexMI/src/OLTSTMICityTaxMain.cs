@@ -346,6 +346,7 @@ public class OLTSTMICityTaxMain : System.Windows.Forms.UserControl
 
 				TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow("MI", dtHelp);
 				frm.ShowDialog();
+				frm.Dispose();
 			}
 		}
 	}
