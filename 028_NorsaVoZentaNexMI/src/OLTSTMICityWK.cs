@@ -495,6 +495,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frm1 = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001214");
             frm1.ShowDialog();
+            frm1.Dispose();
         }
 
         /// <summary>
