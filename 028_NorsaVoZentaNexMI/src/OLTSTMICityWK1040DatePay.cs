@@ -331,6 +331,7 @@ namespace NorsaVo.ZentaNex.MI
                 // least 7 characters.
                 TalviRel.frmHelpShow frmHelpShowObj = new TalviRel.frmHelpShow((this.Name).Substring(5, 2), dtHelpImageNames);
                 frmHelpShowObj.ShowDialog();
+                frmHelpShowObj.Dispose();
             }
             }
         }
@@ -365,6 +366,7 @@ namespace NorsaVo.ZentaNex.MI
             // The help button always shows the single fixed file listed by getAllFAQInfo, whatever
             // control is active.
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }// End of cmdHelp_Click
         /*--Method to get file name associated to this control to display help--*/
         public DataTable getAllFAQInfo()
