@@ -313,6 +313,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001425");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
