@@ -366,6 +366,7 @@ namespace NorsaVo.ZentaNex.MI
                         tblFAQIds.Rows.Add(helpFileName);
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), tblFAQIds);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -387,6 +388,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001425");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         //code to get the list of files tagged to this UserControl           
         public DataTable getAllFAQInfo()
