@@ -276,6 +276,7 @@ namespace NorsaVo.ZentaNex.MI
                     // changes this key.
                     frmHelpShow show = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     show.ShowDialog();
+                    show.Dispose();
                 }
             }
         }
@@ -312,6 +313,7 @@ namespace NorsaVo.ZentaNex.MI
             // The same name slice as the context-menu help ("MI" for this control's name).
             frmHelpShow show = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             show.ShowDialog();
+            show.Dispose();
         }
 
         public DataTable getAllFAQInfo()
