@@ -344,6 +344,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICity..." that is "MI".
                     frmHelpShow myForm = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFileData);
                     myForm.ShowDialog();
+                    myForm.Dispose();
                 }
             }
         }
@@ -376,6 +377,7 @@ namespace NorsaVo.ZentaNex.MI
             // The FAQ help opens on the same topic ID that getAllFAQInfo lists.
             frmHelpShow fwh = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             fwh.ShowDialog();
+            fwh.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
