@@ -332,6 +332,7 @@ namespace NorsaVo.ZentaNex.MI
             //To open FAQ
             TalviRel.frmHelpShow FAQ1 = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415"); 
             FAQ1.ShowDialog();  
+            FAQ1.Dispose();
         }
 
       
