@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow hsp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     hsp.ShowDialog();
+                    hsp.Dispose();
                 }
             }
         }
@@ -402,6 +403,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow hsp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             hsp.ShowDialog();
+            hsp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
