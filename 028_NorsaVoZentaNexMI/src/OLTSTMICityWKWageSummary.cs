@@ -384,6 +384,7 @@ namespace NorsaVo.ZentaNex.MI
                     // name, so the name must keep that prefix.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
             //**** End for help file****
@@ -419,6 +420,7 @@ namespace NorsaVo.ZentaNex.MI
             // The FAQ button always opens the same single help file, also listed by getAllFAQInfo.
             frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
