@@ -456,6 +456,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow getHelpForm = new NorsaVo.TalviRel.frmHelpShow(Name.Substring(5, 2), getAllFAQInfo(), "8001425");
             getHelpForm.ShowDialog();
+            getHelpForm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
