@@ -347,6 +347,7 @@ namespace NorsaVo.ZentaNex.MI
                     // throw.
                     frmHelpShow frmHelpContext = new frmHelpShow(this.Name.Substring(5, 2), dtMyFile);
                     frmHelpContext.ShowDialog();
+                    frmHelpContext.Dispose();
                 }
             }
         }
@@ -365,6 +366,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
             frmHelpShow frmHelpScreen = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             frmHelpScreen.ShowDialog();
+            frmHelpScreen.Dispose();
 		}
         public System.Data.DataTable getAllFAQInfo()
         {
