@@ -532,6 +532,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow showHelpFrm = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             showHelpFrm.ShowDialog();
+            showHelpFrm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -566,6 +567,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtHelpFAQ.Rows.Add(strHelpText);
                     TalviRel.frmHelpShow showHelpFrm = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtHelpFAQ);
                     showHelpFrm.ShowDialog();
+                    showHelpFrm.Dispose();
                 }
             }
         }
