@@ -221,6 +221,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtFnames.Rows.Add(fileNames);
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFnames);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -247,6 +248,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow objFrmHelpShow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6501216");
             objFrmHelpShow.ShowDialog();
+            objFrmHelpShow.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
