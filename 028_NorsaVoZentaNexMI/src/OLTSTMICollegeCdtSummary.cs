@@ -331,6 +331,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objFrm = new frmHelpShow("MI", getAllFAQInfo(), "3001153");
             objFrm.ShowDialog();
+            objFrm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -472,6 +473,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frm = new frmHelpShow("MI", dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
