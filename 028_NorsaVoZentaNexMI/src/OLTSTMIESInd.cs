@@ -145,6 +145,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM10ESDE01");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
