@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHS = new frmHelpShow("MI", getAllFAQInfo(), "6001240");
             frmHS.ShowDialog();
+            frmHS.Dispose();
         }
         /// <summary>
         /// This method returns the list of FAQ File Names
