@@ -341,6 +341,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow lclsForm = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "6501272");
             lclsForm.ShowDialog();
+            lclsForm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -381,6 +382,7 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.frmHelpShow lclsForm = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "6501272");
                     lclsForm = new NorsaVo.TalviRel.frmHelpShow("MI", DtHelp);
                     lclsForm.ShowDialog();
+                    lclsForm.Dispose();
                 }
             }
         }
