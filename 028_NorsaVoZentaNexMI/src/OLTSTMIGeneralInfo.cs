@@ -320,6 +320,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("MI",getAllFAQInfo(),"FAQMIFRM1GENDE01");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         /// <summary>
@@ -383,6 +384,7 @@ namespace NorsaVo.ZentaNex.MI
                     objfrmHelpShow = new TalviRel.frmHelpShow("MI", strList);// passing the collection of tag
 
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
