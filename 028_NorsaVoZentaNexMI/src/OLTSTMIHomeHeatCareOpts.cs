@@ -356,6 +356,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow _HCWHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1CR7LN07");
             _HCWHelp.ShowDialog();
+            _HCWHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
