@@ -426,6 +426,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow JALVOTIXHelp = new frmHelpShow("MI", getAllFAQInfo(), "1251222");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
         #endregion
 
@@ -471,6 +472,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtContext.Rows.Add(gErrTagString);
                     frmHelpShow JALVOTIXContextHelp = new frmHelpShow("MI", dtContext);
                     JALVOTIXContextHelp.ShowDialog();
+                    JALVOTIXContextHelp.Dispose();
                 }
             }
         }
