@@ -384,6 +384,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow helpForm = new frmHelpShow("MI", getAllFAQInfo(), "1251043");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -431,6 +432,7 @@ namespace NorsaVo.ZentaNex.MI
                         faqFileList.Rows.Add(new object[] { faqFileNames });
                     frmHelpShow helpform = new frmHelpShow("MI", faqFileList);
                     helpform.ShowDialog();
+                    helpform.Dispose();
                 }
             }
         }
