@@ -173,6 +173,7 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.frmHelpShow dialog = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "1251027");
                     dialog = new frmHelpShow("MI", dtbHelp);
                     dialog.ShowDialog();
+                    dialog.Dispose();
                 }
             }
         }
