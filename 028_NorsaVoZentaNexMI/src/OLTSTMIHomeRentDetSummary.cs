@@ -386,6 +386,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow objfrmHelpShow = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1CR2LN45");
                     objfrmHelpShow = new frmHelpShow("MI", dtblFAQ);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         
@@ -407,6 +408,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("MI", getAllFAQInfo(), "1501073");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
