@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "1501231");
                     frmHelp = new frmHelpShow("MI", dtHelpDocs);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -325,6 +326,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "1501231");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
