@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.MI
 					else faqNameTable.Rows.Add(new string[] { ctrlTag });
 					frmHelpShow objHelp = new frmHelpShow("MI", faqNameTable);
 					objHelp.ShowDialog();
+					objHelp.Dispose();
 				}
 			}
 		}
@@ -421,6 +422,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
 			frmHelpShow objHelp = new frmHelpShow("MI", getAllFAQInfo(), "3501156");
             objHelp.ShowDialog();
+            objHelp.Dispose();
 		}
 		
 		
