@@ -255,6 +255,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtbl.Rows.Add(stringHelp);
                     frmHelpShow frmHelp = new frmHelpShow("MI", dtbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
