@@ -409,6 +409,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             var frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM10CRLN57");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
