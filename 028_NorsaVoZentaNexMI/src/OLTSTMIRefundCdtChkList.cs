@@ -275,6 +275,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow Help = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1040LN19");
             Help.ShowDialog();
+            Help.Dispose();
         }
         public DataTable getAllFAQInfo() 
         {
