@@ -231,6 +231,7 @@ namespace NorsaVo.ZentaNex.MI
         {           
             frmHelpShow frmStcrdtHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM10CR5H");
             frmStcrdtHelp.ShowDialog();
+            frmStcrdtHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
