@@ -327,6 +327,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtFaq.Rows.Add(new object[] { strShow });
                     frmHelpShow frmhelpshow = new frmHelpShow("MI", dtFaq);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
                 }
             }
         }
@@ -345,6 +346,7 @@ namespace NorsaVo.ZentaNex.MI
             // The topic passed to the help form is the same one getAllFAQInfo lists.
             frmHelpShow frmhelpshow = new frmHelpShow("MI", getAllFAQInfo(), "1751082");
             frmhelpshow.ShowDialog();
+            frmhelpshow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
