@@ -286,6 +286,7 @@ namespace NorsaVo.ZentaNex.MI
 
             frmHelpShow frmFAQHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1040LN30");
             frmFAQHelp.ShowDialog();
+            frmFAQHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
