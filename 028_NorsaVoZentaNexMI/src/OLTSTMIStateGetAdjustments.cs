@@ -928,6 +928,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     NorsaVo.TalviRel.frmHelpShow frmLA = new NorsaVo.TalviRel.frmHelpShow("MI", dtblhelp);
                     frmLA.ShowDialog();
+                    frmLA.Dispose();
                 }
             }
         }
