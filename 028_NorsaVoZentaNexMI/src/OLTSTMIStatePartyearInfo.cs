@@ -718,6 +718,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow jalvotixHelpContxt = new frmHelpShow("MI", dt);
                     jalvotixHelpContxt.ShowDialog();
+                    jalvotixHelpContxt.Dispose();
                 }
             }
         }
