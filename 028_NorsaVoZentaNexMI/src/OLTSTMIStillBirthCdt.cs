@@ -433,6 +433,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM10CRLN22");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
 
         }
         #region Help
