@@ -173,6 +173,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow oTH = new NorsaVo.TalviRel.frmHelpShow("MI",getAllFAQInfo(),"2501213");
             oTH.ShowDialog();
+            oTH.Dispose();
             
         }
 
