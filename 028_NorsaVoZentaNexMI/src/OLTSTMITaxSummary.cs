@@ -294,6 +294,7 @@ namespace NorsaVo.ZentaNex.MI
                          jalvotixHelp.Rows.Add(strControlName); 
                      TalviRel.frmHelpShow frmState = new TalviRel.frmHelpShow("MI", jalvotixHelp);
                      frmState.ShowDialog();
+                     frmState.Dispose();
                  }
              }
          }
