@@ -527,6 +527,7 @@ namespace NorsaVo.ZentaNex.MI
             //FAQ
             frmHelpShow objfrmHelpShow = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM4013LN10");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         /// <summary>
