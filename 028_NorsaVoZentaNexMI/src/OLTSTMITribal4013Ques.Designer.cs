@@ -152,6 +152,7 @@ namespace NorsaVo.ZentaNex.MI {
 
                     NorsaVo.TalviRel.frmHelpShow loHelpShow = new NorsaVo.TalviRel.frmHelpShow("MI",loSecurityTable);
                     loHelpShow.ShowDialog();
+                    loHelpShow.Dispose();
                 }
             }
         }        
@@ -172,6 +173,7 @@ namespace NorsaVo.ZentaNex.MI {
         private void cmdHelp_Click(object sender, System.EventArgs e) {
             NorsaVo.TalviRel.frmHelpShow loHelpShow = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "4251211");  //here the FAQ number is displayed.
             loHelpShow.ShowDialog();
+            loHelpShow.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo() {
