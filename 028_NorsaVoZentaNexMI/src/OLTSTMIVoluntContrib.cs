@@ -871,6 +871,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow helpShow = new frmHelpShow("MI",getAllFAQInfo(), "5751215");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
 
         /// <summary>
