@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmCAece = new frmHelpShow("MI", dt);
                     frmCAece.ShowDialog();
+                    frmCAece.Dispose();
                 }
             }
         }
@@ -286,6 +287,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "3751160");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
