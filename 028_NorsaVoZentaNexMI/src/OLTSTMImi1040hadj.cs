@@ -399,6 +399,7 @@ namespace NorsaVo.ZentaNex.MI
 					frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "3751160");
                     frmHelp = new frmHelpShow("MI", dtblFAQ);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -447,6 +448,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
 			frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "3751160");
 			frmHelp.ShowDialog();				
+			frmHelp.Dispose();
 		}
 		#endregion
 	
