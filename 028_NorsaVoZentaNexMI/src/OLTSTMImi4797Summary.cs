@@ -543,6 +543,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     TalviRel.frmHelpShow help = new TalviRel.frmHelpShow("MI",data);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -585,6 +586,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow help = new TalviRel.frmHelpShow("MI", getAllFAQInfo(), "4001161");
             help.ShowDialog();
+            help.Dispose();
         }
 
         public DataTable getAllFAQInfo()
