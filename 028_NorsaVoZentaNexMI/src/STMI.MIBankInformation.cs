@@ -615,6 +615,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow help = new frmHelpShow("MI",getAllFAQInfo(), "5251186");
             help.ShowDialog();
+            help.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -857,6 +858,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow help = new frmHelpShow("MI", getAllFAQInfo(), "5251186");
                     help = new frmHelpShow("MI", files);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
