@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.MI
             // "OLTSTMICityBCIncome" that gives "MI".
             frmHelpShow objfHelpShow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001227");
             objfHelpShow.ShowDialog();
+            objfHelpShow.Dispose();
         }
 
         /// <summary>
@@ -308,6 +309,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtFAQ.Rows.Add(new object[] { strFileName });
                     frmHelpShow objfHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     objfHelpShow.ShowDialog();
+                    objfHelpShow.Dispose();
                 }
             }
         }
