@@ -479,6 +479,7 @@ namespace NorsaVo.ZentaNex.MI
             // control would change this value.
             frmHelpShow obHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001250");//Read the attributes and sendthe appropriate values
             obHelp.ShowDialog();
+            obHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
