@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmShowHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             frmShowHelp.ShowDialog();
+            frmShowHelp.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -209,6 +210,7 @@ namespace NorsaVo.ZentaNex.MI
                     }
                     frmHelpShow frmShowHelp = new frmHelpShow(this.Name.Substring(5, 2), DT1);
                     frmShowHelp.ShowDialog();
+                    frmShowHelp.Dispose();
                 }
             }
         }
