@@ -335,6 +335,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICityGR2106" this yields "MI".
                     frmHelpShow frmHelptxt = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     frmHelptxt.ShowDialog();
+                    frmHelptxt.Dispose();
                 }
             }
         }
@@ -349,6 +350,7 @@ namespace NorsaVo.ZentaNex.MI
             // The first FAQ entry is also passed as the topic to open initially.
             frmHelpShow frmHelptxt = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             frmHelptxt.ShowDialog();
+            frmHelptxt.Dispose();
         }
 
         public DataTable getAllFAQInfo()
