@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
 
                 }
             }
@@ -283,6 +284,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         /// <summary>
