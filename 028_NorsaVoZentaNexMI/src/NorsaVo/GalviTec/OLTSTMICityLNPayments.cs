@@ -171,6 +171,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmHelpInfo = new frmHelpShow(this.Name.Substring(5, 2), dttHelp);
                     frmHelpInfo.ShowDialog();
+                    frmHelpInfo.Dispose();
                 }
             }
         }
@@ -200,6 +201,7 @@ namespace NorsaVo.ZentaNex.MI
             frmHelpShow frmHelpInfo = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7001410");
           
             frmHelpInfo.ShowDialog();
+            frmHelpInfo.Dispose();
         }
 
         public DataTable getAllFAQInfo()
