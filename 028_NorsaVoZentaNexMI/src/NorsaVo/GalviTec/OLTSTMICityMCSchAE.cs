@@ -384,6 +384,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICityMCSchAE" that is "MI".
                     frmHelpShow objHelpFrm = new frmHelpShow(this.Name.Substring(5, 2), dtPassInfo);
                     objHelpFrm.ShowDialog();
+                    objHelpFrm.Dispose();
                 }
             }
         }
@@ -399,6 +400,7 @@ namespace NorsaVo.ZentaNex.MI
             // getAllFAQInfo.
             frmHelpShow objHelpFrm = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7251296");
             objHelpFrm.ShowDialog();
+            objHelpFrm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
