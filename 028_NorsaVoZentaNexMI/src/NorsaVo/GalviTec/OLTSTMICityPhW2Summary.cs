@@ -350,6 +350,7 @@ namespace NorsaVo.ZentaNex.MI
 					// value.
 					frmHelpShow objOLTHelp = new frmHelpShow(this.Name.Substring(5,2),objDT);
 					objOLTHelp.ShowDialog();
+					objOLTHelp.Dispose();
 				}
 			}
 		}
@@ -367,6 +368,7 @@ namespace NorsaVo.ZentaNex.MI
 			// from getAllFAQInfo.
 			frmHelpShow objOLTHelp = new frmHelpShow(this.Name.Substring(5,2), getAllFAQInfo(), "7751292");
 			objOLTHelp.ShowDialog();
+			objOLTHelp.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()
