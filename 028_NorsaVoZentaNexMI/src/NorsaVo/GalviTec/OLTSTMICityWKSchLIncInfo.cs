@@ -404,6 +404,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmShowHelp = new frmHelpShow(Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             frmShowHelp.ShowDialog();
+            frmShowHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
