@@ -196,6 +196,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow helpFiles = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             helpFiles.ShowDialog();
+            helpFiles.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -233,6 +234,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtFAQFiles.Rows.Add(new object[] { strHelpMessage });
                     NorsaVo.TalviRel.frmHelpShow HelpFiles = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQFiles);
                     HelpFiles.ShowDialog();
+                    HelpFiles.Dispose();
                 }
             }
         }
