@@ -334,6 +334,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     var jalvotixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarning.ShowDialog();
+                    jalvotixWarning.Dispose();
                     // The user may choose to go on despite the warning, and then the error is
                     // dropped so the control is disposed.
                     if (BraneNo.gblnCanBypassWarn)
