@@ -40,6 +40,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     var obj = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     obj.ShowDialog();
+                    obj.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
