@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn) { blnErrFlag = false; }
                 }
                 else
