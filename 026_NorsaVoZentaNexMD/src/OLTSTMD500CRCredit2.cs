@@ -332,6 +332,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew frmWrn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWrn.ShowDialog();
+                    frmWrn.Dispose();
                     // If the user chooses to bypass the warning, the error is dropped and this
                     // screen can finish disposing.
                     if (BraneNo.gblnCanBypassWarn == true)
