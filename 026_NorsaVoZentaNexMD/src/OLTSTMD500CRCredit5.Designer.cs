@@ -33,6 +33,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     NorsaVo.TalviRel.talsaNorNew frmNote = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmNote.ShowDialog();
+                    frmNote.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
