@@ -367,6 +367,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew oltfrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltfrmWarning.ShowDialog();
+                    oltfrmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
