@@ -276,6 +276,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 talsaNorNew NCOtherStateTaxDelete = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 NCOtherStateTaxDelete.ShowDialog();
+                NCOtherStateTaxDelete.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Deletes by the hidden ID column. The refund meter is refreshed and the list
@@ -324,6 +325,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 talsaNorNew objtalsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNor.ShowDialog();
+                objtalsaNor.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -511,6 +513,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
+                    objtalsaNor.Dispose();
                     // Answering Yes on the warning clears the error, so the dispose below goes
                     // ahead and the page is left.
                     if (BraneNo.gblnCanBypassWarn == true) //When Yes Pressed on Error Warning Dialog
