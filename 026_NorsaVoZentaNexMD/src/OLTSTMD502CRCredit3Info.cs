@@ -365,6 +365,7 @@ namespace NorsaVo.ZentaNex.MD
                {
                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                    frmWarning.ShowDialog();
+                   frmWarning.Dispose();
                    // If the user wants to ignore the error then reset blnErrFlag to false
                    if (BraneNo.gblnCanBypassWarn)
                    {
