@@ -326,6 +326,7 @@ namespace NorsaVo.ZentaNex.MD
                 //show warning confirm
                 talsaNorNew JALVOTIXMsgWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXMsgWarn.ShowDialog();
+                JALVOTIXMsgWarn.Dispose();
 
                 // The dialog reports the user's choice through this global flag rather than a
                 // return value.
@@ -382,6 +383,7 @@ namespace NorsaVo.ZentaNex.MD
                 //show warning confirm
                 talsaNorNew JALVOTIXMsgWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXMsgWarn.ShowDialog();
+                JALVOTIXMsgWarn.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -576,6 +578,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew JALVOTIXMsgWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXMsgWarn.ShowDialog();
+                    JALVOTIXMsgWarn.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                     {
