@@ -259,6 +259,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew dlgWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dlgWarn.ShowDialog();
+                    dlgWarn.Dispose();
                     // The error flag is cleared only when the warning dialog leaves the bypass
                     // flag set; otherwise it stays set and the checks below keep the error.
                     if (BraneNo.gblnCanBypassWarn == true)
