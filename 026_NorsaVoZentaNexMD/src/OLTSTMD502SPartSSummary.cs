@@ -122,6 +122,7 @@ namespace NorsaVo.ZentaNex.MD
 				if (	lvwMD502SpartA.SelectedItems.Count== 1	){
                     talsaNorNew frmWar = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
 							frmWar.ShowDialog();
+							frmWar.Dispose();
 							// The warning dialog reports the user's choice through this shared
 							// flag, not through a return value.
 							if (	BraneNo.gblnWarningConfirmInd	){
@@ -268,6 +269,7 @@ namespace NorsaVo.ZentaNex.MD
 			if (lvwMD502SpartA.Items.Count == 1) {
                 talsaNorNew frmWar = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
 				frmWar.ShowDialog();
+				frmWar.Dispose();
 				if (BraneNo.gblnWarningConfirmInd) {
 					StringCollection strcolRecIDtoDel = new StringCollection();
                     for (int i = 0; i <= lvwMD502SpartA.Items.Count - 1; i++)
