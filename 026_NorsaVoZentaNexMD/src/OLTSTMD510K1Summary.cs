@@ -111,6 +111,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 talsaNorNew frmWrng = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWrng.ShowDialog();
+                frmWrng.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLConnect.XMLQuery("delete from md_510_sch_k1 where md_510_sch_k1ID='" + lvwSchd510K1.SelectedItems[0].Text + "'");
@@ -241,6 +242,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 NorsaVo.TalviRel.talsaNorNew frmWrng = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWrng.ShowDialog();
+                frmWrng.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
