@@ -628,6 +628,7 @@ namespace NorsaVo.ZentaNex.MD
 				{
 					talsaNorNew frmwrn = new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);
 					frmwrn.ShowDialog();
+					frmwrn.Dispose();
 					if ((BraneNo.gblnCanBypassWarn))
 					{
 						blnErrFlag = false;
