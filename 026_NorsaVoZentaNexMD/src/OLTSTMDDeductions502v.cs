@@ -430,6 +430,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew warningFRM = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningFRM.ShowDialog();
+                    warningFRM.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
