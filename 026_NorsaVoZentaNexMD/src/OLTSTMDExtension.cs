@@ -655,6 +655,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew Warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     Warning.ShowDialog();
+                    Warning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
