@@ -979,6 +979,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew objFedWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objFedWarn.ShowDialog();
+                    objFedWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
