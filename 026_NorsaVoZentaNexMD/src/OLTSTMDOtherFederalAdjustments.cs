@@ -1031,6 +1031,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                 talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                 objtalsaNor.ShowDialog();
+                objtalsaNor.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
