@@ -885,6 +885,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew sfmJALVOTIXWar = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     sfmJALVOTIXWar.ShowDialog();
+                    sfmJALVOTIXWar.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
