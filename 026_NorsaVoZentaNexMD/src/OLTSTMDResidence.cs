@@ -374,6 +374,7 @@ namespace NorsaVo.ZentaNex.MD
         {
           talsaNorNew jalvotixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
           jalvotixWarning.ShowDialog();
+          jalvotixWarning.Dispose();
           if (BraneNo.gblnCanBypassWarn)
           {
             blnErrFlag = false;
