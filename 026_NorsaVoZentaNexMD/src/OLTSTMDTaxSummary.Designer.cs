@@ -69,6 +69,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     NorsaVo.TalviRel.talsaNorNew talsaNorNew = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
