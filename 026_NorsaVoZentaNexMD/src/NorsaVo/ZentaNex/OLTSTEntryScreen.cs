@@ -500,6 +500,7 @@ namespace NorsaVo.ZentaNex
                 {
                     talsaNorNew warningForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningForm.ShowDialog();
+                    warningForm.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
