@@ -698,6 +698,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
+                    objtalsaNor.Dispose();
                     //if user clicks the "continue" button on the warning popup, we will let the user loose by setting the flag to false.
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
