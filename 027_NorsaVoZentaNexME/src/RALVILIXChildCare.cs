@@ -555,6 +555,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew oTalsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oTalsaNorNew.ShowDialog();
+                    oTalsaNorNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
