@@ -549,6 +549,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew fm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fm.ShowDialog();
+                    fm.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
