@@ -1130,6 +1130,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     NorsaVo.TalviRel.talsaNorNew obj = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     obj.ShowDialog();
+                    obj.Dispose();
                     // When the warning is bypassed, the errors are dropped and the screen is
                     // disposed without the unsaved changes being written.
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
