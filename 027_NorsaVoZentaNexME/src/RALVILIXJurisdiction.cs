@@ -166,6 +166,7 @@ namespace NorsaVo.ZentaNex.ME
 			{
 				talsaNorNew DelWindow=new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
 				DelWindow.ShowDialog();
+				DelWindow.Dispose();
 
 				if(BraneNo.gblnWarningConfirmInd)
 				{
