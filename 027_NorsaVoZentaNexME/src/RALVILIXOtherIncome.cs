@@ -1519,6 +1519,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     TalviRel.talsaNorNew JALVOTIXWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarning.ShowDialog();
+                    JALVOTIXWarning.Dispose();
                     // If the user may bypass the warning, the error is dropped and the control is
                     // disposed normally below.
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
