@@ -111,6 +111,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 talsaNorNew JALVOTIXWarningObj = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXWarningObj.ShowDialog();
+                JALVOTIXWarningObj.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     // Single quotes are doubled so the ID stays one SQL string literal, e.g. a'b
@@ -221,6 +222,7 @@ namespace NorsaVo.ZentaNex.ME
                 
                 talsaNorNew JALVOTIXWarningObj = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXWarningObj.ShowDialog();
+                JALVOTIXWarningObj.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection strcolRecIDs = new StringCollection();
@@ -419,6 +421,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew JALVOTIXWarningObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarningObj.ShowDialog();
+                    JALVOTIXWarningObj.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }                
