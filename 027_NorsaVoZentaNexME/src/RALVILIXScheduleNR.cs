@@ -528,6 +528,7 @@ namespace NorsaVo.ZentaNex.ME
                         {
                               talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                               objWarning.ShowDialog();
+                              objWarning.Dispose();
                               if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                         }
                         else BraneNo.gblnCanBypassWarn = true;
