@@ -819,6 +819,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warn.ShowDialog();
+                    warn.Dispose();
                     // If the user chooses to bypass the warning, the error is dropped and the
                     // control is disposed as normal below.
                     if (BraneNo.gblnCanBypassWarn)
