@@ -565,6 +565,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew dlg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dlg.ShowDialog();
+                    dlg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
