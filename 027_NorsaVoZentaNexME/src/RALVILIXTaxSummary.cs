@@ -545,6 +545,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew aJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     aJALVOTIXWarning.ShowDialog();
+                    aJALVOTIXWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
 
