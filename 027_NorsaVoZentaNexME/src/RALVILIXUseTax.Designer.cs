@@ -441,6 +441,7 @@ namespace NorsaVo.ZentaNex.ME
                     TalviRel.talsaNorNew objWarn = new TalviRel.talsaNorNew(
                         "Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarn.ShowDialog();
+                    objWarn.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
