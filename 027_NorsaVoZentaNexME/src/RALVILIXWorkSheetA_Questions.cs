@@ -492,6 +492,7 @@ namespace NorsaVo.ZentaNex.ME
                     //To alert the user that they have incomplete User Input upon deletion of current form
                     talsaNorNew dispWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dispWarning.ShowDialog();
+                    dispWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
