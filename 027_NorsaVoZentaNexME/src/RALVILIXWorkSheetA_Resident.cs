@@ -1031,6 +1031,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
+                    frm.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }
