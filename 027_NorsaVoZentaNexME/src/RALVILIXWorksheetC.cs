@@ -152,6 +152,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 TalviRel.talsaNorNew talsaNorNew1 = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew1.ShowDialog();
+                talsaNorNew1.Dispose();
                 // The confirm dialog returns its answer through this global flag, not through a
                 // DialogResult.
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
@@ -258,6 +259,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 TalviRel.talsaNorNew talsaNorNew1 = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew1.ShowDialog();
+                talsaNorNew1.Dispose();
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -428,6 +430,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     TalviRel.talsaNorNew objWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
                     // The warning dialog reports through gblnCanBypassWarn. If the user chooses to
                     // bypass it, the error is dropped and disposal goes ahead.
                     if (TalviRel.BraneNo.gblnCanBypassWarn) blnErrFlag = false;
