@@ -62,6 +62,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 talsaNorNew jalriFenShowConfirmation = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 jalriFenShowConfirmation.ShowDialog();
+                jalriFenShowConfirmation.Dispose();
 
                 // The warning dialog reports its answer through this global flag rather than a
                 // DialogResult, so it must be read right after ShowDialog returns.
