@@ -412,6 +412,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 talsaNorNew JALVOTIXWarningNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXWarningNew.ShowDialog();
+                JALVOTIXWarningNew.Dispose();
 
                 // The confirmation dialog reports the user's choice through this shared flag, not
                 // through a return value.
