@@ -64,6 +64,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 var objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
                 if ((BraneNo.gblnWarningConfirmInd))
                 {
                     // The ID column text is the record key; single quotes are doubled before it
