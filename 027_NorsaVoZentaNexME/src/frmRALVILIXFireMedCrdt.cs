@@ -155,6 +155,7 @@ namespace NorsaVo.ZentaNex.ME
                     // BraneNo.gblnWarningConfirmInd, which is read right after it closes.
                     talsaNorNew talsaNorNew = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this Record?", 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
 
                     if (BraneNo.gblnWarningConfirmInd)
                     { System.Data.DataTable tblDel = XMLConnect.XMLQuery("delete from me_firemed_emp where me_firemed_empID=" + lvwFrmSummary.SelectedItems[0].Text); }
@@ -409,6 +410,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
