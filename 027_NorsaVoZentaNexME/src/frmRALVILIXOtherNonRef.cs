@@ -64,11 +64,13 @@ namespace NorsaVo.ZentaNex.ME
                     // pointed to the wellness worksheet instead.
                     talsaNorNew answer = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record? please go to ME Worksheet Wellness Prgm Cdt", 1);                                   
                     answer.ShowDialog();
+                    answer.Dispose();
                 }
                 else
                 {
                     talsaNorNew answer = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);                                   
                     answer.ShowDialog();
+                    answer.Dispose();
                     if (BraneNo.gblnWarningConfirmInd)  {
                         // Single quotes are doubled so the ID fits inside the quoted SQL literal.
                         XMLConnect.XMLQuery("delete from me_other_mul_info where me_other_mul_infoID='" + lvwMEOtherNonRef.SelectedItems[0].Text.Replace("'", "''") + "'");
