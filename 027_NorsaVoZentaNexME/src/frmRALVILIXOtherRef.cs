@@ -85,11 +85,13 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record? please go to ME Worksheet New Markets", 1);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                 }
                 else
                 {
                     talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     // The delete runs only when the shared confirmation flag is set after the
                     // dialog closes.
                     if (BraneNo.gblnWarningConfirmInd)
