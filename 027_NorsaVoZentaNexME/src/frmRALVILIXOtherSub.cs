@@ -70,6 +70,7 @@ namespace NorsaVo.ZentaNex.ME
 			{
 				talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",2);
 				objtalsaNorNew.ShowDialog();			
+				objtalsaNorNew.Dispose();
 				// The warning dialog reports the user's choice through this shared flag rather
 				// than a dialog result.
 				if (BraneNo.gblnWarningConfirmInd)	
