@@ -297,6 +297,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     NorsaVo.TalviRel.talsaNorNew objJALVOTIXAlert = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXAlert.ShowDialog();
+                    objJALVOTIXAlert.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
