@@ -82,6 +82,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 talsaNorNew obj = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 obj.ShowDialog();
+                obj.Dispose();
 
                 // The warning dialog reports the user's answer through this shared flag rather
                 // than a dialog result, so the flag is read straight after ShowDialog returns.
