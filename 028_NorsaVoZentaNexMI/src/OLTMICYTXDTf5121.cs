@@ -162,6 +162,7 @@ namespace NorsaVo.ZentaNex.MI
                 // the flag must be read right after ShowDialog.
                 NorsaVo.TalviRel.talsaNorNew warning1 = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warning1.ShowDialog();
+                warning1.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Single quotes are doubled because the ID is placed inside a quoted SQL
@@ -177,6 +178,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 NorsaVo.TalviRel.talsaNorNew warning = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record.", 1);
                 warning.ShowDialog();
+                warning.Dispose();
 
             }
         }
@@ -284,6 +286,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 TalviRel.talsaNorNew objtalsaNorNew = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colEmpID = new StringCollection();
