@@ -386,6 +386,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew MessageBox1 = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     MessageBox1.ShowDialog();
+                    MessageBox1.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
