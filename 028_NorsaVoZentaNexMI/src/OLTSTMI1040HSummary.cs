@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.MI
             {                
                 NorsaVo.TalviRel.talsaNorNew talsaNorBox = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorBox.ShowDialog();
+                talsaNorBox.Dispose();
 
                 //To confirm if user want to delete or not before deleting
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
@@ -205,6 +206,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     NorsaVo.TalviRel.talsaNorNew jalvotixWarningNew = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record.", 1);
                     jalvotixWarningNew.ShowDialog();
+                    jalvotixWarningNew.Dispose();
                 }
         }
 
@@ -355,6 +357,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 NorsaVo.TalviRel.talsaNorNew talsaNorBox = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorBox.ShowDialog();
+                talsaNorBox.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
