@@ -357,6 +357,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew WarningFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     WarningFrm.ShowDialog();
+                    WarningFrm.Dispose();
                     // The error flag is cleared only if the warning dialog leaves
                     // gblnCanBypassWarn set. That lets the dispose go ahead below.
                     if (BraneNo.gblnCanBypassWarn == true)
