@@ -322,6 +322,7 @@ namespace NorsaVo.ZentaNex.MI
                     // flag allows it.
                     talsaNorNew jalvotixCompWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixCompWarning.ShowDialog();
+                    jalvotixCompWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
