@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew(
                     "Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     // The user may choose to leave despite the warning. Only then is the error
                     // cleared so disposal can go on.
                     if (BraneNo.gblnCanBypassWarn)
