@@ -754,6 +754,7 @@ namespace NorsaVo.ZentaNex.MI
                     // can be reached.
                     NorsaVo.TalviRel.talsaNorNew frmError = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmError.ShowDialog();
+                    frmError.Dispose();
                     //If the user agrees to bypass stay on the same page
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;     //reset: so user can move to next page
