@@ -320,6 +320,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew warningMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningMsg.ShowDialog();
+                    warningMsg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
