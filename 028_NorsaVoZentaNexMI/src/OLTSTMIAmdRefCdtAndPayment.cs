@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.MI
                     talsaNorNew warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 
                     warning.ShowDialog();
+                    warning.Dispose();
 
                     // The dialog reports through the shared bypass flag; if the user chose to
                     // bypass, the error is dropped and disposal goes ahead.
