@@ -393,6 +393,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     // When the user accepts the warning the global bypass flag clears the error,
                     // letting disposal continue below.
                     if (BraneNo.gblnCanBypassWarn)
