@@ -707,6 +707,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmWrngDel = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWrngDel.ShowDialog();
+                    frmWrngDel.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
