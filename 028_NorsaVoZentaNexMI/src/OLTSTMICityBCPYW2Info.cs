@@ -683,6 +683,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXWarning.ShowDialog();
+                    objJALVOTIXWarning.Dispose();
                     // The bypass choice is read back from the global flag after the dialog closes.
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
