@@ -699,6 +699,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.talsaNorNew jalriFenConfirm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
             jalriFenConfirm.ShowDialog();
+            jalriFenConfirm.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 XMLFormConnect.XMLQuery("delete from mi_city_cf_info");
