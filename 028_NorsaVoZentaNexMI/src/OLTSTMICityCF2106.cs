@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.MI
             { 
                 talsaNorNew delRecWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 delRecWarning.ShowDialog();
+                delRecWarning.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
