@@ -152,6 +152,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew vtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 vtalsaNorNew.ShowDialog();
+                vtalsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -308,6 +309,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew vtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete " + lvwMICFBusInco.SelectedItems[0].SubItems[2].Text + " record?", 2);
                 vtalsaNorNew.ShowDialog();
+                vtalsaNorNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The item's Text is column 0, the hidden entry ID.
@@ -320,6 +322,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew vtalsaNorNew = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 vtalsaNorNew.ShowDialog();
+                vtalsaNorNew.Dispose();
             }
         }
         private void cmdMICFBusIncoEdit_Click(object sender, System.EventArgs e)
@@ -332,6 +335,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew vtalsaNorNew = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 vtalsaNorNew.ShowDialog();
+                vtalsaNorNew.Dispose();
             }
         }
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
