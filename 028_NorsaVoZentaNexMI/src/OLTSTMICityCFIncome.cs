@@ -187,6 +187,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 TalviRel.talsaNorNew Warning = new TalviRel.talsaNorNew("Warning", "Please select any one of the record.", 1);
                 Warning.ShowDialog();
+                Warning.Dispose();
             }
         }
 
