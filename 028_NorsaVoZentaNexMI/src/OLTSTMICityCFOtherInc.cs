@@ -382,6 +382,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolID = new System.Collections.Specialized.StringCollection();
