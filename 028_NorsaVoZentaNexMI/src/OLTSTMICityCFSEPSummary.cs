@@ -155,6 +155,7 @@ using NorsaVo.TalviRel;
 				} else {
 					talsaNorNew jalriFenWarnBoxObj = new talsaNorNew("Warning", "Please select any one of the record.", 1);
 					jalriFenWarnBoxObj.ShowDialog();
+					jalriFenWarnBoxObj.Dispose();
 				}
 			}
 			private void cmdSepDelete_Click(System.Object sender, System.EventArgs e)
@@ -171,6 +172,7 @@ using NorsaVo.TalviRel;
 				} else {
 					talsaNorNew jalriFenWarnBoxObj = new talsaNorNew("Warning", "Please select any one of the record.", 1);
 					jalriFenWarnBoxObj.ShowDialog();
+					jalriFenWarnBoxObj.Dispose();
 				}
 			}
 			private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
@@ -245,6 +247,7 @@ using NorsaVo.TalviRel;
                 {
                     talsaNorNew jalriFenWarnBoxObj = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     jalriFenWarnBoxObj.ShowDialog();
+                    jalriFenWarnBoxObj.Dispose();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
                         StringCollection strcolRecIDtoDel = new StringCollection();
