@@ -522,6 +522,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew warnMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnMsg.ShowDialog();
+                    warnMsg.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
