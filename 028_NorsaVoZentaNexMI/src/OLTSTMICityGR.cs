@@ -369,6 +369,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     TalviRel.talsaNorNew JALVOTIXWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarning.ShowDialog();
+                    JALVOTIXWarning.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
