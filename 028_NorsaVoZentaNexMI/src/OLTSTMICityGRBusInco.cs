@@ -162,6 +162,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew jalvotixWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 jalvotixWarn.ShowDialog();
+                jalvotixWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection recCol = new StringCollection();
