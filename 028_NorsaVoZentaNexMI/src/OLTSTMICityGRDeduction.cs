@@ -668,6 +668,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew modalFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     modalFrm.ShowDialog();
+                    modalFrm.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
