@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew otalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 otalsaNorNew.ShowDialog();
+                otalsaNorNew.Dispose();
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection selRecIDColl = new StringCollection();
