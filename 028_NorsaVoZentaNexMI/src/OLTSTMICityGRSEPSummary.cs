@@ -488,6 +488,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew frmConfirmation = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmConfirmation.ShowDialog();
+                frmConfirmation.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strColDelDisp = new System.Collections.Specialized.StringCollection();
