@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
 
                 // The confirmation result is read from a shared static flag set by the warning
                 // dialog, not from a dialog result.
