@@ -446,6 +446,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                      talsaNorNew obroRex = new talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                         obroRex.ShowDialog();
+                        obroRex.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
