@@ -466,6 +466,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew nFrmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     nFrmWarn.ShowDialog();
+                    nFrmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
