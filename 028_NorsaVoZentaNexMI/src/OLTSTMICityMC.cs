@@ -449,6 +449,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     TalviRel.talsaNorNew frmMessage = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmMessage.ShowDialog();
+                    frmMessage.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
