@@ -447,6 +447,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew talsaNorNew1 = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew1.ShowDialog();
+                    talsaNorNew1.Dispose();
                     // The user may choose to bypass the warning. Clearing the error flag then lets
                     // the disposal below go ahead.
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
