@@ -702,6 +702,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew newWarningDlg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     newWarningDlg.ShowDialog();
+                    newWarningDlg.Dispose();
                     // The error is cleared only when the warning dialog reports that the user
                     // chose to bypass it. Otherwise blnErrFlag stays true and base.Dispose below
                     // is not reached.
