@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 NorsaVo.TalviRel.talsaNorNew objtalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
