@@ -388,6 +388,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew wrngmsgfrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     wrngmsgfrm.ShowDialog();
+                    wrngmsgfrm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
