@@ -457,6 +457,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew objfrmWarnNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objfrmWarnNew.ShowDialog();
+                objfrmWarnNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolSelectedRecIds = new System.Collections.Specialized.StringCollection();
@@ -617,6 +618,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objfrmWarnNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrmWarnNew.ShowDialog();
+                    objfrmWarnNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else
