@@ -340,6 +340,7 @@ string strMiPTResidentType = "";
 			{
 				NorsaVo.TalviRel.talsaNorNew JALVOTIXWarningNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				JALVOTIXWarningNew.ShowDialog();
+				JALVOTIXWarningNew.Dispose();
 
 				if (BraneNo.gblnWarningConfirmInd)
 				{
@@ -514,6 +515,7 @@ string strMiPTResidentType = "";
 				{
 					NorsaVo.TalviRel.talsaNorNew JALVOTIXWarning = new NorsaVo.TalviRel.talsaNorNew("Warning",BraneNo.gstrErrWarnMsg, 2);
 					JALVOTIXWarning.ShowDialog();
+					JALVOTIXWarning.Dispose();
 					if(BraneNo.gblnCanBypassWarn)
 						blnErrFlag = false;
 				}
