@@ -275,6 +275,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objtalsaNorNew = new talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNorNew.ShowDialog();
+                    objtalsaNorNew.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = true;
