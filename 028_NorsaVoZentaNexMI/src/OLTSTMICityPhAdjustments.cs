@@ -522,6 +522,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmWarningIndiv = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarningIndiv.ShowDialog();
+                    frmWarningIndiv.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
