@@ -490,6 +490,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                    var childFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     childFrm.ShowDialog();
+                    childFrm.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
