@@ -387,6 +387,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     talsaNorNew newWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     newWarn.ShowDialog();
+                    newWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
