@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.MI
 				{
 					TalviRel.talsaNorNew jalriFenWarn = new TalviRel.talsaNorNew("Warning",TalviRel.BraneNo.gstrErrWarnMsg, 2);
 					jalriFenWarn.ShowDialog();
+					jalriFenWarn.Dispose();
 					if (TalviRel.BraneNo.gblnCanBypassWarn)
 						blnErrFlag = false;
 				}
