@@ -262,6 +262,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     TalviRel.talsaNorNew objfrmMsg = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrmMsg.ShowDialog();
+                    objfrmMsg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
