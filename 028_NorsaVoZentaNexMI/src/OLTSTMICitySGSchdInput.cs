@@ -1079,6 +1079,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     NorsaVo.TalviRel.talsaNorNew jalvotixWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarning.ShowDialog();
+                    jalvotixWarning.Dispose();
 
                     // If the user chose to bypass the warning, the error flag is cleared so that
                     // disposal goes ahead below.
