@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew warnwin = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warnwin.ShowDialog();
+                warnwin.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection gstrcolSelectedRecID = new StringCollection();
@@ -402,6 +403,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew warnwin = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnwin.ShowDialog();
+                    warnwin.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else
