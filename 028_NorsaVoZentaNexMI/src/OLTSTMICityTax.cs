@@ -351,6 +351,7 @@ namespace NorsaVo.ZentaNex.MI
                     talsaNorNew jalriFen = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 
                     jalriFen.ShowDialog();
+                    jalriFen.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
