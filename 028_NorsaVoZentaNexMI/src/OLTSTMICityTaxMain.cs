@@ -117,6 +117,7 @@ public class OLTSTMICityTaxMain : System.Windows.Forms.UserControl
 		{
 			talsaNorNew wrnMsg = new talsaNorNew("Warning", "Please select any one of the record.", 1);
 			wrnMsg.ShowDialog();
+			wrnMsg.Dispose();
 		}
 	}
 	private void cmdCFDelete_Click(object sender, System.EventArgs e)
@@ -125,6 +126,7 @@ public class OLTSTMICityTaxMain : System.Windows.Forms.UserControl
 		{
 			talsaNorNew wrnMsg = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete " + lvwCFMulCityInfo.SelectedItems[0].SubItems[2].Text + " record?", 2);
 			wrnMsg.ShowDialog();
+			wrnMsg.Dispose();
 			// Set by the confirmation dialog just closed; true means the user agreed to delete.
 			if (BraneNo.gblnWarningConfirmInd)
 			{
@@ -178,6 +180,7 @@ public class OLTSTMICityTaxMain : System.Windows.Forms.UserControl
 		{
 			talsaNorNew wrnMsg = new talsaNorNew("Warning", "Please select any one of the record.", 1);
 			wrnMsg.ShowDialog();
+			wrnMsg.Dispose();
 		}
 	}
 	private void lvwCFMulCityInfo_DoubleClick(object sender, EventArgs e)
