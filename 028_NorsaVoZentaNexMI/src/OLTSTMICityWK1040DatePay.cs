@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.MI
             // Ask for confirmation before deleting the page data.
             TalviRel.talsaNorNew frmWarning = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this page?", 2);
             frmWarning.ShowDialog();
+            frmWarning.Dispose();
 
             // Data is removed only when the warning dialog set the confirm flag. Closing the
             // dialog any other way leaves everything as it was.
