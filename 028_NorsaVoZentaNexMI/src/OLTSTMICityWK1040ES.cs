@@ -239,6 +239,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             talsaNorNew frm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this page?", 2);
             frm.ShowDialog();
+            frm.Dispose();
 
             if (BraneNo.gblnWarningConfirmInd)
             {
