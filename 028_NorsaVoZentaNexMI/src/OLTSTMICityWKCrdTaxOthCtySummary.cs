@@ -248,6 +248,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew CloseConfrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 CloseConfrm.ShowDialog();
+                CloseConfrm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection colSelectedRecFromDel = new StringCollection();
