@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew objConfirmDelete = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",2);
                 objConfirmDelete.ShowDialog();
+                objConfirmDelete.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
