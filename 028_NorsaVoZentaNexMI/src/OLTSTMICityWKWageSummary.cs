@@ -292,6 +292,7 @@ namespace NorsaVo.ZentaNex.MI
                 talsaNorNew frmNew = new talsaNorNew("JALVOTIX Confirmation",
                                      "Are you sure you want to delete this record?", 2);
                 frmNew.ShowDialog();
+                frmNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colDedIDToDelete = new StringCollection();
