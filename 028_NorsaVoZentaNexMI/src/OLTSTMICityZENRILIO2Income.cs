@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolDelRecID = new StringCollection();
