@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew oNewWarnFrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oNewWarnFrm.ShowDialog();
+                oNewWarnFrm.Dispose();
 
                 // The dialog's answer comes back through a shared flag, not through a return
                 // value.
@@ -268,6 +269,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew fnewwarn = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 fnewwarn.ShowDialog();
+                fnewwarn.Dispose();
             }
         }
 
@@ -378,6 +380,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew oNewWarnFrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oNewWarnFrm.ShowDialog();
+                oNewWarnFrm.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -541,6 +544,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew newWarnfrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     newWarnfrm.ShowDialog();
+                    newWarnfrm.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
