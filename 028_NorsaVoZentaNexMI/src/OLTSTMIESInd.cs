@@ -286,6 +286,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     NorsaVo.TalviRel.talsaNorNew objWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarn.ShowDialog();
+                    objWarn.Dispose();
 
                     // The warning form may set gblnCanBypassWarn. If it is set, the error is
                     // dropped and disposal goes ahead.
