@@ -290,6 +290,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
+                    frm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;
