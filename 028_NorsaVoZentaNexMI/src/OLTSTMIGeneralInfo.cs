@@ -463,6 +463,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     TalviRel.talsaNorNew loJALVOTIXWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     loJALVOTIXWarning.ShowDialog();
+                    loJALVOTIXWarning.Dispose();
 
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
