@@ -467,6 +467,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew _frmwarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _frmwarning.ShowDialog();
+                    _frmwarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
 
