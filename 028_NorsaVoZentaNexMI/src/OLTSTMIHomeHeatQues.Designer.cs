@@ -339,6 +339,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew popupEditCheck = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     popupEditCheck.ShowDialog();
+                    popupEditCheck.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
