@@ -549,6 +549,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew NewtForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     NewtForm.ShowDialog();
+                    NewtForm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
