@@ -497,6 +497,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew jalvotixWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarn.ShowDialog();
+                    jalvotixWarn.Dispose();
 
 
                     if (BraneNo.gblnCanBypassWarn)
