@@ -259,6 +259,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew oltwarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltwarning.ShowDialog();
+                    oltwarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
