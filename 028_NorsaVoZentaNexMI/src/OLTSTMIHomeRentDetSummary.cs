@@ -154,6 +154,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew donotdel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 donotdel.ShowDialog();
+                donotdel.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The ID is embedded in the query text, so single quotes are doubled to keep
@@ -169,6 +170,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew mydialog = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 mydialog.ShowDialog();
+                mydialog.Dispose();
             }
 
         }
@@ -288,6 +290,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew donotdel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 donotdel.ShowDialog();
+                donotdel.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colDeleteElement = new StringCollection();
@@ -470,6 +473,7 @@ namespace NorsaVo.ZentaNex.MI
                     // disposal goes ahead.
                     talsaNorNew FormShow = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     FormShow.ShowDialog();
+                    FormShow.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;
