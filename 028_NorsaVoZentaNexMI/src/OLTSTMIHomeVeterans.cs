@@ -388,6 +388,7 @@ namespace NorsaVo.ZentaNex.MI
                     talsaNorNew confirmForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 
                     confirmForm.ShowDialog();
+                    confirmForm.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
