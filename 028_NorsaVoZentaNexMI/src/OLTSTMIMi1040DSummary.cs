@@ -471,6 +471,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     // The user may accept the warning and leave anyway, in which case the error no
                     // longer blocks disposal.
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
