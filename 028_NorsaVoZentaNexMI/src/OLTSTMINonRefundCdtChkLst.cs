@@ -321,6 +321,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objfrmwarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrmwarning.ShowDialog();
+                    objfrmwarning.Dispose();
                     // The warning dialog decides whether the user may leave despite input errors.
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
