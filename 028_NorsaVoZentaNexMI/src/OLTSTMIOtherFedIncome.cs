@@ -1195,6 +1195,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
