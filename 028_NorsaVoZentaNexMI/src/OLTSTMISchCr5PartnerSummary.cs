@@ -151,6 +151,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew frmAlert = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 frmAlert.ShowDialog();
+                frmAlert.Dispose();
             }
         }
 
@@ -406,6 +407,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmwarngNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmwarngNew.ShowDialog();
+                    frmwarngNew.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
