@@ -343,6 +343,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objBackNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objBackNew.ShowDialog();
+                    objBackNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
 
                 }
