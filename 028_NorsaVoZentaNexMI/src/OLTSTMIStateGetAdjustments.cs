@@ -1020,6 +1020,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     NorsaVo.TalviRel.talsaNorNew frmWarnings = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarnings.ShowDialog();
+                    frmWarnings.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;
