@@ -808,6 +808,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew cnttalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     cnttalsaNor.ShowDialog();
+                    cnttalsaNor.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
