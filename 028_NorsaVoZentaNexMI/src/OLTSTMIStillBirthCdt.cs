@@ -482,6 +482,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objfrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrmWarning.ShowDialog();
+                    objfrmWarning.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
