@@ -368,6 +368,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
 
                     // The warning dialog can set gblnCanBypassWarn, which clears the error so
                     // disposal goes ahead.
