@@ -598,6 +598,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
+                    objtalsaNor.Dispose();
                     // If the user chooses to bypass the warning, the error flag is cleared so that
                     // the dispose below goes ahead.
                     if (BraneNo.gblnCanBypassWarn)
