@@ -206,6 +206,7 @@ namespace NorsaVo.ZentaNex.MI {
                 if (this.blnErrFlag == true) {
                     NorsaVo.TalviRel.talsaNorNew frmob = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2); 
                     frmob.ShowDialog();
+                    frmob.Dispose();
                    if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn) this.blnErrFlag = false;
                 } else NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = true;
             }
