@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew confirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 confirm.ShowDialog();
+                confirm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     XMLConnect.XMLQuery("delete from mi_1040H_unitary where mi_1040H_unitaryID='" + lvwMI1040HUnitarySummary.SelectedItems[0].Text + "'");
@@ -246,6 +247,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
             }
         }
 
@@ -498,6 +500,7 @@ namespace NorsaVo.ZentaNex.MI
 				{
 					talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					frmWarning.ShowDialog();
+					frmWarning.Dispose();
 					if (BraneNo.gblnCanBypassWarn)
 						blnErrFlag = false;
 				}
