@@ -646,6 +646,7 @@ namespace NorsaVo.ZentaNex.MI
                     TalviRel.talsaNorNew form = new TalviRel.talsaNorNew("Warning",
                                                             TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     form.ShowDialog();
+                    form.Dispose();
                     // After a warning, the error flag is cleared only if the user chooses to
                     // bypass it. Otherwise the page is kept.
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
