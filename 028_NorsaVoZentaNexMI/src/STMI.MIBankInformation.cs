@@ -143,6 +143,7 @@ namespace NorsaVo.ZentaNex.MI
             
                 talsaNorNew jalriFenAlert = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2); 
                 jalriFenAlert.ShowDialog();
+                jalriFenAlert.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     string strUpdate;
@@ -911,6 +912,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew wrn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     wrn.ShowDialog();
+                    wrn.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else
