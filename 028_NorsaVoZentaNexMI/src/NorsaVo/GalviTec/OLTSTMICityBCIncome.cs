@@ -390,6 +390,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew fwError = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     fwError.ShowDialog();
+                    fwError.Dispose();
                     // The user can dismiss the warning only when the global bypass flag allows it.
                     // Otherwise the error stays set.
                     if (BraneNo.gblnCanBypassWarn)
