@@ -648,6 +648,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew ltalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ltalsaNor.ShowDialog();
+                    ltalsaNor.Dispose();
                     //--If user has chosen to continue with the error then flag will be reset as false
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
