@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.MI
                     talsaNorNew objDeleteScreenConfirmation = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?"
                                                                                                 ,2);
                     objDeleteScreenConfirmation.ShowDialog();
+                    objDeleteScreenConfirmation.Dispose();
                     if (BraneNo.gblnWarningConfirmInd == true)
                     {
                         StringCollection strcolRecIDtoDel = new StringCollection();
