@@ -450,6 +450,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew jalriFenWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalriFenWarn.ShowDialog();
+                    jalriFenWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }
