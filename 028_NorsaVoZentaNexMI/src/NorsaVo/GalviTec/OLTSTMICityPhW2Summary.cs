@@ -247,6 +247,7 @@ namespace NorsaVo.ZentaNex.MI
 			{
 				talsaNorNew objOLTWarning = new talsaNorNew("OLT Confirmation","Are you sure you want to delete this record?", 2);
 				objOLTWarning.ShowDialog();
+				objOLTWarning.Dispose();
 				if(BraneNo.gblnWarningConfirmInd)
 				{
 					StringCollection strcolRecToDel = new StringCollection();
@@ -432,6 +433,7 @@ namespace NorsaVo.ZentaNex.MI
 				{
 					talsaNorNew objOLTWarning = new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);
 					objOLTWarning.ShowDialog();
+					objOLTWarning.Dispose();
 					
 					if(BraneNo.gblnCanBypassWarn)
 						blnErrFlag = false;
