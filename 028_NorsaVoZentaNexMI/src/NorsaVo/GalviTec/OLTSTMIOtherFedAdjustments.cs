@@ -1414,6 +1414,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
                     // The shared bypass flag, set by the warning dialog, decides whether the user
                     // may leave with invalid amounts. Clearing the error flag here lets disposal
                     // go ahead.
