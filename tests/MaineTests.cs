@@ -174,5 +174,207 @@ namespace NorsaVo.Tests
                 Assert.Contains("301", strWords);
             }
         }
+
+        /// <summary>
+        /// Save &amp; Continue on the tax summary of a return that shows a refund goes to the bank page, which opens though the
+        /// return holds no answer to its direct deposit question yet, and shows the refund with the answer No.
+        /// </summary>
+        [Fact]
+        public void BankPageOpensFromTheTaxSummaryOnAReturnNotYetAskedForDirectDeposit()
+        {
+            NewReturn("004567895");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTME");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ucShell.GetType().GetMethod("infrStateTaxSummary_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            Assert.Equal("RALVILIXTaxSummary", ctlPages[ctlPages.Count - 1].Name);
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Control ctlBank = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("RALVILIXBankInfo", ctlBank.Name);
+            Assert.Equal("$ 301", Find<Label>(ctlBank, "lblPayElrevan").Text);
+            Assert.Equal("0", Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlBank, "rdoBankInfoInd").Value);
+            frmMain.Dispose();
+        }
+
+        /// <summary>
+        /// On the credit for tax paid to another jurisdiction, an entry added through its dialog can be deleted again: Delete,
+        /// confirmed, takes it off the list and out of the return.
+        /// </summary>
+        [Fact]
+        public void AnotherJurisdictionsEntryAddedOnItsPageIsDeletedAgain()
+        {
+            string strReturn = "MESAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTME");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ucShell.GetType().GetMethod("llblDedNav_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            for (int intPage = 0; intPage < 2; intPage++)
+            {
+                Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+                Application.DoEvents();
+            }
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("RALVILIXJurisdiction", ctlPage.Name);
+            ListView lvwEntries = Find<ListView>(ctlPage, "lvwMEJurisdiction");
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal && frmOpen.Visible).ToList())
+                    {
+                        if (frmOpen is frmRALVILIXJurisdiction)
+                        {
+                            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmOpen, "cboMEJuriPaid").Value = "NH";
+                            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmOpen, "txtIncomeJuri").JALVOTIXText = "5000";
+                            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmOpen, "txtIncPaidJuri").JALVOTIXText = "300";
+                            Find<Button>(frmOpen, "cmdJALVOTIXSaveandContinue").PerformClick();
+                        }
+                        else if (frmOpen is talsaNorNew)
+                        {
+                            Find<Button>(frmOpen, "cmdWarningYes").PerformClick();
+                        }
+                    }
+                };
+                tmrDialog.Start();
+                Find<Button>(ctlPage, "cmdMEJurisAdd").PerformClick();
+                Assert.Equal(new[] { "NH", "300" }, new[] { lvwEntries.Items[0].SubItems[2].Text, lvwEntries.Items[0].SubItems[4].Text });
+                lvwEntries.Items[0].Selected = true;
+                lvwEntries.FocusedItem = lvwEntries.Items[0];
+                Find<Button>(ctlPage, "cmdMEJurisDelete").PerformClick();
+            }
+            Assert.Empty(lvwEntries.Items);
+            Assert.Equal(0, XMLConnect.XMLQuery("select me_scha_oth_jurisd_wkshID from me_scha_oth_jurisd_wksh").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        /// <summary>
+        /// After the tax summary of a return due a refund, that of a return with no Maine tax and nothing paid (AGI 20,000, no
+        /// withholding or estimate) goes on by Save &amp; Continue to the forms page, not to the bank page of a refund.
+        /// </summary>
+        [Fact]
+        public void TaxSummaryWithNeitherRefundNorTaxDueGoesOnToTheFormsPageAfterOneWithARefund()
+        {
+            foreach (string strSSN in new[] { "004567896", "004567897" })
+            {
+                NewReturn(strSSN);
+                if (strSSN == "004567897")
+                {
+                    XMLConnect.XMLQuery("update ind_agincome set tot_adj_gross_inc='20000'");
+                    XMLConnect.XMLQuery("update state_withheld set st_withheld='0'");
+                    XMLConnect.XMLQuery("update me_1040_esti_payments set me_est_pymts_colA='0'");
+                }
+                Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", XMLConnect.gstrFileName);
+                frmMain.Show();
+                Application.DoEvents();
+                Control ucShell = Find<Control>(frmMain, "OLTSTME");
+                Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+                ucShell.GetType().GetMethod("infrStateTaxSummary_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+                Assert.Equal("RALVILIXTaxSummary", ctlPages[ctlPages.Count - 1].Name);
+                if (strSSN == "004567897")
+                {
+                    Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+                    Application.DoEvents();
+                    Assert.Equal("RALVILIXPDFForms", ctlPages[ctlPages.Count - 1].Name);
+                }
+                frmMain.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// On a copy of the sample with two 1099-DIVs of the primary (1,000 and 500), an IRA distribution of his (2,000) and
+        /// a pension of the spouse's (6,000), Save &amp; Continue on Other Income stores each one's dividends and total income.
+        /// </summary>
+        [Fact]
+        public void OtherIncomeStoresEachPersonsDividendsAndRetirementInTheirTotalIncome()
+        {
+            string strReturn = "MESAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            foreach (string strInsert in new[] {
+                "insert into div1099 where ord_div='1000' & chkNom='0' & who='P'",
+                "insert into div1099 where ord_div='500' & chkNom='0' & who='P'",
+                "insert into r1099 where who='P' & gross_dist='2000' & tax_elrevan_inp='2000' & dist_code='7' & ira_sep_simp_ind='1' & r99_dis_pen_ind='0'",
+                "insert into r1099 where who='S' & gross_dist='6000' & tax_elrevan_inp='6000' & dist_code='7' & ira_sep_simp_ind='0' & r99_dis_pen_ind='0'" })
+            {
+                XMLConnect.XMLQuery(strInsert);
+            }
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTME");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ucShell.GetType().GetMethod("llblOther_Income_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("RALVILIXOtherIncome", ctlPage.Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtPriTaxableInterest").JALVOTIXText = "3000";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtSpTaxableInterest").JALVOTIXText = "0";
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Application.DoEvents();
+            Assert.Equal("RALVILIXWorkSheetB", ctlPages[ctlPages.Count - 1].Name);
+            // The primary: wages 80,000, interest 3,000, dividends 1,500 and the IRA's 2,000; the spouse: the pension's 6,000.
+            System.Data.DataRow drSplit = XMLConnect.XMLQuery("select pri_div1099,sp_div1099,pri_total_income,sp_total_income from ind_joint_income").Rows[0];
+            Assert.Equal(new object[] { "1500", "0", "86500", "6000" }, drSplit.ItemArray);
+            frmMain.Dispose();
+        }
+
+        /// <summary>On a copy of the sample, a landlord's name with an apostrophe is stored by the property tax page's Save &amp; Continue, which goes on to the additions.</summary>
+        [Fact]
+        public void PropertyTaxPageStoresALandlordsNameWithAnApostrophe()
+        {
+            string strReturn = "MESAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIX", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucShell = Find<Control>(frmMain, "OLTSTME");
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ucShell.GetType().GetMethod("llblSTMEPropertyTax_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucShell, new object[] { null, EventArgs.Empty });
+            Control ctlPage = ctlPages[ctlPages.Count - 1];
+            Assert.Equal("RALVILIXpropertytax", ctlPage.Name);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtMeLandlordFname").JALVOTIXText = "Nora";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtMeLandlordLname").JALVOTIXText = "O'Brien";
+            // A failed save shows its error report: closed here, so the run goes on to the asserts.
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            Find<Button>(ctlPage, "cmdJALVOTIXSave").PerformClick();
+            Application.DoEvents();
+            tmrDialog.Dispose();
+            Assert.Equal("O'Brien", XMLConnect.XMLQuery("select me_landlord_lname from me_pro_tax_cre").Rows[0][0]);
+            Assert.Equal("RALVILIXAdditions", ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+        }
+
+        /// <summary>The wellness program credit's ownership share pasted as text that is no number: Save marks the box and keeps the dialog open, saving nothing.</summary>
+        [Fact]
+        public void WellnessCreditMarksAnOwnershipThatIsNoNumberInsteadOfThrowingOnSave()
+        {
+            string strReturn = "MESAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmCredit = Program.CreateWindow("NorsaVo.ZentaNex.ME.frmRALVILIXWellnessPgmCdt", strReturn);
+            frmCredit.Show();
+            Application.DoEvents();
+            var txtOwnership = Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmCredit, "txtMEPassthrughOwper");
+            txtOwnership.txtData.SelectAll();
+            txtOwnership.txtData.Paste("5x");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmCredit, "cmdJALVOTIXSave")).PerformClick();
+            Application.DoEvents();
+            Assert.Equal(1, txtOwnership.JALVOTIXErrorFlag);
+            Assert.True(frmCredit.Visible);
+            Assert.Equal(0, XMLConnect.XMLQuery("select me_passthrugh_owper from me_welnes_prgm_crd").Rows.Count);
+            frmCredit.Dispose();
+        }
     }
 }

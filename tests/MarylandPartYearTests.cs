@@ -242,5 +242,113 @@ namespace NorsaVo.Tests
             Assert.Equal(7072.5, OLTSTMDAuditCalculations.BracketTax(150000, true), 6);
             Assert.Equal(12760 + 0.0575 * 10000, OLTSTMDAuditCalculations.BracketTax(260000, false), 6);
         }
+
+        [Fact]
+        public void Form502AEsBusinessStateIsChosenSavedAndShownAgain()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "MDSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD502AE", strReturn);
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoMD502AE")).CheckedIndex = 1;
+            foreach (string strState in new[] { "cboMd502AeAddRealState", "cboMd502AeTradeBusState" })
+            {
+                var cboState = (Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(frmMain, strState);
+                cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "MD");
+            }
+            Find(frmMain, "txtMd502AeAddRealZip").Text = "21201";
+            Find(frmMain, "txtMd502AeTradeBusZip").Text = "21202";
+            Click(Find(frmMain, "OLTSTMD502AE"), "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("MD", Stored("md_502ae_trade_bus_state", "md_502ae"));
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD502AE", strReturn);
+            Assert.Equal("MD", ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(frmMain, "cboMd502AeTradeBusState")).Text);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void CreditChecklistsPartWAndAerospaceTicksAreSavedAndTickedAgain()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "MDSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD500CRCheckList", strReturn);
+            ((CheckBox)Find(frmMain, "chkMdCdtPartWInd")).Checked = true;
+            ((CheckBox)Find(frmMain, "chkMdCdtAeroElecInd")).Checked = true;
+            Click(Find(frmMain, "OLTSTMD500CRCheckList"), "cmdJALVOTIXSaveandContinue");
+            Assert.Equal("1", Stored("md_cdt_partW_ind", "md_500cr_cdt_org"));
+            frmMain.Dispose();
+
+            frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD500CRCheckList", strReturn);
+            Assert.True(((CheckBox)Find(frmMain, "chkMdCdtPartWInd")).Checked);
+            Assert.True(((CheckBox)Find(frmMain, "chkMdCdtAeroElecInd")).Checked);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void APartYearDateTypedAsTextIsMarkedAndTheResidenceStays()
+        {
+            string strReturn = "MdTest" + Guid.NewGuid().ToString("N");
+            string strReturns = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            System.IO.File.Copy(System.IO.Path.Combine(strReturns, "TNPYSAMPLE.xml"), System.IO.Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Open("NorsaVo.ZentaNex.TN.OLTSTTN", strReturn);
+            Control ctlInfo = Find(frmMain, "JalneViartyearInfo");
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(ctlInfo, "rdoResidentType")).Value = "P";
+            foreach (string[] strDate in new[] { new[] { "cboFromMonth", "03" }, new[] { "cboFromDay", "15" }, new[] { "cboFromYear", "2O23" },
+                    new[] { "cboToMonth", "12" }, new[] { "cboToDay", "31" }, new[] { "cboToYear", BraneNo.TaxYear.ToString() } })
+            {
+                Find(ctlInfo, strDate[0]).Text = strDate[1];
+            }
+            Click(ctlInfo, "cmdJALVOTIXSaveandContinue");
+            Assert.True(Shows(frmMain, "JalneViartyearInfo"));
+            Assert.Equal(BraneNo.JALVOTIXErrColor, ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(ctlInfo, "cboFromYear")).Appearance.BackColor);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void SpousesSplitOfAnAmountWithCentsIsTakenWhenItAddsUp()
+        {
+            string strReturn = NewReturn("insert into ind_filing_status where filing_status='joint'",
+                "insert into customer where relation='P'", "insert into customer where relation='S'",
+                "insert into ind_income where capital_gains='300.30' & taxable_int='0'");
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMDOtherFederalIncome", strReturn);
+            Find(frmMain, "txtPriCapitalGain").Text = "100.10";
+            Find(frmMain, "txtSpCapitalGain").Text = "200.20";
+            Click(Find(frmMain, "OLTSTMDOtherFederalIncome"), "cmdJALVOTIXSaveandContinue");
+            Assert.False(Shows(frmMain, "OLTSTMDOtherFederalIncome"));
+            Assert.Equal(new[] { "100.10", "200.20" }, new[] { "pri_capital_gain", "sp_capital_gain" }.Select(strColumn => Stored(strColumn, "ind_joint_income")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void InjuredSpousesIncomeHeaderShowsOverALossOnly()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD502INJ1", NewReturn("insert into ind_income where capital_gains='-3000'"));
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoMore")).Value = 1;
+            Application.DoEvents();
+            Assert.True(Find(frmMain, "txtInjspCapitalGains").Visible);
+            Assert.True(Find(frmMain, "lblIncomeDetails").Visible);
+            Assert.True(Find(frmMain, "lblTypeIncome").Visible);
+            frmMain.Dispose();
+        }
+
+        [Fact]
+        public void InjuredSpousesNewAddressRefusesAOneDigitPhoneNumber()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD502INJ1", NewReturn());
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoMore")).Value = 1;
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoStMdSpAddChangeInd")).Value = 1;
+            Application.DoEvents();
+            Find(frmMain, "txtMdSpChangeAdd").Text = "12 MAIN ST";
+            Find(frmMain, "txtMdSpChangeCity").Text = "BALTIMORE";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(frmMain, "cboMdSpChangeState")).Value = "MD";
+            Find(frmMain, "txtMdSpChangeZip").Text = "21201";
+            Find(frmMain, "txtMdSpChangeDaytimeno").Text = "5";
+            Click(Find(frmMain, "OLTSTMD502INJ1"), "cmdJALVOTIXSaveandContinue");
+            Assert.True(Shows(frmMain, "OLTSTMD502INJ1"));
+            Assert.Null(Stored("md_Sp_change_daytimeno", "md_502inj"));
+            frmMain.Dispose();
+        }
     }
 }

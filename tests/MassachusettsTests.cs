@@ -507,5 +507,207 @@ namespace NorsaVo.Tests
                 Assert.InRange(Find<Control>(frmMain, "txt" + strName).Top - Find<Label>(frmMain, "lbl" + strName).Top, -5, 5);
             frmMain.Dispose();
         }
+
+        /// <summary>Health care: private insurance No and other coverage Yes keeps the insurer added for that coverage when the page is saved.</summary>
+        [Fact]
+        public void AnInsurerAddedForOtherCoverageIsKeptWhenPrivateIsNo()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchHC", NewReturn("014567895"));
+            frmMain.Show();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMaHlthInsuPrInd").CheckedIndex = 0;
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMaOtherInsuPrInd").Value = "1";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdHCPriAdd")).PerformClick();
+            Settle();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaHlthinsurCompName").JALVOTIXText = "BLUE CROSS";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal(new[] { "BLUE CROSS" }, XMLFormConnect.XMLQuery("select ma_hlthinsur_comp_name from ma_schd_hccs where who_cs='P'").Rows
+                .Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
+            frmMain.Dispose();
+        }
+
+        /// <summary>A spouse who died in March of the tax year, insured January to March: the months after the death are no penalty, so the page goes on to the additions.</summary>
+        [Fact]
+        public void ASpouseWhoDiedInTheTaxYearHasNoPenaltyForTheMonthsAfter()
+        {
+            string strReturn = NewReturn("014567896");
+            XMLFormConnect.XMLQuery("insert into customer where relation='S' & first_name='JOHN' & last_name='QUINCY' & birthyear='1974' & deceased_ind='Y' & deceased_month='3' & deceased_year='" + BraneNo.TaxYear + "'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchHCSpInfo", strReturn);
+            frmMain.Show();
+            for (int intMonth = 1; intMonth <= 3; intMonth++)
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMaUninsSpMon" + intMonth).Value = "1";
+            Control ctlHost = Find<Control>(frmMain, "EVSATRASchHCSpInfo").Parent;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("EVSATRAAdditions", ctlHost.Controls[ctlHost.Controls.Count - 1].Name);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Schedule C's other income: a description with an apostrophe ("OWNER'S REBATE") is saved with its amount.</summary>
+        [Fact]
+        public void ScheduleCsOtherIncomeWithAnApostropheInItsDescriptionIsSaved()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            // The federal return's business, which the MA pages read.
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("insert into scheduleC where aloc_state='MA' & schC_travel='400' & schC_net_profit_loss='5000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", strReturn);
+            frmMain.Show();
+            Settle();
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStAdditions"]).DropDownItems["llblScheduleCNav"].PerformClick();
+            Settle();
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            Find<ListView>(ctlPages[ctlPages.Count - 1], "lvwSchCSummary").Items[0].Selected = true;
+            ((Button)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdSchCEdit")).PerformClick();
+            Settle();
+            for (int intPage = 0; ctlPages[ctlPages.Count - 1].Name != "EVSATRASchCOthIncSummary" && intPage < 5; intPage++)
+            {
+                ((Button)ctlPages[ctlPages.Count - 1].Controls.Find("cmdJALVOTIXSaveandContinue", true).Concat(ctlPages[ctlPages.Count - 1].Controls.Find("cmdOLTSaveandContinue", true)).First()).PerformClick();
+                Settle();
+            }
+            ((Button)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdOthIncAdd")).PerformClick();
+            Settle();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtMaSchcOthIncDesc").JALVOTIXText = "OWNER'S REBATE";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtMaSchcOthInc").JALVOTIXText = "250";
+            ((Button)Find<Control>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("EVSATRASchCOthIncSummary", ctlPages[ctlPages.Count - 1].Name);
+            frmMain.Dispose();
+            Assert.Equal("OWNER'S REBATE|250", string.Join("|", XMLFormConnect.XMLQuery("select ma_schC_oth_inc_desc,ma_schC_oth_inc_elrevan from ma_schC_oth_inc").Rows[0].ItemArray));
+        }
+
+        /// <summary>Health care: a filer who turns 18 in the tax year may answer all twelve months Yes, and the first save takes it.</summary>
+        [Fact]
+        public void HealthCareOfAFilerTurning18TakesTwelveInsuredMonthsAtTheFirstSave()
+        {
+            string strReturn = NewReturn("014567895");
+            XMLFormConnect.XMLQuery("update customer set birthyear='" + (BraneNo.TaxYear - 18) + "' where relation='P'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchHCInfo", strReturn);
+            frmMain.Show();
+            for (int intMonth = 1; intMonth <= 12; intMonth++)
+                Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMaUninsPriMon" + intMonth).CheckedIndex = 0;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal(1, XMLFormConnect.XMLQuery("select ma_unins_pri_mon1 from ma_schd_hc").Rows.Count);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Schedule TDS: of two entries added through its page, the one picked in the context menu's delete list is deleted.</summary>
+        [Fact]
+        public void ScheduleTdsDeletesTheEntryPickedAmongSeveral()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchTDS", NewReturn("014567896"));
+            frmMain.Show();
+            foreach (string strForm in new[] { "SCHEDULE B", "SCHEDULE D" })
+            {
+                Find<Button>(frmMain, "cmdSchTDSAdd").PerformClick();
+                Control ucInfo = Find<Control>(frmMain, "EVSATRASchTDSInfo");
+                Find<Control>(ucInfo, "txtMaSchdFormName").Text = strForm;
+                Find<Control>(ucInfo, "txtMaLineNum").Text = "12";
+                Find<Control>(ucInfo, "txtMaStmtNum").Text = "1";
+                Find<Control>(ucInfo, "txtMaStmtLine1").Text = "SEE STATEMENT";
+                Find<Button>(ucInfo, "cmdJALVOTIXSaveandContinue").PerformClick();
+                Settle();
+            }
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Form frmDelete = Application.OpenForms.OfType<frmMultiEntryDelete>().FirstOrDefault(frmOpen => frmOpen.Visible);
+                if (frmDelete != null)
+                {
+                    tmrDialog.Stop();
+                    frmDelete.Controls.OfType<ListView>().First().Items[0].Checked = true;
+                    Find<Button>(frmDelete, "cmdDelete").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<Control>(frmMain, "EVSATRASchTDS").ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal(new[] { "SCHEDULE D" }, XMLFormConnect.XMLQuery("select ma_schd_form_name from ma_schd_tds").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString()).ToArray());
+            frmMain.Dispose();
+        }
+
+        /// <summary>The Schedule FAF page saves with a day count box left empty.</summary>
+        [Fact]
+        public void ScheduleFafSavesWithADayCountLeftEmpty()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchFAF", NewReturn("014567897"));
+            frmMain.Show();
+            Find<Control>(frmMain, "txtMaNodaysLessProp").Text = "";
+            Find<Control>(frmMain, "txtMaNodaysUseProp").Text = "120";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("|120", string.Join("|", XMLFormConnect.XMLQuery("select ma_nodays_less_prop,ma_nodays_use_prop from ma_sch_FAF").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
+
+        /// <summary>Schedule D's differences: a row added through its entry page is deleted once the user confirms the delete.</summary>
+        [Fact]
+        public void AScheduleDDifferenceIsDeletedOnceTheUserConfirms()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRATaxes2", strReturn);
+            frmMain.Show();
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdScheduleDDiffAdd").PerformClick();
+            Settle();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaDiffDesc").JALVOTIXText = "WASH SALE";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaDiffElrevan").JALVOTIXText = "700";
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            ListView lvwDifferences = Find<ListView>(frmMain, "lvwScheduleDDiffSummary");
+            Assert.Equal(1, lvwDifferences.Items.Count);
+            lvwDifferences.Items[0].Selected = true;
+            using (Timer tmrDialog = new Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) => Application.OpenForms.OfType<talsaNorNew>().Where(frmOpen => frmOpen.Visible).ToList()
+                    .ForEach(frmOpen => Find<Button>(frmOpen, "cmdWarningYes").PerformClick());
+                tmrDialog.Start();
+                Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdScheduleDDiffDelete").PerformClick();
+            }
+            Assert.Empty(lvwDifferences.Items);
+            Assert.Empty(XMLFormConnect.XMLQuery("select ma_schds_diffID from ma_schds_diff where ma_schd_name='D'").Rows);
+            frmMain.Dispose();
+        }
+
+        /// <summary>A nonresident's Schedule D page: Form 4797 Part II properties of Sections 1231 and 1245, 1,000 and 3,000, each count once in the federal amount.</summary>
+        [Fact]
+        public void ScheduleDsFederalPartIIAmountTakesEachForm4797PropertyOnce()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            // The federal return's nonresident filing for MA and its Form 4797 Part II properties, which the MA page reads.
+            Program.SetGlobals(strReturn);
+            XMLFormConnect.XMLQuery("update ind_label_state set state_filing_ind='1' where state='MA'");
+            XMLFormConnect.XMLQuery("insert into form_4797_property_det where which_part_ind='P2' & f4797_irs_code='Section 1231' & f4797_gain_loss='1000'");
+            XMLFormConnect.XMLQuery("insert into form_4797_property_det where which_part_ind='P2' & f4797_irs_code='Section 1245' & f4797_gain_loss='3000'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRATaxes2", strReturn);
+            frmMain.Show();
+            Assert.Equal("4000", Find<Label>(frmMain, "lblSchdFedLongTrmCapGn").Text);
+            frmMain.Dispose();
+        }
+
+        /// <summary>Health care, part 2: Yes to the employer's affordable insurance hides the government and private questions that follow a No.</summary>
+        [Fact]
+        public void HealthCarePart2HidesTheFollowUpQuestionsWhenTheEmployerOfferedInsurance()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MASAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRASchHCInfoPart2", strReturn);
+            frmMain.Show();
+            Panel pnlGovernment = Find<Panel>(frmMain, "pnlPriAffordInfo");
+            Assert.True(pnlGovernment.Visible);
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMaAffordhlthInsuPrInd").CheckedIndex = 0;
+            Assert.False(pnlGovernment.Visible);
+            Assert.False(Find<Panel>(frmMain, "pnlSpAffordInfo").Visible);
+            frmMain.Dispose();
+        }
     }
 }

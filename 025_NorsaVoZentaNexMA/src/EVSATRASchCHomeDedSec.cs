@@ -81,10 +81,10 @@ namespace NorsaVo.ZentaNex.MA
 
 
             // The label starts as "$" from the designer and the federal amount is appended to it.
-            // The character after "$" is its first digit, so "$0.00" hides the entry row and shows
-            // the note, while "$125.00" shows the row. A length of 1 means no federal row was
-            // found.
-            if (lblSchcExpBusiUseHomeElrevan.Text.Trim().Length > 1 && lblSchcExpBusiUseHomeElrevan.Text.Trim().Substring(1, 1) != "0")
+            // The amount after "$" is read as a number, so "$0" hides the entry row and shows
+            // the note, while "$0.5" or "$125" shows the row. A length of 1 means no federal row
+            // was found.
+            if (lblSchcExpBusiUseHomeElrevan.Text.Trim().Length > 1 && BraneNo.FormatDouble(lblSchcExpBusiUseHomeElrevan.Text.Trim().Substring(1)) != 0)
             {
                 lblSchcExpBusiUseHome.Visible = true;
                 lblSchcExpBusiUseHomeElrevan.Visible = true;
@@ -239,15 +239,15 @@ namespace NorsaVo.ZentaNex.MA
         {
             string strtag = "";
             // Help comes from the focused control's tag, or from its parent's tag when the focused
-            // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // control has no name or no tag; nothing is shown when no control has focus.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strtag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }

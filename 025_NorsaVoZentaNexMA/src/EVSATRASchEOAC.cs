@@ -1521,6 +1521,7 @@ namespace NorsaVo.ZentaNex.MA
 				catch (Exception ex)
 				{
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 				CalculateRefundMeter();
 				NorsaVo.TalviRel.XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
@@ -1607,6 +1608,10 @@ namespace NorsaVo.ZentaNex.MA
 				{
 					yearValue0 = (BraneNo.FormatInt(((cboMaceryear.Value).ToString())));
 				}
+				errproEOAC.SetError(cboMaceryear, "");
+				cboMacerday.Appearance.BackColor = Color.White;
+				cboMacermonth.Appearance.BackColor = Color.White;
+				cboMaceryear.Appearance.BackColor = Color.White;
 				if ((BraneNo.IsValidDate(yearValue0, monthValue0, dayValue0)) == 0)
 				{
 					if (cboMaceryear.SelectedIndex == -1 || cboMaceryear.SelectedIndex == 0)
@@ -1642,13 +1647,13 @@ namespace NorsaVo.ZentaNex.MA
 		private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
 		{
 			string strContextMenuPagename = "";
-			if (!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null))
+			if (!(this.ActiveControl == null) && (!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null)))
 			{
-				if (!(this.ActiveControl.Name == ""))
+				if (!(this.ActiveControl.Name == "") && !(this.ActiveControl.Tag == null))
 				{
 					strContextMenuPagename = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
-				else if (!(this.ActiveControl.Parent.Tag.ToString().Trim() == ""))
+				else if (!(Convert.ToString(this.ActiveControl.Parent.Tag).Trim() == ""))
 				{
 					strContextMenuPagename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				}
@@ -1669,7 +1674,7 @@ namespace NorsaVo.ZentaNex.MA
 					{
 					    dtblHelpFiles.Rows.Add(strContextMenuPagename);
 					}
-					new frmHelpShow("MA",getAllFAQInfo(), "1001028");
+					new frmHelpShow("MA",getAllFAQInfo(), "1001028").Dispose();
 					frmHelpShow frmShow = new frmHelpShow("MA", dtblHelpFiles);
 					frmShow.ShowDialog();
 					frmShow.Dispose();

@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     // On a joint return with no penalty, the primary filer's penalty answers are
                     // blanked before going to the spouse screen, so old answers do not carry over.
-                    XMLConnect.XMLQuery(" ma_reli_medihlth_pr_ind = ''" +
+                    XMLConnect.XMLQuery("update ma_schd_hc set ma_reli_medihlth_pr_ind = ''" +
                         ", ma_reli_exmp_pr_ind= ''" +
                         ", ma_hlthinsu_certno_pr_ind= ''" +
                         ", ma_hlthinsur_certnum_pr= ''" +
@@ -245,7 +245,7 @@ namespace NorsaVo.ZentaNex.MA
                     // On a return that is not joint, both the primary penalty answers and all
                     // spouse coverage fields and months are cleared, because no spouse screen
                     // follows.
-                    XMLConnect.XMLQuery(" ma_reli_medihlth_pr_ind = ''" +
+                    XMLConnect.XMLQuery("update ma_schd_hc set ma_reli_medihlth_pr_ind = ''" +
                         ", ma_reli_exmp_pr_ind= ''" +
                         ", ma_hlthinsu_certno_pr_ind= ''" +
                         ", ma_hlthinsur_certnum_pr= ''" +
@@ -363,7 +363,7 @@ namespace NorsaVo.ZentaNex.MA
 
                     // For a deceased filer the mandate ends the month before the death month, but
                     // only if that is earlier than the end already set.
-                    if (deceased_ind == "Y" && deceased_year == 2008)
+                    if (deceased_ind == "Y" && deceased_year == BraneNo.TaxYear)
                     {
                         day[1] = 31; day[2] = 29; day[3] = 31; day[4] = 30; day[5] = 31; day[6] = 30; day[7] = 31; day[8] = 31;
                         day[9] = 30; day[10] = 31; day[11] = 30; day[12] = 31;
@@ -450,6 +450,7 @@ namespace NorsaVo.ZentaNex.MA
             // The flag is reset on each call, so only the latest check decides whether the screen
             // may be saved and disposed.
             blnErrFlag = false;
+            pr_age = BraneNo.TaxYear - birthyear_pr;
             // This check runs only for a full-year filer who is not 18 and not deceased.
             // Part-year, age-18 and deceased filers may answer all "Yes" or all "No".
             if (strCheckName == "ALL" && ma_resi_status!="PY" && pr_age != 18 && deceased_ind !="Y")
@@ -496,13 +497,13 @@ namespace NorsaVo.ZentaNex.MA
             string strHelp = "";
             // Help text comes from the active control's Tag, or from its parent's Tag. A '#' in
             // the tag separates several help files.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -523,6 +524,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtControlTags.Rows.Add(strHelp);
                     }
                     frmHelpShow ofrmHelpShow = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    ofrmHelpShow.Dispose();
                     frmHelpShow ofrmHelpShow1 = new frmHelpShow("MA", dtControlTags);
                     ofrmHelpShow1.ShowDialog();
                     ofrmHelpShow1.Dispose();

@@ -98,6 +98,9 @@ namespace NorsaVo.ZentaNex.MA
            
             this.cmdHelp.Click += new EventHandler(cmdHelp_Click);
             this.cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
+            this.rdoMaAffordhlthInsuPrInd.ValueChanged += new EventHandler(rdoMaAffordhlthInsuPrInd_ValueChanged);
+            this.rdoMaAffordhlthinsuGovtPrInd.ValueChanged += new EventHandler(rdoMaAffordhlthinsuGovtPrInd_ValueChanged);
+            rdoMaAffordhlthInsuPrInd_ValueChanged(new object(), new EventArgs());
             #endregion
 
             if (BraneNo.canShowBackButton("MA"))
@@ -373,7 +376,7 @@ namespace NorsaVo.ZentaNex.MA
                         dtCurrentControlTagName.Rows.Add(currentControlTagName);
                     }
 
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
                     frmHelpShow frmgenHelpMultiple = new frmHelpShow("MA", dtCurrentControlTagName);
                     frmgenHelpMultiple.ShowDialog();
                     frmgenHelpMultiple.Dispose();

@@ -296,7 +296,7 @@ namespace NorsaVo.ZentaNex.MA
                     // When the spouse has died, the window ends the month before the death month,
                     // but only when that end is earlier than the end already set. A death in month
                     // 7 gives an end of 6.
-                    if (deceased_ind_sp == "Y" && deceased_year_sp == 2008)
+                    if (deceased_ind_sp == "Y" && deceased_year_sp == TalviRel.BraneNo.TaxYear)
                     {
                         day[1] = 31;
                         day[2] = 29;
@@ -433,11 +433,11 @@ namespace NorsaVo.ZentaNex.MA
             // control has no name. Text with '#' lists several help files, one per piece.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     toShowHelpText = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     toShowHelpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         lstRelatedFaq.Rows.Add(toShowHelpText);
                     }
-                    new TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
                     TalviRel.frmHelpShow frmHelp = new frmHelpShow("MA", lstRelatedFaq);
                     frmHelp.ShowDialog();
                     frmHelp.Dispose();

@@ -324,8 +324,10 @@ namespace NorsaVo.ZentaNex.MA {
 
                   } catch (Exception ex) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
-                // Both steps run even if the update threw, because the exception is only logged.
+                // Both steps run even if the update threw; the catch flags the error, so the page
+                // does not move on.
                 CalculateRefundMeter();
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
             }
@@ -407,12 +409,12 @@ namespace NorsaVo.ZentaNex.MA {
         /// <param name="e"></param>
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string tag_val = "";
-            // A named active control uses its own Tag. Otherwise the parent's Tag is used. A Tag
-            // may list several help files separated by '#', one row per file.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
-                if (this.ActiveControl.Name != "") {
+            // A named active control with a Tag uses its own Tag. Otherwise the parent's Tag is
+            // used. A Tag may list several help files separated by '#', one row per file.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     tag_val = Convert.ToString(this.ActiveControl.Tag).Trim();
-                } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
+                } else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") {
                     tag_val = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (tag_val != "") {
@@ -427,6 +429,7 @@ namespace NorsaVo.ZentaNex.MA {
                         dt.Rows.Add(tag_val);
                     }
                     frmHelpShow helpFrm = new frmHelpShow("MA", this.getAllFAQInfo(), "1001030");
+                    helpFrm.Dispose();
                     helpFrm = new frmHelpShow("MA", dt);
                     helpFrm.ShowDialog();
                     helpFrm.Dispose();
@@ -515,12 +518,13 @@ namespace NorsaVo.ZentaNex.MA {
 
 
             // On a tab change, navigation link or return close, the screen is saved first. The
-            // navigation flag is lowered during the save and raised again afterwards so the
+            // navigation flag is lowered during the save and restored afterwards so the
             // warning step below still sees it.
             if (BraneNo.gblnVerifySTCalOnTabChange  || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing) {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 			if (BraneNo.gblnVerifySTCalOnTabChange) {
 							OLTSTFunctions.STMAVerfiyDet();

@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     if (Action == "Add")
                     {
-                        DataTable tmpMaSchLPID = XMLConnect.XMLQuery("select ma_sch_lp_full_compID from ma_sch_lp_full_comp where ma_intm_unit_addr='" + BraneNo.Formatdescription(txtMaCompUnitAddr.JALVOTIXText) + "' and ma_intm_unit_city='" + BraneNo.Formatdescription(txtMaCompUnitCity.JALVOTIXText) + "'");
+                        DataTable tmpMaSchLPID = XMLConnect.XMLQuery("select ma_sch_lp_full_compID from ma_sch_lp_full_comp where ma_comp_unit_addr='" + BraneNo.Formatdescription(txtMaCompUnitAddr.JALVOTIXText) + "' and ma_comp_unit_city='" + BraneNo.Formatdescription(txtMaCompUnitCity.JALVOTIXText) + "'");
                         if (tmpMaSchLPID.Rows.Count==0)
                         {
                              tmpMaSchLPID = XMLConnect.XMLQuery("insert into ma_sch_lp_full_comp");
@@ -210,6 +210,7 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception exc)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exc.Message.ToString());
+                    mblnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -376,11 +377,11 @@ namespace NorsaVo.ZentaNex.MA
             string tmpFAQCurCntrlId = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tmpFAQCurCntrlId = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tmpFAQCurCntrlId = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -402,7 +403,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         tmpDTFileName.Rows.Add(new object[] { tmpFAQCurCntrlId });
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001026");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001026").Dispose();
                     frmHelpShow frmhelp = new frmHelpShow("MA", tmpDTFileName);
                     frmhelp.ShowDialog();
                     frmhelp.Dispose();

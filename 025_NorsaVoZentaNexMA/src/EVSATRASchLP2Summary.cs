@@ -194,7 +194,7 @@ namespace NorsaVo.ZentaNex.MA
 
         private void cmdPropertyAdd_Click(object sender, EventArgs e)
         {
-            if (cmdPropertyAdd.Enabled || cmdPropertyAdd.Visible)
+            if (cmdPropertyAdd.Enabled && cmdPropertyAdd.Visible)
             {
                 ActionMethod("", "Add");
             }
@@ -312,6 +312,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     ActionOnDeleteRecord(frmMulti.gstrcolSelectedRecID);
                 }
+                frmMulti.Dispose();
             }
         }
 
@@ -381,7 +382,7 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         dtblHelpFileList.Rows.Add(new Object[] { strControlText });
                     }
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001026");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001026").Dispose();
                     frmHelpShow frmHelpshow = new frmHelpShow("MA", dtblHelpFileList);
                     frmHelpshow.ShowDialog();
                     frmHelpshow.Dispose();

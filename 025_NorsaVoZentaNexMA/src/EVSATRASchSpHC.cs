@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.MA
             // selected.
             if (lvwSchHCSummary.SelectedItems.Count == 1)
             {
+                CanValidate = "FALSE";
                 PrivateInsuranceAction("Edit");
 
             }
@@ -712,7 +713,7 @@ namespace NorsaVo.ZentaNex.MA
                     else
                         JALVOTIXTable.Rows.Add(strFileName);
 
-                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new NorsaVo.TalviRel.frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
 
                     NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpFrm = new NorsaVo.TalviRel.frmHelpShow("MA", JALVOTIXTable);
                     JALVOTIXHelpFrm.ShowDialog();

@@ -158,9 +158,10 @@ namespace NorsaVo.ZentaNex.MA
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
-                // Runs even when the update threw, since the exception is only logged.
+                // Runs even when the update threw.
                 CalculateRefundMeter();
                 // Records this page in the MA history, which the back button later reads.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MA");
@@ -187,11 +188,11 @@ namespace NorsaVo.ZentaNex.MA
             // Tag.
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     tagName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tagName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -215,9 +216,10 @@ namespace NorsaVo.ZentaNex.MA
                         faqFiles.Rows.Add(tagName);
                     }
                     //for FAQs
-                    new frmHelpShow("MA", getAllFAQInfo(), "1001030");
+                    new frmHelpShow("MA", getAllFAQInfo(), "1001030").Dispose();
                     var frm = new frmHelpShow("MA", faqFiles);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -258,6 +260,7 @@ namespace NorsaVo.ZentaNex.MA
         {
             var frm = new frmHelpShow("MA", getAllFAQInfo(), "1001030");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         //-----------------------------------------------------------------------------------------
@@ -305,11 +308,12 @@ namespace NorsaVo.ZentaNex.MA
             // the answer is saved here instead.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation flag is lowered during the save and raised again afterwards, so
-                // the checks below still see that a link was clicked.
+                // The navigation flag is lowered during the save and restored afterwards, so
+                // the checks below still see whether a link was clicked.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -330,6 +334,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     var jalvotixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarning.ShowDialog();
+                    jalvotixWarning.Dispose();
                     // The user may choose to go on despite the warning, and then the error is
                     // dropped so the control is disposed.
                     if (BraneNo.gblnCanBypassWarn)

@@ -172,6 +172,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // The refund display is updated only after the update query has run, so it uses
                 // the saved amount.
@@ -203,7 +204,7 @@ namespace NorsaVo.ZentaNex.MD
             // control has no name. Several topics are separated by '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     contextHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -232,6 +233,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMD500CRCredit2" that is "MD".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQ);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -261,6 +263,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow frmhelpShow = new frmHelpShow("MD", getAllFAQInfo(), "4001075");
             frmhelpShow.ShowDialog();
+            frmhelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -306,11 +309,12 @@ namespace NorsaVo.ZentaNex.MD
             
             if (BraneNo.gblnVerifySTCalOnTabChange == true || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is lowered during the save and raised again afterwards, so
-                // the later warning check still sees that a link was clicked.
+                // The navigation flag is lowered during the save and restored afterwards, so
+                // the later warning check still sees whether a link was clicked.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
             {
@@ -328,6 +332,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew frmWrn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWrn.ShowDialog();
+                    frmWrn.Dispose();
                     // If the user chooses to bypass the warning, the error is dropped and this
                     // screen can finish disposing.
                     if (BraneNo.gblnCanBypassWarn == true)

@@ -13,9 +13,10 @@ namespace NorsaVo.ZentaNex.MD
                         || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked
                         || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;                
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                
             }
             
@@ -32,6 +33,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     NorsaVo.TalviRel.talsaNorNew frmNote = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     frmNote.ShowDialog();
+                    frmNote.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -231,9 +231,10 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 #endregion
-                // Runs after the update, even if the update itself failed and was only logged.
+                // Runs after the update, even if the update itself failed.
                 CalculateRefundMeter();
                 // Records this page in the session history so Back can return to it.
                 XMLConnect.manageSessionHistory("INSERT", this.Name, "MD");
@@ -254,12 +255,12 @@ namespace NorsaVo.ZentaNex.MD
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strhelp = "";
-            // When the focused control has a name, its own Tag is used, even if that Tag is empty;
-            // the parent's Tag is used only for a control without a name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // When the focused control has a name and a Tag, its own Tag is used, even if that Tag
+            // is empty; otherwise the parent's Tag is used.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "") strhelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strhelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strhelp = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strhelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strhelp != "")
                 {
                     DataTable dt = new DataTable();
@@ -281,6 +282,7 @@ namespace NorsaVo.ZentaNex.MD
                     // this page that is "MD".
                     frmHelpShow frmshow = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     frmshow.ShowDialog();
+                    frmshow.Dispose();
                 }
             }
         }
@@ -306,6 +308,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow frmHelp = new frmHelpShow("MD", getAllFAQInfo(), "4001086");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()

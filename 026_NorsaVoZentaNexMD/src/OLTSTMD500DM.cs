@@ -225,10 +225,10 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 catch (Exception ex)
                 {
-                    // A failed update is logged and not shown; the code then still records session
-                    // history and moves the refund meter, and Save & Continue still moves on
-                    // because blnErrFlag stays false.
+                    // A failed update is logged and sets blnErrFlag; the code then still records session
+                    // history and moves the refund meter, and Save & Continue keeps this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 XMLConnect.manageSessionHistory("INSERT",this.Name,"MD");
@@ -263,7 +263,7 @@ namespace NorsaVo.ZentaNex.MD
             // control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strSplit = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -296,6 +296,7 @@ namespace NorsaVo.ZentaNex.MD
                     // that is "MD".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtTable);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }

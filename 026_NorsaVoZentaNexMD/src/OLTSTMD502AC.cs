@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.MD
             String FAQFileName = "";
             if ((ActiveControl.Tag != null) || (ActiveControl.Parent.Tag != null))
             {
-                if (!(ActiveControl.Name == ""))
+                if (!(ActiveControl.Name == "") && ActiveControl.Tag != null)
                 {
                     FAQFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
                     frmHelpShow FAQHelp = new frmHelpShow((Name.Substring(5, 2)), dtFaqData);
                     FAQHelp.ShowDialog();
+                    FAQHelp.Dispose();
                 }
             }
         }
@@ -392,6 +393,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception e)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
 
                 }
                 XMLConnect.manageSessionHistory("INSERT", Name, "MD");
@@ -403,6 +405,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow FAQHelp = new frmHelpShow("MD", getAllFAQInfo(), "8001143");
             FAQHelp.ShowDialog();
+            FAQHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

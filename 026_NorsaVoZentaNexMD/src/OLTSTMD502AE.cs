@@ -138,13 +138,16 @@ namespace NorsaVo.ZentaNex.MD
             //Perform Load actions such as retrieve data if it is already been Stored - Start
             
             cboMd502AeAddRealState.Items.Clear();
+            cboMd502AeTradeBusState.Items.Clear();
             // The blank item takes index 0, which is why the checks treat index 0 as no state
             // chosen.
             cboMd502AeAddRealState.Items.Add("");
+            cboMd502AeTradeBusState.Items.Add("");
             DataTable dtState = XMLConnect.XMLQuery("select state_abbr from ref_state_zip distinct state_abbr ORDERBY state_abbr ASC");
             for (int i = 0; i < dtState.Rows.Count; i++)
             {
                 cboMd502AeAddRealState.Items.Add(dtState.Rows[i]["state_abbr"].ToString().Trim());
+                cboMd502AeTradeBusState.Items.Add(dtState.Rows[i]["state_abbr"].ToString().Trim());
             }
 
             // This region name tags any exception logged while loading.
@@ -236,15 +239,15 @@ namespace NorsaVo.ZentaNex.MD
                        
             string strHelpFile = "";
 
-            // The active control's Tag is used when it has a name, and its parent's Tag is used
-            // otherwise. A Tag of "a#b" gives two help files, "a" and "b".
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            // The active control's Tag is used when it has a name and a Tag, and its parent's Tag
+            // is used otherwise. A Tag of "a#b" gives two help files, "a" and "b".
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -270,6 +273,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMD502AE" gives "MD".
                     frmHelpShow objFormEdit = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     objFormEdit.ShowDialog();
+                    objFormEdit.Dispose();
                 }
             }
         }
@@ -535,9 +539,10 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 catch (Exception ex)
                 {
-                    // A storage failure is logged and then swallowed. Session history and the
-                    // refund meter still run after it, and blnErrFlag stays false.
+                    // A storage failure is logged and flagged, so the page stays. Session history
+                    // and the refund meter still run after it.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // The screen is recorded in the history only after a save is attempted. The Back

@@ -209,6 +209,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                         BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -253,13 +254,13 @@ namespace NorsaVo.ZentaNex.MD
 
             string strTagName = "";
             // to see if focus in on a control
-            if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
+            if (ActiveControl != null && (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null))
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTagName = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTagName = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -284,6 +285,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
                     frmHelpShow fhs = new frmHelpShow(Name.Substring(5, 2), DT);
                     fhs.ShowDialog();
+                    fhs.Dispose();
                 }
             }
         }
@@ -305,6 +307,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             NorsaVo.TalviRel.frmHelpShow f = new NorsaVo.TalviRel.frmHelpShow("MD", getAllFAQInfo(), "3001030");
             f.ShowDialog();
+            f.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -342,9 +345,10 @@ namespace NorsaVo.ZentaNex.MD
             if (BraneNo.gblnVerifySTCalOnTabChange
                 || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -363,6 +367,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew oltfrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltfrmWarning.ShowDialog();
+                    oltfrmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

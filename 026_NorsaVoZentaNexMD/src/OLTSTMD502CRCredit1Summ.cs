@@ -104,9 +104,6 @@ namespace NorsaVo.ZentaNex.MD
                         LvwItem.SubItems.Add(dtTemp.Rows[i]["md_oth_st_creditID"].ToString());
                         lvwOtherStateTaxCreditSumm.Items.Add(LvwItem);
                     }
-                    // EndUpdate is reached only when rows exist. With zero rows, BeginUpdate is
-                    // left unmatched.
-                    lvwOtherStateTaxCreditSumm.EndUpdate();
                 }
                 // With more than 8 rows, the tax column is 16 px narrower (180 instead of 196), so
                 // the row stays inside the 567 px list.
@@ -122,6 +119,10 @@ namespace NorsaVo.ZentaNex.MD
             catch (Exception objException)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objException.Message.ToString());
+            }
+            finally
+            {
+                lvwOtherStateTaxCreditSumm.EndUpdate();
             }
         }
 
@@ -224,6 +225,7 @@ namespace NorsaVo.ZentaNex.MD
             catch (Exception objException)
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, objException.Message.ToString());
+                blnErrFlag = true;
             }
             if (!blnErrFlag)
             {
@@ -274,6 +276,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 talsaNorNew NCOtherStateTaxDelete = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 NCOtherStateTaxDelete.ShowDialog();
+                NCOtherStateTaxDelete.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // Deletes by the hidden ID column. The refund meter is refreshed and the list
@@ -322,6 +325,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 talsaNorNew objtalsaNor = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNor.ShowDialog();
+                objtalsaNor.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -389,16 +393,16 @@ namespace NorsaVo.ZentaNex.MD
         {
             string strHelpFileName = "";
             // The help file comes from the active control's Tag, or from its parent's Tag when the
-            // control has no Name. Several files can be joined by '#'; for example
+            // control has no Name or no Tag. Several files can be joined by '#'; for example
             // "3001030#3001031" gives two rows.
-            if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
+            if (this.ActiveControl != null && ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     {
                         strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -422,6 +426,7 @@ namespace NorsaVo.ZentaNex.MD
                     // OLTSTMD502CRCredit1Summ gives "MD".
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtFAQInfo);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -430,6 +435,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow objHelp = new frmHelpShow("MD", getAllFAQInfo(), "3001030");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         /// <summary>
@@ -482,11 +488,12 @@ namespace NorsaVo.ZentaNex.MD
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // The navigation flag is cleared around the save so VerifyAndSaveCustomerInfo runs
-                // as a plain save, then set again so the warning block below still sees the
+                // as a plain save, then restored so the warning block below still sees the
                 // navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -506,6 +513,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
+                    objtalsaNor.Dispose();
                     // Answering Yes on the warning clears the error, so the dispose below goes
                     // ahead and the page is left.
                     if (BraneNo.gblnCanBypassWarn == true) //When Yes Pressed on Error Warning Dialog

@@ -201,6 +201,7 @@ namespace NorsaVo.ZentaNex.MD
                }
                catch (Exception ex)
                {
+                   blnErrFlag = true;
                    BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,
                                                                BraneNo.gstrControlName, ex.Message.ToString());
                }
@@ -241,13 +242,13 @@ namespace NorsaVo.ZentaNex.MD
            string strhlpFileName = "";
            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
            {
-               if (this.ActiveControl.Name != "")
+               if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                {
                    //help file name exist in current control
                    strhlpFileName = Convert.ToString(ActiveControl.Tag).Trim();
 
                }
-               else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+               else if (this.ActiveControl.Parent.Tag != null && this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                {
                    //help file name exist in parent control
                    strhlpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -271,6 +272,7 @@ namespace NorsaVo.ZentaNex.MD
                    }
                    frmHelpShow jalriFenHelp = new frmHelpShow(this.Name.Substring(5, 2), tblJALVOTIXContextHelp);
                    jalriFenHelp.ShowDialog();
+                   jalriFenHelp.Dispose();
                }
            }
        }
@@ -297,6 +299,7 @@ namespace NorsaVo.ZentaNex.MD
            //Open Help form with this instance
            frmHelpShow OLTMDFAQ = new frmHelpShow("MD", getAllFAQInfo(), strFAQQuestionnaireNum);
            OLTMDFAQ.ShowDialog();
+           OLTMDFAQ.Dispose();
        }
        /// <summary>
        /// Passes back the FAQ questions related in this screen
@@ -338,9 +341,10 @@ namespace NorsaVo.ZentaNex.MD
            //If screen validation purpose is desired at the time of Event triggered or navigation change, then do the following..
            if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
            {
+               bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                BraneNo.gblnIsNaviLinkClicked = false;
                VerifyAndSaveCustomerInfo();
-               BraneNo.gblnIsNaviLinkClicked = true;
+               BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
            }
 
 
@@ -361,6 +365,7 @@ namespace NorsaVo.ZentaNex.MD
                {
                    talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                    frmWarning.ShowDialog();
+                   frmWarning.Dispose();
                    // If the user wants to ignore the error then reset blnErrFlag to false
                    if (BraneNo.gblnCanBypassWarn)
                    {

@@ -290,6 +290,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 // The session history entry is written only when there is no error. Back
                 // navigation reads this history.
@@ -325,6 +326,7 @@ namespace NorsaVo.ZentaNex.MD
                 //show warning confirm
                 talsaNorNew JALVOTIXMsgWarn = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXMsgWarn.ShowDialog();
+                JALVOTIXMsgWarn.Dispose();
 
                 // The dialog reports the user's choice through this global flag rather than a
                 // return value.
@@ -381,6 +383,7 @@ namespace NorsaVo.ZentaNex.MD
                 //show warning confirm
                 talsaNorNew JALVOTIXMsgWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXMsgWarn.ShowDialog();
+                JALVOTIXMsgWarn.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -456,13 +459,13 @@ namespace NorsaVo.ZentaNex.MD
             string strGetFileNames = "";
             // The active control's Tag is used if it has a Name; otherwise the parent's Tag is
             // used. Several help file names in one Tag are separated by '#'.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strGetFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strGetFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -488,6 +491,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMD502CRCredit3Summ" this gives "MD".
                     frmHelpShow JALVOTIXHelpInfo = new frmHelpShow(this.Name.Substring(5, 2), dtFileList);
                     JALVOTIXHelpInfo.ShowDialog();
+                    JALVOTIXHelpInfo.Dispose();
                 }
             }
         }
@@ -496,6 +500,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow HelpShow = new frmHelpShow("MD", getAllFAQInfo(), "3001042");
             HelpShow.ShowDialog();
+            HelpShow.Dispose();
         }//cmdHelp_Click
 
         public DataTable getAllFAQInfo()
@@ -550,9 +555,10 @@ namespace NorsaVo.ZentaNex.MD
             {
                 // gblnIsNaviLinkClicked is false only while the save runs, then it is restored for
                 // the warning check below.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -572,6 +578,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew JALVOTIXMsgWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXMsgWarn.ShowDialog();
+                    JALVOTIXMsgWarn.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                     {

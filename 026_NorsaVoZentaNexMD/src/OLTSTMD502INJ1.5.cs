@@ -105,7 +105,7 @@ namespace NorsaVo.ZentaNex.MD
             // Otherwise it comes from the parent's tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strFaqKey = Convert.ToString(ActiveControl.Tag).Trim();
                 }
@@ -137,6 +137,7 @@ namespace NorsaVo.ZentaNex.MD
                     // help window. This requires the name to be at least 7 characters long.
                     frmHelpShow f = new frmHelpShow(this.Name.Substring(5, 2), dtShowMessage);
                     f.ShowDialog();
+                    f.Dispose();
                 }
             }
                  
@@ -163,6 +164,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow f = new frmHelpShow("MD", getAllFAQInfo(), "5001062");
             f.ShowDialog();
+            f.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -231,13 +233,14 @@ namespace NorsaVo.ZentaNex.MD
             // it again; if it is set, the screen records a history entry and steps back.
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Navigation, tab change or return close all save first; the navi-link flag is cleared
-            // during the save and set again afterwards, so the save runs with the flag off while
+            // during the save and restored afterwards, so the save runs with the flag off while
             // later checks still see the navigation.
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -256,6 +259,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew dlgWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dlgWarn.ShowDialog();
+                    dlgWarn.Dispose();
                     // The error flag is cleared only when the warning dialog leaves the bypass
                     // flag set; otherwise it stays set and the checks below keep the error.
                     if (BraneNo.gblnCanBypassWarn == true)

@@ -122,6 +122,7 @@ namespace NorsaVo.ZentaNex.MD
 				if (	lvwMD502SpartA.SelectedItems.Count== 1	){
                     talsaNorNew frmWar = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
 							frmWar.ShowDialog();
+							frmWar.Dispose();
 							// The warning dialog reports the user's choice through this shared
 							// flag, not through a return value.
 							if (	BraneNo.gblnWarningConfirmInd	){
@@ -268,6 +269,7 @@ namespace NorsaVo.ZentaNex.MD
 			if (lvwMD502SpartA.Items.Count == 1) {
                 talsaNorNew frmWar = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
 				frmWar.ShowDialog();
+				frmWar.Dispose();
 				if (BraneNo.gblnWarningConfirmInd) {
 					StringCollection strcolRecIDtoDel = new StringCollection();
                     for (int i = 0; i <= lvwMD502SpartA.Items.Count - 1; i++)
@@ -334,7 +336,7 @@ namespace NorsaVo.ZentaNex.MD
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if(this.ActiveControl.Name != "")
+                if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     lcCtrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -367,6 +369,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMD502SPartSSummary" gives "MD".
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
 			        frmHelp.ShowDialog();
+			        frmHelp.Dispose();
                 }
             }
         }
@@ -375,6 +378,7 @@ namespace NorsaVo.ZentaNex.MD
 
             frmHelpShow oFrm = new frmHelpShow("MD", getAllFAQInfo(), "3001030");
             oFrm.ShowDialog();
+            oFrm.Dispose();
 		}
 
          public DataTable getAllFAQInfo()

@@ -111,6 +111,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 talsaNorNew frmWrng = new talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWrng.ShowDialog();
+                frmWrng.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     XMLConnect.XMLQuery("delete from md_510_sch_k1 where md_510_sch_k1ID='" + lvwSchd510K1.SelectedItems[0].Text + "'");
@@ -241,6 +242,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 NorsaVo.TalviRel.talsaNorNew frmWrng = new NorsaVo.TalviRel.talsaNorNew("Delete Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWrng.ShowDialog();
+                frmWrng.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -302,11 +304,11 @@ namespace NorsaVo.ZentaNex.MD
             string tmpHelp = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     tmpHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     tmpHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -330,6 +332,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), tmpDataTbl);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -338,6 +341,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow frm = new frmHelpShow("MD", getAllFAQInfo(), "3001030");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         public DataTable getAllFAQInfo()

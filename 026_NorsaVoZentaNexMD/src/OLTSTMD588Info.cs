@@ -609,9 +609,10 @@ namespace NorsaVo.ZentaNex.MD
 			BraneNo.gblnVerifySTCalBlockEvent = false;
 			if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing))
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				VerifyAndSaveCustomerInfo();
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if ((BraneNo.gblnVerifySTCalOnTabChange))
 			{
@@ -627,6 +628,7 @@ namespace NorsaVo.ZentaNex.MD
 				{
 					talsaNorNew frmwrn = new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);
 					frmwrn.ShowDialog();
+					frmwrn.Dispose();
 					if ((BraneNo.gblnCanBypassWarn))
 					{
 						blnErrFlag = false;
@@ -910,6 +912,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
                 CalculateRefundMeter();
             }
@@ -1033,7 +1036,7 @@ namespace NorsaVo.ZentaNex.MD
 			string strContext = "";
 			if (((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)))
 			{
-				if ((this.ActiveControl.Name != ""))
+				if ((this.ActiveControl.Name != "" && this.ActiveControl.Tag != null))
 				{
 					strContext = (System.Convert.ToString(this.ActiveControl.Tag)).Trim();
 				}
@@ -1059,6 +1062,7 @@ namespace NorsaVo.ZentaNex.MD
 					}
 					NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dt);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}	
@@ -1083,6 +1087,7 @@ namespace NorsaVo.ZentaNex.MD
 		{
             NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("MD", getAllFAQInfo(), "3001030");
 			frmHelp.ShowDialog();
+			frmHelp.Dispose();
 		}
 		
 		public System.Data.DataTable getAllFAQInfo()

@@ -339,6 +339,10 @@ namespace NorsaVo.ZentaNex.MD
             {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
+            finally
+            {
+                XMLConnect.gstrFileName = strFileName;
+            }
 
 
             // The click handler is attached only after loading, so a save cannot start while the
@@ -461,6 +465,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 // Runs after the update whether or not the update logged an exception. It resets
@@ -488,7 +493,7 @@ namespace NorsaVo.ZentaNex.MD
         /// <param name="strCheckName">Indication as to what to validate - only pass "ALL" to check all the controls</param>
         private void ValidateInputs(string strCheckName)
         {
-            // Clears the error flag. Nothing here sets it, so save always proceeds.
+            // Clears the error flag, so save always proceeds; only a failed update sets it.
             blnErrFlag = false;
         }
 
@@ -505,7 +510,7 @@ namespace NorsaVo.ZentaNex.MD
             // in the tag separates several help files, each shown as one row.
             if (this.ActiveControl.Tag != null || (this.ActiveControl.Parent).Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     aHelpFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -533,6 +538,7 @@ namespace NorsaVo.ZentaNex.MD
                     // "OLTSTMDAmendedFederal" that is "MD".
                     frmHelpShow frmTest = new frmHelpShow(Name.Substring(5, 2), dt);
                     frmTest.ShowDialog();
+                    frmTest.Dispose();
                 }
             }
         }

@@ -260,6 +260,8 @@ namespace NorsaVo.ZentaNex.MD {
             } catch (Exception ex) {
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
+            // A query above that threw left the amended file in place; the working return is used again.
+            XMLConnect.gstrFileName = strOrgCD;
 
             cmdOLTSaveandContinue.Click += cmdOLTSaveandContinue_Click;
 
@@ -403,6 +405,7 @@ namespace NorsaVo.ZentaNex.MD {
                     XMLConnect.XMLQuery(strSqlQuery);
                 } catch (Exception ex) {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 CalculateRefundMeter();
@@ -421,7 +424,7 @@ namespace NorsaVo.ZentaNex.MD {
             // Check if the either contextmenu root control or its parent has a tag defined.. 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null) {
                 //  Check if the contextmenu root control has a tag defined otherwise load the active control's parent tag.
-                if (this.ActiveControl.Name != "") {
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 } else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -443,6 +446,7 @@ namespace NorsaVo.ZentaNex.MD {
 
                     frmHelpShow frmFaq = new frmHelpShow(this.Name.Substring(5, 2), dtFaqInfo);
                     frmFaq.ShowDialog();
+                    frmFaq.Dispose();
                 }
             }
         }
@@ -465,6 +469,7 @@ namespace NorsaVo.ZentaNex.MD {
         private void cmdHelp_Click(object sender, EventArgs e) {
             frmHelpShow frmFaq = new frmHelpShow("MD", getAllFAQInfo(), "");//Help
             frmFaq.ShowDialog();
+            frmFaq.Dispose();
         }
 
         public DataTable getAllFAQInfo() {

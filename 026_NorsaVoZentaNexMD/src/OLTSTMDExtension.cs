@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception exOLTMsg)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 //Update Data for Payment Voucher
@@ -263,6 +264,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception exOLTMsg)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exOLTMsg.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             XMLConnect.manageSessionHistory("INSERT", Name, "MD"); CalculateRefundMeter();
@@ -520,7 +522,7 @@ namespace NorsaVo.ZentaNex.MD
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     sFileNameTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -550,6 +552,7 @@ namespace NorsaVo.ZentaNex.MD
 
                     frmHelpShow HelpScreen = new frmHelpShow(Name.Substring(5, 2), dtMessage);
                     HelpScreen.ShowDialog();
+                    HelpScreen.Dispose();
                 }
             }
         }
@@ -569,6 +572,7 @@ namespace NorsaVo.ZentaNex.MD
         private void cmdHelp_Click(object sender, System.EventArgs e)
         {            frmHelpShow OLTHelp = new frmHelpShow("MD", getAllFAQInfo(), "");
             OLTHelp.ShowDialog();
+            OLTHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -629,9 +633,10 @@ namespace NorsaVo.ZentaNex.MD
                 || BraneNo.gblnIsNaviLinkClicked
                 || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -650,6 +655,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                     talsaNorNew Warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     Warning.ShowDialog();
+                    Warning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

@@ -163,6 +163,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception exception)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exception.Message.ToString());
+                    blnErrFlag = true;
                 }
                 this.CalculateRefundMeter();
             }
@@ -177,6 +178,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow show = new frmHelpShow("MD", this.getAllFAQInfo(), "3001030");
             show.ShowDialog();
+            show.Dispose();
         }
 
         private void cmdJALVOTIXBack_Click(object sender, EventArgs e)
@@ -399,7 +401,7 @@ namespace NorsaVo.ZentaNex.MD
             string str = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -425,6 +427,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
                     frmHelpShow show = new frmHelpShow(base.Name.Substring(5, 2), table);
                     show.ShowDialog();
+                    show.Dispose();
                 }
             }
         }

@@ -43,6 +43,7 @@ namespace NorsaVo.ZentaNex.MD
             this.Width = 601;
 
             BraneNo.gstrRegionName = "JALVOTIXRetrive";
+            lblFederalTuitionFeesElrevan.Text = lblFederalEducatorExpensesElrevan.Text = lblFederalStudentLoanInteElrevan.Text = lblFederalIraDeduction.Text = lblFederalAlimonyPaidElrevan.Text = lblFederalAdjustmentsElrevan.Text = lblFederalMovingExpensesElrevan.Text = lblFederalSelfEmpHealthInsuDedElrevan.Text = lblFederalSelfEmpSepSimplePlanElrevan.Text = lblFederalEarlyWithPenaltyElrevan.Text = lblFederalDomesticProductionDedElrevan.Text = lblFederalonehalf.Text = "$ 0";
             try
             {
                 strSqlQuery = "select edu_exp,std_loan_int_ded,tution_fee_ded,other_adj,alimony_paid,self_emp_health_ded,self_emp_SIM_SEP_ded,"
@@ -217,8 +218,8 @@ namespace NorsaVo.ZentaNex.MD
         private void showControls()
         {
             // A row shows only when its federal figure is neither "0" nor blank after the "$ "
-            // prefix is removed. If the first query returned no rows, the label text was never
-            // set. In that case Substring(2) on a label without the prefix would throw.
+            // prefix is removed. If the first query returned no rows, each label keeps its
+            // "$ 0" starting text, so Substring(2) still finds the prefix.
             if (lblFederalTuitionFeesElrevan.Text.Substring(2).Trim() != "0" && lblFederalTuitionFeesElrevan.Text.Substring(2).Trim() != "")
             {
                 // Visible rows are packed upward from intYpos, which starts at 61. Each visible
@@ -471,6 +472,7 @@ namespace NorsaVo.ZentaNex.MD
                     catch (Exception excep)
                     {
                         BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
+                        blnErrFlag = true;
                     }
                     // The refund meter is repositioned even when the save threw an exception. It
                     // only depends on validation having passed.
@@ -485,7 +487,7 @@ namespace NorsaVo.ZentaNex.MD
         private void ValidateInputs(string strCheckName)
         {
             // The flag is cleared once at the top. Any failing pair below sets it, so the result
-            // is the OR over all eleven pairs.
+            // is the OR over all twelve pairs.
             blnErrFlag = false;
             if (strCheckName == "ALL")
             {
@@ -847,22 +849,54 @@ namespace NorsaVo.ZentaNex.MD
 
                 }
             }
+            if (strCheckName == "ALL")
+            {
+                txtPriSelfEmp50Per.txtData.BackColor = System.Drawing.Color.White;
+                txtSpSelfEmp50Per.txtData.BackColor = System.Drawing.Color.White;
+                this.errProGeneralSec.SetError(this.txtSpSelfEmp50Per, "");
+                txtSpSelfEmp50Per.JALVOTIXErrorFlag = 0;
+                txtPriSelfEmp50Per.JALVOTIXErrorFlag = 0;
+                if (txtPriSelfEmp50Per.JALVOTIXText == "" || txtPriSelfEmp50Per.JALVOTIXText.Length == 0 || txtSpSelfEmp50Per.JALVOTIXText == "" || txtSpSelfEmp50Per.JALVOTIXText.Length == 0)
+                {
+                    this.errProGeneralSec.SetError(this.txtSpSelfEmp50Per, BraneNo.getErrorMessage("ElrevanMisMatch"));
+                    txtSpSelfEmp50Per.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtSpSelfEmp50Per.JALVOTIXErrorFlag = 1;
+                    txtPriSelfEmp50Per.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                    txtPriSelfEmp50Per.JALVOTIXErrorFlag = 1;
+                    blnErrFlag = true;
+
+                }
+                else
+                {
+                    if (BraneNo.FormatDouble(lblFederalonehalf.Text.Substring(2).Trim()) != BraneNo.FormatDouble(txtPriSelfEmp50Per.JALVOTIXText.ToString())+BraneNo.FormatDouble(txtSpSelfEmp50Per.JALVOTIXText.ToString()))
+                    {
+                        this.errProGeneralSec.SetError(this.txtSpSelfEmp50Per, BraneNo.getErrorMessage("ElrevanMisMatch"));
+                        txtSpSelfEmp50Per.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtSpSelfEmp50Per.JALVOTIXErrorFlag = 1;
+                        txtPriSelfEmp50Per.txtData.BackColor = BraneNo.JALVOTIXErrColor;
+                        txtPriSelfEmp50Per.JALVOTIXErrorFlag = 1;
+                        blnErrFlag = true;
+
+                    }
+
+                }
+            }
         }
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strTag = "";
          
 
-            // Help uses the focused control's Tag. If that control has no name, it uses its
-            // parent's Tag instead. Nothing is shown when neither gives text.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // Help uses the focused control's Tag. If that control has no name or no Tag, it uses
+            // its parent's Tag instead. Nothing is shown when neither gives text.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -893,6 +927,7 @@ namespace NorsaVo.ZentaNex.MD
                     // change what help is opened.
                     frmHelpShow objOLSHelpSHow = new frmHelpShow(Name.Substring(5, 2), dtHelpFileName);
                     objOLSHelpSHow.ShowDialog();
+                    objOLSHelpSHow.Dispose();
                 }
             }
         }
@@ -925,6 +960,7 @@ namespace NorsaVo.ZentaNex.MD
             // The FAQ list passed to help has a FileName column and no rows.
             frmHelpShow helpForm = new frmHelpShow("MD", getAllFAQInfo(), "");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
         /// <summary>
         /// To pass fileNames for FAQ
@@ -974,12 +1010,11 @@ namespace NorsaVo.ZentaNex.MD
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation-link flag is lowered during the save and raised again afterward.
-                // It is restored to true even if it was only the tab-change or closing flag that
-                // triggered the save.
+                // The navigation-link flag is lowered during the save and restored afterward.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
             VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -996,6 +1031,7 @@ namespace NorsaVo.ZentaNex.MD
                 {
                 talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                 objtalsaNor.ShowDialog();
+                objtalsaNor.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

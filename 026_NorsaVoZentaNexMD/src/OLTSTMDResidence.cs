@@ -223,6 +223,7 @@ namespace NorsaVo.ZentaNex.MD
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
 
                 //store into session variable
@@ -252,14 +253,14 @@ namespace NorsaVo.ZentaNex.MD
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strContext = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strContext = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strContext = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
@@ -287,6 +288,7 @@ namespace NorsaVo.ZentaNex.MD
                     }
            frmHelpShow frmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), infocus);
            frmHelpShow.ShowDialog();
+           frmHelpShow.Dispose();
                 }
             }
 
@@ -312,6 +314,7 @@ namespace NorsaVo.ZentaNex.MD
         {
             frmHelpShow frmHelpShow = new frmHelpShow("MD", getAllFAQInfo(), "");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -350,9 +353,10 @@ namespace NorsaVo.ZentaNex.MD
 
       if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
       {
+        bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
         BraneNo.gblnIsNaviLinkClicked = false;
         VerifyAndSaveCustomerInfo();
-        BraneNo.gblnIsNaviLinkClicked = true;
+        BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
       }
       //Verify and refresh calculation
       if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -370,6 +374,7 @@ namespace NorsaVo.ZentaNex.MD
         {
           talsaNorNew jalvotixWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
           jalvotixWarning.ShowDialog();
+          jalvotixWarning.Dispose();
           if (BraneNo.gblnCanBypassWarn)
           {
             blnErrFlag = false;

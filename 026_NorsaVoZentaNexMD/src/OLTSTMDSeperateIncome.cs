@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.MD {
 				}
 				catch (Exception ex) {
 					BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+					blnErrFlag = true;
 				}
 				CalculateRefundMeter();
 				XMLConnect.manageSessionHistory("INSERT", this.Name, "MD");
@@ -209,7 +210,7 @@ namespace NorsaVo.ZentaNex.MD {
 						txtMdSepAddincome.JALVOTIXErrorFlag = 1;
 						blnErrFlag = true;
 					}
-					else if ((BraneNo.FormatDouble(lblMdTotalAddition.Text.Trim()) != BraneNo.FormatDouble(txtMdSepAddincome.JALVOTIXText.ToString()) + BraneNo.FormatDouble(txtMdSepAddincomeSp.JALVOTIXText.ToString()))) {
+					else if (((decimal)BraneNo.FormatDouble(lblMdTotalAddition.Text.Trim()) != (decimal)BraneNo.FormatDouble(txtMdSepAddincome.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtMdSepAddincomeSp.JALVOTIXText.ToString()))) {
 						errproDeductionSec.SetError(txtMdSepAddincomeSp, BraneNo.getErrorMessage("ElrevanMisMatch"));
 						txtMdSepAddincomeSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 						txtMdSepAddincomeSp.JALVOTIXErrorFlag = 1;
@@ -235,7 +236,7 @@ namespace NorsaVo.ZentaNex.MD {
 						txtMdSepSubincome.JALVOTIXErrorFlag = 1;
 						blnErrFlag = true;
 					}
-					else if ((BraneNo.FormatDouble(lblMdTotalSubtraction.Text.Trim()) != BraneNo.FormatDouble(txtMdSepSubincome.JALVOTIXText.ToString()) + BraneNo.FormatDouble(txtMdSepSubincomeSp.JALVOTIXText.ToString()))) {
+					else if (((decimal)BraneNo.FormatDouble(lblMdTotalSubtraction.Text.Trim()) != (decimal)BraneNo.FormatDouble(txtMdSepSubincome.JALVOTIXText.ToString()) + (decimal)BraneNo.FormatDouble(txtMdSepSubincomeSp.JALVOTIXText.ToString()))) {
 						errproDeductionSec.SetError(txtMdSepSubincomeSp, BraneNo.getErrorMessage("ElrevanMisMatch"));
 						txtMdSepSubincomeSp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
 						txtMdSepSubincomeSp.JALVOTIXErrorFlag = 1;
@@ -249,7 +250,7 @@ namespace NorsaVo.ZentaNex.MD {
 		private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e) {
 			string helpName = "";
 			if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)) {
-				if (this.ActiveControl.Name != "") {
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) {
 					helpName = Convert.ToString(this.ActiveControl.Tag).Trim();
 				}
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") {
@@ -272,6 +273,7 @@ namespace NorsaVo.ZentaNex.MD {
 					}
 					frmHelpShow FormshowHelp = new frmHelpShow(this.Name.Substring(5, 2), DT);
 					FormshowHelp.ShowDialog();
+					FormshowHelp.Dispose();
 				}
 			}
 		}

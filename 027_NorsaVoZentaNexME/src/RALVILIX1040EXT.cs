@@ -186,8 +186,8 @@ namespace NorsaVo.ZentaNex.ME
         private void cmdJALVOTIXSaveandContinue_Click(object sender, EventArgs e)
         {
 
-            // Save errors are caught and logged inside VerifyAndSaveCustomerInfo; nothing here
-            // sets blnErrFlag, so navigation goes ahead even after a failed save.
+            // Save errors are caught and logged inside VerifyAndSaveCustomerInfo, which sets
+            // blnErrFlag so that navigation does not go ahead after a failed save.
             VerifyAndSaveCustomerInfo();
 
             CalculateRefundMeter();
@@ -207,6 +207,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             // The region name tags any exception logged from this save.
             BraneNo.gstrRegionName = "RALVILIXExtUpdate";
+            blnErrFlag = false;
             try
             {
                 string strCmd = "update ind_label_state set ";
@@ -275,6 +276,7 @@ namespace NorsaVo.ZentaNex.ME
             }
             catch (Exception er)
             {
+                blnErrFlag = true;
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, er.Message.ToString());
             }
 
@@ -288,13 +290,13 @@ namespace NorsaVo.ZentaNex.ME
             string strTag = "";
 
 
-            // The help topic comes from the focused control's Tag or, if that control has no name,
-            // from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // The help topic comes from the focused control's Tag or, if that control has no name
+            // or no Tag, from its parent's Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strTag != "")
@@ -315,6 +317,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     NorsaVo.TalviRel.frmHelpShow helpFrm = new NorsaVo.TalviRel.frmHelpShow("ME", dt1);
                     helpFrm.ShowDialog();
+                    helpFrm.Dispose();
                 }
             }
 
@@ -348,6 +351,7 @@ namespace NorsaVo.ZentaNex.ME
 
             frmHelpShow helpFrm = new frmHelpShow("ME", getAllFAQInfo(), "28001197");
             helpFrm.ShowDialog(); 
+            helpFrm.Dispose();
         }
 
         private DataTable getAllFAQInfo()

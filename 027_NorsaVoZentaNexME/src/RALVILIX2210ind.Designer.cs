@@ -212,7 +212,7 @@ namespace NorsaVo.ZentaNex.ME
 
                 try
                 {
-                    if (Convert.ToInt16(rdome2210ind.Value) == 0)
+                    if (Convert.ToInt16(rdome2210ind.Value) == 0 || Convert.ToInt16(rdome2210ind.Value) == 1)
                     {
                         string query = "update me_1040 set";
                         query += " me_2210_ind=" + Convert.ToInt16(rdome2210ind.Value.ToString());
@@ -224,6 +224,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception e)
                 {
                     NorsaVo.TalviRel.BraneNo.JALVOTIXStoreException(NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.BraneNo.gstrControlName, e.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             
@@ -255,9 +256,9 @@ namespace NorsaVo.ZentaNex.ME
             string tag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 
                 if (tag != "")
@@ -282,6 +283,7 @@ namespace NorsaVo.ZentaNex.ME
                     //To show current help tag information
                     obj = new NorsaVo.TalviRel.frmHelpShow("ME", tagTbl);
                     obj.ShowDialog();
+                    obj.Dispose();
                 }
             }
         }
@@ -305,6 +307,7 @@ namespace NorsaVo.ZentaNex.ME
             NorsaVo.TalviRel.frmHelpShow obj;
             obj = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(), "1001028");
             obj.ShowDialog();
+            obj.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -350,9 +353,10 @@ namespace NorsaVo.ZentaNex.ME
 
             if (!(!BraneNo.gblnVerifySTCalOnTabChange && !BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -367,6 +371,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     NorsaVo.TalviRel.talsaNorNew frmWarning = new TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }

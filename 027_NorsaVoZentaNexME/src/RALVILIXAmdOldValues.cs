@@ -148,11 +148,11 @@ namespace NorsaVo.ZentaNex.ME
 
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                 {
                     strTag = System.Convert.ToString(ActiveControl.Tag).Trim();
                 }
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                 {
                     strTag = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 }
@@ -174,6 +174,7 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("ME", dtIds);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -201,6 +202,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             NorsaVo.TalviRel.frmHelpShow objHelp = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(), "3001083");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -148,6 +148,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (System.Exception excep)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, excep.Message.ToString());
+                    blnErrFlag = true;
                 }
 
             }
@@ -157,10 +158,10 @@ namespace NorsaVo.ZentaNex.ME
             string tagValue = "";
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         tagValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (tagValue != "")
@@ -183,6 +184,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("ME", dtTableColumns);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -208,6 +210,7 @@ namespace NorsaVo.ZentaNex.ME
 
             NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("ME",getAllFAQInfo(), "3001083");
             help.ShowDialog();
+            help.Dispose();
         }
 
        

@@ -214,14 +214,14 @@ namespace NorsaVo.ZentaNex.ME
         {
             String jalvotixHelpText = "";
 
-            // Help text comes from the focused control's Tag. If that control has no Name, it
+            // Help text comes from the focused control's Tag. If that control has no Name or no Tag, it
             // comes from its parent's Tag instead. A '#' in the text separates several help file
             // names, and each one becomes its own row.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     jalvotixHelpText = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     jalvotixHelpText = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (jalvotixHelpText != "")
@@ -240,6 +240,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     var frmHelp = new frmHelpShow("ME", helpFileTbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -267,6 +268,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow frmHelp = new frmHelpShow("ME", getAllFAQInfo(), "3001083");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

@@ -156,7 +156,7 @@ namespace NorsaVo.ZentaNex.ME
                 me_refund = BraneNo.FormatAmount(dtResData.Rows[0]["me_refund"].ToString());
                 me_amount_owe = BraneNo.FormatAmount(dtResData.Rows[0]["me_amount_owe"].ToString());
 
-                if (rdoBankInfoInd.Value.ToString() == "1")
+                if (Convert.ToString(rdoBankInfoInd.Value) == "1")
                 {
                     rdoAccountType.Value = dtResData.Rows[0]["me_account_type"].ToString();
                     txtRoutingNbr.JALVOTIXText = dtResData.Rows[0]["me_routing_no"].ToString();
@@ -300,8 +300,8 @@ namespace NorsaVo.ZentaNex.ME
             VerifyAndSaveCustomerInfo();
             CalculateRefundMeter();
 
-            // blnErrFlag was set by the validation inside VerifyAndSaveCustomerInfo. Only a clean
-            // pass clears the incomplete marker for ME and moves on to the forms screen.
+            // blnErrFlag was set by the validation or a failed save in VerifyAndSaveCustomerInfo.
+            // Only a clean pass clears the incomplete marker for ME and moves on to the forms screen.
             if (!blnErrFlag)
             {
                 string strUpdateQry="update ind_label_state set st_incomplete_ind=0 where state='ME'";
@@ -424,6 +424,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -561,11 +562,11 @@ namespace NorsaVo.ZentaNex.ME
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                // A named active control supplies its own Tag. Otherwise the parent's Tag is used.
+                // A named active control with a Tag supplies it. Otherwise the parent's Tag is used.
                 // A '#' in the tag separates several FAQ file names, and each becomes one row.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     filename = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     filename = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (filename != "")
@@ -586,9 +587,11 @@ namespace NorsaVo.ZentaNex.ME
                         temp.Rows.Add(filename);
                     
                     frmHelpShow frm1 = new frmHelpShow("ME", getAllFAQInfo(), "1001028");
+                    frm1.Dispose();
                     frm1 = new frmHelpShow("ME", temp);
                     
                     frm1.ShowDialog();
+                    frm1.Dispose();
                 }
             }
         }
@@ -617,6 +620,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow frm1 = new frmHelpShow("ME", getAllFAQInfo(), "1001028");
             frm1.ShowDialog();
+            frm1.Dispose();
 
         }
 
@@ -665,11 +669,12 @@ namespace NorsaVo.ZentaNex.ME
             // verify the databse values when change of screen by any of the navigation link click
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared while saving and set back to true afterwards. The
+                // The navigation flag is cleared while saving and restored afterwards. The
                 // error check below reads it to decide whether to show the warning popup.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -693,6 +698,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     NorsaVo.TalviRel.talsaNorNew objtalsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
+                    objtalsaNor.Dispose();
                     //if user clicks the "continue" button on the warning popup, we will let the user loose by setting the flag to false.
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }

@@ -568,9 +568,10 @@ namespace NorsaVo.ZentaNex.ME
                 }
                 catch (Exception exp)
                 {
-                    // Save failures are stored, not shown, and blnErrFlag stays false. The caller
-                    // therefore continues to the next screen.
+                    // Save failures are stored, not shown, and blnErrFlag is set. The caller
+                    // therefore stays on this screen.
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -921,12 +922,12 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strHelpList = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
                 //this is help based on Current focus
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpList = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")//this is help based on Current Tab
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")//this is help based on Current Tab
                     strHelpList = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpList != "")
                 {
@@ -942,22 +943,20 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     else
                         objCache.Rows.Add(new object[] { strHelpList });
-                    // The first form built here is replaced before it is shown, so only the
-                    // focused control's topics appear.
-                    frmHelpShow objodc = new frmHelpShow("IN", getAllFAQInfo(), "2001039");
-                    objodc = new frmHelpShow("IN", objCache);
+                    frmHelpShow objodc = new frmHelpShow("ME", objCache);
                     objodc.ShowDialog();
+                    objodc.Dispose();
                 }
             }
         }
 
         /// <summary>
         /// Runs the Back path only if the dynamic button exists. It is looked up by the name
-        /// "cmdJALVOTIXBack" and gated by canShowBackButton("IN").
+        /// "cmdJALVOTIXBack" and gated by canShowBackButton("ME").
         /// </summary>
         private void JALVOTIXBackButton_ContextMenu(object sender, System.EventArgs e)
         {
-            if (NorsaVo.TalviRel.BraneNo.canShowBackButton("IN"))
+            if (NorsaVo.TalviRel.BraneNo.canShowBackButton("ME"))
             {
                 Infragistics.Win.Misc.UltraButton btnBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
                 btnBack.Focus();
@@ -1069,8 +1068,9 @@ namespace NorsaVo.ZentaNex.ME
 
         private void cmdHelp_Click(object sender, EventArgs e)
         {
-            frmHelpShow objodc = new frmHelpShow("IN", getAllFAQInfo(), "2001039");
+            frmHelpShow objodc = new frmHelpShow("ME", getAllFAQInfo(), "2001039");
             objodc.ShowDialog();
+            objodc.Dispose();
         }
 
         /// <summary>
@@ -1110,11 +1110,11 @@ namespace NorsaVo.ZentaNex.ME
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
                 // The link flag is cleared while saving so that the save does not react to it,
-                // then set to true. This lets the check below treat any of the three triggers as a
-                // navigation.
+                // then restored for the check below.
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
@@ -1130,6 +1130,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     NorsaVo.TalviRel.talsaNorNew obj = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     obj.ShowDialog();
+                    obj.Dispose();
                     // When the warning is bypassed, the errors are dropped and the screen is
                     // disposed without the unsaved changes being written.
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)

@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception exp)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, exp.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             
@@ -415,10 +416,9 @@ namespace NorsaVo.ZentaNex.ME
             //Added condition to check method applicable for ListBox Control.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named focused control uses its own Tag, even when that Tag is null, which
-                // gives an empty note and no dialog.
-                if (this.ActiveControl.Name != "") strHelpNote = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strHelpNote = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named focused control uses its own Tag; without one, its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strHelpNote = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") strHelpNote = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strHelpNote != "")
                 {
                     System.Data.DataTable dtFAQInfo = new System.Data.DataTable();
@@ -433,9 +433,9 @@ namespace NorsaVo.ZentaNex.ME
                         }
                     }
                     else dtFAQInfo.Rows.Add(strHelpNote);
-                    frmHelpShow frmToCall = new frmHelpShow("ME", getAllFAQInfo(), "1001028");
-                    frmToCall = new frmHelpShow("ME", dtFAQInfo);
+                    frmHelpShow frmToCall = new frmHelpShow("ME", dtFAQInfo);
                     frmToCall.ShowDialog();
+                    frmToCall.Dispose();
                 }
             }
         }
@@ -471,6 +471,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             NorsaVo.TalviRel.frmHelpShow frmToCall = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(), "1001028");
             frmToCall.ShowDialog();
+            frmToCall.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
@@ -530,11 +531,12 @@ namespace NorsaVo.ZentaNex.ME
             if (BraneNo.gblnVerifySTCalOnTabChange ||
             BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation flag is cleared while saving and set back to true, so the check
-                // below still sees it as set whatever its earlier value.
+                // The navigation flag is cleared while saving and restored after, so the check
+                // below sees it as it was.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             //Logic specifier to check verification action perform is #Click or tab movement
             if (BraneNo.gblnVerifySTCalOnTabChange)
@@ -550,6 +552,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
+                    frm.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;

@@ -573,13 +573,12 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(System.Object sender, System.EventArgs e)
         {
             string tag = "";
-            // Assumes ActiveControl and its Parent are set when the menu is used. Otherwise this
-            // line throws.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // Nothing happens when no control has focus.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 
                 if (tag != "")
@@ -596,10 +595,9 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dt.Rows.Add(tag);
 
-                    TalviRel.frmHelpShow HelpForm1 = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "6001024");
-                    
-                    HelpForm1 = new TalviRel.frmHelpShow("ME", dt);
+                    TalviRel.frmHelpShow HelpForm1 = new TalviRel.frmHelpShow("ME", dt);
                     HelpForm1.ShowDialog();
+                    HelpForm1.Dispose();
                 }
             }
         }
@@ -629,6 +627,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             TalviRel.frmHelpShow HelpForm1 = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "6001024");
             HelpForm1.ShowDialog();
+            HelpForm1.Dispose();
         }
 
         /// <summary>

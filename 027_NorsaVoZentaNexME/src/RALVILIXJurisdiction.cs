@@ -166,6 +166,7 @@ namespace NorsaVo.ZentaNex.ME
 			{
 				talsaNorNew DelWindow=new talsaNorNew("JALVOTIX Confirmation","Are you sure you want to delete this record?",2);
 				DelWindow.ShowDialog();
+				DelWindow.Dispose();
 
 				if(BraneNo.gblnWarningConfirmInd)
 				{
@@ -236,9 +237,9 @@ namespace NorsaVo.ZentaNex.ME
 					lvwMEJurisdiction.Items[i].Checked=false;
 				}
 			}
-			// Delete is disabled after every reload, so it cannot act until something enables it
-			// again.
-			cmdMEJurisDelete.Enabled=false;
+			// Delete is enabled after every reload; its click handler acts only when one row
+			// is selected.
+			cmdMEJurisDelete.Enabled=true;
 		}
 		#endregion
 
@@ -321,11 +322,11 @@ namespace NorsaVo.ZentaNex.ME
             string topicSelect = "";
 
             // Help uses the Tag of the active control, or its parent's Tag if the control itself
-            // has no name. A Tag containing '#' lists several help files, one for each part.
+            // has no name or no Tag. A Tag containing '#' lists several help files, one for each part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") topicSelect = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") topicSelect = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) topicSelect = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") topicSelect = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
                 if (topicSelect != "")
@@ -346,6 +347,7 @@ namespace NorsaVo.ZentaNex.ME
                     frmHelpShow HelpShow = new frmHelpShow("ME", getAllFAQInfo(),"21001149");
 					HelpShow = new frmHelpShow("ME", HelpFiles);
                     HelpShow.ShowDialog();
+                    HelpShow.Dispose();
                 }
             }
 		}
@@ -373,6 +375,7 @@ namespace NorsaVo.ZentaNex.ME
 		{            
 			frmHelpShow CallHelp = new frmHelpShow("ME", getAllFAQInfo(),"21001149");
 			CallHelp.ShowDialog();
+			CallHelp.Dispose();
 		}
 
 

@@ -111,6 +111,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 talsaNorNew JALVOTIXWarningObj = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXWarningObj.ShowDialog();
+                JALVOTIXWarningObj.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     // Single quotes are doubled so the ID stays one SQL string literal, e.g. a'b
@@ -221,6 +222,7 @@ namespace NorsaVo.ZentaNex.ME
                 
                 talsaNorNew JALVOTIXWarningObj = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXWarningObj.ShowDialog();
+                JALVOTIXWarningObj.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection strcolRecIDs = new StringCollection();
@@ -282,12 +284,12 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strHelpFileNames = "";
             // Help topics come from the Tag of the focused control, or of its parent when the
-            // control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // control has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileNames != "")
@@ -309,6 +311,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow ObjFrmHelpShow = new frmHelpShow("ME", dtblHelpFilenames);
                     ObjFrmHelpShow.ShowDialog();
+                    ObjFrmHelpShow.Dispose();
                 }
             }
         }
@@ -343,6 +346,7 @@ namespace NorsaVo.ZentaNex.ME
             // The FAQ topic ID is passed both as the only file row and as the topic to open.
             frmHelpShow frmHelpObj = new frmHelpShow("ME", getAllFAQInfo(), "1001034");
             frmHelpObj.ShowDialog();
+            frmHelpObj.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -390,11 +394,11 @@ namespace NorsaVo.ZentaNex.ME
                 || BraneNo.gblnIsNaviLinkClicked == true
                 || BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                // The navigation-link flag is false during the save and true afterwards, even if
-                // it was false when this block was entered through a tab change or return close.
+                // The navigation-link flag is false during the save and restored afterwards.
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // Verification on State Entries during the State Tab Change -- Start
@@ -417,6 +421,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew JALVOTIXWarningObj = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     JALVOTIXWarningObj.ShowDialog();
+                    JALVOTIXWarningObj.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }                

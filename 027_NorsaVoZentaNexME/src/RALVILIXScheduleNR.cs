@@ -307,6 +307,7 @@ namespace NorsaVo.ZentaNex.ME
                         catch (Exception objEx)
                         {
                               BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName,BraneNo.gstrControlName,objEx.Message.ToString());
+                              blnErrFlag = true;
                         }
                   }
             }
@@ -411,9 +412,9 @@ namespace NorsaVo.ZentaNex.ME
                   string strHelpCntrlName = "";
                   if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                   {
-                        if (this.ActiveControl.Name != "")
+                        if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                               strHelpCntrlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                        else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                        else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                               strHelpCntrlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                         if (strHelpCntrlName != "")
                         {
@@ -438,6 +439,7 @@ namespace NorsaVo.ZentaNex.ME
                               // created on the line above is replaced.
                               objfrmHelp = new frmHelpShow("ME", dtblhelp);
                               objfrmHelp.ShowDialog();
+                              objfrmHelp.Dispose();
                         }
                   }
             }
@@ -463,6 +465,7 @@ namespace NorsaVo.ZentaNex.ME
 		{
 			frmHelpShow objfrmHelp = new frmHelpShow("ME", getAllFAQInfo(),"6001024");
 			objfrmHelp.ShowDialog();
+			objfrmHelp.Dispose();
 		}
 		private DataTable getAllFAQInfo()
 		{
@@ -505,12 +508,12 @@ namespace NorsaVo.ZentaNex.ME
                   BraneNo.gblnVerifySTCalBlockEvent = false;
                   if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
                   {
-                        // The navigation flag is cleared during the save and then set back to
-                        // true, so the check further down sees it set even if it was false on
-                        // entry.
+                        // The navigation flag is cleared during the save and then restored,
+                        // so the check further down sees it as it was on entry.
+                        bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                         BraneNo.gblnIsNaviLinkClicked = false;
                         VerifyAndSaveCustomerInfo();
-                        BraneNo.gblnIsNaviLinkClicked = true;
+                        BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
                   }
                   if (BraneNo.gblnVerifySTCalOnTabChange)
                   {
@@ -525,6 +528,7 @@ namespace NorsaVo.ZentaNex.ME
                         {
                               talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                               objWarning.ShowDialog();
+                              objWarning.Dispose();
                               if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                         }
                         else BraneNo.gblnCanBypassWarn = true;

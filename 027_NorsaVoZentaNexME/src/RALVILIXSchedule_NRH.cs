@@ -352,7 +352,7 @@ namespace NorsaVo.ZentaNex.ME
             }
 
 
-            if (BraneNo.canShowBackButton("ME"))
+            if (BraneNo.canShowBackButton("ME") && this.Controls["cmdJALVOTIXBack"] == null)
             {
                 UltraButton cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
                 cmdJALVOTIXBack.Click += new EventHandler(cmdJALVOTIXBack_Click);
@@ -456,6 +456,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -656,12 +657,12 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strFAQName = "";
 
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
-                    if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                    if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                         strFAQName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQName != "")
                 {
@@ -677,11 +678,9 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     else
                         dtblFAQ.Rows.Add(strFAQName);
-                    // The dialog is built with all topics and then immediately replaced by one
-                    // holding only the selected topics. Only that second dialog is shown.
-                    frmHelpShow ShowHelp = new frmHelpShow("ME", getAllFAQInfo(), "8001068");
-                    ShowHelp = new frmHelpShow("ME", dtblFAQ);
+                    frmHelpShow ShowHelp = new frmHelpShow("ME", dtblFAQ);
                     ShowHelp.ShowDialog();
+                    ShowHelp.Dispose();
                 }
             }
         }
@@ -743,6 +742,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow ShowHelp = new frmHelpShow("ME", getAllFAQInfo(), "8001068");
             ShowHelp.ShowDialog();
+            ShowHelp.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
@@ -795,9 +795,10 @@ namespace NorsaVo.ZentaNex.ME
             // back. Its value decides whether the warning dialog below is shown.
             if ((BraneNo.gblnVerifySTCalOnTabChange) || (BraneNo.gblnIsNaviLinkClicked) || (BraneNo.gblnIsReturnClosing))
             {  
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             // The state verification runs only on a tab change. It runs after the save so it reads
@@ -818,6 +819,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew warn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warn.ShowDialog();
+                    warn.Dispose();
                     // If the user chooses to bypass the warning, the error is dropped and the
                     // control is disposed as normal below.
                     if (BraneNo.gblnCanBypassWarn)

@@ -409,6 +409,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception b)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, b.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -424,6 +425,12 @@ namespace NorsaVo.ZentaNex.ME
                     txtMeOtherSubFinEin.txtData.BackColor = BraneNo.JALVOTIXErrColor;
                     txtMeOtherSubFinEin.JALVOTIXErrorFlag = 1;
                     blnErrFlag = true;
+                }
+                else
+                {
+                    errproSTMESubtractions.SetError(txtMeOtherSubFinEin, "");
+                    txtMeOtherSubFinEin.txtData.BackColor = txtMeOtherSubFinEin.JALVOTIXBackColor;
+                    txtMeOtherSubFinEin.JALVOTIXErrorFlag = 0;
                 }
             }
         }
@@ -450,11 +457,11 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string helpTagString = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpTagString = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     helpTagString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (helpTagString != "")
@@ -473,9 +480,9 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dtTag.Rows.Add(helpTagString);
 
-                    frmHelpShow dlg = new frmHelpShow("ME", getAllFAQInfo(), "5001022");
-                    dlg = new frmHelpShow("ME", dtTag);
+                    frmHelpShow dlg = new frmHelpShow("ME", dtTag);
                     dlg.ShowDialog();
+                    dlg.Dispose();
                 }
             }
         }
@@ -501,6 +508,7 @@ namespace NorsaVo.ZentaNex.ME
             //Context help button
             frmHelpShow dlg = new frmHelpShow("ME", getAllFAQInfo(), "5001022");
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private System.Data.DataTable getAllFAQInfo()
@@ -539,9 +547,10 @@ namespace NorsaVo.ZentaNex.ME
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -556,6 +565,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew dlg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dlg.ShowDialog();
+                    dlg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

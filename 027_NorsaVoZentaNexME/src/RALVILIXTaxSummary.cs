@@ -191,6 +191,8 @@ namespace NorsaVo.ZentaNex.ME
                     lblRefundOweVal1.Visible = false;
                     pnlNxtPayment.Visible = false;
                     pnlMEElrevanOwe.Visible = false;
+                    dblOverpaid = 0;
+                    dblTaxDue = 0;
                     
 
                 }
@@ -423,9 +425,9 @@ namespace NorsaVo.ZentaNex.ME
             // row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpValue = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpValue != "")
@@ -445,6 +447,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow objHelp = new frmHelpShow("ME", aDataTable);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
                 }
             }
         }
@@ -476,6 +479,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow frmobjhelp = new frmHelpShow("ME", getAllFAQInfo(), "30001199");
             frmobjhelp.ShowDialog();
+            frmobjhelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()
@@ -519,12 +523,13 @@ namespace NorsaVo.ZentaNex.ME
 
             if (((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) && !(BraneNo.gblnIsReturnClosing)) || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared for the duration of the save and then set again,
+                // The navigation flag is cleared for the duration of the save and then restored,
                 // so the warning logic below still sees it.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -540,6 +545,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew aJALVOTIXWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     aJALVOTIXWarning.ShowDialog();
+                    aJALVOTIXWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
 

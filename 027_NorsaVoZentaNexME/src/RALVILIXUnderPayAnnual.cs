@@ -371,6 +371,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception JALVOTIXException)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, JALVOTIXException.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -385,12 +386,12 @@ namespace NorsaVo.ZentaNex.ME
             string strUrl = "";
 
             // Help topics come from the Tag of the active control, or from its parent's Tag when
-            // the control has an empty Name.
+            // the control has an empty Name or no Tag.
             if (!(this.ActiveControl.Tag == null) || !(this.ActiveControl.Parent.Tag == null))
             {
-                if (!(this.ActiveControl.Name == ""))
+                if (!(this.ActiveControl.Name == "") && !(this.ActiveControl.Tag == null))
                     strUrl = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strUrl = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strUrl != "")
                 {
@@ -411,8 +412,6 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         type.Rows.Add(strUrl);
 
-                    DataTable dt = getAllFAQInfo();
-                    fhelp = new frmHelpShow("ME", dt, "2210017");                     
                     fhelp = new NorsaVo.TalviRel.frmHelpShow("ME", type);                    
                     fhelp.ShowDialog();
                 }
@@ -450,6 +449,7 @@ namespace NorsaVo.ZentaNex.ME
             // Tag-based topics.
             frmHelpShow fhelp = new frmHelpShow("ME", dt, "2210017");
             fhelp.ShowDialog();
+            fhelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

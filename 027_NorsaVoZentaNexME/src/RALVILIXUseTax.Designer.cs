@@ -282,6 +282,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     TalviRel.BraneNo.JALVOTIXStoreException(TalviRel.BraneNo.gstrRegionName,
                         TalviRel.BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -327,9 +328,9 @@ namespace NorsaVo.ZentaNex.ME
             string strKeyword = "";
             if ((this.ActiveControl.Tag != null) || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strKeyword = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strKeyword = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strKeyword != "")
@@ -349,9 +350,11 @@ namespace NorsaVo.ZentaNex.ME
                         dtblFAQs.Rows.Add(new string[] { strKeyword });
 
                     frmHelpFAQ = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "1001028");
+                    frmHelpFAQ.Dispose();
 
                     frmHelpFAQ = new TalviRel.frmHelpShow("ME", dtblFAQs);
                     frmHelpFAQ.ShowDialog();
+                    frmHelpFAQ.Dispose();
                 }
             }
         }
@@ -377,6 +380,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             TalviRel.frmHelpShow frmHelpFAQ = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "1001028");
             frmHelpFAQ.ShowDialog();
+            frmHelpFAQ.Dispose();
         }
         private System.Data.DataTable getAllFAQInfo()
         {
@@ -412,11 +416,12 @@ namespace NorsaVo.ZentaNex.ME
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing))
             {
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
 
 
                 VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
@@ -436,6 +441,7 @@ namespace NorsaVo.ZentaNex.ME
                     TalviRel.talsaNorNew objWarn = new TalviRel.talsaNorNew(
                         "Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarn.ShowDialog();
+                    objWarn.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }

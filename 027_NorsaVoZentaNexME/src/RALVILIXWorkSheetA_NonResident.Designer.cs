@@ -16,9 +16,10 @@ namespace NorsaVo.ZentaNex.ME
             NorsaVo.TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if ((NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true || NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked == true) || NorsaVo.TalviRel.BraneNo.gblnIsReturnClosing == true)
             {
+                bool blnNaviLinkClicked = NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                NorsaVo.TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (NorsaVo.TalviRel.BraneNo.gblnVerifySTCalOnTabChange == true)
@@ -34,6 +35,7 @@ namespace NorsaVo.ZentaNex.ME
                     NorsaVo.TalviRel.talsaNorNew ObjtalsaNor = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
 
                     ObjtalsaNor.ShowDialog();
+                    ObjtalsaNor.Dispose();
 
                     if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;

@@ -19,6 +19,7 @@ namespace NorsaVo.ZentaNex.ME
         string me_filing_ind = "";
         bool blnErrFlag = false;
         bool dateflag = false;
+        bool blnSaveFailed = false;
         
         private Infragistics.Win.Misc.UltraButton cmdHelp = new Infragistics.Win.Misc.UltraButton();
 
@@ -342,7 +343,7 @@ namespace NorsaVo.ZentaNex.ME
 
             // Validate txtbox entries
             ValidateInputs("ALL");
-            if (blnErrFlag == false)
+            if (blnErrFlag == false && !blnSaveFailed)
             {
                 // The next screen opens only when the second validation found no errors. Otherwise
                 // the user stays here with the error marks shown.
@@ -361,6 +362,7 @@ namespace NorsaVo.ZentaNex.ME
 
         private void VerifyAndSaveCustomerInfo()
         {
+            blnSaveFailed = false;
             ValidateInputs("ALL");
             if (blnErrFlag == false)
             {
@@ -452,8 +454,9 @@ namespace NorsaVo.ZentaNex.ME
                 }
                 catch (Exception ex)
                 {
-                    // Failures are logged and swallowed, so the caller still sees blnErrFlag
-                    // false. The session history entry above is skipped in that case.
+                    // Failures are logged and blnSaveFailed is set, so the caller stays on this
+                    // screen. The session history entry above is skipped in that case.
+                    blnSaveFailed = true;
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
                 }
 
@@ -658,9 +661,9 @@ namespace NorsaVo.ZentaNex.ME
             // in the table passed to frmHelpShow.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileName != "")
                 {
@@ -677,10 +680,8 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     else
                         aDataTable.Rows.Add(new object[] { strFileName });
-                    // frmHelpShow receives the state code "ME", a table of help files with a
-                    // FileName column, and a topic id.
-                    frmHelpShowObj = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
-
+                    // frmHelpShow receives the state code "ME" and a table of help files with a
+                    // FileName column.
                     frmHelpShowObj = new frmHelpShow("ME", aDataTable);
                     frmHelpShowObj.ShowDialog();
 
@@ -711,6 +712,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow frmHelpShowObj = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
             frmHelpShowObj.ShowDialog();
+            frmHelpShowObj.Dispose();
         }
 
         /// <summary>

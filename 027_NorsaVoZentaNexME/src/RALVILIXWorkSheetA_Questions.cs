@@ -354,13 +354,13 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strHelpId = "";
 
-            // The help id comes from the focused control's Tag. When that control has no name, the
-            // parent's Tag is used instead.
+            // The help id comes from the focused control's Tag. When that control has no name or
+            // no Tag, the parent's Tag is used instead.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpId = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpId = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpId != "")
@@ -381,9 +381,9 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dtHelpInfo.Rows.Add(strHelpId);
 
-                    frmHelpShow helpShow = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
-                    helpShow = new frmHelpShow("ME", dtHelpInfo);
+                    frmHelpShow helpShow = new frmHelpShow("ME", dtHelpInfo);
                     helpShow.ShowDialog();
+                    helpShow.Dispose();
                 }
             }
         }
@@ -411,6 +411,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow helpShow = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
             helpShow.ShowDialog();
+            helpShow.Dispose();
         }
 
         /// <summary>
@@ -466,11 +467,12 @@ namespace NorsaVo.ZentaNex.ME
 
             if ((BraneNo.gblnVerifySTCalOnTabChange == true) || (BraneNo.gblnIsNaviLinkClicked == true) || (BraneNo.gblnIsReturnClosing == true))
             {
-                // The navigation link flag is lowered during the save and then raised again, so
+                // The navigation link flag is lowered during the save and then restored, so
                 // the save runs without it set.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (BraneNo.gblnVerifySTCalOnTabChange == true)
@@ -490,6 +492,7 @@ namespace NorsaVo.ZentaNex.ME
                     //To alert the user that they have incomplete User Input upon deletion of current form
                     talsaNorNew dispWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     dispWarning.ShowDialog();
+                    dispWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }

@@ -576,6 +576,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
         }
@@ -884,9 +885,9 @@ namespace NorsaVo.ZentaNex.ME
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelp = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 
@@ -914,9 +915,9 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dt.Rows.Add(new object[] { strhelp });
 
-                    frmHelpShow dlgHelp = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
-                    dlgHelp = new frmHelpShow("ME", dt);
+                    frmHelpShow dlgHelp = new frmHelpShow("ME", dt);
                     dlgHelp.ShowDialog();
+                    dlgHelp.Dispose();
 
 
                 }
@@ -950,6 +951,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow dlgHelp = new frmHelpShow("ME", getAllFAQInfo(), "6001024");
             dlgHelp.ShowDialog();
+            dlgHelp.Dispose();
         }
         /// <summary>
         /// Single-row table naming the screen's FAQ help file, in the FileName column frmHelpShow
@@ -1003,13 +1005,14 @@ namespace NorsaVo.ZentaNex.ME
         {
             BraneNo.gblnVerifySTCalBlockEvent = false;
             // Saves on tab change, navigation link or closing. The link flag is cleared during the
-            // save and set back to true afterwards, so the warning check below still sees the link
+            // save and restored afterwards, so the warning check below still sees the link
             // case.
             if ((BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
@@ -1028,6 +1031,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
+                    frm.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }

@@ -152,6 +152,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 TalviRel.talsaNorNew talsaNorNew1 = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew1.ShowDialog();
+                talsaNorNew1.Dispose();
                 // The confirm dialog returns its answer through this global flag, not through a
                 // DialogResult.
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
@@ -258,6 +259,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 TalviRel.talsaNorNew talsaNorNew1 = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew1.ShowDialog();
+                talsaNorNew1.Dispose();
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolRecIDtoDel = new StringCollection();
@@ -309,13 +311,13 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strhelptag = "";
-            // The tag comes from the active control if that control has a name, otherwise from its
-            // parent's tag.
+            // The tag comes from the active control if that control has a name and a tag,
+            // otherwise from its parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strhelptag = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strhelptag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strhelptag != "")
@@ -336,6 +338,7 @@ namespace NorsaVo.ZentaNex.ME
                         dt.Rows.Add(strhelptag);
                     TalviRel.frmHelpShow dlglocatorexists1 = new TalviRel.frmHelpShow("ME", dt);
                     dlglocatorexists1.ShowDialog();
+                    dlglocatorexists1.Dispose();
                 }
             }
         }
@@ -365,6 +368,7 @@ namespace NorsaVo.ZentaNex.ME
             // The topic passed here is the same one put in the FAQ table below.
             TalviRel.frmHelpShow fproc = new TalviRel.frmHelpShow("ME", this.getAllFAQInfo(), "9001027");
             fproc.ShowDialog();
+            fproc.Dispose();
         }
         private DataTable getAllFAQInfo()
         {
@@ -407,11 +411,12 @@ namespace NorsaVo.ZentaNex.ME
             TalviRel.BraneNo.gblnVerifySTCalBlockEvent = false;
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange || TalviRel.BraneNo.gblnIsNaviLinkClicked || TalviRel.BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared while saving and then set true afterwards,
-                // whatever it was before. The error check below relies on it being true.
+                // The navigation flag is cleared while saving and then restored, so the error
+                // check below sees it as it was.
+                bool blnNaviLinkClicked = TalviRel.BraneNo.gblnIsNaviLinkClicked;
                 TalviRel.BraneNo.gblnIsNaviLinkClicked = false;
                 this.VerifyAndSaveCustomerInfo();
-                TalviRel.BraneNo.gblnIsNaviLinkClicked = true;
+                TalviRel.BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (TalviRel.BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -425,6 +430,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     TalviRel.talsaNorNew objWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
                     // The warning dialog reports through gblnCanBypassWarn. If the user chooses to
                     // bypass it, the error is dropped and disposal goes ahead.
                     if (TalviRel.BraneNo.gblnCanBypassWarn) blnErrFlag = false;

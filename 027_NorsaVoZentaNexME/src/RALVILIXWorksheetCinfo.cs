@@ -405,13 +405,13 @@ namespace NorsaVo.ZentaNex.ME
 
             string TagVal = "";
             //Check if Control has tag field and Parent control has tag field
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
                 //Join the Control tag file name and Parent Control tag folder name to find the path
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     TagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     TagVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (TagVal != "")
@@ -433,7 +433,6 @@ namespace NorsaVo.ZentaNex.ME
                         dt.Rows.Add(TagVal);
 
                     //Open the FAQ page with content based on the path found above
-                    Help = new TalviRel.frmHelpShow("ME",getAllFAQInfo(), "9001027"); // <formID, selectedRowTitle> 
                     Help = new TalviRel.frmHelpShow("ME", dt);
                     Help.ShowDialog();
                 }
@@ -457,6 +456,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             TalviRel.frmHelpShow Help = new TalviRel.frmHelpShow("ME",getAllFAQInfo(), "9001027"); // <formID, selectedRowTitle> 
             Help.ShowDialog();
+            Help.Dispose();
         }
 
 

@@ -91,7 +91,7 @@ namespace NorsaVo.ZentaNex.ME
                 dtResData = XMLConnect.XMLQuery(query);
                 if (dtResData.Rows.Count > 0)
                 {
-                    txtRecipientaddress.JALVOTIXText = dtResData.Rows[0]["address1"].ToString() + dtResData.Rows[0]["address2"].ToString();
+                    txtRecipientaddress.JALVOTIXText = (dtResData.Rows[0]["address1"].ToString() + " " + dtResData.Rows[0]["address2"].ToString()).Trim();
                     txtRecipientCity.JALVOTIXText = dtResData.Rows[0]["city"].ToString();
                     cboRecipientState.Value = dtResData.Rows[0]["state"].ToString();
                     txtRecipientZipcode.JALVOTIXText = dtResData.Rows[0]["zip"].ToString();
@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.ME
                 txtPayerZipcode.txtData.BackColor = Color.White;
                 errproIncomeSec.SetError(txtPayerZipcode, "");
                 txtPayerZipcode.JALVOTIXErrorFlag = 0;
-                if ((txtPayerZipcode.JALVOTIXText == "" || ((txtPayerZipcode.JALVOTIXText).Length == 0)) || ((txtPayerZipcode.JALVOTIXText).Length < 5))
+                if ((txtPayerZipcode.JALVOTIXText == "" || ((txtPayerZipcode.JALVOTIXText).Length == 0)) || ((txtPayerZipcode.JALVOTIXText).Length < 5) || (txtPayerZipcode.JALVOTIXText == "00000"))
                 {
                     errproIncomeSec.SetError(txtPayerZipcode, BraneNo.getErrorMessage("ZipErr"));
                     txtPayerZipcode.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -604,8 +604,8 @@ namespace NorsaVo.ZentaNex.ME
             String strFAQNo = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "") strFAQNo = System.Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQNo = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strFAQNo = System.Convert.ToString(ActiveControl.Tag).Trim();
+                else if (System.Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strFAQNo = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strFAQNo != "")
                 {
                     DataTable dt = new DataTable();
@@ -621,6 +621,7 @@ namespace NorsaVo.ZentaNex.ME
                     else dt.Rows.Add(new object[] { strFAQNo });
                     frmHelpShow formHelp = new NorsaVo.TalviRel.frmHelpShow("ME", dt);
                     formHelp.ShowDialog();
+                    formHelp.Dispose();
                 }
             }
         }
@@ -640,7 +641,7 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXBackButton_ContextMenu(object sender, System.EventArgs e)
         {
             Infragistics.Win.Misc.UltraButton btn = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
-            btn.Focus();
+            if (btn != null) btn.Focus();
             cmdJALVOTIXBack_Click(btn, e);
         }
 
@@ -651,6 +652,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow formHelp = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(), "1001034");
             formHelp.ShowDialog();
+            formHelp.Dispose();
         }
 
 

@@ -154,8 +154,9 @@ namespace NorsaVo.ZentaNex.ME
 				{
 					draveLia jalriFenReportError = new draveLia(BraneNo.gstrControlName,BraneNo.gstrRegionName,XMLConnect.gstrFileName,ex.Message.ToString());
 					jalriFenReportError.ShowDialog();
-					// If saving fails, the dialog is disposed after the report. blnErrFlag stays
-					// false, so the caller then calls Close on a disposed form.
+					// If saving fails, the dialog is disposed after the report. blnErrFlag is
+					// set so the caller does not treat the save as done.
+					blnErrFlag = true;
 					this.Dispose();
 				}								
 			}		
@@ -172,9 +173,9 @@ namespace NorsaVo.ZentaNex.ME
 			// FAQ number.
 			if(this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 					FAQ_QNo = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if (this.ActiveControl.Parent.Tag.ToString().Trim() !="") 
+				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() !="") 
 					FAQ_QNo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
 				if(FAQ_QNo!="")
@@ -198,6 +199,7 @@ namespace NorsaVo.ZentaNex.ME
 					// "ME" selects this state's help set for the chosen files.
 					frmHelpShow frmShowHelp = new frmHelpShow("ME",dt);
 					frmShowHelp.ShowDialog();	
+					frmShowHelp.Dispose();
 				}
 			}
 		}
@@ -228,6 +230,7 @@ namespace NorsaVo.ZentaNex.ME
 			// the active control.
 			frmHelpShow  frmHelpShow=new frmHelpShow("ME",objDataTable ,"1001016");
 			frmHelpShow.ShowDialog();
+			frmHelpShow.Dispose();
 		}        
         #endregion       
           

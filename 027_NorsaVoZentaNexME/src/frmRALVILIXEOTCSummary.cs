@@ -62,6 +62,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 talsaNorNew jalriFenShowConfirmation = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 jalriFenShowConfirmation.ShowDialog();
+                jalriFenShowConfirmation.Dispose();
 
                 // The warning dialog reports its answer through this global flag rather than a
                 // DialogResult, so it must be read right after ShowDialog returns.
@@ -87,6 +88,7 @@ namespace NorsaVo.ZentaNex.ME
                     // The worksheet dialog reads its own row of the return.
                     frmRALVILIXEducationalOpportunity frmOLTSTEducationalOpp = new frmRALVILIXEducationalOpportunity();
                     frmOLTSTEducationalOpp.ShowDialog();
+                    frmOLTSTEducationalOpp.Dispose();
                     
                     // The list is rebuilt after the child dialog closes so added or edited rows
                     // show up, whether or not the user saved.
@@ -99,6 +101,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     frmRALVILIXEducationalOpportunity frmOLTSTEducationalOpp = new frmRALVILIXEducationalOpportunity();
                     frmOLTSTEducationalOpp.ShowDialog();
+                    frmOLTSTEducationalOpp.Dispose();
                     ReloadMEEotcInfo();
                 }
             }            
@@ -175,9 +178,9 @@ namespace NorsaVo.ZentaNex.ME
             // Help looks up the Tag of the focused control, falling back to its parent's Tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpNamem = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     HelpNamem = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (HelpNamem != "")
                 {
@@ -196,6 +199,7 @@ namespace NorsaVo.ZentaNex.ME
                         dt.Rows.Add(HelpNamem);
                     frmHelpShow Ipm = new frmHelpShow("ME", dt);
                     Ipm.ShowDialog();
+                    Ipm.Dispose();
                 }
             }
         }
@@ -204,6 +208,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow Ipm = new frmHelpShow("ME", getAllFAQInfo(), "11001085");
             Ipm.ShowDialog();
+            Ipm.Dispose();
         }
 
         private DataTable getAllFAQInfo()

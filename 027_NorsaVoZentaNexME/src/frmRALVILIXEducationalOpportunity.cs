@@ -412,6 +412,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 talsaNorNew JALVOTIXWarningNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 JALVOTIXWarningNew.ShowDialog();
+                JALVOTIXWarningNew.Dispose();
 
                 // The confirmation dialog reports the user's choice through this shared flag, not
                 // through a return value.
@@ -835,8 +836,9 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     draveLia fserr = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     fserr.ShowDialog();
-                    // If the save fails, the form is disposed. Callers then read blnErrFlag, which
-                    // is still false from validation.
+                    // If the save fails, the form is disposed. blnErrFlag is set so callers do not
+                    // treat the save as done.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
 
@@ -876,10 +878,10 @@ namespace NorsaVo.ZentaNex.ME
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 // A named active control uses its own Tag, even when that Tag is empty. The
-                // parent's Tag is used only when the control has no name.
-                if (this.ActiveControl.Name != "")
+                // parent's Tag is used when the control has no name or no Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFile != "")
@@ -900,6 +902,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow HelpInfo = new frmHelpShow("ME", DtFAQInfo);
                     HelpInfo.ShowDialog();
+                    HelpInfo.Dispose();
                 }
             }
 
@@ -917,6 +920,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow HelpInfo = new frmHelpShow("ME", getAllFAQInfo(), "14001093");
             HelpInfo.ShowDialog();
+            HelpInfo.Dispose();
         }
 
         /// <summary>

@@ -64,6 +64,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 var objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
                 if ((BraneNo.gblnWarningConfirmInd))
                 {
                     // The ID column text is the record key; single quotes are doubled before it
@@ -88,6 +89,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     frmRALVILIXFamMedLeaveDetails frmOLTMEFamMedLeaveDetails = new frmRALVILIXFamMedLeaveDetails("Add", 0);
                     frmOLTMEFamMedLeaveDetails.ShowDialog();
+                    frmOLTMEFamMedLeaveDetails.Dispose();
                     ReloadMEFamMedInfo();
                 }
             }
@@ -99,6 +101,7 @@ namespace NorsaVo.ZentaNex.ME
                     // would make Convert.ToDecimal throw here.
                     frmRALVILIXFamMedLeaveDetails frmOLTMEFamMedLeaveDetails = new frmRALVILIXFamMedLeaveDetails("Edit", Convert.ToDecimal(lvwMEFamMedLeave.SelectedItems[0].Text));
                     frmOLTMEFamMedLeaveDetails.ShowDialog();
+                    frmOLTMEFamMedLeaveDetails.Dispose();
                     ReloadMEFamMedInfo();
                 }
             }
@@ -162,9 +165,9 @@ namespace NorsaVo.ZentaNex.ME
             // control has focus and has a parent.
             if ((this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     Filename = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     Filename = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
             }
             if ((Filename != ""))
@@ -187,6 +190,7 @@ namespace NorsaVo.ZentaNex.ME
                 }
                 frmHelpShow frmHelpShow = new frmHelpShow("ME", CustomDt1);
                 frmHelpShow.ShowDialog();
+                frmHelpShow.Dispose();
             }
         }
         /// <summary>
@@ -197,6 +201,7 @@ namespace NorsaVo.ZentaNex.ME
             //Get All FAQ Data For This Screen
             frmHelpShow frmHelpShow = new frmHelpShow("ME", getAllFAQInfo(), "11001085");
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

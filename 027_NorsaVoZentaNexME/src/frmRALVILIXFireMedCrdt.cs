@@ -155,6 +155,7 @@ namespace NorsaVo.ZentaNex.ME
                     // BraneNo.gblnWarningConfirmInd, which is read right after it closes.
                     talsaNorNew talsaNorNew = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this Record?", 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
 
                     if (BraneNo.gblnWarningConfirmInd)
                     { System.Data.DataTable tblDel = XMLConnect.XMLQuery("delete from me_firemed_emp where me_firemed_empID=" + lvwFrmSummary.SelectedItems[0].Text); }
@@ -247,6 +248,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     draveLia objdraveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objdraveLia.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -264,16 +266,16 @@ namespace NorsaVo.ZentaNex.ME
 
         /// <summary>
         /// Uses the active control's Tag as the help ID, or its parent's Tag when the control has
-        /// no name. A '#' in the tag separates several help files, and each becomes its own row.
+        /// no name or no Tag. A '#' in the tag separates several help files, and each becomes its own row.
         /// </summary>
         private void OLTHelp_ContextMenu(object sender, EventArgs e)
         {
             string strHelpScrID = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpScrID = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpScrID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpScrID != "")
@@ -295,6 +297,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow frmContextMenuHelpObj = new frmHelpShow("ME", dtbl);
                     frmContextMenuHelpObj.ShowDialog();
+                    frmContextMenuHelpObj.Dispose();
                 }
             }
         }
@@ -312,6 +315,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("ME", getAllFAQInfo(), "1001016");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
       
@@ -406,6 +410,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 talsaNorNew talsaNorNew = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorNew.ShowDialog();
+                talsaNorNew.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {

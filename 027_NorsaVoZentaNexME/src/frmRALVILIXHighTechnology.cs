@@ -160,6 +160,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     NorsaVo.TalviRel.draveLia odraveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
                     odraveLia.ShowDialog();
+                    blnErrFlag = true;
                     this.Dispose();
                 }
             }
@@ -214,11 +215,11 @@ namespace NorsaVo.ZentaNex.ME
         {
             string lstrControlName = "";
             // Help pages come from the Tag of the focused control or of its parent.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     lstrControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (lstrControlName != "")
@@ -242,6 +243,7 @@ namespace NorsaVo.ZentaNex.ME
                     // The help form receives one row per page name in the FileName column.
                     NorsaVo.TalviRel.frmHelpShow lfrmHelp = new NorsaVo.TalviRel.frmHelpShow("ME", tableFAQsource);
                     lfrmHelp.ShowDialog();
+                    lfrmHelp.Dispose();
                 }
             }
         }
@@ -261,6 +263,7 @@ namespace NorsaVo.ZentaNex.ME
             // The third argument matches the first row of getAllFAQInfo, so that page opens first.
             NorsaVo.TalviRel.frmHelpShow lfrmHelp = new NorsaVo.TalviRel.frmHelpShow("ME", getAllFAQInfo(), "16001114");
             lfrmHelp.ShowDialog();
+            lfrmHelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

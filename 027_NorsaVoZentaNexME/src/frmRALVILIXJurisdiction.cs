@@ -248,10 +248,10 @@ namespace NorsaVo.ZentaNex.ME
             string xControlName = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A named active control uses its own Tag; an unnamed one falls back to its
-                // parent's Tag.
-                if (this.ActiveControl.Name != "") xControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") xControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
+                // A named active control uses its own Tag; an unnamed or untagged one falls back
+                // to its parent's Tag.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) xControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "") xControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (xControlName != "")
                 {
                     DataTable dtData = new DataTable();
@@ -266,6 +266,7 @@ namespace NorsaVo.ZentaNex.ME
                     else dtData.Rows.Add(xControlName);
                     frmHelpShow Help = new frmHelpShow("ME", dtData);
                     Help.ShowDialog();
+                    Help.Dispose();
                 }
             }
         }
@@ -281,7 +282,7 @@ namespace NorsaVo.ZentaNex.ME
             // The back button is looked up by name and exists only when canShowBackButton allowed
             // it to be added.
             Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
-            cmdJALVOTIXBack.Focus();
+            if (cmdJALVOTIXBack != null) cmdJALVOTIXBack.Focus();
             cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
         }
 
@@ -289,6 +290,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow hlpShow = new frmHelpShow("ME", getAllFAQInfo(), "21001149");
             hlpShow.ShowDialog();
+            hlpShow.Dispose();
         }
 
         private DataTable getAllFAQInfo()

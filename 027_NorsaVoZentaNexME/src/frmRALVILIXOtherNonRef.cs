@@ -58,17 +58,19 @@ namespace NorsaVo.ZentaNex.ME
         {
             if (lvwMEOtherNonRef.SelectedItems.Count == 1)
             {
-                if (lvwMEOtherNonRef.SelectedItems[0].SubItems[1].Text == "ME Wellness Programs Credit")
+                if (lvwMEOtherNonRef.SelectedItems[0].SubItems[1].Text == "Wellness Programs Credit")
                 {
                     // This branch only shows the warning and never deletes the row. The user is
                     // pointed to the wellness worksheet instead.
                     talsaNorNew answer = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record? please go to ME Worksheet Wellness Prgm Cdt", 1);                                   
                     answer.ShowDialog();
+                    answer.Dispose();
                 }
                 else
                 {
                     talsaNorNew answer = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);                                   
                     answer.ShowDialog();
+                    answer.Dispose();
                     if (BraneNo.gblnWarningConfirmInd)  {
                         // Single quotes are doubled so the ID fits inside the quoted SQL literal.
                         XMLConnect.XMLQuery("delete from me_other_mul_info where me_other_mul_infoID='" + lvwMEOtherNonRef.SelectedItems[0].Text.Replace("'", "''") + "'");
@@ -160,11 +162,11 @@ namespace NorsaVo.ZentaNex.ME
         {
             String strFileToOpen = "";
             // Help comes from the Tag of the active control, or from its parent's Tag.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileToOpen = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileToOpen = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileToOpen != "")
                 {
@@ -186,6 +188,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow frmhelp = new frmHelpShow("ME", dtFileInfo);
                     frmhelp.ShowDialog();
+                    frmhelp.Dispose();
                 }
             }
         }
@@ -196,6 +199,7 @@ namespace NorsaVo.ZentaNex.ME
             DataTable dtFileInfo = getAllFAQInfo();
             frmHelpShow frmhelp = new frmHelpShow("ME", dtFileInfo, strFileToOpen);
             frmhelp.ShowDialog();
+            frmhelp.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

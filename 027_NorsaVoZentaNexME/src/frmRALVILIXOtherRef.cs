@@ -81,15 +81,17 @@ namespace NorsaVo.ZentaNex.ME
             {
                 // A New Markets entry is never deleted from this screen. The dialog only points
                 // the user to the worksheet, and no delete runs whatever the answer.
-                if (lvwMEOtherRef.SelectedItems[0].SubItems[1].Text == "ME New Markets Capital Investment Tax Credit")
+                if (lvwMEOtherRef.SelectedItems[0].SubItems[1].Text == "New Markets Capital Investment Tax Credit")
                 {
                     talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record? please go to ME Worksheet New Markets", 1);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                 }
                 else
                 {
                     talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     // The delete runs only when the shared confirmation flag is set after the
                     // dialog closes.
                     if (BraneNo.gblnWarningConfirmInd)
@@ -195,11 +197,11 @@ namespace NorsaVo.ZentaNex.ME
             string strFAQId = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // The control's own tag is used when the control has a name; otherwise the
-                // parent's tag is used.
-                if (this.ActiveControl.Name != "")
+                // The control's own tag is used when the control has a name and a tag; otherwise
+                // the parent's tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQId = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFAQId = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQId != "")
                 {
@@ -222,6 +224,7 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     frmHelpShow objShowFAQ = new frmHelpShow("ME", dtFAQId);
                     objShowFAQ.ShowDialog();
+                    objShowFAQ.Dispose();
                 }
             }
         }
@@ -232,6 +235,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             frmHelpShow objShowFAQ = new frmHelpShow("ME", getAllFAQInfo(),"11001085");
             objShowFAQ.ShowDialog();
+            objShowFAQ.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

@@ -70,6 +70,7 @@ namespace NorsaVo.ZentaNex.ME
 			{
 				talsaNorNew objtalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",2);
 				objtalsaNorNew.ShowDialog();			
+				objtalsaNorNew.Dispose();
 				// The warning dialog reports the user's choice through this shared flag rather
 				// than a dialog result.
 				if (BraneNo.gblnWarningConfirmInd)	
@@ -94,6 +95,7 @@ namespace NorsaVo.ZentaNex.ME
 				{
 					frmRALVILIXOtherMulInfo objJALVOTIXMulInfo = new frmRALVILIXOtherMulInfo("Add",0,gstrMeFormType);
 					objJALVOTIXMulInfo.ShowDialog();
+					objJALVOTIXMulInfo.Dispose();
 					ReloadMESubInfo();
 				}
 			}
@@ -105,6 +107,7 @@ namespace NorsaVo.ZentaNex.ME
 					// not numeric throws here.
 					frmRALVILIXOtherMulInfo objJALVOTIXMulInfo = new frmRALVILIXOtherMulInfo("Edit",Convert.ToDecimal(lvwMEOtherSub.SelectedItems[0].Text),gstrMeFormType);
 					objJALVOTIXMulInfo.ShowDialog();
+					objJALVOTIXMulInfo.Dispose();
 					ReloadMESubInfo();
 				}
 			}
@@ -172,9 +175,9 @@ namespace NorsaVo.ZentaNex.ME
 			// control has none.
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name!="" && this.ActiveControl.Tag!=null)
 					strFormName = Convert.ToString(this.ActiveControl.Tag).Trim();
-				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
+				else if(Convert.ToString(this.ActiveControl.Parent.Tag).Trim()!="")
 					strFormName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				if (strFormName!="")				
 				{
@@ -194,6 +197,7 @@ namespace NorsaVo.ZentaNex.ME
 						dtHelpFAQ.Rows.Add(new object[]{strFormName});
 					frmHelpShow objHelpFAQ = new frmHelpShow("ME",dtHelpFAQ);
 					objHelpFAQ.ShowDialog();					
+					objHelpFAQ.Dispose();
 				}																	
 			}
 		}
@@ -202,6 +206,7 @@ namespace NorsaVo.ZentaNex.ME
 		{			
 			frmHelpShow objHelpFAQ = new frmHelpShow("ME", getAllFAQInfo(),"11001085");
 			objHelpFAQ.ShowDialog();		
+			objHelpFAQ.Dispose();
 		}
 
 		private DataTable getAllFAQInfo()

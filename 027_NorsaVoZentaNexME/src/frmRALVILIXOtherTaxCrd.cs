@@ -146,6 +146,7 @@ namespace NorsaVo.ZentaNex.ME
                     jalriFenErrReport.ShowDialog();
                     // The form is disposed after a failed save, so the user's edits on this screen
                     // are dropped.
+                    blnErrFlag = true;
                     this.Dispose();
                 }
 
@@ -180,12 +181,12 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strpageCode = "";
             // The help topic comes from the focused control's Tag, or from its parent's Tag when
-            // the control has no name.
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            // the control has no name or no Tag.
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strpageCode = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strpageCode = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 // When no topic is found, no help window is opened.
@@ -207,6 +208,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow FrmHelpShow = new frmHelpShow("ME", dtHelpFileName);
                     FrmHelpShow.ShowDialog();
+                    FrmHelpShow.Dispose();
                 }
 
             }
@@ -225,6 +227,7 @@ namespace NorsaVo.ZentaNex.ME
             // The topic passed on its own is the same as the first row of the FAQ list.
             frmHelpShow FrmHelpShow = new frmHelpShow("ME", getAllFAQInfo(), "22001154");
             FrmHelpShow.ShowDialog();
+            FrmHelpShow.Dispose();
         }
 
         /// <summary>

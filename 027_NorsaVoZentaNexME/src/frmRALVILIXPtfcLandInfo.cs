@@ -146,7 +146,7 @@ namespace NorsaVo.ZentaNex.ME
                     #endregion
                     #region edit statment
                     strUpdateQuery = "update me_ptfc_land_info set ";
-                    strUpdateQuery = strUpdateQuery + "me_ptfc_land_name='" + txtMePtfcLandName.JALVOTIXText + "'";
+                    strUpdateQuery = strUpdateQuery + "me_ptfc_land_name='" + txtMePtfcLandName.JALVOTIXText.Replace("'", "''") + "'";
                     strUpdateQuery = strUpdateQuery + ",me_ptfc_land_phone='" + BraneNo.FormatNumber(txtMePtfcLandPhone.JALVOTIXText) + "'";
                     strUpdateQuery = strUpdateQuery + " where me_ptfc_land_infoID='" + gstrRecordID.ToString() + "'";
                     TalviRel.XMLConnect.XMLQuery(strUpdateQuery);
@@ -155,6 +155,7 @@ namespace NorsaVo.ZentaNex.ME
                 catch (Exception ex)
                 {
                     BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
+                    blnErrFlag = true;
                 }
             }
             CalculateRefundMeter();
@@ -166,12 +167,12 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
         {
             string strFNList = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFNList = System.Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFNList = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strFNList != "")
@@ -191,9 +192,9 @@ namespace NorsaVo.ZentaNex.ME
                     else
                         dtblValue.Rows.Add(strFNList);
 
-                    TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "4001019");
-                    frmHelp = new TalviRel.frmHelpShow("ME", dtblValue);
+                    TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("ME", dtblValue);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -217,6 +218,7 @@ namespace NorsaVo.ZentaNex.ME
         {
             TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "4001019");
             frmHelp.ShowDialog();            
+            frmHelp.Dispose();
         }
                 
         private System.Data.DataTable getAllFAQInfo()
@@ -278,9 +280,10 @@ namespace NorsaVo.ZentaNex.ME
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (BraneNo.gblnVerifySTCalOnTabChange)
             {
@@ -294,6 +297,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     NorsaVo.TalviRel.talsaNorNew objJALVOTIXAlert = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objJALVOTIXAlert.ShowDialog();
+                    objJALVOTIXAlert.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

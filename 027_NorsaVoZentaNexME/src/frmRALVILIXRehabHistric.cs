@@ -82,6 +82,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 talsaNorNew obj = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 obj.ShowDialog();
+                obj.Dispose();
 
                 // The warning dialog reports the user's answer through this shared flag rather
                 // than a dialog result, so the flag is read straight after ShowDialog returns.
@@ -175,14 +176,13 @@ namespace NorsaVo.ZentaNex.ME
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string strFileNames = "";
-            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                // A control with a non-empty name supplies its own Tag, even when that Tag is
-                // null, which gives an empty file name and no help. The parent's Tag is used only
-                // for an unnamed control.
-                if (this.ActiveControl.Name!="")
+                // A control with a non-empty name supplies its own Tag when it has one; otherwise
+                // the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFileNames != "")
                 {
@@ -201,6 +201,7 @@ namespace NorsaVo.ZentaNex.ME
                         dtHelp.Rows.Add(new object[] { strFileNames });
                     TalviRel.frmHelpShow ObjHelp = new TalviRel.frmHelpShow("ME", dtHelp);
                     ObjHelp.ShowDialog();
+                    ObjHelp.Dispose();
                 }
             }
         }
@@ -210,6 +211,7 @@ namespace NorsaVo.ZentaNex.ME
             // from getAllFAQInfo.
             TalviRel.frmHelpShow ObjHelpFAQ = new TalviRel.frmHelpShow("ME", getAllFAQInfo(), "11001085");
             ObjHelpFAQ.ShowDialog();
+            ObjHelpFAQ.Dispose();
         }
         private DataTable getAllFAQInfo()
         {

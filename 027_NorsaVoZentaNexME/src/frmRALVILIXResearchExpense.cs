@@ -58,9 +58,9 @@ namespace NorsaVo.ZentaNex.ME
                 //Instantiate the error report screen
                 draveLia frmError = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, exc.Message.ToString());
                 frmError.ShowDialog();
-                // After the error report is shown, the form is disposed rather than left open with
-                // partly loaded data.
-                this.Dispose();
+                // After the error report, the form closes as soon as it is shown rather
+                // than left open with partly loaded data.
+                this.Shown += delegate { this.Close(); };
             }
 
             #endregion
@@ -193,10 +193,10 @@ namespace NorsaVo.ZentaNex.ME
                     txtReaExpowrshp.txtData.BackColor = Color.White;
                     errproWrkRea.SetError(txtReaExpowrshp, "");
                     txtReaExpowrshp.JALVOTIXErrorFlag = 0;
-                    double dblowrshp = Convert.ToDouble(txtReaExpowrshp.JALVOTIXText);
-                    // Exactly 100 is accepted; only values above 100 are rejected. An empty box
-                    // skips the check entirely.
-                    if (dblowrshp > 100)
+                    double dblowrshp;
+                    // Exactly 100 is accepted; only values above 100, or text that is not a number,
+                    // are rejected. An empty box skips the check entirely.
+                    if (!double.TryParse(txtReaExpowrshp.JALVOTIXText, out dblowrshp) || dblowrshp > 100)
                     {
                         errproWrkRea.SetError(txtReaExpowrshp, "Please Enter the value less than 100");
                         txtReaExpowrshp.txtData.BackColor = BraneNo.JALVOTIXErrColor;
@@ -220,13 +220,13 @@ namespace NorsaVo.ZentaNex.ME
         {
             string strHelpLink = "";
 
-            // Help opens only when the active control or its parent carries a tag. The name of the
-            // control picks which tag is used.
+            // Help opens only when the active control or its parent carries a tag. The control's
+            // own tag is used when it has one, otherwise the parent's tag.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpLink = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpLink = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpLink != "")
@@ -252,6 +252,7 @@ namespace NorsaVo.ZentaNex.ME
                     }
                     frmHelpShow oHelp = new frmHelpShow("ME", dtFileName);
                     oHelp.ShowDialog();
+                    oHelp.Dispose();
                 }
 
 
@@ -272,6 +273,7 @@ namespace NorsaVo.ZentaNex.ME
             // The first FAQ id doubles as the help topic shown first.
             frmHelpShow oHelp = new frmHelpShow("ME", getAllFAQInfo(), "15001109");
             oHelp.ShowDialog();
+            oHelp.Dispose();
         }
 
         private DataTable getAllFAQInfo()

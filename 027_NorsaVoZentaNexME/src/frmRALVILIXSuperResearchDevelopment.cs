@@ -64,11 +64,11 @@ namespace NorsaVo.ZentaNex.ME
             }
             catch (Exception ex)
             {
-                // After the report the form is disposed, so a screen whose load failed is not
-                // used.
+                // After the report the form closes as soon as it is shown, so a screen whose load
+                // failed is not used.
                 draveLia obj = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                 obj.ShowDialog();
-                Dispose();
+                Shown += delegate { Close(); };
             }
             //Right click menu and Escape button
             JALVOTIXFedContextMenu cont = new JALVOTIXFedContextMenu();
@@ -161,9 +161,9 @@ namespace NorsaVo.ZentaNex.ME
             // rows, A and B.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     HelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     HelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (HelpFileName != "")
@@ -185,6 +185,7 @@ namespace NorsaVo.ZentaNex.ME
 
                     frmHelpShow frmHelpJalvotix = new frmHelpShow("ME", dtFAQ);
                     frmHelpJalvotix.ShowDialog();
+                    frmHelpJalvotix.Dispose();
                 }
             }
         }
@@ -203,6 +204,7 @@ namespace NorsaVo.ZentaNex.ME
             // them.
             frmHelpShow frmHelpJalvotix = new frmHelpShow("ME", getAllFAQInfo(), "20001145");
             frmHelpJalvotix.ShowDialog();
+            frmHelpJalvotix.Dispose();
         }
 
         private DataTable getAllFAQInfo()

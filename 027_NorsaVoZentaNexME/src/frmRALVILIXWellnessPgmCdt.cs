@@ -15,10 +15,10 @@ namespace NorsaVo.ZentaNex.ME
         {
             InitializeComponent();
             this.ApplyTheme();
-            // Stored values are loaded before the control name is set, so an error report raised
-            // during the load carries whatever control name was set before this form.
-            LoadStoredValues();
+            // The control name is set before stored values are loaded, so an error report raised
+            // during the load names this form.
             TalviRel.BraneNo.gstrControlName = this.Name;
+            LoadStoredValues();
             //Sets the Current Form Icon 
             this.Icon = TalviRel.PribeNia.ShowIcon;
             cmdJALVOTIXSave.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
@@ -89,9 +89,9 @@ namespace NorsaVo.ZentaNex.ME
             {
                 TalviRel.draveLia oFrmSendErrReport = new TalviRel.draveLia(TalviRel.BraneNo.gstrControlName, TalviRel.BraneNo.gstrRegionName, TalviRel.XMLConnect.gstrFileName, Ex.Message.ToString());
                 oFrmSendErrReport.ShowDialog();
-                // After reporting a load failure the form disposes itself, so the caller gets a
-                // disposed form.
-                Dispose();
+                // After reporting a load failure the form closes as soon as it is shown, so a
+                // partly loaded form is not used.
+                Shown += delegate { Close(); };
             }
         }
 
@@ -133,12 +133,12 @@ namespace NorsaVo.ZentaNex.ME
             string strHelpName = "";
                        
             // Help text comes from the active control's Tag, falling back to its parent's Tag when
-            // the control has no name.
+            // the control has no name or no Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpName = Convert.ToString(ActiveControl.Tag).Trim();
-                else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "")
                     strHelpName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpName != "")
@@ -203,11 +203,11 @@ namespace NorsaVo.ZentaNex.ME
                     txtMEPassthrughOwper.txtData.BackColor = Color.White;
                     errproWelPgm.SetError(txtMEPassthrughOwper, "");
                     txtMEPassthrughOwper.JALVOTIXErrorFlag = 0;
-                    // Only ownership is parsed; text that is not a number throws here rather than
-                    // being reported as a field error. Exactly 100 passes, 101 fails.
-                    Double numOW = Convert.ToDouble(txtMEPassthrughOwper.JALVOTIXText);
+                    // Only ownership is parsed; text that is not a number is reported as a field
+                    // error. Exactly 100 passes, 101 fails.
+                    Double numOW;
 
-                    if (numOW > 100)
+                    if (!Double.TryParse(txtMEPassthrughOwper.JALVOTIXText, out numOW) || numOW > 100)
                     {
                         errproWelPgm.SetError(txtMEPassthrughOwper, "Please Enter the value less than 100");
                         txtMEPassthrughOwper.txtData.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;

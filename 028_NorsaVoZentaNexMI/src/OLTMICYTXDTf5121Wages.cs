@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.MI
 			// becomes a row. An empty tag shows no help.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					stContextMenuTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					stContextMenuTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -330,6 +330,7 @@ namespace NorsaVo.ZentaNex.MI
 					
                     frmHelpShow frmHelp = new frmHelpShow("MI", faqTable);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -363,6 +364,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
             frmHelpShow objfrmJALVOTIXHelp = new frmHelpShow("MI", this.getAllFAQInfo(), "8751323");
 			objfrmJALVOTIXHelp.ShowDialog();
+			objfrmJALVOTIXHelp.Dispose();
 		}
 		public DataTable getAllFAQInfo()
 		{
@@ -407,6 +409,7 @@ namespace NorsaVo.ZentaNex.MI
 				{
 					talsaNorNew jalriFenWarn = new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);
 					jalriFenWarn.ShowDialog();
+					jalriFenWarn.Dispose();
 					if(BraneNo.gblnCanBypassWarn)
 						blnErrFlag = false;
 				}

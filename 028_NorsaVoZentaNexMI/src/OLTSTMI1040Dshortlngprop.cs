@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow help = new frmHelpShow("MI", getAllFAQInfo(), "3501156");
             help.ShowDialog();
+            help.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -280,7 +281,7 @@ namespace NorsaVo.ZentaNex.MI
             // the control has no Name.
             if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strcheckfortags = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strcheckfortags = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -303,6 +304,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow help = new frmHelpShow("MI", getAllFAQInfo(), "3501156");
                     help = new frmHelpShow("MI", preDtbl);
                     help.ShowDialog();
+                    help.Dispose();
 
                 }
             }
@@ -384,6 +386,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew MessageBox1 = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     MessageBox1.ShowDialog();
+                    MessageBox1.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -186,6 +186,7 @@ namespace NorsaVo.ZentaNex.MI
             {                
                 NorsaVo.TalviRel.talsaNorNew talsaNorBox = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorBox.ShowDialog();
+                talsaNorBox.Dispose();
 
                 //To confirm if user want to delete or not before deleting
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
@@ -205,6 +206,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     NorsaVo.TalviRel.talsaNorNew jalvotixWarningNew = new NorsaVo.TalviRel.talsaNorNew("Warning", "Please select any one of the record.", 1);
                     jalvotixWarningNew.ShowDialog();
+                    jalvotixWarningNew.Dispose();
                 }
         }
 
@@ -306,6 +308,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow obltHelp = new NorsaVo.TalviRel.frmHelpShow("MI", this.getAllFAQInfo(),"FAQMIFRM104HDE01");
             obltHelp.ShowDialog();
+            obltHelp.Dispose();
         }
         //To get FAQ Info
         public System.Data.DataTable getAllFAQInfo()
@@ -354,6 +357,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 NorsaVo.TalviRel.talsaNorNew talsaNorBox = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 talsaNorBox.ShowDialog();
+                talsaNorBox.Dispose();
 
                 if (NorsaVo.TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
@@ -430,7 +434,7 @@ namespace NorsaVo.ZentaNex.MI
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
 
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQHelpScnName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQHelpScnName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -455,6 +459,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     NorsaVo.TalviRel.frmHelpShow obltHelp = new NorsaVo.TalviRel.frmHelpShow("MI", dtbFAQInfo);
                     obltHelp.ShowDialog();
+                    obltHelp.Dispose();
                 }
 
             }

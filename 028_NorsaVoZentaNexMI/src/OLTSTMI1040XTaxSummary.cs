@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.MI
 			// to the help form.
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 				{
 					strHelpValue = Convert.ToString(this.ActiveControl.Tag).Trim();
 
@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.MI
 
 					frmHelpShow fm = new frmHelpShow("MI", dt);
 					fm.ShowDialog();
+					fm.Dispose();
 				}
 			}
 		}
@@ -340,9 +341,10 @@ namespace NorsaVo.ZentaNex.MI
 
 			if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
 			{
+				bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
 				BraneNo.gblnIsNaviLinkClicked = false;
 				XMLConnect.manageSessionHistory("INSERT", this.Name, "MI");
-				BraneNo.gblnIsNaviLinkClicked = true;
+				BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 			}
 			if (blnErrFlag == false)
 			{
@@ -360,6 +362,7 @@ namespace NorsaVo.ZentaNex.MI
 				{
 					talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					frm.ShowDialog();
+					frm.Dispose();
 					if (BraneNo.gblnCanBypassWarn)
 						blnErrFlag = false;
 				}

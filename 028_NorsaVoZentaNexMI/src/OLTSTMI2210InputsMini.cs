@@ -266,6 +266,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                         frmHelpShow jalvotixFrmHelp = new frmHelpShow("MI", getAllFAQInfo(), "5251185");
                         jalvotixFrmHelp.ShowDialog();
+                        jalvotixFrmHelp.Dispose();
                 }
 
                 /// <summary>
@@ -290,7 +291,7 @@ namespace NorsaVo.ZentaNex.MI
                         // parent's Tag.
                         if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
                         {
-                                if (this.ActiveControl.Name != "")
+                                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                                         strContext = Convert.ToString(this.ActiveControl.Tag).Trim();
                                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                                         strContext = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -314,6 +315,7 @@ namespace NorsaVo.ZentaNex.MI
                                         NorsaVo.TalviRel.frmHelpShow jalvotixFrmHelp = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "5251185");
                                         jalvotixFrmHelp = new NorsaVo.TalviRel.frmHelpShow("MI", dt);
                                         jalvotixFrmHelp.ShowDialog();
+                                        jalvotixFrmHelp.Dispose();
                                 }
                         }
                 }

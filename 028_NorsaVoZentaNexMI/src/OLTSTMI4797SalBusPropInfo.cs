@@ -236,6 +236,7 @@ namespace NorsaVo.ZentaNex.MI
             // The same help file name is passed here and listed by getAllFAQInfo.
             frmHelpShow frmHs = new frmHelpShow("MI", getAllFAQInfo(), "4001161");  // for OLTSTMI4797SalBusPropInfo filename
             frmHs.ShowDialog();
+            frmHs.Dispose();
         }
 
         /// <summary>
@@ -255,7 +256,7 @@ namespace NorsaVo.ZentaNex.MI
             // parent's Tag is used instead.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     mstrHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     mstrHelpFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -280,6 +281,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow frmHS = new frmHelpShow("MI", getAllFAQInfo(), "4001161");
                     frmHS = new frmHelpShow("MI", mobjHelpTable);
                     frmHS.ShowDialog();
+                    frmHS.Dispose();
                 }
             }
         }
@@ -355,6 +357,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew WarningFrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     WarningFrm.ShowDialog();
+                    WarningFrm.Dispose();
                     // The error flag is cleared only if the warning dialog leaves
                     // gblnCanBypassWarn set. That lets the dispose go ahead below.
                     if (BraneNo.gblnCanBypassWarn == true)

@@ -695,7 +695,7 @@ namespace NorsaVo.ZentaNex.MI
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -717,6 +717,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     TalviRel.frmHelpShow WebForm = new TalviRel.frmHelpShow("MI", dtblHelpFiles);
                     WebForm.ShowDialog();
+                    WebForm.Dispose();
                 }
             }  
         }
@@ -796,6 +797,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

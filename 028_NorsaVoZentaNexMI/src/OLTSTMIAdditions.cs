@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.MI
             string str = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -363,6 +363,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow show = new frmHelpShow("MI", this.getAllFAQInfo(), "FAQMIFRMSCH1LN06");
                     show = new frmHelpShow("MI", table);
                     show.ShowDialog();
+                    show.Dispose();
                 }
             }
         }

@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.MI
             // control has no name.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelp = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -245,6 +245,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow helpFrm = new frmHelpShow("MI", multipleHelpFile);
                     helpFrm.ShowDialog();
+                    helpFrm.Dispose();
                 }
             }
         }
@@ -321,6 +322,7 @@ namespace NorsaVo.ZentaNex.MI
                     // flag allows it.
                     talsaNorNew jalvotixCompWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixCompWarning.ShowDialog();
+                    jalvotixCompWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

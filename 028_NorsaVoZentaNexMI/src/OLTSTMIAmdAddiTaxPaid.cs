@@ -264,6 +264,7 @@ namespace NorsaVo.ZentaNex.MI
             NorsaVo.TalviRel.frmHelpShow jalvotixHelp = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1AMDLN29");
 
             jalvotixHelp.ShowDialog();
+            jalvotixHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -282,7 +283,7 @@ namespace NorsaVo.ZentaNex.MI
             // control has no name. A '#'-separated Tag gives one help file row per part.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     helpSearchString = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     helpSearchString = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -304,6 +305,7 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.frmHelpShow help = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "5501197");
                     help = new NorsaVo.TalviRel.frmHelpShow("MI", dtRef);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }

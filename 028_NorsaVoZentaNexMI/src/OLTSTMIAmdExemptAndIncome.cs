@@ -162,6 +162,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow Help = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1AMDLN37a");
             Help.ShowDialog();
+            Help.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -180,7 +181,7 @@ namespace NorsaVo.ZentaNex.MI
             // the control has no name.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                 {
@@ -288,6 +289,7 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew(
                     "Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     // The user may choose to leave despite the warning. Only then is the error
                     // cleared so disposal can go on.
                     if (BraneNo.gblnCanBypassWarn)

@@ -618,6 +618,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow obj = new frmHelpShow("MI", getAllFAQInfo(), "1001005");
             obj.ShowDialog();
+            obj.Dispose();
         }
 
         #region getAllFAQInfo - getAllFAQInfo()
@@ -642,7 +643,7 @@ namespace NorsaVo.ZentaNex.MI
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -753,6 +754,7 @@ namespace NorsaVo.ZentaNex.MI
                     // can be reached.
                     NorsaVo.TalviRel.talsaNorNew frmError = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmError.ShowDialog();
+                    frmError.Dispose();
                     //If the user agrees to bypass stay on the same page
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;     //reset: so user can move to next page

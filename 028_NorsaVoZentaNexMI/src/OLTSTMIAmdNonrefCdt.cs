@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.MI
             // '#'.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpcontrol = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpcontrol = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -231,6 +231,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow jalvotixHelp = new frmHelpShow("MI", faqFileNames);
                     jalvotixHelp = new frmHelpShow("MI", getAllFAQInfo(), "5501197");
                     jalvotixHelp.ShowDialog();
+                    jalvotixHelp.Dispose();
                 }
             }
         }
@@ -319,6 +320,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew warningMsg = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningMsg.ShowDialog();
+                    warningMsg.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

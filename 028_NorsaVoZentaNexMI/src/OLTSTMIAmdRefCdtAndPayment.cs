@@ -173,6 +173,7 @@ namespace NorsaVo.ZentaNex.MI
             // in getAllFAQInfo.
             TalviRel.frmHelpShow objhelp = new TalviRel.frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1AMDLN23");
             objhelp.ShowDialog();
+            objhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -192,7 +193,7 @@ namespace NorsaVo.ZentaNex.MI
             String str = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     str = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     str = Convert.ToString(this.ActiveControl.Parent.Tag).Trim() ;
@@ -295,6 +296,7 @@ namespace NorsaVo.ZentaNex.MI
                     talsaNorNew warning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 
                     warning.ShowDialog();
+                    warning.Dispose();
 
                     // The dialog reports through the shared bypass flag; if the user chose to
                     // bypass, the error is dropped and disposal goes ahead.

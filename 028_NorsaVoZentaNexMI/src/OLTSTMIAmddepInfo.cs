@@ -242,6 +242,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow frm = new TalviRel.frmHelpShow("MI", getAllFAQInfo(), "2501136");
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -274,9 +275,9 @@ namespace NorsaVo.ZentaNex.MI
             // may be joined with '#', for example "2501134#2501135" gives two rows.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                // A focused control that has a name uses its own Tag even when that Tag is null,
-                // which yields an empty string and no help window.
-                if (ActiveControl.Name != "")
+                // A focused control that has a name and a Tag uses its own Tag; otherwise the
+                // parent's Tag is used.
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpScreen = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpScreen = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -299,6 +300,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frm = new frmHelpShow("MI", dtTemp);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -359,13 +361,14 @@ namespace NorsaVo.ZentaNex.MI
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked ||
                 BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared around the save and set again afterwards, so
-                // later checks in this method still see that a navigation link was used.
+                // The navigation flag is cleared around the save and restored afterwards, so
+                // later checks in this method still see whether a navigation link was used.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
 
                 VerifyAndSaveCustomerInfo();
 
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
            
             
@@ -390,6 +393,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     // When the user accepts the warning the global bypass flag clears the error,
                     // letting disposal continue below.
                     if (BraneNo.gblnCanBypassWarn)

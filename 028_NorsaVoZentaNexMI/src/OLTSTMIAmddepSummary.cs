@@ -257,6 +257,7 @@ namespace NorsaVo.ZentaNex.MI
             // The same help file ID is passed directly and as the single FAQ row.
             frmHelpShow frmHP = new frmHelpShow("MI", getAllFAQInfo(), "5501211");
             frmHP.ShowDialog();
+            frmHP.Dispose();
         }
         #endregion
 
@@ -279,7 +280,7 @@ namespace NorsaVo.ZentaNex.MI
             // has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -301,6 +302,7 @@ namespace NorsaVo.ZentaNex.MI
                         FAQ.Rows.Add(strHelpFile);
                     frmHelpShow frmHP = new frmHelpShow("MI", FAQ);
                     frmHP.ShowDialog();
+                    frmHP.Dispose();
                 }
 
             }
@@ -353,12 +355,13 @@ namespace NorsaVo.ZentaNex.MI
             // below treats this exit like a navigation.
             if ((!BraneNo.gblnVerifySTCalOnTabChange && !BraneNo.gblnIsNaviLinkClicked) || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 if (!blnErrFlag)
                 {
                     VerifyAndSaveCustomerInfo();
                 }
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (!blnErrFlag)
             {

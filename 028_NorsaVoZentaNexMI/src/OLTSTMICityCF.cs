@@ -636,6 +636,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow frmshowhelp = new TalviRel.frmHelpShow(Name.Substring(5, 2), this.getAllFAQInfo(), "6751380");
             frmshowhelp.ShowDialog();
+            frmshowhelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -698,6 +699,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.talsaNorNew jalriFenConfirm = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
             jalriFenConfirm.ShowDialog();
+            jalriFenConfirm.Dispose();
             if (BraneNo.gblnWarningConfirmInd == true)
             {
                 XMLFormConnect.XMLQuery("delete from mi_city_cf_info");

@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.MI
             { 
                 talsaNorNew delRecWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 delRecWarning.ShowDialog();
+                delRecWarning.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
@@ -316,6 +317,7 @@ namespace NorsaVo.ZentaNex.MI
                     else { dtFAQName.Rows.Add(strFAQInfo); }
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQName);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -331,6 +333,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()

@@ -240,7 +240,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpFile = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFile = (Convert.ToString(ActiveControl.Tag)).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFile = (Convert.ToString(ActiveControl.Parent.Tag)).Trim();
@@ -263,6 +263,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow Help = new frmHelpShow(Name.Substring(5, 2), dtFiles);
                     Help.ShowDialog();
+                    Help.Dispose();
                 }
             }
         }
@@ -302,6 +303,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow Help = new frmHelpShow(Name.Substring(5, 2), getAllFAQInfo(), "6501216");
             Help.ShowDialog();
+            Help.Dispose();
         }
 
         public DataTable getAllFAQInfo()

@@ -187,6 +187,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 TalviRel.talsaNorNew Warning = new TalviRel.talsaNorNew("Warning", "Please select any one of the record.", 1);
                 Warning.ShowDialog();
+                Warning.Dispose();
             }
         }
 
@@ -313,6 +314,7 @@ namespace NorsaVo.ZentaNex.MI
             // the listed topics.
             TalviRel.frmHelpShow newIndHelp = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             newIndHelp.ShowDialog();
+            newIndHelp.Dispose();
         }
 
 

@@ -382,6 +382,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 NorsaVo.TalviRel.talsaNorNew frmWarning = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolID = new System.Collections.Specialized.StringCollection();
@@ -521,6 +522,7 @@ namespace NorsaVo.ZentaNex.MI
             // New JALVOTIXKey Help Object
             frmHelpShow mHelpForm = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             mHelpForm.ShowDialog();
+            mHelpForm.Dispose();
         }
 
         /// <summary>

@@ -155,6 +155,7 @@ using NorsaVo.TalviRel;
 				} else {
 					talsaNorNew jalriFenWarnBoxObj = new talsaNorNew("Warning", "Please select any one of the record.", 1);
 					jalriFenWarnBoxObj.ShowDialog();
+					jalriFenWarnBoxObj.Dispose();
 				}
 			}
 			private void cmdSepDelete_Click(System.Object sender, System.EventArgs e)
@@ -171,6 +172,7 @@ using NorsaVo.TalviRel;
 				} else {
 					talsaNorNew jalriFenWarnBoxObj = new talsaNorNew("Warning", "Please select any one of the record.", 1);
 					jalriFenWarnBoxObj.ShowDialog();
+					jalriFenWarnBoxObj.Dispose();
 				}
 			}
 			private void cmdJALVOTIXSaveandContinue_Click(System.Object sender, System.EventArgs e)
@@ -245,6 +247,7 @@ using NorsaVo.TalviRel;
                 {
                     talsaNorNew jalriFenWarnBoxObj = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                     jalriFenWarnBoxObj.ShowDialog();
+                    jalriFenWarnBoxObj.Dispose();
                     if (BraneNo.gblnWarningConfirmInd)
                     {
                         StringCollection strcolRecIDtoDel = new StringCollection();
@@ -350,6 +353,7 @@ using NorsaVo.TalviRel;
                         // is passed here.
                         frmHelpShow frmHelpShowObj = new frmHelpShow(this.Name.Substring(5, 2), tblFaqCont);
                         frmHelpShowObj.ShowDialog();
+                        frmHelpShowObj.Dispose();
                     }
                 }
             }
@@ -358,6 +362,7 @@ using NorsaVo.TalviRel;
 			{
 				frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), this.getAllFAQInfo(),"6751396");
 				objHelp.ShowDialog();
+				objHelp.Dispose();
 			}
 			/// <summary>
 			/// Returns a one-row table holding the single help file name for this screen, the same

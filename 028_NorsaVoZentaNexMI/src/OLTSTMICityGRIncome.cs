@@ -249,6 +249,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew otalsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 otalsaNorNew.ShowDialog();
+                otalsaNorNew.Dispose();
                 if (TalviRel.BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection selRecIDColl = new StringCollection();
@@ -350,6 +351,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICityGRIncome" that is "MI". A name shorter than 7 characters throws.
                     frmHelpShow ofrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), dtFileName);
                     ofrmHelpShow.ShowDialog();
+                    ofrmHelpShow.Dispose();
                 }
             }
         }
@@ -370,6 +372,7 @@ namespace NorsaVo.ZentaNex.MI
             // appears again in the list from getAllFAQInfo.
             frmHelpShow ofrmHelpShow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             ofrmHelpShow.ShowDialog();
+            ofrmHelpShow.Dispose();
         }
 
         /// <summary>

@@ -488,6 +488,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew frmConfirmation = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmConfirmation.ShowDialog();
+                frmConfirmation.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strColDelDisp = new System.Collections.Specialized.StringCollection();
@@ -582,6 +583,7 @@ namespace NorsaVo.ZentaNex.MI
                     // Display the FAQ help
                     frmHelpShow frmFAQ = new frmHelpShow(this.Name.Substring(5, 2), dtAllFAQList);
                     frmFAQ.ShowDialog();
+                    frmFAQ.Dispose();
                 }
             }
         }
@@ -592,6 +594,7 @@ namespace NorsaVo.ZentaNex.MI
             // "OLTSTMICityGRSEPSummary" that is "MI".
             frmHelpShow frmFAQ = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             frmFAQ.ShowDialog();
+            frmFAQ.Dispose();
         }
 
         public DataTable getAllFAQInfo()

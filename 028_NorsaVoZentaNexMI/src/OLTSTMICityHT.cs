@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.MI
             // the control has no name.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFAQid = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFAQid = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -514,6 +514,7 @@ namespace NorsaVo.ZentaNex.MI
                     // changes which state help opens.
                     frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), dtblFAQinfo);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -538,6 +539,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frm = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6501216");
             frm.ShowDialog();
+            frm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

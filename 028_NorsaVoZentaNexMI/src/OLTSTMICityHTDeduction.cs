@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 // The active control's own Tag is used when it has a name. Otherwise the parent's
                 // Tag is used.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpContent = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpContent = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -174,6 +174,7 @@ namespace NorsaVo.ZentaNex.MI
                     // control changes the help section it opens.
                     TalviRel.frmHelpShow frmHS = new TalviRel.frmHelpShow(Convert.ToString(this.Name.Substring(5, 2)), dtbl);
                     frmHS.ShowDialog();
+                    frmHS.Dispose();
                 }
             }
         }
@@ -203,6 +204,7 @@ namespace NorsaVo.ZentaNex.MI
             // help.
             TalviRel.frmHelpShow frmHS = new TalviRel.frmHelpShow(Convert.ToString(this.Name.Substring(5, 2)), getAllFAQInfo(), "6501216");
             frmHS.ShowDialog();
+            frmHS.Dispose();
         }
 
         /// <summary>

@@ -418,7 +418,7 @@ namespace NorsaVo.ZentaNex.MI
             if (((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)))
             {
                 // If the tag is available in direct active control, use the same
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
                     strTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
@@ -452,6 +452,7 @@ namespace NorsaVo.ZentaNex.MI
                     // Instantiate the help form
                     TalviRel.frmHelpShow frmHelpScreen = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtblFAQ);
                     frmHelpScreen.ShowDialog();
+                    frmHelpScreen.Dispose();
                 }
             }
         }
@@ -491,6 +492,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow frmHelpScreen = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(),"6501216");
             frmHelpScreen.ShowDialog();
+            frmHelpScreen.Dispose();
         }
 
         public DataTable getAllFAQInfo()

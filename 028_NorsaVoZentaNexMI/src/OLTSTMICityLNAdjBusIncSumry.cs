@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.MI
             // becomes one row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tagname = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tagname = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -198,6 +198,7 @@ namespace NorsaVo.ZentaNex.MI
                     // control's Name they are "MI".
                     NorsaVo.TalviRel.frmHelpShow hs = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), dthelp);
                     hs.ShowDialog();
+                    hs.Dispose();
                 }
             }
 
@@ -228,6 +229,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow hs = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             hs.ShowDialog();
+            hs.Dispose();
         }
 
         public DataTable getAllFAQInfo()

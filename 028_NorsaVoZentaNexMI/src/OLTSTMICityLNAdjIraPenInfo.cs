@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.MI
 			if(this.ActiveControl.Tag!=null || this.ActiveControl.Parent.Tag!=null)
 			{
 				// A named active control supplies its own Tag; otherwise the parent's Tag is used.
-				if(this.ActiveControl.Name!="")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpName=Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
 					strHelpName=Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -215,6 +215,7 @@ namespace NorsaVo.ZentaNex.MI
 					// be at least 7 characters long.
 					frmHelpShow ufrmHelp = new frmHelpShow(this.Name.Substring(5,2),dt);
 					ufrmHelp.ShowDialog();
+					ufrmHelp.Dispose();
 				}
 			}
 		}
@@ -240,6 +241,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
 			frmHelpShow ufrmHelp=new frmHelpShow(this.Name.Substring(5,2),getAllFAQInfo(),"8001415");
 			ufrmHelp.ShowDialog();
+			ufrmHelp.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()

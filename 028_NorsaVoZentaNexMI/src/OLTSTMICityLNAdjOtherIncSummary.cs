@@ -289,6 +289,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew frmWarning = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
 
                 // The confirmation result is read from a shared static flag set by the warning
                 // dialog, not from a dialog result.
@@ -348,9 +349,9 @@ namespace NorsaVo.ZentaNex.MI
             // gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // If ActiveControl is null, this check throws. If Tag is null but Parent.Tag is
-                // not, an empty name leads to Parent.Tag being used.
-                if (this.ActiveControl.Name != "")
+                // If ActiveControl is null, this check throws. An empty name or a null Tag
+                // leads to Parent.Tag being used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strCntrlValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strCntrlValue = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -375,6 +376,7 @@ namespace NorsaVo.ZentaNex.MI
                     // characters throws.
                     frmHelpShow frmHelpFAQ = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), dtFAQAdded);
                     frmHelpFAQ.ShowDialog();
+                    frmHelpFAQ.Dispose();
                 }
             }
         }
@@ -406,6 +408,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow frmHelpFAQ = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             frmHelpFAQ.ShowDialog();
+            frmHelpFAQ.Dispose();
         }
 
         public DataTable getAllFAQInfo()

@@ -751,6 +751,7 @@ namespace NorsaVo.ZentaNex.MI
             // passed to the help form.
             frmHelpShow objShowHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001243");
             objShowHelp.ShowDialog();
+            objShowHelp.Dispose();
         }
 
 
@@ -784,7 +785,7 @@ namespace NorsaVo.ZentaNex.MI
 			// name, from its parent's Tag.
 			if(this.ActiveControl.Tag !=null || this.ActiveControl.Parent.Tag !=null)
 			{
-				if(this.ActiveControl.Name !="")
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strHelpFileName=System.Convert.ToString(this.ActiveControl.Tag).Trim();
 				else  if(this.ActiveControl.Parent.Tag.ToString().Trim()!="")
 					strHelpFileName=System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim()	;
@@ -814,6 +815,7 @@ namespace NorsaVo.ZentaNex.MI
 
 					frmHelpShow objShowHelp =new frmHelpShow(this.Name.Substring(5,2),dtHelpData);
 					objShowHelp.ShowDialog();                    
+					objShowHelp.Dispose();
 				}
 			}
 		}

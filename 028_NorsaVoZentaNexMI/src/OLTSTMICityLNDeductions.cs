@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.MI
             // control has no name.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -382,6 +382,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow fhelp = new frmHelpShow(this.Name.Substring(5, 2),getAllFAQInfo(),"7001409");
             fhelp.ShowDialog();
+            fhelp.Dispose();
         }
         /// <summary>
         /// This returns the single FAQ file id, the same id used as the Tag on every entry box on
@@ -445,6 +446,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                      talsaNorNew obroRex = new talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                         obroRex.ShowDialog();
+                        obroRex.Dispose();
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.MI
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
 
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     tagvalueseg = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tagvalueseg = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -194,6 +194,7 @@ namespace NorsaVo.ZentaNex.MI
                         filename.Rows.Add(tagvalueseg);
                     NorsaVo.TalviRel.frmHelpShow frmhelpshow = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), filename);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
                 }
             }
         }
@@ -215,6 +216,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow helpobj = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "");
             helpobj.ShowDialog();
+            helpobj.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -254,6 +256,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew oltwarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltwarning.ShowDialog();
+                    oltwarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

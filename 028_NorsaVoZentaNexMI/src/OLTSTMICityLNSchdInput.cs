@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.MI
             String scrname = "";//to store ScreenName + TabPageName of where Help has been Called
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")//to check that the user not at the Tabpagename
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)//to check that the user not at the Tabpagename
                     scrname = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     scrname = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -361,6 +361,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     NorsaVo.TalviRel.frmHelpShow oHelpComments = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), objFAQTable);
                     oHelpComments.ShowDialog();
+                    oHelpComments.Dispose();
                 }
             }
         }
@@ -391,6 +392,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow oFaq = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7001397");
             oFaq.ShowDialog();
+            oFaq.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()

@@ -317,7 +317,7 @@ namespace NorsaVo.ZentaNex.MI
             // parent's Tag is used.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strControlName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strControlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -345,6 +345,7 @@ namespace NorsaVo.ZentaNex.MI
                     // 7 characters would throw.
                     frmHelpShow frmHelp1 = new frmHelpShow(this.Name.Substring(5, 2), dtblFaq); 
                     frmHelp1.ShowDialog();
+                    frmHelp1.Dispose();
                 }
             }
         }
@@ -377,6 +378,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), this.getAllFAQInfo(),"7001398"); 
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -464,6 +466,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew nFrmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     nFrmWarn.ShowDialog();
+                    nFrmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -516,7 +516,7 @@ namespace NorsaVo.ZentaNex.MI
             // control has no name. When both are empty, no help window opens.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     lstrFAQ = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     lstrFAQ = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -548,6 +548,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICityLNWageSummary" that gives "MI".
                     frmHelpShow frmHelpFed = new frmHelpShow(Name.Substring(5, 2), dt);
                     frmHelpFed.ShowDialog();
+                    frmHelpFed.Dispose();
                 }
             }
         }
@@ -580,6 +581,7 @@ namespace NorsaVo.ZentaNex.MI
             // The header help button always opens help file "8001415", whatever control has focus.
             frmHelpShow objFAQHepl = new frmHelpShow(Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             objFAQHepl.ShowDialog();
+            objFAQHepl.Dispose();
         }
 
         public DataTable getAllFAQInfo()

@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 NorsaVo.TalviRel.talsaNorNew objtalsaNorNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objtalsaNorNew.ShowDialog();
+                objtalsaNorNew.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -379,6 +380,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmLHelpFiles = new frmHelpShow(this.Name.Substring(5, 2), dTabFileNames);
                         frmLHelpFiles.ShowDialog();
+                        frmLHelpFiles.Dispose();
                 }
             }
         }
@@ -393,6 +395,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelpFiles = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8251328");
             frmHelpFiles.ShowDialog();
+            frmHelpFiles.Dispose();
         }
 
         public DataTable getAllFAQInfo()

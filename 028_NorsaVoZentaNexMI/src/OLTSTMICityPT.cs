@@ -457,6 +457,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew objfrmWarnNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 objfrmWarnNew.ShowDialog();
+                objfrmWarnNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     System.Collections.Specialized.StringCollection strcolSelectedRecIds = new System.Collections.Specialized.StringCollection();
@@ -562,6 +563,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7501359");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -616,6 +618,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objfrmWarnNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrmWarnNew.ShowDialog();
+                    objfrmWarnNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else

@@ -340,6 +340,7 @@ string strMiPTResidentType = "";
 			{
 				NorsaVo.TalviRel.talsaNorNew JALVOTIXWarningNew = new NorsaVo.TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
 				JALVOTIXWarningNew.ShowDialog();
+				JALVOTIXWarningNew.Dispose();
 
 				if (BraneNo.gblnWarningConfirmInd)
 				{
@@ -429,6 +430,7 @@ string strMiPTResidentType = "";
 
 					NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpForm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2),dtQueryInfo);
 					JALVOTIXHelpForm.ShowDialog();
+					JALVOTIXHelpForm.Dispose();
 				}
 
 			}
@@ -445,6 +447,7 @@ string strMiPTResidentType = "";
 		{
 			NorsaVo.TalviRel.frmHelpShow JALVOTIXHelpForm = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5,2),getAllFAQInfo(), "7501360");
 			JALVOTIXHelpForm.ShowDialog();
+			JALVOTIXHelpForm.Dispose();
 		}
 		
 		public DataTable getAllFAQInfo()
@@ -512,6 +515,7 @@ string strMiPTResidentType = "";
 				{
 					NorsaVo.TalviRel.talsaNorNew JALVOTIXWarning = new NorsaVo.TalviRel.talsaNorNew("Warning",BraneNo.gstrErrWarnMsg, 2);
 					JALVOTIXWarning.ShowDialog();
+					JALVOTIXWarning.Dispose();
 					if(BraneNo.gblnCanBypassWarn)
 						blnErrFlag = false;
 				}

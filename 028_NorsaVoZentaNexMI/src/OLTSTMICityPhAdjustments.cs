@@ -391,6 +391,7 @@ namespace NorsaVo.ZentaNex.MI
             // long.
             frmHelpShow help = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7751287");
             help.ShowDialog();
+            help.Dispose();
         }
         /// <summary>
         /// Lists every help file this screen's fields use in their Tag values, for the general Help
@@ -421,7 +422,7 @@ namespace NorsaVo.ZentaNex.MI
             // the active control's own Tag is read directly.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tag = System.Convert.ToString(this.ActiveControl.Parent.Tag.ToString().Trim());
@@ -445,6 +446,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtblHelp);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -520,6 +522,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmWarningIndiv = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarningIndiv.ShowDialog();
+                    frmWarningIndiv.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -935,7 +935,7 @@ namespace NorsaVo.ZentaNex.MI
             string strTag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -964,6 +964,7 @@ namespace NorsaVo.ZentaNex.MI
                     // characters long, so "OLTSTMICity…" yields "MI".
                     frmHelpShow frmHelpShow1 = new frmHelpShow(this.Name.Substring(5, 2) , dtFAQInfo);
                     frmHelpShow1.ShowDialog();
+                    frmHelpShow1.Dispose();
                 }
 
             }
@@ -1006,6 +1007,7 @@ namespace NorsaVo.ZentaNex.MI
             // returns.
             frmHelpShow frmHelpShow1 = new frmHelpShow(this.Name.Substring(5, 2) ,getAllFAQInfo(), "8001414");
             frmHelpShow1.ShowDialog();
+            frmHelpShow1.Dispose();
 
         }
         #region FAQ Help
@@ -1077,6 +1079,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     NorsaVo.TalviRel.talsaNorNew jalvotixWarning = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarning.ShowDialog();
+                    jalvotixWarning.Dispose();
 
                     // If the user chose to bypass the warning, the error flag is cleared so that
                     // disposal goes ahead below.

@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.MI
             // The help file names come from the Tag of the active control or of its parent.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     HelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     HelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -436,6 +436,7 @@ namespace NorsaVo.ZentaNex.MI
                     // at least 7 characters.
                     NorsaVo.TalviRel.frmHelpShow HelpInform = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), FaqInfo);
                     HelpInform.ShowDialog();
+                    HelpInform.Dispose();
                 }
             }
         }
@@ -465,6 +466,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow HelpInform = new NorsaVo.TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(),"8001415");
             HelpInform.ShowDialog();
+            HelpInform.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -514,6 +516,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     NorsaVo.TalviRel.talsaNorNew objfrmwarningNew = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     objfrmwarningNew.ShowDialog();
+                    objfrmwarningNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

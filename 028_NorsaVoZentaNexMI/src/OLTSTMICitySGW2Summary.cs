@@ -228,6 +228,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew warnwin = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 warnwin.ShowDialog();
+                warnwin.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection gstrcolSelectedRecID = new StringCollection();
@@ -314,6 +315,7 @@ namespace NorsaVo.ZentaNex.MI
                     // is "MI", so renaming the control changes this value.
                     frmHelpShow frmhlpshow = new frmHelpShow(this.Name.Substring(5, 2), datatable);
                     frmhlpshow.ShowDialog();
+                    frmhlpshow.Dispose();
                 }
             }
         }
@@ -345,6 +347,7 @@ namespace NorsaVo.ZentaNex.MI
             // argument.
             frmHelpShow hlpshow = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             hlpshow.ShowDialog();
+            hlpshow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -400,6 +403,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew warnwin = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warnwin.ShowDialog();
+                    warnwin.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else

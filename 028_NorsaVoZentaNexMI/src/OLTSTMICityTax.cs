@@ -261,7 +261,7 @@ namespace NorsaVo.ZentaNex.MI
             // "a.htm#b.htm" gives two rows in dtHelp.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -285,6 +285,7 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.frmHelpShow frmHelp = new NorsaVo.TalviRel.frmHelpShow("MI", dtHelp);
 
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
 
             }
@@ -350,6 +351,7 @@ namespace NorsaVo.ZentaNex.MI
                     talsaNorNew jalriFen = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 
                     jalriFen.ShowDialog();
+                    jalriFen.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn == true)
                     {

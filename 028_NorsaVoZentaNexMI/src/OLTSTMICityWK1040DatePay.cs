@@ -288,6 +288,7 @@ namespace NorsaVo.ZentaNex.MI
             // Ask for confirmation before deleting the page data.
             TalviRel.talsaNorNew frmWarning = new TalviRel.talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this page?", 2);
             frmWarning.ShowDialog();
+            frmWarning.Dispose();
 
             // Data is removed only when the warning dialog set the confirm flag. Closing the
             // dialog any other way leaves everything as it was.
@@ -307,7 +308,7 @@ namespace NorsaVo.ZentaNex.MI
             // Tag when the control has no name.
             if(this.ActiveControl.Tag != null ||this.ActiveControl.Parent.Tag != null)
             {
-            if (this.ActiveControl.Name != "")
+            if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 strControlName = Convert.ToString(this.ActiveControl.Tag).Trim();
             else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                 strControlName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -331,6 +332,7 @@ namespace NorsaVo.ZentaNex.MI
                 // least 7 characters.
                 TalviRel.frmHelpShow frmHelpShowObj = new TalviRel.frmHelpShow((this.Name).Substring(5, 2), dtHelpImageNames);
                 frmHelpShowObj.ShowDialog();
+                frmHelpShowObj.Dispose();
             }
             }
         }
@@ -365,6 +367,7 @@ namespace NorsaVo.ZentaNex.MI
             // The help button always shows the single fixed file listed by getAllFAQInfo, whatever
             // control is active.
             frmHelpShow.ShowDialog();
+            frmHelpShow.Dispose();
         }// End of cmdHelp_Click
         /*--Method to get file name associated to this control to display help--*/
         public DataTable getAllFAQInfo()

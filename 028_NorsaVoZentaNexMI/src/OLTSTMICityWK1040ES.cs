@@ -239,6 +239,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             talsaNorNew frm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this page?", 2);
             frm.ShowDialog();
+            frm.Dispose();
 
             if (BraneNo.gblnWarningConfirmInd)
             {
@@ -313,6 +314,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001425");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()

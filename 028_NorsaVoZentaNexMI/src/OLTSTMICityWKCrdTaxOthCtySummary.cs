@@ -248,6 +248,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew CloseConfrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 CloseConfrm.ShowDialog();
+                CloseConfrm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     StringCollection colSelectedRecFromDel = new StringCollection();
@@ -344,6 +345,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICity..." that is "MI".
                     frmHelpShow myForm = new frmHelpShow(this.Name.Substring(5, 2), dtHelpFileData);
                     myForm.ShowDialog();
+                    myForm.Dispose();
                 }
             }
         }
@@ -376,6 +378,7 @@ namespace NorsaVo.ZentaNex.MI
             // The FAQ help opens on the same topic ID that getAllFAQInfo lists.
             frmHelpShow fwh = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             fwh.ShowDialog();
+            fwh.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

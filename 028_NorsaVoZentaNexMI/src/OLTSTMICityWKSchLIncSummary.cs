@@ -220,6 +220,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew objConfirmDelete = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?",2);
                 objConfirmDelete.ShowDialog();
+                objConfirmDelete.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     System.Collections.Specialized.StringCollection strcolRecIDtoDel = new System.Collections.Specialized.StringCollection();
@@ -277,7 +278,7 @@ namespace NorsaVo.ZentaNex.MI
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
                 // check for textbox when field is empty
-                if (ActiveControl.Name != "")    // to get credit code irrespective of either amount field or credit code is in focus
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)    // to get credit code irrespective of either amount field or credit code is in focus
                     info = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     info = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -332,6 +333,7 @@ namespace NorsaVo.ZentaNex.MI
             //To open FAQ
             TalviRel.frmHelpShow FAQ1 = new TalviRel.frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415"); 
             FAQ1.ShowDialog();  
+            FAQ1.Dispose();
         }
 
       

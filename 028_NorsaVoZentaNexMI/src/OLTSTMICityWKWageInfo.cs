@@ -357,7 +357,7 @@ namespace NorsaVo.ZentaNex.MI
             String strHelpID = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpID = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpID = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -379,6 +379,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow hsp = new frmHelpShow(this.Name.Substring(5, 2), dt);
                     hsp.ShowDialog();
+                    hsp.Dispose();
                 }
             }
         }
@@ -402,6 +403,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow hsp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             hsp.ShowDialog();
+            hsp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {

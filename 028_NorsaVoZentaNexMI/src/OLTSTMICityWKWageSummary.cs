@@ -292,6 +292,7 @@ namespace NorsaVo.ZentaNex.MI
                 talsaNorNew frmNew = new talsaNorNew("JALVOTIX Confirmation",
                                      "Are you sure you want to delete this record?", 2);
                 frmNew.ShowDialog();
+                frmNew.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colDedIDToDelete = new StringCollection();
@@ -357,7 +358,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 // A named active control supplies its own Tag; an unnamed one falls back to its
                 // parent's Tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTagHelpInfo = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTagHelpInfo = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -384,6 +385,7 @@ namespace NorsaVo.ZentaNex.MI
                     // name, so the name must keep that prefix.
                     frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), dtbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
             //**** End for help file****
@@ -419,6 +421,7 @@ namespace NorsaVo.ZentaNex.MI
             // The FAQ button always opens the same single help file, also listed by getAllFAQInfo.
             frmHelpShow frmHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()

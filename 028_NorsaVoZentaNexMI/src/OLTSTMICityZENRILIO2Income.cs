@@ -246,6 +246,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew frmWarn = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 frmWarn.ShowDialog();
+                frmWarn.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection strcolDelRecID = new StringCollection();
@@ -347,6 +348,7 @@ namespace NorsaVo.ZentaNex.MI
                     // throw.
                     frmHelpShow frmHelpContext = new frmHelpShow(this.Name.Substring(5, 2), dtMyFile);
                     frmHelpContext.ShowDialog();
+                    frmHelpContext.Dispose();
                 }
             }
         }
@@ -365,6 +367,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
             frmHelpShow frmHelpScreen = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             frmHelpScreen.ShowDialog();
+            frmHelpScreen.Dispose();
 		}
         public System.Data.DataTable getAllFAQInfo()
         {

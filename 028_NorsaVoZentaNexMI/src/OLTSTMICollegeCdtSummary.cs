@@ -253,6 +253,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew oNewWarnFrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oNewWarnFrm.ShowDialog();
+                oNewWarnFrm.Dispose();
 
                 // The dialog's answer comes back through a shared flag, not through a return
                 // value.
@@ -268,6 +269,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew fnewwarn = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 fnewwarn.ShowDialog();
+                fnewwarn.Dispose();
             }
         }
 
@@ -331,6 +333,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objFrm = new frmHelpShow("MI", getAllFAQInfo(), "3001153");
             objFrm.ShowDialog();
+            objFrm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -377,6 +380,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew oNewWarnFrm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 oNewWarnFrm.ShowDialog();
+                oNewWarnFrm.Dispose();
 
                 if (BraneNo.gblnWarningConfirmInd)
                 {
@@ -450,7 +454,7 @@ namespace NorsaVo.ZentaNex.MI
             // a tag made of several help file names joined by '#' opens all of them.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strtag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strtag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strtag != "")
@@ -472,6 +476,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frm = new frmHelpShow("MI", dt);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
         }
@@ -514,13 +519,14 @@ namespace NorsaVo.ZentaNex.MI
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared while saving and then set again, so the later
+                // The navigation flag is cleared while saving and then restored, so the later
                 // check still sees the navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
                 // Restored so the warning block below still knows a navigation link caused the
                 // exit.
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (!blnErrFlag)
             {
@@ -538,6 +544,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew newWarnfrm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     newWarnfrm.ShowDialog();
+                    newWarnfrm.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;

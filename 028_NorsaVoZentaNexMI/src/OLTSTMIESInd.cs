@@ -145,6 +145,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow frmHelp = new TalviRel.frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM10ESDE01");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -162,7 +163,7 @@ namespace NorsaVo.ZentaNex.MI
             // ActiveControl.Tag is set. In that case a null Parent.Tag gives an empty value.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strVal = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -285,6 +286,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     NorsaVo.TalviRel.talsaNorNew objWarn = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarn.ShowDialog();
+                    objWarn.Dispose();
 
                     // The warning form may set gblnCanBypassWarn. If it is set, the error is
                     // dropped and disposal goes ahead.

@@ -175,6 +175,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHS = new frmHelpShow("MI", getAllFAQInfo(), "6001240");
             frmHS.ShowDialog();
+            frmHS.Dispose();
         }
         /// <summary>
         /// This method returns the list of FAQ File Names
@@ -195,7 +196,7 @@ namespace NorsaVo.ZentaNex.MI
             // otherwise it comes from the parent's Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFileName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -289,6 +290,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frm.ShowDialog();
+                    frm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                     {
                         blnErrFlag = false;

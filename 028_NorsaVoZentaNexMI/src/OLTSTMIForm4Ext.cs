@@ -341,6 +341,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow lclsForm = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "6501272");
             lclsForm.ShowDialog();
+            lclsForm.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -360,7 +361,7 @@ namespace NorsaVo.ZentaNex.MI
             // '#', and each becomes one row of the table.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -381,6 +382,7 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.frmHelpShow lclsForm = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "6501272");
                     lclsForm = new NorsaVo.TalviRel.frmHelpShow("MI", DtHelp);
                     lclsForm.ShowDialog();
+                    lclsForm.Dispose();
                 }
             }
         }

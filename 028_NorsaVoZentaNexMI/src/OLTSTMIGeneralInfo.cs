@@ -320,6 +320,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             TalviRel.frmHelpShow objfrmHelpShow = new TalviRel.frmHelpShow("MI",getAllFAQInfo(),"FAQMIFRM1GENDE01");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         /// <summary>
@@ -358,9 +359,9 @@ namespace NorsaVo.ZentaNex.MI
             // Help uses the focused control's Tag. '#' separates several help file names.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                // A control with a name uses its own Tag, even if that Tag is empty. Otherwise the
-                // parent's Tag is used.
-                if (this.ActiveControl.Name != "")
+                // A control with a name and a Tag uses its own Tag, even if that Tag is empty.
+                // Otherwise the parent's Tag is used.
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileNames = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileNames = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -383,6 +384,7 @@ namespace NorsaVo.ZentaNex.MI
                     objfrmHelpShow = new TalviRel.frmHelpShow("MI", strList);// passing the collection of tag
 
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         }
@@ -461,6 +463,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     TalviRel.talsaNorNew loJALVOTIXWarning = new TalviRel.talsaNorNew("Warning", TalviRel.BraneNo.gstrErrWarnMsg, 2);
                     loJALVOTIXWarning.ShowDialog();
+                    loJALVOTIXWarning.Dispose();
 
                     if (TalviRel.BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

@@ -356,6 +356,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow _HCWHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1CR7LN07");
             _HCWHelp.ShowDialog();
+            _HCWHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -466,6 +467,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew _frmwarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     _frmwarning.ShowDialog();
+                    _frmwarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
 

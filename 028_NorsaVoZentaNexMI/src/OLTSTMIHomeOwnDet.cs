@@ -426,6 +426,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow JALVOTIXHelp = new frmHelpShow("MI", getAllFAQInfo(), "1251222");
             JALVOTIXHelp.ShowDialog();
+            JALVOTIXHelp.Dispose();
         }
         #endregion
 
@@ -451,7 +452,7 @@ namespace NorsaVo.ZentaNex.MI
             ////to get active control's tag string
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     gErrTagString = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     gErrTagString = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -471,6 +472,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtContext.Rows.Add(gErrTagString);
                     frmHelpShow JALVOTIXContextHelp = new frmHelpShow("MI", dtContext);
                     JALVOTIXContextHelp.ShowDialog();
+                    JALVOTIXContextHelp.Dispose();
                 }
             }
         }
@@ -547,6 +549,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew NewtForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     NewtForm.ShowDialog();
+                    NewtForm.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -384,6 +384,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow helpForm = new frmHelpShow("MI", getAllFAQInfo(), "1251043");
             helpForm.ShowDialog();
+            helpForm.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -409,7 +410,7 @@ namespace NorsaVo.ZentaNex.MI
             string faqFileNames = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     faqFileNames = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     faqFileNames = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -431,6 +432,7 @@ namespace NorsaVo.ZentaNex.MI
                         faqFileList.Rows.Add(new object[] { faqFileNames });
                     frmHelpShow helpform = new frmHelpShow("MI", faqFileList);
                     helpform.ShowDialog();
+                    helpform.Dispose();
                 }
             }
         }
@@ -495,6 +497,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew jalvotixWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     jalvotixWarn.ShowDialog();
+                    jalvotixWarn.Dispose();
 
 
                     if (BraneNo.gblnCanBypassWarn)

@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.MI
             // in the tag separates several help files, and each one becomes a row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strFileName = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFileName = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -173,6 +173,7 @@ namespace NorsaVo.ZentaNex.MI
                     NorsaVo.TalviRel.frmHelpShow dialog = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "1251027");
                     dialog = new frmHelpShow("MI", dtbHelp);
                     dialog.ShowDialog();
+                    dialog.Dispose();
                 }
             }
         }
@@ -258,6 +259,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew oltwarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     oltwarning.ShowDialog();
+                    oltwarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -154,6 +154,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew donotdel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 donotdel.ShowDialog();
+                donotdel.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     // The ID is embedded in the query text, so single quotes are doubled to keep
@@ -169,6 +170,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew mydialog = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 mydialog.ShowDialog();
+                mydialog.Dispose();
             }
 
         }
@@ -288,6 +290,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew donotdel = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 donotdel.ShowDialog();
+                donotdel.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     StringCollection colDeleteElement = new StringCollection();
@@ -363,7 +366,7 @@ namespace NorsaVo.ZentaNex.MI
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
              //mean if the control from which right click pressed have tag or its parent have tag
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTopic = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTopic = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -386,6 +389,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow objfrmHelpShow = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1CR2LN45");
                     objfrmHelpShow = new frmHelpShow("MI", dtblFAQ);
                     objfrmHelpShow.ShowDialog();
+                    objfrmHelpShow.Dispose();
                 }
             }
         
@@ -407,6 +411,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objfrmHelpShow = new frmHelpShow("MI", getAllFAQInfo(), "1501073");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -438,11 +443,12 @@ namespace NorsaVo.ZentaNex.MI
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
 
-                // The navigation flag is lowered while saving and then raised again. Because of
+                // The navigation flag is lowered while saving and then restored. Because of
                 // that, the error block below always sees it set and clears it there.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
 
             }
 
@@ -467,6 +473,7 @@ namespace NorsaVo.ZentaNex.MI
                     // disposal goes ahead.
                     talsaNorNew FormShow = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     FormShow.ShowDialog();
+                    FormShow.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else BraneNo.gblnCanBypassWarn = true;

@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 // A control with a name uses its own tag; one without a name uses its parent's
                 // tag.
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -298,6 +298,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "1501231");
                     frmHelp = new frmHelpShow("MI", dtHelpDocs);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -325,6 +326,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "1501231");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -386,6 +388,7 @@ namespace NorsaVo.ZentaNex.MI
                     talsaNorNew confirmForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 
                     confirmForm.ShowDialog();
+                    confirmForm.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

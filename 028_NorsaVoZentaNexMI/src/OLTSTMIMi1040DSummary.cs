@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.MI
 			{
 				// A named active control supplies its own Tag. An unnamed one falls back to its
 				// parent's Tag.
-				if (this.ActiveControl.Name != "") ctrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) ctrlTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") ctrlTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 				//------------------------
 				// to open the help screen
@@ -389,6 +389,7 @@ namespace NorsaVo.ZentaNex.MI
 					else faqNameTable.Rows.Add(new string[] { ctrlTag });
 					frmHelpShow objHelp = new frmHelpShow("MI", faqNameTable);
 					objHelp.ShowDialog();
+					objHelp.Dispose();
 				}
 			}
 		}
@@ -421,6 +422,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
 			frmHelpShow objHelp = new frmHelpShow("MI", getAllFAQInfo(), "3501156");
             objHelp.ShowDialog();
+            objHelp.Dispose();
 		}
 		
 		
@@ -469,6 +471,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     // The user may accept the warning and leave anyway, in which case the error no
                     // longer blocks disposal.
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;

@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.MI
             // help file names in one Tag are separated by '#'.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     stringHelp = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     stringHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -255,6 +255,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtbl.Rows.Add(stringHelp);
                     frmHelpShow frmHelp = new frmHelpShow("MI", dtbl);
                     frmHelp.ShowDialog();
+                    frmHelp.Dispose();
                 }
             }
         }
@@ -320,6 +321,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objfrmwarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrmwarning.ShowDialog();
+                    objfrmwarning.Dispose();
                     // The warning dialog decides whether the user may leave despite input errors.
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }

@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.MI
             string strHelp = "";
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "") strHelp = Convert.ToString(ActiveControl.Tag).Trim();
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null) strHelp = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (Convert.ToString(ActiveControl.Parent.Tag).Trim() != "") strHelp = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                 if (strHelp != "")
                 {
@@ -409,6 +409,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             var frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM10CRLN57");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -449,6 +450,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objfrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrmWarning.ShowDialog();
+                    objfrmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.MI
             // is used. A Tag containing '#' lists several help files, one row each.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpFiles = System.Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpFiles = System.Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -275,6 +275,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow Help = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1040LN19");
             Help.ShowDialog();
+            Help.Dispose();
         }
         public DataTable getAllFAQInfo() 
         {
@@ -322,6 +323,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmWarn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarn.ShowDialog();
+                    frmWarn.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                         blnErrFlag = false;
                 }

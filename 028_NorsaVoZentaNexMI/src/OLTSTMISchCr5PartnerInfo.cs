@@ -231,6 +231,7 @@ namespace NorsaVo.ZentaNex.MI
         {           
             frmHelpShow frmStcrdtHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM10CR5H");
             frmStcrdtHelp.ShowDialog();
+            frmStcrdtHelp.Dispose();
         }
         public DataTable getAllFAQInfo()
         {
@@ -247,7 +248,7 @@ namespace NorsaVo.ZentaNex.MI
             // becomes one row.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strHelpTag = Convert.ToString(ActiveControl.Tag).Trim();
                 else
                     if (ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -327,12 +328,13 @@ namespace NorsaVo.ZentaNex.MI
             
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is cleared for the duration of the save and then set again,
+                // The navigation flag is cleared for the duration of the save and then restored,
                 // so VerifyAndSaveCustomerInfo runs with it off and the checks below still see it
                 // set.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
                 VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             // The state verification runs only when the save passed validation and the dispose
             // came from a tab change.
@@ -355,6 +357,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -151,6 +151,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew frmAlert = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 frmAlert.ShowDialog();
+                frmAlert.Dispose();
             }
         }
 
@@ -304,7 +305,7 @@ namespace NorsaVo.ZentaNex.MI
             // Otherwise it comes from its parent's Tag.
             if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strShow = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strShow = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -327,6 +328,7 @@ namespace NorsaVo.ZentaNex.MI
                         dtFaq.Rows.Add(new object[] { strShow });
                     frmHelpShow frmhelpshow = new frmHelpShow("MI", dtFaq);
                     frmhelpshow.ShowDialog();
+                    frmhelpshow.Dispose();
                 }
             }
         }
@@ -345,6 +347,7 @@ namespace NorsaVo.ZentaNex.MI
             // The topic passed to the help form is the same one getAllFAQInfo lists.
             frmHelpShow frmhelpshow = new frmHelpShow("MI", getAllFAQInfo(), "1751082");
             frmhelpshow.ShowDialog();
+            frmhelpshow.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -375,12 +378,13 @@ namespace NorsaVo.ZentaNex.MI
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
-                // The navigation flag is dropped while saving and then raised again, so the save
+                // The navigation flag is dropped while saving and then restored, so the save
                 // runs as a plain save. The later check at 349 still sees the navigation.
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;//Note :This is set to false as there will be two clicks 
                 if (!blnErrFlag)  //for saving the summary
                     VerifyAndSaveCustomerInfo();
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
 
             if (!blnErrFlag)
@@ -403,6 +407,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmwarngNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmwarngNew.ShowDialog();
+                    frmwarngNew.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

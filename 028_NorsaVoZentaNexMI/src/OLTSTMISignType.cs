@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.MI
             // name. A tag holding several FAQ files separated by '#' becomes one row per file.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "") strFAQTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) strFAQTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") strFAQTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFAQTag != "")
                 {
@@ -286,6 +286,7 @@ namespace NorsaVo.ZentaNex.MI
 
             frmHelpShow frmFAQHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM1040LN30");
             frmFAQHelp.ShowDialog();
+            frmFAQHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -342,6 +343,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objBackNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objBackNew.ShowDialog();
+                    objBackNew.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
 
                 }

@@ -904,7 +904,7 @@ namespace NorsaVo.ZentaNex.MI
             // names are separated by '#' and each one becomes a row.
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strfile = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strfile = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -928,6 +928,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     NorsaVo.TalviRel.frmHelpShow frmLA = new NorsaVo.TalviRel.frmHelpShow("MI", dtblhelp);
                     frmLA.ShowDialog();
+                    frmLA.Dispose();
                 }
             }
         }
@@ -1019,6 +1020,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     NorsaVo.TalviRel.talsaNorNew frmWarnings = new NorsaVo.TalviRel.talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarnings.ShowDialog();
+                    frmWarnings.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;

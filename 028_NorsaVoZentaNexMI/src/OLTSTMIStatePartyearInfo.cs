@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.MI
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strScreenName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strScreenName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -718,6 +718,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow jalvotixHelpContxt = new frmHelpShow("MI", dt);
                     jalvotixHelpContxt.ShowDialog();
+                    jalvotixHelpContxt.Dispose();
                 }
             }
         }
@@ -807,6 +808,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew cnttalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     cnttalsaNor.ShowDialog();
+                    cnttalsaNor.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.MI
 
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strPropValue = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -433,6 +433,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM10CRLN22");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
 
         }
         #region Help
@@ -481,6 +482,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objfrmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objfrmWarning.ShowDialog();
+                    objfrmWarning.Dispose();
 
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;

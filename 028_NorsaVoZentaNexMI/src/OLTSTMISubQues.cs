@@ -173,6 +173,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             NorsaVo.TalviRel.frmHelpShow oTH = new NorsaVo.TalviRel.frmHelpShow("MI",getAllFAQInfo(),"2501213");
             oTH.ShowDialog();
+            oTH.Dispose();
             
         }
 
@@ -194,7 +195,7 @@ namespace NorsaVo.ZentaNex.MI
             // The help topic comes from the Tag of the focused control, or from its parent's Tag.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     strIndexName = Convert.ToString(ActiveControl.Tag).Trim();
                 else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strIndexName = Convert.ToString(ActiveControl.Parent.Tag).Trim();

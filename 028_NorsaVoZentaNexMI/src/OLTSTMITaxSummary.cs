@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.MI
              // containing '#' is split into several help files.
              if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
              {
-                 if (ActiveControl.Name != "")
+                 if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                      strControlName = Convert.ToString(ActiveControl.Tag).Trim();
                  else if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                      strControlName = Convert.ToString(ActiveControl.Parent.Tag).Trim();
@@ -294,6 +294,7 @@ namespace NorsaVo.ZentaNex.MI
                          jalvotixHelp.Rows.Add(strControlName); 
                      TalviRel.frmHelpShow frmState = new TalviRel.frmHelpShow("MI", jalvotixHelp);
                      frmState.ShowDialog();
+                     frmState.Dispose();
                  }
              }
          }
@@ -345,8 +346,9 @@ namespace NorsaVo.ZentaNex.MI
             BraneNo.gblnVerifySTCalBlockEvent = false;
             if (BraneNo.gblnVerifySTCalOnTabChange || BraneNo.gblnIsNaviLinkClicked || BraneNo.gblnIsReturnClosing)
             {
+                bool blnNaviLinkClicked = BraneNo.gblnIsNaviLinkClicked;
                 BraneNo.gblnIsNaviLinkClicked = false;
-                BraneNo.gblnIsNaviLinkClicked = true;
+                BraneNo.gblnIsNaviLinkClicked = blnNaviLinkClicked;
             }
             if (!blnErrFlag)
             {
@@ -366,6 +368,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objWarning.ShowDialog();
+                    objWarning.Dispose();
 
                     // The warning dialog can set gblnCanBypassWarn, which clears the error so
                     // disposal goes ahead.

@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.MI
             // name. A '#' in the tag separates several help files, which become one row each.
             if (ActiveControl.Tag != null || ActiveControl.Parent.Tag != null)
             {
-                if (ActiveControl.Name != "")
+                if (ActiveControl.Name != "" && ActiveControl.Tag != null)
                     ctrlValue = Convert.ToString(ActiveControl.Tag).Trim();
                 else
                     if (ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -527,6 +527,7 @@ namespace NorsaVo.ZentaNex.MI
             //FAQ
             frmHelpShow objfrmHelpShow = new frmHelpShow("MI", getAllFAQInfo(), "FAQMIFRM4013LN10");
             objfrmHelpShow.ShowDialog();
+            objfrmHelpShow.Dispose();
         }
 
         /// <summary>
@@ -597,6 +598,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew objtalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     objtalsaNor.ShowDialog();
+                    objtalsaNor.Dispose();
                     // If the user chooses to bypass the warning, the error flag is cleared so that
                     // the dispose below goes ahead.
                     if (BraneNo.gblnCanBypassWarn)

@@ -134,7 +134,7 @@ namespace NorsaVo.ZentaNex.MI {
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e) {
             string strContextMenuTag = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null)) {
-                if (this.ActiveControl.Name != "") 
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null) 
                     strContextMenuTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strContextMenuTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -152,6 +152,7 @@ namespace NorsaVo.ZentaNex.MI {
 
                     NorsaVo.TalviRel.frmHelpShow loHelpShow = new NorsaVo.TalviRel.frmHelpShow("MI",loSecurityTable);
                     loHelpShow.ShowDialog();
+                    loHelpShow.Dispose();
                 }
             }
         }        
@@ -172,6 +173,7 @@ namespace NorsaVo.ZentaNex.MI {
         private void cmdHelp_Click(object sender, System.EventArgs e) {
             NorsaVo.TalviRel.frmHelpShow loHelpShow = new NorsaVo.TalviRel.frmHelpShow("MI", getAllFAQInfo(), "4251211");  //here the FAQ number is displayed.
             loHelpShow.ShowDialog();
+            loHelpShow.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo() {
@@ -204,6 +206,7 @@ namespace NorsaVo.ZentaNex.MI {
                 if (this.blnErrFlag == true) {
                     NorsaVo.TalviRel.talsaNorNew frmob = new NorsaVo.TalviRel.talsaNorNew("Warning", NorsaVo.TalviRel.BraneNo.gstrErrWarnMsg, 2); 
                     frmob.ShowDialog();
+                    frmob.Dispose();
                    if (NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn) this.blnErrFlag = false;
                 } else NorsaVo.TalviRel.BraneNo.gblnCanBypassWarn = true;
             }

@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.MI
             // no name. Tags joined by '#' become one help file per part: "a#b" gives two rows.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpTag = System.Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strHelpTag = System.Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow frmCAece = new frmHelpShow("MI", dt);
                     frmCAece.ShowDialog();
+                    frmCAece.Dispose();
                 }
             }
         }
@@ -286,6 +287,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "3751160");
             frmHelp.ShowDialog();
+            frmHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -333,6 +335,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     frmWarning.ShowDialog();
+                    frmWarning.Dispose();
                     if (BraneNo.gblnCanBypassWarn)
                         blnErrFlag = false;
                 }

@@ -235,6 +235,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew confirm = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
                 confirm.ShowDialog();
+                confirm.Dispose();
                 if (BraneNo.gblnWarningConfirmInd == true)
                 {
                     XMLConnect.XMLQuery("delete from mi_1040H_unitary where mi_1040H_unitaryID='" + lvwMI1040HUnitarySummary.SelectedItems[0].Text + "'");
@@ -246,6 +247,7 @@ namespace NorsaVo.ZentaNex.MI
             {
                 talsaNorNew frmWarning = new talsaNorNew("Warning", "Please select any one of the record.", 1);
                 frmWarning.ShowDialog();
+                frmWarning.Dispose();
             }
         }
 
@@ -377,7 +379,7 @@ namespace NorsaVo.ZentaNex.MI
 			string strTag = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if (this.ActiveControl.Name != "")
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					strTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					strTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -399,6 +401,7 @@ namespace NorsaVo.ZentaNex.MI
 					frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "3751160");
                     frmHelp = new frmHelpShow("MI", dtblFAQ);
 					frmHelp.ShowDialog();
+					frmHelp.Dispose();
 				}
 			}
 		}
@@ -447,6 +450,7 @@ namespace NorsaVo.ZentaNex.MI
 		{
 			frmHelpShow frmHelp = new frmHelpShow("MI", getAllFAQInfo(), "3751160");
 			frmHelp.ShowDialog();				
+			frmHelp.Dispose();
 		}
 		#endregion
 	
@@ -496,6 +500,7 @@ namespace NorsaVo.ZentaNex.MI
 				{
 					talsaNorNew frmWarning = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
 					frmWarning.ShowDialog();
+					frmWarning.Dispose();
 					if (BraneNo.gblnCanBypassWarn)
 						blnErrFlag = false;
 				}

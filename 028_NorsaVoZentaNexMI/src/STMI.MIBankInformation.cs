@@ -143,6 +143,7 @@ namespace NorsaVo.ZentaNex.MI
             
                 talsaNorNew jalriFenAlert = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this information?", 2); 
                 jalriFenAlert.ShowDialog();
+                jalriFenAlert.Dispose();
                 if (BraneNo.gblnWarningConfirmInd)
                 {
                     string strUpdate;
@@ -615,6 +616,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow help = new frmHelpShow("MI",getAllFAQInfo(), "5251186");
             help.ShowDialog();
+            help.Dispose();
         }
 
         public System.Data.DataTable getAllFAQInfo()
@@ -836,7 +838,7 @@ namespace NorsaVo.ZentaNex.MI
             string tag = "";
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     tag = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     tag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
@@ -857,6 +859,7 @@ namespace NorsaVo.ZentaNex.MI
                     frmHelpShow help = new frmHelpShow("MI", getAllFAQInfo(), "5251186");
                     help = new frmHelpShow("MI", files);
                     help.ShowDialog();
+                    help.Dispose();
                 }
             }
         }
@@ -909,6 +912,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew wrn = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     wrn.ShowDialog();
+                    wrn.Dispose();
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }
                 else

@@ -611,7 +611,8 @@ namespace NorsaVo.ZentaNex
                 }
             }
 
-            if (strCheckName == "ALL" && cboFromYear.Text != "" && cboToYear.Text != "" && cboFromMonth.Text != "" && cboToMonth.Text != "" && cboFromDay.Text != "" && cboToDay.Text != "")
+            if (strCheckName == "ALL" && cboFromYear.Text != "" && cboToYear.Text != "" && cboFromMonth.Text != "" && cboToMonth.Text != "" && cboFromDay.Text != "" && cboToDay.Text != ""
+                && cboFromYear.SelectedIndex > 0 && cboToYear.SelectedIndex > 0 && cboFromMonth.SelectedIndex > 0 && cboToMonth.SelectedIndex > 0 && cboFromDay.SelectedIndex > 0 && cboToDay.SelectedIndex > 0)
             {
                 if (JalneViartyearInfo.FormatAmount(cboFromYear.Text) > JalneViartyearInfo.FormatAmount(cboToYear.Text))
                 {
@@ -726,7 +727,8 @@ namespace NorsaVo.ZentaNex
                     this.blnErrFlag = true;
                 }
             }
-            if (strCheckName == "ALL" && cboFromYearSP.Text != "" && cboToYearSP.Text != "" && cboFromMonthSP.Text != "" && cboToMonthSP.Text != "" && cboFromDaySP.Text != "" && cboToDaySP.Text != "")
+            if (strCheckName == "ALL" && cboFromYearSP.Text != "" && cboToYearSP.Text != "" && cboFromMonthSP.Text != "" && cboToMonthSP.Text != "" && cboFromDaySP.Text != "" && cboToDaySP.Text != ""
+                && cboFromYearSP.SelectedIndex > 0 && cboToYearSP.SelectedIndex > 0 && cboFromMonthSP.SelectedIndex > 0 && cboToMonthSP.SelectedIndex > 0 && cboFromDaySP.SelectedIndex > 0 && cboToDaySP.SelectedIndex > 0)
             {
                 if (this.gstrFilingStatus == "joint")
                 {
@@ -889,6 +891,7 @@ namespace NorsaVo.ZentaNex
                 {
                     talsaNorNew warningForm = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     warningForm.ShowDialog();
+                    warningForm.Dispose();
                     if (BraneNo.gblnCanBypassWarn == true)
                     {
                         blnErrFlag = false;

@@ -479,6 +479,7 @@ namespace NorsaVo.ZentaNex.MI
             // control would change this value.
             frmHelpShow obHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6001250");//Read the attributes and sendthe appropriate values
             obHelp.ShowDialog();
+            obHelp.Dispose();
         }
 
         public DataTable getAllFAQInfo()
@@ -647,6 +648,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew ltalsaNor = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     ltalsaNor.ShowDialog();
+                    ltalsaNor.Dispose();
                     //--If user has chosen to continue with the error then flag will be reset as false
                     if (BraneNo.gblnCanBypassWarn) blnErrFlag = false;
                 }

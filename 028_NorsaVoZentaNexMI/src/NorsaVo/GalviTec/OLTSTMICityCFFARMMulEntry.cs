@@ -120,9 +120,11 @@ namespace NorsaVo.ZentaNex.MI
                 catch (Exception ex)
                 {
                     mblnIsExceptionThrown = true;
+                    blnErrFlag = true;
                     draveLia objErrorReport = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
                     objErrorReport.ShowDialog();
                     base.Dispose(); // added since the load_form is not able to dispose the form. 
+                    return;
 
                 }
                 CalculateRefundMeter();
@@ -170,6 +172,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow frmShowHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "6751396");
             frmShowHelp.ShowDialog();
+            frmShowHelp.Dispose();
         }
         public System.Data.DataTable getAllFAQInfo()
         {
@@ -207,6 +210,7 @@ namespace NorsaVo.ZentaNex.MI
                     }
                     frmHelpShow frmShowHelp = new frmHelpShow(this.Name.Substring(5, 2), DT1);
                     frmShowHelp.ShowDialog();
+                    frmShowHelp.Dispose();
                 }
             }
         }

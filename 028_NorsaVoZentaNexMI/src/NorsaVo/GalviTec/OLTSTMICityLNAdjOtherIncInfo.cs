@@ -229,9 +229,9 @@ namespace NorsaVo.ZentaNex.MI
             string strHelpFileName = "";
             if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpFileName = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                     strHelpFileName = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
                 if (strHelpFileName != "")
@@ -251,6 +251,7 @@ namespace NorsaVo.ZentaNex.MI
 
                     frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), dtHelp);
                     objHelp.ShowDialog();
+                    objHelp.Dispose();
 
                 }
             }
@@ -283,6 +284,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             frmHelpShow objHelp = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "8001415");
             objHelp.ShowDialog();
+            objHelp.Dispose();
         }
 
         /// <summary>

@@ -293,6 +293,7 @@ namespace NorsaVo.ZentaNex.MI
                     talsaNorNew objDeleteScreenConfirmation = new talsaNorNew("OLT Confirmation", "Are you sure you want to delete this record?"
                                                                                                 ,2);
                     objDeleteScreenConfirmation.ShowDialog();
+                    objDeleteScreenConfirmation.Dispose();
                     if (BraneNo.gblnWarningConfirmInd == true)
                     {
                         StringCollection strcolRecIDtoDel = new StringCollection();
@@ -384,6 +385,7 @@ namespace NorsaVo.ZentaNex.MI
                     // "OLTSTMICityMCSchAE" that is "MI".
                     frmHelpShow objHelpFrm = new frmHelpShow(this.Name.Substring(5, 2), dtPassInfo);
                     objHelpFrm.ShowDialog();
+                    objHelpFrm.Dispose();
                 }
             }
         }
@@ -399,6 +401,7 @@ namespace NorsaVo.ZentaNex.MI
             // getAllFAQInfo.
             frmHelpShow objHelpFrm = new frmHelpShow(this.Name.Substring(5, 2), getAllFAQInfo(), "7251296");
             objHelpFrm.ShowDialog();
+            objHelpFrm.Dispose();
         }
 
         public DataTable getAllFAQInfo()

@@ -247,6 +247,7 @@ namespace NorsaVo.ZentaNex.MI
 			{
 				talsaNorNew objOLTWarning = new talsaNorNew("OLT Confirmation","Are you sure you want to delete this record?", 2);
 				objOLTWarning.ShowDialog();
+				objOLTWarning.Dispose();
 				if(BraneNo.gblnWarningConfirmInd)
 				{
 					StringCollection strcolRecToDel = new StringCollection();
@@ -321,8 +322,8 @@ namespace NorsaVo.ZentaNex.MI
 			// is used.
 			if(this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if(this.ActiveControl.Name != "")
-					currentHelpTag = Convert.ToString(this.ActiveControl.Tag.ToString()).Trim();
+				if(this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
+					currentHelpTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if(this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 					currentHelpTag = Convert.ToString(this.ActiveControl.Parent.Tag.ToString()).Trim();
 				
@@ -350,6 +351,7 @@ namespace NorsaVo.ZentaNex.MI
 					// value.
 					frmHelpShow objOLTHelp = new frmHelpShow(this.Name.Substring(5,2),objDT);
 					objOLTHelp.ShowDialog();
+					objOLTHelp.Dispose();
 				}
 			}
 		}
@@ -367,6 +369,7 @@ namespace NorsaVo.ZentaNex.MI
 			// from getAllFAQInfo.
 			frmHelpShow objOLTHelp = new frmHelpShow(this.Name.Substring(5,2), getAllFAQInfo(), "7751292");
 			objOLTHelp.ShowDialog();
+			objOLTHelp.Dispose();
 		}
 
 		public DataTable getAllFAQInfo()
@@ -430,6 +433,7 @@ namespace NorsaVo.ZentaNex.MI
 				{
 					talsaNorNew objOLTWarning = new talsaNorNew("Warning",BraneNo.gstrErrWarnMsg,2);
 					objOLTWarning.ShowDialog();
+					objOLTWarning.Dispose();
 					
 					if(BraneNo.gblnCanBypassWarn)
 						blnErrFlag = false;

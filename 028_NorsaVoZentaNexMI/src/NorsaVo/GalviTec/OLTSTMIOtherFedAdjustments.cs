@@ -891,7 +891,7 @@ namespace NorsaVo.ZentaNex.MI
             // each one becomes a row.
             if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (this.ActiveControl.Name != "")
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                     strHelpName = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else
                     if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
@@ -1414,6 +1414,7 @@ namespace NorsaVo.ZentaNex.MI
                 {
                     talsaNorNew talsaNorNew = new talsaNorNew("Warning", BraneNo.gstrErrWarnMsg, 2);
                     talsaNorNew.ShowDialog();
+                    talsaNorNew.Dispose();
                     // The shared bypass flag, set by the warning dialog, decides whether the user
                     // may leave with invalid amounts. Clearing the error flag here lets disposal
                     // go ahead.
