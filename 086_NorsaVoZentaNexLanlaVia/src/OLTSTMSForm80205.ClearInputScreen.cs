@@ -14,10 +14,12 @@ namespace NorsaVo.ZentaNex.LanlaVia
     public partial class OLTSTMSForm80205 : System.Windows.Forms.UserControl
     {
         /// <summary>
-        /// Static, so the last computed state AGI and percentage are shared by every instance of
-        /// this screen.
+        /// Static, so one value is shared by every instance of this control, not per screen.
         /// </summary>
         static double mdblMSNonResAGI = 0;
+        /// <summary>
+        /// Also static and shared; starts at zero until some instance assigns it.
+        /// </summary>
         static double mdblTotPer = 0;
 
         /// <summary>
