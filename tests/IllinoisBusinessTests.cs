@@ -350,11 +350,11 @@ namespace NorsaVo.Tests
             Assert.Equal("1500.00", SavedAndShownAgain("NorsaVo.ZentaNex.ValteRel.ValteRel1120STPgII", strReturn, "txtIl1120SReplaceTax", "1500"));
             Assert.Equal("600.00", SavedAndShownAgain("NorsaVo.ZentaNex.ValteRel.ValteRel1120STPgIII", strReturn, "txtIl1120SPayExt", "600"));
             // An other deduction without its description is refused: the error list shows and nothing is saved.
-            Form frmMain2 = Program.CreateWindow("NorsaVo.ZentaNex.ValteRel.ValteRel1120STPgII", strReturn);
-            frmMain2.Show();
+            Form frmPageII = Program.CreateWindow("NorsaVo.ZentaNex.ValteRel.ValteRel1120STPgII", strReturn);
+            frmPageII.Show();
             Application.DoEvents();
-            Find<Control>(frmMain2, "txtIl1120SOthIncDuc").Text = "500";
-            Find<Control>(frmMain2, "txtIl1120SReplaceTax").Text = "900";
+            Find<Control>(frmPageII, "txtIl1120SOthIncDuc").Text = "500";
+            Find<Control>(frmPageII, "txtIl1120SReplaceTax").Text = "900";
             string strShown = "";
             var tmrDialog = new Timer { Interval = 200 };
             tmrDialog.Tick += (sender, e) =>
@@ -366,9 +366,9 @@ namespace NorsaVo.Tests
                 frmErrors.Close();
             };
             tmrDialog.Start();
-            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain2, "cmdSave")).PerformClick();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmPageII, "cmdSave")).PerformClick();
             tmrDialog.Stop();
-            frmMain2.Dispose();
+            frmPageII.Dispose();
             Assert.Contains("Please enter the Description", strShown);
             Assert.Equal("1500", XMLFormConnect.XMLQuery("select il_1120s_replace_tax from il_scorp_1120s").Rows[0][0].ToString().Replace(".00", ""));
         }

@@ -12,11 +12,11 @@ using Xunit;
 namespace NorsaVo.Tests
 {
     /// <summary>
-    /// Kentucky leftovers of issue 17: the 740 interview shell (part 024) from its credits through its
+    /// Kentucky screens: the 740 interview shell (part 024) from its credits through its
     /// payments and tax summary to the forms page; the 765 hub's Schedule CC and 765-GP calculation
     /// (part 075); the LLET credit worksheet (part 071) from the 720 hub's page 1 (part 072).
     /// </summary>
-    public class KentuckyLeftoversTests
+    public class KentuckyScreensTests
     {
         private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection objItems)
         {
