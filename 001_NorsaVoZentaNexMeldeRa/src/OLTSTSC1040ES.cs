@@ -1069,7 +1069,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                             string strParentID = "", scrDeleteTable = "", scrDeleteField = "", strParentTable = "", strOvrTable = "";
                             // Here the Tag parts are, in order: delete table, delete field, parent
                             // table, parent id and override table. Fewer than five parts throws.
-                            string[] sptParts = ((Infragistics.Shared.SubObjectBase)(ctrlMskEdit.ButtonsRight[0])).Tag.ToString().Split('#');
+                            string[] sptParts = ctrlMskEdit.ButtonsRight[0].Tag.ToString().Split('#');
 
                             scrDeleteTable = sptParts[0];
                             scrDeleteField = sptParts[1];

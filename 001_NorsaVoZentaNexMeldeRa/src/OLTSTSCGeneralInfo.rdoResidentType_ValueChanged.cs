@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
                     // This depends on the exact nesting depth of this panel in its host and
                     // expects that ancestor to hold a control named "lblIntializeEvent".
-                    Control pCtrl = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent;
+                    Control pCtrl = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent;
                     pCtrl.Controls["lblIntializeEvent"].Location = new
                         System.Drawing.Point(296, 23);
                 }

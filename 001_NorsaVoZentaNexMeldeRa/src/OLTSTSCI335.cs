@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 }
                 if (filename != "")
                 {
-                    BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + (string)filename;
+                    BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + filename;
                     (this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"]).Location = new System.Drawing.Point(296, 23);
                 }
             }

@@ -42,9 +42,9 @@ namespace NorsaVo.ZentaNex.MeldeRa
 		    // The save button is placed relative to the group box's bottom-right corner and takes
 		    // the tab stop after the last amount field, so it is reached last when tabbing.
 		    Infragistics.Win.Misc.UltraButton btnSave = JalvoTixFedContextMenu.GenerateSaveButton();
-		    ((Control)btnSave).Click += cmdSave_Click;
-		    ((Control)btnSave).Location = new Point(gbxSCI330.Width - ((Control)btnSave).Width - 20, gbxSCI330.Height - ((Control)btnSave).Height - 15);
-		    ((Control)btnSave).TabIndex = txtScDepArchHistory.TabIndex + 1;
+		    btnSave.Click += cmdSave_Click;
+		    btnSave.Location = new Point(gbxSCI330.Width - btnSave.Width - 20, gbxSCI330.Height - btnSave.Height - 15);
+		    btnSave.TabIndex = txtScDepArchHistory.TabIndex + 1;
 		    gbxSCI330.Controls.Add((Control)btnSave);
 
 		    // The stored values are loaded after the save button is added and before the editor
@@ -107,24 +107,24 @@ namespace NorsaVo.ZentaNex.MeldeRa
         /// </summary>
         private void ClearInputScreen()
         {
-            ((Control) txtWildlifeFund).Text = "0.00";
-            ((Control) txtChildrensFund).Text = "0.00";
-            ((Control) txtEldcareFund).Text = "0.00";
-            ((Control) txtVeteransFund).Text = "0.00";
-            ((Control) txtGiftofLifeFund).Text = "0.00";
-            ((Control) txtFirstStepsFund).Text = "0.00";
-            ((Control) txtWarbetweenFund).Text = "0.00";
-            ((Control) txtLitterCntrlFund).Text = "0.00";
-            ((Control) txtPoliceChplinsFund).Text = "0.00";
-            ((Control) txtk12EduFund).Text = "0.00";
-            ((Control) txtStatePark).Text = "0.00";
-            ((Control) txtMilitaryRelFund).Text = "0.00";
-            ((Control) txtBanktrustFund).Text = "0.00";
-            ((Control) txtSCFinLitFund).Text = "0.00";
-            ((Control) txtSCStateForestFnd).Text = "0.00";
-            ((Control) txtScNatrualResrFund).Text = "0.00";
-            ((Control) txtScAssociHabitAffili).Text = "0.00";
-            ((Control) txtScDepArchHistory).Text = "0.00";
+            txtWildlifeFund.Text = "0.00";
+            txtChildrensFund.Text = "0.00";
+            txtEldcareFund.Text = "0.00";
+            txtVeteransFund.Text = "0.00";
+            txtGiftofLifeFund.Text = "0.00";
+            txtFirstStepsFund.Text = "0.00";
+            txtWarbetweenFund.Text = "0.00";
+            txtLitterCntrlFund.Text = "0.00";
+            txtPoliceChplinsFund.Text = "0.00";
+            txtk12EduFund.Text = "0.00";
+            txtStatePark.Text = "0.00";
+            txtMilitaryRelFund.Text = "0.00";
+            txtBanktrustFund.Text = "0.00";
+            txtSCFinLitFund.Text = "0.00";
+            txtSCStateForestFnd.Text = "0.00";
+            txtScNatrualResrFund.Text = "0.00";
+            txtScAssociHabitAffili.Text = "0.00";
+            txtScDepArchHistory.Text = "0.00";
 
             // Also clears the error flag, which lets a save that follows a reset or delete go
             // through.
@@ -168,24 +168,24 @@ namespace NorsaVo.ZentaNex.MeldeRa
                 if (dt1.Rows.Count>0)
                 {
 
-                    ((Control)txtWildlifeFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_end_wildlife_fd"].ToString().Trim());
-                    ((Control) txtChildrensFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_child_tst_fd"].ToString().Trim());
-                    ((Control)txtEldcareFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_eldcare_tst_fd"].ToString().Trim());
-                    ((Control)txtVeteransFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_vet_tst_fd"].ToString().Trim());
-                    ((Control)txtGiftofLifeFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_gift_of_life_fd"].ToString().Trim());
-                    ((Control)txtFirstStepsFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_First_steps_fd"].ToString().Trim());
-                    ((Control)txtWarbetweenFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_war_bet_st_fd"].ToString().Trim());
-                    ((Control)txtLitterCntrlFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_litter_cntrl_fnd"].ToString().Trim());
-                    ((Control)txtPoliceChplinsFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_police_chplins_fnd"].ToString().Trim());
-                    ((Control)txtk12EduFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_k12_edu_fnd"].ToString().Trim());
-                    ((Control)txtStatePark).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_state_park_fnd"].ToString().Trim());
-                    ((Control)txtMilitaryRelFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_military_rel_fnd"].ToString().Trim());
-                    ((Control)txtBanktrustFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_bank_trust_fund"].ToString().Trim());
-                    ((Control)txtSCFinLitFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_fin_lit_fund"].ToString().Trim());
-                    ((Control)txtSCStateForestFnd).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_state_forest_fnd"].ToString().Trim());
-                    ((Control)txtScNatrualResrFund).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_natrual_resr_fund"].ToString().Trim());
-                    ((Control)txtScAssociHabitAffili).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_associ_habit_affili"].ToString().Trim());
-                    ((Control)txtScDepArchHistory).Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_dep_arch_history"].ToString().Trim());
+                    txtWildlifeFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_end_wildlife_fd"].ToString().Trim());
+                    txtChildrensFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_child_tst_fd"].ToString().Trim());
+                    txtEldcareFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_eldcare_tst_fd"].ToString().Trim());
+                    txtVeteransFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_vet_tst_fd"].ToString().Trim());
+                    txtGiftofLifeFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_gift_of_life_fd"].ToString().Trim());
+                    txtFirstStepsFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_First_steps_fd"].ToString().Trim());
+                    txtWarbetweenFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_war_bet_st_fd"].ToString().Trim());
+                    txtLitterCntrlFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_litter_cntrl_fnd"].ToString().Trim());
+                    txtPoliceChplinsFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_police_chplins_fnd"].ToString().Trim());
+                    txtk12EduFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_k12_edu_fnd"].ToString().Trim());
+                    txtStatePark.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_state_park_fnd"].ToString().Trim());
+                    txtMilitaryRelFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_military_rel_fnd"].ToString().Trim());
+                    txtBanktrustFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_bank_trust_fund"].ToString().Trim());
+                    txtSCFinLitFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_fin_lit_fund"].ToString().Trim());
+                    txtSCStateForestFnd.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_state_forest_fnd"].ToString().Trim());
+                    txtScNatrualResrFund.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_natrual_resr_fund"].ToString().Trim());
+                    txtScAssociHabitAffili.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_associ_habit_affili"].ToString().Trim());
+                    txtScDepArchHistory.Text = BraneNo.InputFieldFmtAmount(dt1.Rows[0]["sc_dep_arch_history"].ToString().Trim());
 
 
                 }
@@ -352,24 +352,24 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
                         // FormatAmount turns the display text into the stored amount string, which
                         // is placed between single quotes in the query.
-                        strUpdateQuery += "sc_end_wildlife_fd='" + BraneNo.FormatAmount(((Control)txtWildlifeFund).Text) + "'";
-                        strUpdateQuery += ",sc_child_tst_fd='" + BraneNo.FormatAmount(((Control)txtChildrensFund).Text) + "'";
-                        strUpdateQuery += ",sc_eldcare_tst_fd='" + BraneNo.FormatAmount(((Control)txtEldcareFund).Text) + "'";
-                        strUpdateQuery += ",sc_vet_tst_fd='" + BraneNo.FormatAmount(((Control)txtVeteransFund).Text) + "'";
-                        strUpdateQuery += ",sc_gift_of_life_fd='" + BraneNo.FormatAmount(((Control)txtGiftofLifeFund).Text) + "'";
-                        strUpdateQuery += ",sc_First_steps_fd='" + BraneNo.FormatAmount(((Control)txtFirstStepsFund).Text) + "'";
-                        strUpdateQuery += ",sc_war_bet_st_fd='" + BraneNo.FormatAmount(((Control)txtWarbetweenFund).Text) + "'";
-                        strUpdateQuery += ",sc_litter_cntrl_fnd='" + BraneNo.FormatAmount(((Control)txtLitterCntrlFund).Text) + "'";
-                        strUpdateQuery += ",sc_police_chplins_fnd='" + BraneNo.FormatAmount(((Control)txtPoliceChplinsFund).Text) + "'";
-                        strUpdateQuery += ",sc_k12_edu_fnd='" + BraneNo.FormatAmount(((Control)txtk12EduFund).Text) + "'";
-                        strUpdateQuery += ",sc_state_park_fnd='" + BraneNo.FormatAmount(((Control)txtStatePark).Text) + "'";
-                        strUpdateQuery += ",sc_bank_trust_fund='" + BraneNo.FormatAmount(((Control)txtBanktrustFund).Text) + "'";
-                        strUpdateQuery += ",sc_military_rel_fnd='" + BraneNo.FormatAmount(((Control)txtMilitaryRelFund).Text) + "'";
-                        strUpdateQuery += ",sc_fin_lit_fund='" + BraneNo.FormatAmount(((Control)txtSCFinLitFund).Text) + "'";
-                        strUpdateQuery += ",sc_state_forest_fnd='" + BraneNo.FormatAmount(((Control)txtSCStateForestFnd).Text) + "'";
-                        strUpdateQuery += ",sc_natrual_resr_fund='" + BraneNo.FormatAmount(((Control)txtScNatrualResrFund).Text) + "'";
-                        strUpdateQuery += ",sc_associ_habit_affili='" + BraneNo.FormatAmount(((Control)txtScAssociHabitAffili).Text) + "'";
-                        strUpdateQuery += ",sc_dep_arch_history='" + BraneNo.FormatAmount(((Control)txtScDepArchHistory).Text) + "'";
+                        strUpdateQuery += "sc_end_wildlife_fd='" + BraneNo.FormatAmount(txtWildlifeFund.Text) + "'";
+                        strUpdateQuery += ",sc_child_tst_fd='" + BraneNo.FormatAmount(txtChildrensFund.Text) + "'";
+                        strUpdateQuery += ",sc_eldcare_tst_fd='" + BraneNo.FormatAmount(txtEldcareFund.Text) + "'";
+                        strUpdateQuery += ",sc_vet_tst_fd='" + BraneNo.FormatAmount(txtVeteransFund.Text) + "'";
+                        strUpdateQuery += ",sc_gift_of_life_fd='" + BraneNo.FormatAmount(txtGiftofLifeFund.Text) + "'";
+                        strUpdateQuery += ",sc_First_steps_fd='" + BraneNo.FormatAmount(txtFirstStepsFund.Text) + "'";
+                        strUpdateQuery += ",sc_war_bet_st_fd='" + BraneNo.FormatAmount(txtWarbetweenFund.Text) + "'";
+                        strUpdateQuery += ",sc_litter_cntrl_fnd='" + BraneNo.FormatAmount(txtLitterCntrlFund.Text) + "'";
+                        strUpdateQuery += ",sc_police_chplins_fnd='" + BraneNo.FormatAmount(txtPoliceChplinsFund.Text) + "'";
+                        strUpdateQuery += ",sc_k12_edu_fnd='" + BraneNo.FormatAmount(txtk12EduFund.Text) + "'";
+                        strUpdateQuery += ",sc_state_park_fnd='" + BraneNo.FormatAmount(txtStatePark.Text) + "'";
+                        strUpdateQuery += ",sc_bank_trust_fund='" + BraneNo.FormatAmount(txtBanktrustFund.Text) + "'";
+                        strUpdateQuery += ",sc_military_rel_fnd='" + BraneNo.FormatAmount(txtMilitaryRelFund.Text) + "'";
+                        strUpdateQuery += ",sc_fin_lit_fund='" + BraneNo.FormatAmount(txtSCFinLitFund.Text) + "'";
+                        strUpdateQuery += ",sc_state_forest_fnd='" + BraneNo.FormatAmount(txtSCStateForestFnd.Text) + "'";
+                        strUpdateQuery += ",sc_natrual_resr_fund='" + BraneNo.FormatAmount(txtScNatrualResrFund.Text) + "'";
+                        strUpdateQuery += ",sc_associ_habit_affili='" + BraneNo.FormatAmount(txtScAssociHabitAffili.Text) + "'";
+                        strUpdateQuery += ",sc_dep_arch_history='" + BraneNo.FormatAmount(txtScDepArchHistory.Text) + "'";
                        
                         XMLFormConnect.XMLQuery(strUpdateQuery);
 

@@ -454,7 +454,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             // The refund meter label sits seven parents above this control. Its Location is set to
             // (400, 23), which the host appears to use as a signal to refresh the meter. The cast
             // fails if the nesting depth changes.
-            Control objCntrol = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
+            Control objCntrol = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
             objCntrol.Location = new Point(400, 23);
         }
         #region "PDF Audit"
@@ -545,7 +545,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     // The requested help page is passed in gstrPRONextUserCtrlName with the
                     // "SHOWHELP#" prefix. Moving lblIntializeEvent, seven parents up, to (296, 23)
                     // signals the host to read that value.
-                    Control objCntrol = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
+                    Control objCntrol = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
                     objCntrol.Location = new Point(296, 23);
                 }
             }

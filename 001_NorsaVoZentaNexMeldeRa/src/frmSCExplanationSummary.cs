@@ -208,7 +208,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
 
 		private void CalculateRefundMeter()
 		{
-			((System.Windows.Forms.Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"]).Location = new System.Drawing.Point(400,23);
+			this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400,23);
 		}
 		#endregion CalculateRefundMeter
 

@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
               string colName = "";
               string recordId = "";
 
-              string[] overrideItems = ((String)((Infragistics.Win.UltraWinEditors.EditorButton)sourceMaskTextBox.ButtonsRight[0]).Tag).Split('#');
+              string[] overrideItems = ((String)sourceMaskTextBox.ButtonsRight[0].Tag).Split('#');
 
               cat = overrideItems[0];          //"Corporation Information";
               subcat = overrideItems[1];       //"Total Expenses";
@@ -687,7 +687,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         string colName = "";
         string recordId = "";
 
-        string[] overrideItems = ((String)((Infragistics.Win.UltraWinEditors.EditorButton)((UltraMaskedEdit)sender).ButtonsRight[0]).Tag).Split('#');
+        string[] overrideItems = ((String)((UltraMaskedEdit)sender).ButtonsRight[0].Tag).Split('#');
 
         cat = overrideItems[0];          //"Corporation Information";
         subcat = overrideItems[1];       //"Total Expenses";
