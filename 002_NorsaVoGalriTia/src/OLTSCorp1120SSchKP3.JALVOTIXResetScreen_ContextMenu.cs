@@ -268,7 +268,7 @@ namespace NorsaVo.GalriTia
                         string strDBTableName = "";
                         string strDBColName = "";
                         string strFormName = "";
-                        string[] strSplitArr = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)ctrl).ButtonsRight[0].Tag.ToString().Split('#');
+                        string[] strSplitArr = ctrl.ButtonsRight[0].Tag.ToString().Split('#');
                         strKeyValue = strSplitArr[0];
                         strUsrCtrlName = strSplitArr[1];
                         strDBTableName = strSplitArr[2];

@@ -11,7 +11,7 @@ namespace NorsaVo.GalriTia
         {
             int intSelFormDtls = 0;
 
-            DataTable dtbGetRecords = (DataTable)XMLQuery("select f8586_ind from oth_cdt_organiser_ind");
+            DataTable dtbGetRecords = XMLQuery("select f8586_ind from oth_cdt_organiser_ind");
             if (dtbGetRecords.Rows.Count > 0)
             {
                 intSelFormDtls = FormatInt(dtbGetRecords.Rows[0]["f8586_ind"].ToString());
@@ -60,7 +60,7 @@ namespace NorsaVo.GalriTia
                 int bin_part1_service_day = 0;
                 int bin_part1_service_year = 0;
 
-                dtbGetRecords = (DataTable)XMLQuery("select f8609_hous_cdtID,own_interest_ind, own_in_tax_ind, owned_months,sin_mul_own_ind," +
+                dtbGetRecords = XMLQuery("select f8609_hous_cdtID,own_interest_ind, own_in_tax_ind, owned_months,sin_mul_own_ind," +
                                                     "max_hs_cdt, elg_bas_build, org_qual_bas,low_incpor,part_yr_disp," +
                                                     "credit_per, add_qual_basis, dis_cdt_fed,adj_def_credit,mod_per_wksht," +
                                                     "mul_own_per, prev_yr_elg_bas, prev_yr_low_inc,cdt_lim_bf_90,cdt_lim_af_89,dec_qual_bas_ind,building_placed_yr"
@@ -257,7 +257,7 @@ namespace NorsaVo.GalriTia
                 double pass_thr_entry_aft_curyr = 0;
 
 
-                dtbGetRecords = (DataTable)XMLQuery("select pass_thr_entry,pass_thr_entry_aft_curyr from f8586_low_hous_cdt");
+                dtbGetRecords = XMLQuery("select pass_thr_entry,pass_thr_entry_aft_curyr from f8586_low_hous_cdt");
                 if (dtbGetRecords.Rows.Count > 0)
                 {
                     pass_thr_entry = FormatAmount(dtbGetRecords.Rows[0]["pass_thr_entry"].ToString());
@@ -292,7 +292,7 @@ namespace NorsaVo.GalriTia
             dblAmountFromWorksheet = 0;
             //Read 8693 table records to get CCF nontax
 
-            dtbRegularPart1Data = (DataTable)XMLQuery("select bont_elrevan_posted from f8693_wrksht");
+            dtbRegularPart1Data = XMLQuery("select bont_elrevan_posted from f8693_wrksht");
             if (dtbRegularPart1Data.Rows.Count > 0)
             {
                 dblAmountFromWorksheet = FormatAmount(dtbRegularPart1Data.Rows[0]["bont_elrevan_posted"].ToString());
@@ -318,7 +318,7 @@ namespace NorsaVo.GalriTia
 
             //Read Form8697 Part1 table records to get Gross Amount
 
-            dtbF8697Part1 = (DataTable)XMLQuery("select " +
+            dtbF8697Part1 = XMLQuery("select " +
                                                     "f8697_part1ID,f8697_fill_redetminyr_ind,adj_to_inc,int_compu_year from f8697_part1");
 
             dblGrossAmountPart1 = 0;
@@ -375,7 +375,7 @@ namespace NorsaVo.GalriTia
             strForm8697Part2ID = "";
             intPreAmericanCnt = "";
 
-            dtbF8697Part1 = (DataTable)XMLQuery("select " +
+            dtbF8697Part1 = XMLQuery("select " +
                                                     "f8697_part2ID,int_held_by_indiv,intp2_compu_mon,intp2_compu_year,adj_tax_inc,inc_dec_reg_tax,adj_alt_mintax,overpayment_ceil,interest_due,interest_refund" +
                                                     " from f8697_part2");
             for (int i = 0; i < dtbF8697Part1.Rows.Count; i++)
@@ -481,13 +481,13 @@ namespace NorsaVo.GalriTia
 
             // Only positive 1099-PATR amounts are summed, because the filter drops zero and
             // negative rows.
-            DataTable dtbDPAD1099PATR = (DataTable)XMLQuery("select f1099patr_act_ded from form_1099patr where f1099patr_act_ded>0");
+            DataTable dtbDPAD1099PATR = XMLQuery("select f1099patr_act_ded from form_1099patr where f1099patr_act_ded>0");
             for (int i = 0; i < dtbDPAD1099PATR.Rows.Count; i++)
             {
                 domestic_prod_act_dedamt = domestic_prod_act_dedamt + FormatAmount(dtbDPAD1099PATR.Rows[i]["f1099patr_act_ded"].ToString());
             }
 
-            DataTable dtbGetRecords = (DataTable)XMLQuery("select domestic_prod_act_dedID from domestic_prod_act_ded");
+            DataTable dtbGetRecords = XMLQuery("select domestic_prod_act_dedID from domestic_prod_act_ded");
             // The calculation runs when a domestic_prod_act_ded row exists or when any positive
             // 1099-PATR amount was found.
             if ((dtbGetRecords.Rows.Count > 0) || domestic_prod_act_dedamt > 0)
@@ -536,7 +536,7 @@ namespace NorsaVo.GalriTia
                 double totdapdeduct = 0;
                 double incomelimitation = 0;
 
-                dtbGetRecords = (DataTable)XMLQuery("select " +
+                dtbGetRecords = XMLQuery("select " +
                                                     "dom_prod_gross_rec,alloc_cost_goods_sold,dir_alloc_deduct,indir_alloc_deduct,form_w2_wages,form_w2_pass_thru_wages," +
                                                     "dom_prod_gross_rec_oil,alloc_cost_goods_sold_oil,dir_alloc_deduct_oil,indir_alloc_deduct_oil,"
                                                     + "DAP_deduct_cooper,exp_aff_group_alloc,QPA_pass_thru_inc_oil,qual_prod_inc_elrevan_alloc,w2_wages_inc_elrevan_alloc" +
@@ -576,7 +576,7 @@ namespace NorsaVo.GalriTia
                     //for 1120s
 
 
-                    dtbGetRecords = (DataTable)XMLQuery("select f1120s_other_ded_elrevan from rece_k1_1120s_other_ded where k1_1120s_ded_sno='Q'");
+                    dtbGetRecords = XMLQuery("select f1120s_other_ded_elrevan from rece_k1_1120s_other_ded where k1_1120s_ded_sno='Q'");
                     for (int i = 0; i < dtbGetRecords.Rows.Count; i++)
                     {
                         qual_prod_inc_elrevan_alloc = qual_prod_inc_elrevan_alloc + FormatAmount(dtbGetRecords.Rows[i]["f1120s_other_ded_elrevan"].ToString());
@@ -586,7 +586,7 @@ namespace NorsaVo.GalriTia
                     //for 1065
 
 
-                    dtbGetRecords = (DataTable)XMLQuery("select f1065_other_ded_elrevan from rece_k1_f1065_other_ded where f1065_other_ded_code='U'");
+                    dtbGetRecords = XMLQuery("select f1065_other_ded_elrevan from rece_k1_f1065_other_ded where f1065_other_ded_code='U'");
                     for (int i = 0; i < dtbGetRecords.Rows.Count; i++)
                     {
                         qual_prod_inc_elrevan_alloc = qual_prod_inc_elrevan_alloc + FormatAmount(dtbGetRecords.Rows[i]["f1065_other_ded_elrevan"].ToString());
@@ -594,7 +594,7 @@ namespace NorsaVo.GalriTia
 
 
                     //for 1041
-                    dtbGetRecords = (DataTable)XMLQuery("select k1_f1041_otherinfo_elrevan from rece_k1_f1041_otherinfo where k1_f1041_otherinfo_code='C'");
+                    dtbGetRecords = XMLQuery("select k1_f1041_otherinfo_elrevan from rece_k1_f1041_otherinfo where k1_f1041_otherinfo_code='C'");
                     for (int i = 0; i < dtbGetRecords.Rows.Count; i++)
                     {
                         qual_prod_inc_elrevan_alloc = qual_prod_inc_elrevan_alloc + FormatAmount(dtbGetRecords.Rows[i]["k1_f1041_otherinfo_elrevan"].ToString());
@@ -740,7 +740,7 @@ namespace NorsaVo.GalriTia
         {
             int intSelFormDtls = 0;
             double lintTotalcreditclaimed = 0;
-            DataTable dtbGetRecords = (DataTable)XMLQuery("select f8820_ind from oth_cdt_organiser_ind");
+            DataTable dtbGetRecords = XMLQuery("select f8820_ind from oth_cdt_organiser_ind");
 
             if (dtbGetRecords.Rows.Count > 0)
             {
@@ -760,7 +760,7 @@ namespace NorsaVo.GalriTia
                 double dblDrugCdtFrmScorp = 0;
                 int crd_sec_280c_ind = 0;
 
-                dtbGetRecords = (DataTable)XMLQuery("select qua_clinic_test_exp,qua_clinic_differ_wages,f8820_act_part_ind,f8820_pryr_unallow_cdts,f8820_f8582cr_wksh_ind,f8820_credit_from_sk1_auto,f8820_credit_from_sk1_inp,f8820_estate_trust_inp,crd_sec_280c_ind"
+                dtbGetRecords = XMLQuery("select qua_clinic_test_exp,qua_clinic_differ_wages,f8820_act_part_ind,f8820_pryr_unallow_cdts,f8820_f8582cr_wksh_ind,f8820_credit_from_sk1_auto,f8820_credit_from_sk1_inp,f8820_estate_trust_inp,crd_sec_280c_ind"
                                                      + " from orphan_drug_cdt");
 
                 if (dtbGetRecords.Rows.Count > 0)
@@ -822,7 +822,7 @@ namespace NorsaVo.GalriTia
             int intSelFormDtls = 0;
             double dblretWorkerCredit;
             dblretWorkerCredit = 0;
-            DataTable dbtForm5884B = (DataTable)XMLQuery("select f5884B_ind from oth_cdt_organiser_ind");
+            DataTable dbtForm5884B = XMLQuery("select f5884B_ind from oth_cdt_organiser_ind");
             if (dbtForm5884B.Rows.Count > 0)
             {
                 intSelFormDtls = FormatInt(dbtForm5884B.Rows[0]["f5884B_ind"].ToString());
@@ -834,7 +834,7 @@ namespace NorsaVo.GalriTia
                 double dblCurYearCreditElrevan = 0;
                 double dblTotRetworkcredit = 0;
 
-                dbtForm5884B = (DataTable)XMLQuery("select ret_work_wg_smallamt from f5884B_ret_worker");
+                dbtForm5884B = XMLQuery("select ret_work_wg_smallamt from f5884B_ret_worker");
                 // Amounts are summed across every retained-worker row, while the new-hire credit
                 // comes from the first form_5884B row only.
                 for (int i = 0; i < dbtForm5884B.Rows.Count; i++)
@@ -842,7 +842,7 @@ namespace NorsaVo.GalriTia
                     dblworkwgsmallamt = dblworkwgsmallamt + FormatAmount(dbtForm5884B.Rows[i]["ret_work_wg_smallamt"].ToString());
                 }
 
-                dbtForm5884B = (DataTable)XMLQuery("select f5884b_new_hire_crd from form_5884B");
+                dbtForm5884B = XMLQuery("select f5884b_new_hire_crd from form_5884B");
                 if (dbtForm5884B.Rows.Count > 0)
                 {
                     dblTotRetworkcredit = FormatAmount(dbtForm5884B.Rows[0]["f5884b_new_hire_crd"].ToString());
@@ -866,7 +866,7 @@ namespace NorsaVo.GalriTia
             double dblCreditAllocatedFr28826 = 0;
             int intSelFormDtls = 0;
 
-            DataTable dtbGetRecords = (DataTable)XMLQuery("select f8826_ind from oth_cdt_organiser_ind");
+            DataTable dtbGetRecords = XMLQuery("select f8826_ind from oth_cdt_organiser_ind");
 
             if (dtbGetRecords.Rows.Count > 0)
             {
@@ -886,7 +886,7 @@ namespace NorsaVo.GalriTia
                 double dblCurYearCdt8826 = 0;
                 dblCreditAllocatedFr28826 = 0;
 
-                dtbGetRecords = (DataTable)XMLQuery("select " +
+                dtbGetRecords = XMLQuery("select " +
                 "f8826_groupmem_ind,f8826_group_credit," +
                 "tot_acce_expe,dis_acce_cdt_k1,f8826_act_part_ind,f8826_pryr_unallow_cdts,f8826_f8582cr_wksh_ind" +
                 " from dis_acce_cdt");
@@ -906,13 +906,13 @@ namespace NorsaVo.GalriTia
 
                 double stmtothercdtamt = 0.0;
                 //----Other Credit section---------------
-                dtbGetRecords = (DataTable)XMLQuery("select f1120s_crd_elrevan from rece_k1_1120s_crd_recap where k1_1120s_crd_sno='K'");
+                dtbGetRecords = XMLQuery("select f1120s_crd_elrevan from rece_k1_1120s_crd_recap where k1_1120s_crd_sno='K'");
                 for (int i = 0; i < dtbGetRecords.Rows.Count; i++)
                 {
                     allocatedcreditfromschkamt = allocatedcreditfromschkamt + FormatAmount(dtbGetRecords.Rows[i]["f1120s_crd_elrevan"].ToString());
                 }
 
-                dtbGetRecords = (DataTable)XMLQuery("select f1065_recap_cdt_elrevan from rece_k1_f1065_recap_cdt where f1065_recap_cdt_code='K'");
+                dtbGetRecords = XMLQuery("select f1065_recap_cdt_elrevan from rece_k1_f1065_recap_cdt where f1065_recap_cdt_code='K'");
                 for (int i = 0; i < dtbGetRecords.Rows.Count; i++)
                 {
                     allocatedcreditfromschkamt = allocatedcreditfromschkamt + FormatAmount(dtbGetRecords.Rows[i]["f1065_recap_cdt_elrevan"].ToString());
@@ -952,7 +952,7 @@ namespace NorsaVo.GalriTia
 
                 //oth_cdt_ein_elrevan
                 double dblExcessFuelTaxcredit = 0;
-                dtbGetRecords = (DataTable)XMLQuery("select oth_cdt_elrevan from oth_cdt_ein_elrevan where form_type='F8826' & oth_cdt_desc=''");
+                dtbGetRecords = XMLQuery("select oth_cdt_elrevan from oth_cdt_ein_elrevan where form_type='F8826' & oth_cdt_desc=''");
                 for (int i = 0; i < dtbGetRecords.Rows.Count; i++)
                 {
                     dblExcessFuelTaxcredit = dblExcessFuelTaxcredit + FormatAmount(dtbGetRecords.Rows[i]["oth_cdt_elrevan"].ToString());
@@ -997,7 +997,7 @@ namespace NorsaVo.GalriTia
             int intSelFormDtls = 0;
             double dblL2L3total8923;
             dblL2L3total8923 = 0;
-            DataTable dbtForm8923 = (DataTable)XMLQuery("select f8923_ind from oth_cdt_organiser_ind");
+            DataTable dbtForm8923 = XMLQuery("select f8923_ind from oth_cdt_organiser_ind");
             if (dbtForm8923.Rows.Count > 0)
             {
                 intSelFormDtls = FormatInt(dbtForm8923.Rows[0]["f8923_ind"].ToString());
@@ -1008,7 +1008,7 @@ namespace NorsaVo.GalriTia
                 double dblFrm8923_20percent_L1Elrevan = 0;
                 double frm8923_cdt_elrevan = 0;
 
-                dbtForm8923 = (DataTable)XMLQuery("select frm8923_20percent_L1,mine_rescue_train_cdt from form_8923");
+                dbtForm8923 = XMLQuery("select frm8923_20percent_L1,mine_rescue_train_cdt from form_8923");
                 // The total is written back only when a form_8923 row exists. Otherwise the method
                 // returns 0.
                 if (dbtForm8923.Rows.Count > 0)

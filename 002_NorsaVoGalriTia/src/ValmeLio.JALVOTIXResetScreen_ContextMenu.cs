@@ -255,7 +255,7 @@ namespace NorsaVo.GalriTia
                         string strScratImgTab = "";
 
                         //Get the Tag Value
-                        string[] strTagValues = ((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl)).ButtonsRight[0]).Tag.ToString().Split('#');
+                        string[] strTagValues = ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl)).ButtonsRight[0].Tag.ToString().Split('#');
                         strTable = strTagValues[0];
                         strField = strTagValues[1];
                         strTblPKID = strTagValues[2];
@@ -348,9 +348,9 @@ namespace NorsaVo.GalriTia
                     //Variables
                     string strTable = "", strField = "", strPKIDVal = "";
                     //Get the Tag Value
-                    if (((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl)).ButtonsRight[0]).Tag != null)
+                    if (((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl)).ButtonsRight[0].Tag != null)
                     {
-                        string strOverTag = ((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl)).ButtonsRight[0]).Tag.ToString();
+                        string strOverTag = ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl)).ButtonsRight[0].Tag.ToString();
                         //Temp Table
                         DataTable dtTemp = new DataTable("RecForDel");
                         dtTemp.Columns.Add("FedOverrideID");

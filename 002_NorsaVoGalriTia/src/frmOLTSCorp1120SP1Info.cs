@@ -294,7 +294,7 @@ namespace NorsaVo.GalriTia
         #region AutoScrollMethods
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState((int)(ScrollableControl.ScrollStateHScrollVisible)))
+            if (this.GetScrollState(ScrollableControl.ScrollStateHScrollVisible))
             {
                 if (keyData == Keys.Next)
                 {

@@ -280,9 +280,9 @@ namespace NorsaVo.GalriTia
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit actCnt = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(this.ActiveControl);
-                if (((UltraMaskedEdit)actCnt).ButtonsRight.Count == 1)
+                if (actCnt.ButtonsRight.Count == 1)
                 {
-                    if (((UltraMaskedEdit)actCnt).ButtonsRight[0].Key == "SCRATCH")
+                    if (actCnt.ButtonsRight[0].Key == "SCRATCH")
                     {
                         this.VerifyAndSaveCustomerInfo();
                         if (!mblnErrFlag)
@@ -294,7 +294,7 @@ namespace NorsaVo.GalriTia
                             String rptAttrColName = "";
                             String rptKeyIdStrValue = "";
 
-                            String[] btnAction = ((string[])((UltraMaskedEdit)actCnt).ButtonsRight[0].Tag.ToString().Split((new Char[] { '#' })));
+                            String[] btnAction = ((UltraMaskedEdit)actCnt).ButtonsRight[0].Tag.ToString().Split((new Char[] { '#' }));
                             template = btnAction[0].ToString();
                             functiontype = btnAction[1].ToString();
                             keyAttrColName = btnAction[2].ToString();
@@ -329,7 +329,7 @@ namespace NorsaVo.GalriTia
                 String rptAttrColName = "";
                 String rptKeyIdStrValue = "";
 
-                String[] btnAction = ((string[])(((UltraMaskedEdit)sender).ButtonsRight[0]).Tag.ToString().Split((new Char[] { '#' })));
+                String[] btnAction = (((UltraMaskedEdit)sender).ButtonsRight[0]).Tag.ToString().Split((new Char[] { '#' }));
                 template = btnAction[0].ToString();
                 functiontype = btnAction[1].ToString();
                 keyAttrColName = btnAction[2].ToString();
@@ -352,9 +352,9 @@ namespace NorsaVo.GalriTia
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit actCnt = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(this.ActiveControl);
-                if (((UltraMaskedEdit)actCnt).ButtonsRight.Count == 1)
+                if (actCnt.ButtonsRight.Count == 1)
                 {
-                    ((Control)actCnt).AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+                    actCnt.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
                 }
             }
         }
