@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 // document.
                 pdFlib.set_parameter("license", this.mstrPDFLicence);
                 outputDoc = pdFlib.open_file(outputPath);
-                templateDoc = pdFlib.open_pdi(templatePath, "", (int)0);
+                templateDoc = pdFlib.open_pdi(templatePath, "", 0);
             }
             catch (Exception ex)
             {
@@ -71,8 +71,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             }
             try
             {
-                pageWidth = pdFlib.get_pdi_value("width", templateDoc, templatePage, (int)0);
-                pageHeight = pdFlib.get_pdi_value("height", templateDoc, templatePage, (int)0);
+                pageWidth = pdFlib.get_pdi_value("width", templateDoc, templatePage, 0);
+                pageHeight = pdFlib.get_pdi_value("height", templateDoc, templatePage, 0);
                 // The first page is begun before the template page is placed, because
                 // place_pdi_page draws onto the current page.
                 pdFlib.begin_page(pageWidth, pageHeight);
@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         pdFlib.end_page_ext("");
                         pdFlib.begin_page_ext(611.19, 791, "");
                         pdFlib.place_pdi_page(templatePage, 0, 0, 1, 1);
-                        this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", (int)0);
+                        this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", 0);
                         pdFlib.setfont(this.mintPDFfont, 10);
                         font = pdFlib.load_font(this.mstrPDFfontFace, "host", "");
                         pdFlib.setfont(font, 18);
@@ -192,7 +192,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                                 pdFlib.end_page_ext("");
                                 pdFlib.begin_page_ext(611.19, 791, "");
                                 pdFlib.place_pdi_page(templatePage, 0, 0, 1, 1);
-                                this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", (int)0);
+                                this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", 0);
                                 pdFlib.setfont(this.mintPDFfont, 10);
                                 font = pdFlib.load_font(this.mstrPDFfontFace, "host", "");
                                 pdFlib.setfont(font, 18);
@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                                     pdFlib.end_page_ext("");
                                     pdFlib.begin_page_ext(611.19, 791, "");
                                     pdFlib.place_pdi_page(templatePage, 0, 0, 1, 1);
-                                    this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", (int)0);
+                                    this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", 0);
                                     pdFlib.setfont(this.mintPDFfont, 10);
                                     font = pdFlib.load_font(this.mstrPDFfontFace, "host", "");
                                     pdFlib.setfont(font, 18);
@@ -267,7 +267,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                             pdFlib.end_page_ext("");
                             pdFlib.begin_page_ext(611.19, 791, "");
                             pdFlib.place_pdi_page(templatePage, 0, 0, 1, 1);
-                            this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", (int)0);
+                            this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", 0);
                             pdFlib.setfont(this.mintPDFfont, 10);
                             font = pdFlib.load_font(this.mstrPDFfontFace, "host", "");
                             pdFlib.setfont(font, 18);
@@ -297,7 +297,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                             pdFlib.end_page_ext("");
                             pdFlib.begin_page_ext(611.19, 791, "");
                             pdFlib.place_pdi_page(templatePage, 0, 0, 1, 1);
-                            this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", (int)0);
+                            this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", 0);
                             pdFlib.setfont(this.mintPDFfont, 10);
                             font = pdFlib.load_font(this.mstrPDFfontFace, "host", "");
                             pdFlib.setfont(font, 18);
@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                                 pdFlib.end_page_ext("");
                                 pdFlib.begin_page_ext(611.19, 791, "");
                                 pdFlib.place_pdi_page(templatePage, 0, 0, 1, 1);
-                                this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", (int)0);
+                                this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", 0);
                                 pdFlib.setfont(this.mintPDFfont, 10);
                                 font = pdFlib.load_font(this.mstrPDFfontFace, "host", "");
                                 pdFlib.setfont(font, 18);
@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                                     pdFlib.end_page_ext("");
                                     pdFlib.begin_page_ext(611.19, 791, "");
                                     pdFlib.place_pdi_page(templatePage, 0, 0, 1, 1);
-                                    this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", (int)0);
+                                    this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", 0);
                                     pdFlib.setfont(this.mintPDFfont, 10);
                                     font = pdFlib.load_font(this.mstrPDFfontFace, "host", "");
                                     pdFlib.setfont(font, 18);
@@ -403,7 +403,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                             pdFlib.end_page_ext("");
                             pdFlib.begin_page_ext(611.19, 791, "");
                             pdFlib.place_pdi_page(templatePage, 0, 0, 1, 1);
-                            this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", (int)0);
+                            this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", 0);
                             pdFlib.setfont(this.mintPDFfont, 10);
                             font = pdFlib.load_font(this.mstrPDFfontFace, "host", "");
                             pdFlib.setfont(font, 18);
@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         pdFlib.end_page_ext("");
                         pdFlib.begin_page_ext(611.19, 791, "");
                         pdFlib.place_pdi_page(templatePage, 0, 0, 1, 1);
-                        this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", (int)0);
+                        this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", 0);
                         pdFlib.setfont(this.mintPDFfont, 10);
                         font = pdFlib.load_font(this.mstrPDFfontFace, "host", "");
                         pdFlib.setfont(font, 18);
@@ -467,7 +467,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                         pdFlib.end_page_ext("");
                         pdFlib.begin_page_ext(611.19, 791, "");
                         pdFlib.place_pdi_page(templatePage, 0, 0, 1, 1);
-                        this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", (int)0);
+                        this.mintPDFfont = pdFlib.findfont(this.mstrPDFfontFace, "host", 0);
                         pdFlib.setfont(this.mintPDFfont, 10);
                         font = pdFlib.load_font(this.mstrPDFfontFace, "host", "");
                         pdFlib.setfont(font, 18);
