@@ -49,45 +49,45 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             Infragistics.Win.Misc.UltraButton NewBtnAdd = objContextMenu.GenerateAddButton();
-            ((Control)NewBtnAdd).Click += new System.EventHandler(cmdAdd_Click);
-            ((Control)NewBtnAdd).Name = "cmdAdd";
-            ((Control)NewBtnAdd).Location = new Point(405, 199);
-            ((Control)NewBtnAdd).Size = new Size(55, 19);
-            ((Control)NewBtnAdd).TabIndex = 1;
+            NewBtnAdd.Click += new System.EventHandler(cmdAdd_Click);
+            NewBtnAdd.Name = "cmdAdd";
+            NewBtnAdd.Location = new Point(405, 199);
+            NewBtnAdd.Size = new Size(55, 19);
+            NewBtnAdd.TabIndex = 1;
             gbxStateMain.Controls.Add((System.Windows.Forms.Control)NewBtnAdd);
 
             Infragistics.Win.Misc.UltraButton NewBtnEdit = objContextMenu.GenerateEditButton();
-            ((Control)NewBtnEdit).Click += new System.EventHandler(cmdEdit_Click);
-            ((Control)NewBtnEdit).Name = "cmdEdit";
-            ((Control)NewBtnEdit).Location = new Point(470, 199);
-            ((Control)NewBtnEdit).Size = new Size(55, 19);
-            ((Control)NewBtnEdit).TabIndex = ((Control)NewBtnAdd).TabIndex + 1;
+            NewBtnEdit.Click += new System.EventHandler(cmdEdit_Click);
+            NewBtnEdit.Name = "cmdEdit";
+            NewBtnEdit.Location = new Point(470, 199);
+            NewBtnEdit.Size = new Size(55, 19);
+            NewBtnEdit.TabIndex = NewBtnAdd.TabIndex + 1;
             gbxStateMain.Controls.Add((System.Windows.Forms.Control)NewBtnEdit);
 
             Infragistics.Win.Misc.UltraButton NewBtnDelete = objContextMenu.GenerateDeleteButton();
-            ((Control)NewBtnDelete).Click += new System.EventHandler(cmdDelete_Click);
-            ((Control)NewBtnDelete).Name = "cmdDelete";
-            ((Control)NewBtnDelete).Location = new Point(535, 199);
-            ((Control)NewBtnDelete).Size = new Size(55, 19);
-            ((Control)NewBtnDelete).TabIndex = ((Control)NewBtnAdd).TabIndex + 2;
+            NewBtnDelete.Click += new System.EventHandler(cmdDelete_Click);
+            NewBtnDelete.Name = "cmdDelete";
+            NewBtnDelete.Location = new Point(535, 199);
+            NewBtnDelete.Size = new Size(55, 19);
+            NewBtnDelete.TabIndex = NewBtnAdd.TabIndex + 2;
             gbxStateMain.Controls.Add((System.Windows.Forms.Control)NewBtnDelete);
 
             Infragistics.Win.Misc.UltraButton NewBtnSave = objContextMenu.GenerateSaveButton();
-            ((Control)NewBtnSave).Click += new System.EventHandler(cmdCancel_Click);
-            ((Control)NewBtnSave).Name = "cmdCancel";
-            ((Control)NewBtnSave).Location = new Point(gbxLAPaymentInfo.Width - ((Control)NewBtnSave).Width - 15,
-                                                       gbxLAPaymentInfo.Height - ((Control)NewBtnSave).Height - 15);
-            ((Control)NewBtnSave).Text = "Cancel";
-            ((Control)NewBtnSave).TabIndex = ((Control)cboEwyear).TabIndex + 2;
+            NewBtnSave.Click += new System.EventHandler(cmdCancel_Click);
+            NewBtnSave.Name = "cmdCancel";
+            NewBtnSave.Location = new Point(gbxLAPaymentInfo.Width - NewBtnSave.Width - 15,
+                                                       gbxLAPaymentInfo.Height - NewBtnSave.Height - 15);
+            NewBtnSave.Text = "Cancel";
+            NewBtnSave.TabIndex = cboEwyear.TabIndex + 2;
             gbxLAPaymentInfo.Controls.Add((System.Windows.Forms.Control)NewBtnSave);
 
 
             Infragistics.Win.Misc.UltraButton NewBtnSave1 = objContextMenu.GenerateSaveButton();
-            ((Control)NewBtnSave1).Click += new System.EventHandler(cmdSave_Click);
-            ((Control)NewBtnSave1).Name = "cmdSave";
-            ((Control)NewBtnSave1).Location = new Point(((Control)NewBtnSave).Location.X - ((Control)NewBtnSave1).Width - 20 , 
-                                                         ((Control)NewBtnSave).Location.Y);
-            ((Control)NewBtnSave1).TabIndex = ((Control)cboEwyear).TabIndex + 1;
+            NewBtnSave1.Click += new System.EventHandler(cmdSave_Click);
+            NewBtnSave1.Name = "cmdSave";
+            NewBtnSave1.Location = new Point(NewBtnSave.Location.X - NewBtnSave1.Width - 20 , 
+                                                         NewBtnSave.Location.Y);
+            NewBtnSave1.TabIndex = cboEwyear.TabIndex + 1;
             gbxLAPaymentInfo.Controls.Add((System.Windows.Forms.Control)NewBtnSave1);
 
             IntializeControls();
@@ -96,51 +96,51 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
 
             //***ADDED AT TEMPLATE SET*** HANDLES THE ENTER EVENT OF TEXT BOXES ON THE CONTROL
-            ((Control)txtRoutingNbr).Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
-            ((Control)txtRetypeRoutingNbr).Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
-            ((Control)txtAccountNbr).Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
-            ((Control)txtReTypeAccountNbr).Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
-            ((Control)txtIDNumber).Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
-            ((Control)txtAccHolderName).Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
-            ((Control)txtPmntAmount).Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
+            txtRoutingNbr.Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
+            txtRetypeRoutingNbr.Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
+            txtAccountNbr.Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
+            txtReTypeAccountNbr.Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
+            txtIDNumber.Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
+            txtAccHolderName.Enter += new System.EventHandler(this.AfterInfraTextBoxEnter);
+            txtPmntAmount.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
 
-            ((Control)txtRoutingNbr).Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
-            ((Control)txtRetypeRoutingNbr).Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
-            ((Control)txtAccountNbr).Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
-            ((Control)txtReTypeAccountNbr).Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
-            ((Control)txtIDNumber).Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
-            ((Control)txtAccHolderName).Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
-            ((Control)txtPmntAmount).Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+            txtRoutingNbr.Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
+            txtRetypeRoutingNbr.Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
+            txtAccountNbr.Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
+            txtReTypeAccountNbr.Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
+            txtIDNumber.Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
+            txtAccHolderName.Leave += new System.EventHandler(this.AfterInfraTextBoxLeaveVerify);
+            txtPmntAmount.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
 
             
-            ((Control)txtRoutingNbr).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-            ((Control)txtRetypeRoutingNbr).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-            ((Control)txtAccountNbr).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-            ((Control)txtReTypeAccountNbr).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-            ((Control)txtIDNumber).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-            ((Control)txtAccHolderName).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-            ((Control)txtPmntAmount).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtRoutingNbr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtRetypeRoutingNbr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtAccountNbr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtReTypeAccountNbr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtIDNumber.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtAccHolderName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtPmntAmount.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
             
-            ((Control)cboEwday).Enter += new System.EventHandler(this.AfterInfraComboEnter);
-            ((Control)cboEwday).Leave += new System.EventHandler(this.AfterInfraComboLeave);
-            ((Control)cboEwday).MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
+            cboEwday.Enter += new System.EventHandler(this.AfterInfraComboEnter);
+            cboEwday.Leave += new System.EventHandler(this.AfterInfraComboLeave);
+            cboEwday.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
             cboEwday.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
             cboEwday.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
             
-            ((Control)cboEwmonth).Enter += new System.EventHandler(this.AfterInfraComboEnter);
-            ((Control)cboEwmonth).Leave += new System.EventHandler(this.AfterInfraComboLeave);
-            ((Control)cboEwmonth).MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
+            cboEwmonth.Enter += new System.EventHandler(this.AfterInfraComboEnter);
+            cboEwmonth.Leave += new System.EventHandler(this.AfterInfraComboLeave);
+            cboEwmonth.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
             cboEwmonth.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
             cboEwmonth.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
             
-            ((Control)cboEwyear).Enter += new System.EventHandler(this.AfterInfraComboEnter);
-            ((Control)cboEwyear).Leave += new System.EventHandler(this.AfterInfraComboLeave);
-            ((Control)cboEwyear).MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
+            cboEwyear.Enter += new System.EventHandler(this.AfterInfraComboEnter);
+            cboEwyear.Leave += new System.EventHandler(this.AfterInfraComboLeave);
+            cboEwyear.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
             cboEwyear.AfterCloseUp += new System.EventHandler(ComboAfterCloseUp);
             cboEwyear.AfterDropDown += new System.EventHandler(ComboAfterDropDown);
             
 
-            ((Control)txtPmntAmount).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtPmntAmount.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
             this.Disposed += new System.EventHandler(this.OLTSTMSScorpSchedA_Disposed);
             dgvLAPaymentInfo.DoubleClick += new System.EventHandler(cmdEdit_Click);
         }
@@ -570,15 +570,15 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 txtRoutingNbr.Appearance.BackColor = Color.White;
                 errproSTLASCorp.SetError((Control)txtRoutingNbr, "");
 
-                if (((Control)txtRoutingNbr).Text.Length != 9 || BraneNo.IsNumeric(((Control)txtRoutingNbr).Text.Trim()) == 0)
+                if (txtRoutingNbr.Text.Length != 9 || BraneNo.IsNumeric(txtRoutingNbr.Text.Trim()) == 0)
                 {
                     dtErr.Rows.Add(new object[] { BraneNo.getErrorMessage("RouteErr"), "C" });
-                    errproSTLASCorp.SetError((Control)((Control)txtRoutingNbr), dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
+                    errproSTLASCorp.SetError((Control)txtRoutingNbr, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                     txtRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
-                else if (((Control)txtRoutingNbr).Text.Length == 9)
+                else if (txtRoutingNbr.Text.Length == 9)
                 {
                     txtRoutingNbr.Appearance.BackColor = Color.White;
                     errproSTLASCorp.SetError((Control)txtRoutingNbr, "");
@@ -586,21 +586,21 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     txtRetypeRoutingNbr.Appearance.BackColor = Color.White;
                     errproSTLASCorp.SetError((Control)txtRetypeRoutingNbr, "");
 
-                    if (!((Control)txtRoutingNbr).Text.StartsWith("*"))
+                    if (!txtRoutingNbr.Text.StartsWith("*"))
                     {
-                        if (!BraneNo.IsValidRTN(((Control)txtRoutingNbr).Text))
+                        if (!BraneNo.IsValidRTN(txtRoutingNbr.Text))
                         {
                             dtErr.Rows.Add(new object[] { BraneNo.getErrorMessage("RouteErr"), "C" });
-                            errproSTLASCorp.SetError((Control)((Control)txtRoutingNbr), dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
+                            errproSTLASCorp.SetError((Control)txtRoutingNbr, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                             txtRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
                     }
 
-                    if (((Control)txtRoutingNbr).Text != ((Control)txtRetypeRoutingNbr).Text)
+                    if (txtRoutingNbr.Text != txtRetypeRoutingNbr.Text)
                     {
                         dtErr.Rows.Add(new object[] { BraneNo.getErrorMessage("RouteErr"), "C" });
-                        errproSTLASCorp.SetError((Control)((Control)txtRetypeRoutingNbr), dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
+                        errproSTLASCorp.SetError((Control)txtRetypeRoutingNbr, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                         txtRetypeRoutingNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
@@ -614,27 +614,27 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 txtReTypeAccountNbr.Appearance.BackColor = Color.White;
                 errproSTLASCorp.SetError((Control)txtReTypeAccountNbr, "");
 
-                if (((Control)txtAccountNbr).Text.Trim() == "" || ((Control)txtAccountNbr).Text.Length > 17)
+                if (txtAccountNbr.Text.Trim() == "" || txtAccountNbr.Text.Length > 17)
                 {
                     dtErr.Rows.Add(new object[] { BraneNo.getErrorMessage("AcctErr"), "C" });
-                    errproSTLASCorp.SetError((Control)((Control)txtAccountNbr), dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
+                    errproSTLASCorp.SetError((Control)txtAccountNbr, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                     txtAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
-                else if (((Control)txtAccountNbr).Text != ((Control)txtReTypeAccountNbr).Text)
+                else if (txtAccountNbr.Text != txtReTypeAccountNbr.Text)
                 {
                     dtErr.Rows.Add(new object[] { BraneNo.getErrorMessage("AcctErr"), "C" });
-                    errproSTLASCorp.SetError((Control)((Control)txtReTypeAccountNbr), dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
+                    errproSTLASCorp.SetError((Control)txtReTypeAccountNbr, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                     txtReTypeAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
 
-                if (((Control)txtRoutingNbr).Text.Trim() != "" && ((Control)txtAccountNbr).Text.Trim() != "")
+                if (txtRoutingNbr.Text.Trim() != "" && txtAccountNbr.Text.Trim() != "")
                 {
-                    if (((Control)txtRoutingNbr).Text == ((Control)txtAccountNbr).Text)
+                    if (txtRoutingNbr.Text == txtAccountNbr.Text)
                     {
                         dtErr.Rows.Add(new object[] { "Bank Routing number and Account Number should not be same", "C" });
-                        errproSTLASCorp.SetError((Control)((Control)txtAccountNbr), dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
+                        errproSTLASCorp.SetError((Control)txtAccountNbr, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                         txtAccountNbr.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
@@ -816,13 +816,13 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     DataTable dtSelectRef = XMLFormConnect.XMLQuery(strQuery);
                     if (dtSelectRef.Rows.Count > 0)
                     {
-                        ((Control)txtRoutingNbr).Text = dtSelectRef.Rows[0]["la_corp_routing_number"].ToString().Trim();
-                        ((Control)txtRetypeRoutingNbr).Text = dtSelectRef.Rows[0]["la_corp_routing_number"].ToString().Trim();
-                        ((Control)txtReTypeAccountNbr).Text = dtSelectRef.Rows[0]["la_corp_account_number"].ToString().Trim();
-                        ((Control)txtAccountNbr).Text = dtSelectRef.Rows[0]["la_corp_account_number"].ToString().Trim();
-                        ((Control)txtIDNumber).Text = dtSelectRef.Rows[0]["la_corp_id_no"].ToString().Trim();
-                        ((Control)txtAccHolderName).Text = dtSelectRef.Rows[0]["la_corp_acc_holder_name"].ToString().Trim();
-                        ((Control)txtPmntAmount).Text = BraneNo.InputFieldFmtAmount(dtSelectRef.Rows[0]["la_corp_payment_elrevan"].ToString().Trim()).ToString();
+                        txtRoutingNbr.Text = dtSelectRef.Rows[0]["la_corp_routing_number"].ToString().Trim();
+                        txtRetypeRoutingNbr.Text = dtSelectRef.Rows[0]["la_corp_routing_number"].ToString().Trim();
+                        txtReTypeAccountNbr.Text = dtSelectRef.Rows[0]["la_corp_account_number"].ToString().Trim();
+                        txtAccountNbr.Text = dtSelectRef.Rows[0]["la_corp_account_number"].ToString().Trim();
+                        txtIDNumber.Text = dtSelectRef.Rows[0]["la_corp_id_no"].ToString().Trim();
+                        txtAccHolderName.Text = dtSelectRef.Rows[0]["la_corp_acc_holder_name"].ToString().Trim();
+                        txtPmntAmount.Text = BraneNo.InputFieldFmtAmount(dtSelectRef.Rows[0]["la_corp_payment_elrevan"].ToString().Trim()).ToString();
 
                         cboEwmonth.Value = dtSelectRef.Rows[0]["la_corp_payment_month"].ToString();
                         cboEwday.Value = dtSelectRef.Rows[0]["la_corp_payment_day"].ToString();
@@ -851,15 +851,15 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
         private void ClearInputScreen()
         {
-            ((Control)txtRoutingNbr).Text = txtRoutingNbr.NullText;
-            ((Control)txtAccountNbr).Text = txtAccountNbr.NullText;
-            ((Control)txtPmntAmount).Text = txtPmntAmount.NullText;
-            ((Control)txtIDNumber).Text = txtIDNumber.NullText;
-            ((Control)txtAccHolderName).Text = txtAccHolderName.NullText;
+            txtRoutingNbr.Text = txtRoutingNbr.NullText;
+            txtAccountNbr.Text = txtAccountNbr.NullText;
+            txtPmntAmount.Text = txtPmntAmount.NullText;
+            txtIDNumber.Text = txtIDNumber.NullText;
+            txtAccHolderName.Text = txtAccHolderName.NullText;
             txtPmntAmount.Appearance.BackColor = Color.White;
             txtPmntAmount.ReadOnly = false;
-            ((Control)txtRetypeRoutingNbr).Text = txtRetypeRoutingNbr.NullText;
-            ((Control)txtReTypeAccountNbr).Text = txtReTypeAccountNbr.NullText;
+            txtRetypeRoutingNbr.Text = txtRetypeRoutingNbr.NullText;
+            txtReTypeAccountNbr.Text = txtReTypeAccountNbr.NullText;
             cboEwyear.SelectedIndex = -1;
             cboEwmonth.SelectedIndex = -1;
             cboEwday.SelectedIndex = -1;
@@ -982,7 +982,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit mskTemp = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)((Control)this.ActiveControl);
+                Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit mskTemp = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (mskTemp.ButtonsRight.Count == 1)
                 {
                     if (mskTemp.ButtonsRight[0].Key == "SCRATCH")

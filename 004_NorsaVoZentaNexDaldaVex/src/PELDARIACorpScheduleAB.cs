@@ -60,10 +60,10 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // For example, grid X 20, width 575 and button width 55 give X = 20 + 575 - 55 + 5 =
             // 545. Grid Y 120 and height 114 give Y = 120 + 114 + 10 = 244.
             objJALVOTIXFedDynamicButtomControlDelete.Click += new System.EventHandler(this.cmdDelete_Click);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete).Name = "cmdDelete";
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete).Location = new System.Drawing.Point(dgvSchdI.Location.X + dgvSchdI.Width - ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete).Width + 5, dgvSchdI.Location.Y + dgvSchdI.Height + 10);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete).Size = new System.Drawing.Size(55, 19);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete).TabIndex = dgvSchdI.TabIndex + 3;
+            objJALVOTIXFedDynamicButtomControlDelete.Name = "cmdDelete";
+            objJALVOTIXFedDynamicButtomControlDelete.Location = new System.Drawing.Point(dgvSchdI.Location.X + dgvSchdI.Width - objJALVOTIXFedDynamicButtomControlDelete.Width + 5, dgvSchdI.Location.Y + dgvSchdI.Height + 10);
+            objJALVOTIXFedDynamicButtomControlDelete.Size = new System.Drawing.Size(55, 19);
+            objJALVOTIXFedDynamicButtomControlDelete.TabIndex = dgvSchdI.TabIndex + 3;
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete);
 
             // Edit sits 5 pixels to the left of Delete, and Add sits 5 pixels to the left of Edit.
@@ -72,18 +72,18 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // Delete, so tabbing goes left to right after the grid.
             Infragistics.Win.Misc.UltraButton objJALVOTIXFedDynamicButtomControlEdit = objJALVOTIXFedContextMenu.GenerateEditButton();
             objJALVOTIXFedDynamicButtomControlEdit.Click += new System.EventHandler(this.cmdEdit_Click);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit).Name = "cmdEdit";
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit).Location = new System.Drawing.Point(((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete).Location.X - ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit).Width - 5, ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete).Location.Y);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit).Size = new System.Drawing.Size(55, 19);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit).TabIndex = dgvSchdI.TabIndex + 2;
+            objJALVOTIXFedDynamicButtomControlEdit.Name = "cmdEdit";
+            objJALVOTIXFedDynamicButtomControlEdit.Location = new System.Drawing.Point(objJALVOTIXFedDynamicButtomControlDelete.Location.X - objJALVOTIXFedDynamicButtomControlEdit.Width - 5, objJALVOTIXFedDynamicButtomControlDelete.Location.Y);
+            objJALVOTIXFedDynamicButtomControlEdit.Size = new System.Drawing.Size(55, 19);
+            objJALVOTIXFedDynamicButtomControlEdit.TabIndex = dgvSchdI.TabIndex + 2;
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit);
 
             Infragistics.Win.Misc.UltraButton objJALVOTIXFedDynamicButtomControlAdd = objJALVOTIXFedContextMenu.GenerateAddButton();
             objJALVOTIXFedDynamicButtomControlAdd.Click += new System.EventHandler(this.cmdAdd_Click);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd).Name = "cmdAdd";
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd).Location = new System.Drawing.Point(((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit).Location.X - ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd).Width - 5, ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete).Location.Y);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd).Size = new System.Drawing.Size(55, 19);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd).TabIndex = dgvSchdI.TabIndex + 1;
+            objJALVOTIXFedDynamicButtomControlAdd.Name = "cmdAdd";
+            objJALVOTIXFedDynamicButtomControlAdd.Location = new System.Drawing.Point(objJALVOTIXFedDynamicButtomControlEdit.Location.X - objJALVOTIXFedDynamicButtomControlAdd.Width - 5, objJALVOTIXFedDynamicButtomControlDelete.Location.Y);
+            objJALVOTIXFedDynamicButtomControlAdd.Size = new System.Drawing.Size(55, 19);
+            objJALVOTIXFedDynamicButtomControlAdd.TabIndex = dgvSchdI.TabIndex + 1;
             // Registered as "cmdAdd", "cmdEdit" and "cmdDelete". The enable and disable code finds
             // them by these exact names, so a rename must change every lookup as well.
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd);
@@ -94,26 +94,26 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // The second set of buttons sits under the other-owner grid. It is named with the
             // suffix 1, and the handlers and lookups depend on that suffix.
             objJALVOTIXFedDynamicButtomControlDelete1.Click += new System.EventHandler(this.cmdDelete1_Click);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete1).Name = "cmdDelete1";
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete1).Location = new System.Drawing.Point(dgvSchdIAIR.Location.X + dgvSchdIAIR.Width - ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete1).Width + 5, dgvSchdIAIR.Location.Y + dgvSchdIAIR.Height + 10);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete1).Size = new System.Drawing.Size(55, 19);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete1).TabIndex = dgvSchdIAIR.TabIndex + 3;
+            objJALVOTIXFedDynamicButtomControlDelete1.Name = "cmdDelete1";
+            objJALVOTIXFedDynamicButtomControlDelete1.Location = new System.Drawing.Point(dgvSchdIAIR.Location.X + dgvSchdIAIR.Width - objJALVOTIXFedDynamicButtomControlDelete1.Width + 5, dgvSchdIAIR.Location.Y + dgvSchdIAIR.Height + 10);
+            objJALVOTIXFedDynamicButtomControlDelete1.Size = new System.Drawing.Size(55, 19);
+            objJALVOTIXFedDynamicButtomControlDelete1.TabIndex = dgvSchdIAIR.TabIndex + 3;
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete1);
 
             Infragistics.Win.Misc.UltraButton objJALVOTIXFedDynamicButtomControlEdit1 = objJALVOTIXFedContextMenu.GenerateEditButton();
             objJALVOTIXFedDynamicButtomControlEdit1.Click += new System.EventHandler(this.cmdEdit1_Click);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit1).Name = "cmdEdit1";
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit1).Location = new System.Drawing.Point(((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete1).Location.X - ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit1).Width - 5, ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete1).Location.Y);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit1).Size = new System.Drawing.Size(55, 19);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit1).TabIndex = dgvSchdIAIR.TabIndex + 2;
+            objJALVOTIXFedDynamicButtomControlEdit1.Name = "cmdEdit1";
+            objJALVOTIXFedDynamicButtomControlEdit1.Location = new System.Drawing.Point(objJALVOTIXFedDynamicButtomControlDelete1.Location.X - objJALVOTIXFedDynamicButtomControlEdit1.Width - 5, objJALVOTIXFedDynamicButtomControlDelete1.Location.Y);
+            objJALVOTIXFedDynamicButtomControlEdit1.Size = new System.Drawing.Size(55, 19);
+            objJALVOTIXFedDynamicButtomControlEdit1.TabIndex = dgvSchdIAIR.TabIndex + 2;
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit1);
 
             Infragistics.Win.Misc.UltraButton objJALVOTIXFedDynamicButtomControlAdd1 = objJALVOTIXFedContextMenu.GenerateAddButton();
             objJALVOTIXFedDynamicButtomControlAdd1.Click += new System.EventHandler(this.cmdAdd1_Click);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd1).Name = "cmdAdd1";
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd1).Location = new System.Drawing.Point(((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit1).Location.X - ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd1).Width - 5, ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete1).Location.Y);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd1).Size = new System.Drawing.Size(55, 19);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd1).TabIndex = dgvSchdIAIR.TabIndex + 1;
+            objJALVOTIXFedDynamicButtomControlAdd1.Name = "cmdAdd1";
+            objJALVOTIXFedDynamicButtomControlAdd1.Location = new System.Drawing.Point(objJALVOTIXFedDynamicButtomControlEdit1.Location.X - objJALVOTIXFedDynamicButtomControlAdd1.Width - 5, objJALVOTIXFedDynamicButtomControlDelete1.Location.Y);
+            objJALVOTIXFedDynamicButtomControlAdd1.Size = new System.Drawing.Size(55, 19);
+            objJALVOTIXFedDynamicButtomControlAdd1.TabIndex = dgvSchdIAIR.TabIndex + 1;
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd1);
 
             //***************************************
@@ -123,26 +123,26 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // 2. The X offset here is taken from Delete1's width; all the generated buttons are
             // given the same 55-pixel size.
             objJALVOTIXFedDynamicButtomControlDelete2.Click += new System.EventHandler(this.cmdDelete2_Click);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete2).Name = "cmdDelete2";
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete2).Location = new System.Drawing.Point(dgvSchdAStock.Location.X + dgvSchdAStock.Width - ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete1).Width + 5, dgvSchdAStock.Location.Y + dgvSchdAStock.Height + 10);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete2).Size = new System.Drawing.Size(55, 19);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete2).TabIndex = dgvSchdAStock.TabIndex + 3;
+            objJALVOTIXFedDynamicButtomControlDelete2.Name = "cmdDelete2";
+            objJALVOTIXFedDynamicButtomControlDelete2.Location = new System.Drawing.Point(dgvSchdAStock.Location.X + dgvSchdAStock.Width - objJALVOTIXFedDynamicButtomControlDelete1.Width + 5, dgvSchdAStock.Location.Y + dgvSchdAStock.Height + 10);
+            objJALVOTIXFedDynamicButtomControlDelete2.Size = new System.Drawing.Size(55, 19);
+            objJALVOTIXFedDynamicButtomControlDelete2.TabIndex = dgvSchdAStock.TabIndex + 3;
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete2);
 
             Infragistics.Win.Misc.UltraButton objJALVOTIXFedDynamicButtomControlEdit2 = objJALVOTIXFedContextMenu.GenerateEditButton();
             objJALVOTIXFedDynamicButtomControlEdit2.Click += new System.EventHandler(this.cmdEdit2_Click);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit2).Name = "cmdEdit2";
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit2).Location = new System.Drawing.Point(((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete2).Location.X - ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit2).Width - 5, ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete2).Location.Y);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit2).Size = new System.Drawing.Size(55, 19);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit2).TabIndex = dgvSchdAStock.TabIndex + 2;
+            objJALVOTIXFedDynamicButtomControlEdit2.Name = "cmdEdit2";
+            objJALVOTIXFedDynamicButtomControlEdit2.Location = new System.Drawing.Point(objJALVOTIXFedDynamicButtomControlDelete2.Location.X - objJALVOTIXFedDynamicButtomControlEdit2.Width - 5, objJALVOTIXFedDynamicButtomControlDelete2.Location.Y);
+            objJALVOTIXFedDynamicButtomControlEdit2.Size = new System.Drawing.Size(55, 19);
+            objJALVOTIXFedDynamicButtomControlEdit2.TabIndex = dgvSchdAStock.TabIndex + 2;
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit2);
 
             Infragistics.Win.Misc.UltraButton objJALVOTIXFedDynamicButtomControlAdd2 = objJALVOTIXFedContextMenu.GenerateAddButton();
             objJALVOTIXFedDynamicButtomControlAdd2.Click += new System.EventHandler(this.cmdAdd2_Click);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd2).Name = "cmdAdd2";
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd2).Location = new System.Drawing.Point(((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlEdit2).Location.X - ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd2).Width - 5, ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlDelete2).Location.Y);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd2).Size = new System.Drawing.Size(55, 19);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd2).TabIndex = dgvSchdAStock.TabIndex + 1;
+            objJALVOTIXFedDynamicButtomControlAdd2.Name = "cmdAdd2";
+            objJALVOTIXFedDynamicButtomControlAdd2.Location = new System.Drawing.Point(objJALVOTIXFedDynamicButtomControlEdit2.Location.X - objJALVOTIXFedDynamicButtomControlAdd2.Width - 5, objJALVOTIXFedDynamicButtomControlDelete2.Location.Y);
+            objJALVOTIXFedDynamicButtomControlAdd2.Size = new System.Drawing.Size(55, 19);
+            objJALVOTIXFedDynamicButtomControlAdd2.TabIndex = dgvSchdAStock.TabIndex + 1;
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlAdd2);
 
             //***************************************
@@ -160,9 +160,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // follows the last wage box in tab order.
             Infragistics.Win.Misc.UltraButton objJALVOTIXFedDynamicButtomControlSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             objJALVOTIXFedDynamicButtomControlSave.Click += new System.EventHandler(this.cmdSave_Click);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlSave).Name = "cmdSave";
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlSave).Location = new System.Drawing.Point(gbxStateMain.Width - ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlSave).Width - 15, gbxStateMain.Height - ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlSave).Height - 15);
-            ((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlSave).TabIndex = ((System.Windows.Forms.Control)txtLaScorpWagesLa).TabIndex + 1;
+            objJALVOTIXFedDynamicButtomControlSave.Name = "cmdSave";
+            objJALVOTIXFedDynamicButtomControlSave.Location = new System.Drawing.Point(gbxStateMain.Width - objJALVOTIXFedDynamicButtomControlSave.Width - 15, gbxStateMain.Height - objJALVOTIXFedDynamicButtomControlSave.Height - 15);
+            objJALVOTIXFedDynamicButtomControlSave.TabIndex = txtLaScorpWagesLa.TabIndex + 1;
             this.gbxStateMain.Controls.Add((System.Windows.Forms.Control)objJALVOTIXFedDynamicButtomControlSave);
 
             // Sets the Yes/No radios from whether owner rows exist. Only after that does
@@ -171,37 +171,37 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.LoadStoredValues();
 
             //All controls Enter and Leave event subscription
-            ((System.Windows.Forms.Control)txtLaScorpSales).Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
-            ((System.Windows.Forms.Control)txtLaScorpSales).Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
-            ((System.Windows.Forms.Control)txtLaScorpSales).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtLaScorpSales.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
+            txtLaScorpSales.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
+            txtLaScorpSales.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            ((System.Windows.Forms.Control)txtLaScorpSalesLa).Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
-            ((System.Windows.Forms.Control)txtLaScorpSalesLa).Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
-            ((System.Windows.Forms.Control)txtLaScorpSalesLa).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtLaScorpSalesLa.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
+            txtLaScorpSalesLa.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+            txtLaScorpSalesLa.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            ((System.Windows.Forms.Control)txtLaScorpChargServ).Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
-            ((System.Windows.Forms.Control)txtLaScorpChargServ).Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
-            ((System.Windows.Forms.Control)txtLaScorpChargServ).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtLaScorpChargServ.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
+            txtLaScorpChargServ.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+            txtLaScorpChargServ.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            ((System.Windows.Forms.Control)txtLaScorpChargServLa).Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
-            ((System.Windows.Forms.Control)txtLaScorpChargServLa).Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
-            ((System.Windows.Forms.Control)txtLaScorpChargServLa).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtLaScorpChargServLa.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
+            txtLaScorpChargServLa.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+            txtLaScorpChargServLa.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            ((System.Windows.Forms.Control)txtLaScorpApportInc).Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
-            ((System.Windows.Forms.Control)txtLaScorpApportInc).Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
-            ((System.Windows.Forms.Control)txtLaScorpApportInc).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtLaScorpApportInc.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
+            txtLaScorpApportInc.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
+            txtLaScorpApportInc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            ((System.Windows.Forms.Control)txtLaScorpApportIncLa).Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
-            ((System.Windows.Forms.Control)txtLaScorpApportIncLa).Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
-            ((System.Windows.Forms.Control)txtLaScorpApportIncLa).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtLaScorpApportIncLa.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
+            txtLaScorpApportIncLa.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+            txtLaScorpApportIncLa.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            ((System.Windows.Forms.Control)txtLaScorpWages).Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
-            ((System.Windows.Forms.Control)txtLaScorpWages).Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
-            ((System.Windows.Forms.Control)txtLaScorpWages).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtLaScorpWages.Enter += new System.EventHandler(this.AfterMaskedOverRideTextBoxEnter);
+            txtLaScorpWages.Leave += new System.EventHandler(this.AfterMaskedOverRideTextBoxLeave);
+            txtLaScorpWages.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            ((System.Windows.Forms.Control)txtLaScorpWagesLa).Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
-            ((System.Windows.Forms.Control)txtLaScorpWagesLa).Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
-            ((System.Windows.Forms.Control)txtLaScorpWagesLa).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtLaScorpWagesLa.Enter += new System.EventHandler(this.AfterMaskedTextBoxEnter);
+            txtLaScorpWagesLa.Leave += new System.EventHandler(this.AfterMaskedTextBoxLeave);
+            txtLaScorpWagesLa.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
             // Disposing the screen writes the in-memory data to file. Any path that calls Dispose
             // therefore also saves whatever queries have already run.
@@ -215,11 +215,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
             ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)txtLaScorpWages).EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
             ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)txtLaScorpApportInc).EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.OverrideButtonClickTypeOne);
 
-            ((System.Windows.Forms.Control)txtLaScorpSalesLa).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((System.Windows.Forms.Control)txtLaScorpChargServ).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((System.Windows.Forms.Control)txtLaScorpChargServLa).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((System.Windows.Forms.Control)txtLaScorpApportIncLa).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((System.Windows.Forms.Control)txtLaScorpWagesLa).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtLaScorpSalesLa.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtLaScorpChargServ.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtLaScorpChargServLa.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtLaScorpApportIncLa.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtLaScorpWagesLa.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
 
         }
 
@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 // statement#label#table#field#parentID. For example, "Schedule
                 // B#Sales#la_scorp_schd_q#la_scorp_sales#1001" splits into five parts. A Tag with
                 // fewer parts makes the indexing below throw.
-                String[] strTagVal = ((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)txtCurrentTextBox).ButtonsRight[0]).Tag.ToString().Split('#');
+                String[] strTagVal = ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)txtCurrentTextBox).ButtonsRight[0].Tag.ToString().Split('#');
                 strStatementType = strTagVal[0];
                 strLabelName = strTagVal[1];
                 strTableName = strTagVal[2];
@@ -709,7 +709,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
         /// </summary>
         private void CalculateRefundMeter()
         {
-            ((System.Windows.Forms.Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"]).Location = new System.Drawing.Point(400, 23);
+            this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
         }
         /// <summary>
         /// Lists the print forms for this screen. Each row gives a display text, a PDF key, a file
@@ -769,7 +769,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 if (strcurrMeterHelpTag != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strcurrMeterHelpTag;
-                    ((System.Windows.Forms.Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"]).Location = new Point(296, 23);
+                    this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"].Location = new Point(296, 23);
                 }
             }
         }
@@ -1313,7 +1313,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ultramasked = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (ultramasked.ButtonsRight.Count == 1)
                 {
-                    if (((Infragistics.Shared.KeyedSubObjectBase)ultramasked.ButtonsRight[0]).Key == "SCRATCH")
+                    if (ultramasked.ButtonsRight[0].Key == "SCRATCH")
                     {
                         this.VerifyAndSaveCustomerInfo();
                         if (!mblnErrFlag)
@@ -1326,7 +1326,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
                             // The Tag uses the same five-part statement#label#table#field#parentID
                             // format as the override buttons.
-                            String[] strTagVal = ((Infragistics.Shared.SubObjectBase)ultramasked.ButtonsRight[0]).Tag.ToString().Split('#');
+                            String[] strTagVal = ultramasked.ButtonsRight[0].Tag.ToString().Split('#');
                             strStatementType = strTagVal[0];
                             strLabelName = strTagVal[1];
                             strTableName = strTagVal[2];
@@ -1381,9 +1381,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     String strTableName = "";
                     String strFieldName = "";
                     String strParentID = "";
-                    if (((Infragistics.Shared.SubObjectBase)ultramasked.ButtonsRight[0]).Tag != null)
+                    if (ultramasked.ButtonsRight[0].Tag != null)
                     {
-                        string strSplitValue = ((Infragistics.Shared.SubObjectBase)ultramasked.ButtonsRight[0]).Tag.ToString();
+                        string strSplitValue = ultramasked.ButtonsRight[0].Tag.ToString();
                         DataTable dtblRecordsForDelete = new DataTable("RecForDel");
                         dtblRecordsForDelete.Columns.Add("StOverrideID");
 

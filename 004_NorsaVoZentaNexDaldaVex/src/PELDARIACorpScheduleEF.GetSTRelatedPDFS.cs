@@ -620,7 +620,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 
         private void CalculateRefundMeter()
         {
-            Control parentScrollableControl = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent;
+            Control parentScrollableControl = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent;
             parentScrollableControl.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
         }
 
@@ -634,7 +634,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 if (strHelpFileNum != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strHelpFileNum;
-                    Control parentScrollableControlHelp = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent;
+                    Control parentScrollableControlHelp = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent;
                     parentScrollableControlHelp.Controls["lblIntializeEvent"].Location = new Point(296, 23);
                 }
             }

@@ -23,18 +23,18 @@ namespace NorsaVo.ZentaNex.DaldaVex
 				txtControl.Appearance.BackColor = System.Drawing.Color.White;
 
 			if (txtControl.InputMask.IndexOf("double") != -1) {
-				if ((string) ((Control) txtControl).Text.Trim() == "") {
-					((Control) txtControl).Text = (string) txtControl.NullText.Trim();
-				} else if ((string) ((Control) txtControl).Text.Trim() != "") {
-					double dblTemp = Convert.ToDouble(((Control) txtControl).Text);
+				if (((Control) txtControl).Text.Trim() == "") {
+					txtControl.Text = txtControl.NullText.Trim();
+				} else if (((Control) txtControl).Text.Trim() != "") {
+					double dblTemp = Convert.ToDouble(txtControl.Text);
 					if (dblTemp == 0) {
-						((Control) txtControl).Text = (string) txtControl.NullText.Trim();
+						txtControl.Text = txtControl.NullText.Trim();
 					}
 				}
 			}
 
 			if (!mblnIsBlockValidation) {
-				ValidateInputs((string) ((Control) txtControl).Name);
+				ValidateInputs(((Control) txtControl).Name);
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			((TextEditorControlBase) txtControl).Appearance.BackColor = System.Drawing.Color.White;
 
 			if (!mblnIsBlockValidation) {
-				ValidateInputs((string) ((Control) txtControl).Name);
+				ValidateInputs(((Control) txtControl).Name);
 			}
 
 		}
@@ -129,10 +129,10 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			txtControl.BorderStyle = UIElementBorderStyle.Dashed;
 			txtControl.SelectAll();
 			if (txtControl.InputMask.IndexOf("double") != -1 & ! txtControl.ReadOnly) {
-				if ((string) ((Control) txtControl).Text.Trim() != "") {
-					double dblTemp = Convert.ToDouble(((Control) txtControl).Text);
+				if (((Control) txtControl).Text.Trim() != "") {
+					double dblTemp = Convert.ToDouble(txtControl.Text);
 					if (dblTemp == 0) {
-						((Control) txtControl).Text = "";
+						txtControl.Text = "";
 					}
 				}
 			}
@@ -146,13 +146,13 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			UltraMaskedEdit txtControl = (UltraMaskedEdit) sender;
 			txtControl.BorderStyle = UIElementBorderStyle.Solid;
 			if (txtControl.InputMask.IndexOf("double") != -1 & ! txtControl.ReadOnly) {
-				if ((string) ((Control) txtControl).Text.Trim() == "") {
-					((Control) txtControl).Text = (string) txtControl.NullText.Trim();
+				if (((Control) txtControl).Text.Trim() == "") {
+					txtControl.Text = txtControl.NullText.Trim();
 
-				} else if ((string) ((Control) txtControl).Text.Trim() != "") {
-					double dblTemp = Convert.ToDouble(((Control) txtControl).Text);
+				} else if (((Control) txtControl).Text.Trim() != "") {
+					double dblTemp = Convert.ToDouble(txtControl.Text);
 					if (dblTemp == 0) {
-						((Control) txtControl).Text = (string) txtControl.NullText.Trim();
+						txtControl.Text = txtControl.NullText.Trim();
 					}
 				}
 			}
@@ -190,44 +190,44 @@ namespace NorsaVo.ZentaNex.DaldaVex
 				{
 					//Saving Fields In Database
 					strQueryClause = "update la_scorp_schd_m set ";
-					strQueryClause = strQueryClause + "la_scorp_cash_ey='" + ((Control) txtLaScorpCashEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_cash_f='" + ((Control) txtLaScorpCashF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_not_acc_rec_ey='" + ((Control) txtLaScorpNotAccRecEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_not_acc_rec_f='" + ((Control) txtLaScorpNotAccRecF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_res_bad_debt_ey='" + ((Control) txtLaScorpResBadDebtEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_res_bad_debt_f='" + ((Control) txtLaScorpResBadDebtF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_us_obli_ey='" + ((Control) txtLaScorpUsObliEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_us_obli_f='" + ((Control) txtLaScorpUsObliF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_stk_obli_sub_ey='" + ((Control) txtLaScorpStkObliSubEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_stk_obli_sub_f='" + ((Control) txtLaScorpStkObliSubF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_other_invts_ey='" + ((Control) txtLaScorpOtherInvtsEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_other_invts_f='" + ((Control) txtLaScorpOtherInvtsF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_loan_stk_hldr_ey='" + ((Control) txtLaScorpLoanStkHldrEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_loan_stk_hldr_f='" + ((Control) txtLaScorpLoanStkHldrF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_othr_intan_ass_ey='" + ((Control) txtLaScorpOthrIntanAssEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_othr_intan_ass_f='" + ((Control) txtLaScorpOthrIntanAssF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_accum_dep_ey='" + ((Control) txtLaScorpAccumDepEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_accum_dep_f='" + ((Control) txtLaScorpAccumDepF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_invents_ey='" + ((Control) txtLaScorpInventsEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_invents_f='" + ((Control) txtLaScorpInventsF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_bldgs_dep_ey='" + ((Control) txtLaScorpBldgsDepEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_bldgs_dep_f='" + ((Control) txtLaScorpBldgsDepF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_accum_ln13_ey='" + ((Control) txtLaScorpAccumLn13Ey).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_accum_ln13_f='" + ((Control) txtLaScorpAccumLn13F).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_depl_assts_ey='" + ((Control) txtLaScorpDeplAsstsEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_depl_assts_f='" + ((Control) txtLaScorpDeplAsstsF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_accum_deplet_ey='" + ((Control) txtLaScorpAccumDepletEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_accum_deplet_f='" + ((Control) txtLaScorpAccumDepletF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_land_ey='" + ((Control) txtLaScorpLandEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_land_f='" + ((Control) txtLaScorpLandF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_real_tangi_ey='" + ((Control) txtLaScorpRealTangiEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_real_tangi_f='" + ((Control) txtLaScorpRealTangiF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_exces_res_ey='" + ((Control) txtLaScorpExcesResEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_exces_res_f='" + ((Control) txtLaScorpExcesResF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_tot_real_tang_ey='" + ((Control) txtLaScorpTotRealTangEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_tot_real_tang_f='" + ((Control) txtLaScorpTotRealTangF).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_tot_assets_ey='" + ((Control) txtLaScorpTotAssetsEy).Text + "'";
-					strQueryClause = strQueryClause + ",la_scorp_tot_assets_f='" + ((Control) txtLaScorpTotAssetsF).Text + "'";
+					strQueryClause = strQueryClause + "la_scorp_cash_ey='" + txtLaScorpCashEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_cash_f='" + txtLaScorpCashF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_not_acc_rec_ey='" + txtLaScorpNotAccRecEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_not_acc_rec_f='" + txtLaScorpNotAccRecF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_res_bad_debt_ey='" + txtLaScorpResBadDebtEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_res_bad_debt_f='" + txtLaScorpResBadDebtF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_us_obli_ey='" + txtLaScorpUsObliEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_us_obli_f='" + txtLaScorpUsObliF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_stk_obli_sub_ey='" + txtLaScorpStkObliSubEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_stk_obli_sub_f='" + txtLaScorpStkObliSubF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_other_invts_ey='" + txtLaScorpOtherInvtsEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_other_invts_f='" + txtLaScorpOtherInvtsF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_loan_stk_hldr_ey='" + txtLaScorpLoanStkHldrEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_loan_stk_hldr_f='" + txtLaScorpLoanStkHldrF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_othr_intan_ass_ey='" + txtLaScorpOthrIntanAssEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_othr_intan_ass_f='" + txtLaScorpOthrIntanAssF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_accum_dep_ey='" + txtLaScorpAccumDepEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_accum_dep_f='" + txtLaScorpAccumDepF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_invents_ey='" + txtLaScorpInventsEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_invents_f='" + txtLaScorpInventsF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_bldgs_dep_ey='" + txtLaScorpBldgsDepEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_bldgs_dep_f='" + txtLaScorpBldgsDepF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_accum_ln13_ey='" + txtLaScorpAccumLn13Ey.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_accum_ln13_f='" + txtLaScorpAccumLn13F.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_depl_assts_ey='" + txtLaScorpDeplAsstsEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_depl_assts_f='" + txtLaScorpDeplAsstsF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_accum_deplet_ey='" + txtLaScorpAccumDepletEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_accum_deplet_f='" + txtLaScorpAccumDepletF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_land_ey='" + txtLaScorpLandEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_land_f='" + txtLaScorpLandF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_real_tangi_ey='" + txtLaScorpRealTangiEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_real_tangi_f='" + txtLaScorpRealTangiF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_exces_res_ey='" + txtLaScorpExcesResEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_exces_res_f='" + txtLaScorpExcesResF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_tot_real_tang_ey='" + txtLaScorpTotRealTangEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_tot_real_tang_f='" + txtLaScorpTotRealTangF.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_tot_assets_ey='" + txtLaScorpTotAssetsEy.Text + "'";
+					strQueryClause = strQueryClause + ",la_scorp_tot_assets_f='" + txtLaScorpTotAssetsF.Text + "'";
 
 					XMLFormConnect.XMLQuery(strQueryClause);
 
@@ -376,14 +376,14 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			string tmpstrTag = "";
 			if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
 			{
-				if ((string) this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
+				if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
 					tmpstrTag = Convert.ToString(this.ActiveControl.Tag).Trim();
 				else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
 					tmpstrTag = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
-				if ((string) tmpstrTag != "")
+				if (tmpstrTag != "")
 				{
-					BraneNo.gstrPRONextUserCtrlName = (string) "SHOWHELP#" + tmpstrTag;
+					BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + tmpstrTag;
 					this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"].Location = new System.Drawing.Point(296, 23);
 				}
 

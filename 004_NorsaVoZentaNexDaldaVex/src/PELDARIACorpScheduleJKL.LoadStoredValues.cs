@@ -512,32 +512,32 @@ namespace NorsaVo.ZentaNex.DaldaVex {
         public void DateValidation(Infragistics.Win.UltraWinEditors.UltraComboEditor strControl1, Infragistics.Win.UltraWinEditors.UltraComboEditor strControl2, Infragistics.Win.UltraWinEditors.UltraComboEditor strControl3)
         {
 
-            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)strControl1).Appearance.BackColor = System.Drawing.Color.White;
+            strControl1.Appearance.BackColor = System.Drawing.Color.White;
             // Earlier errors on all three combos are cleared first, so a corrected date loses its
             // highlight even when nothing is selected.
             errproSTLASCorp.SetError((Control)strControl1, "");
-            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)strControl2).Appearance.BackColor = System.Drawing.Color.White;
+            strControl2.Appearance.BackColor = System.Drawing.Color.White;
             errproSTLASCorp.SetError((Control)strControl2, "");
-            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)strControl3).Appearance.BackColor = System.Drawing.Color.White;
+            strControl3.Appearance.BackColor = System.Drawing.Color.White;
             errproSTLASCorp.SetError((Control)strControl3, "");
             if ((strControl1.SelectedIndex != -1 && strControl1.SelectedIndex != 0) || (strControl2.SelectedIndex != -1 && strControl2.SelectedIndex != 0) || (strControl3.SelectedIndex != -1 && strControl3.SelectedIndex != 0))
             {
                 if (strControl3.SelectedIndex == -1 || strControl3.SelectedIndex == 0)
                 {
                     errproSTLASCorp.SetError((Control)strControl3, BraneNo.getErrorMessage("YearErr"));
-                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)strControl3).Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    strControl3.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (strControl2.SelectedIndex == -1 || strControl2.SelectedIndex == 0)
                 {
                     errproSTLASCorp.SetError((Control)strControl2, BraneNo.getErrorMessage("MonthErr"));
-                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)strControl2).Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    strControl2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 if (strControl1.SelectedIndex == -1 || strControl1.SelectedIndex == 0)
                 {
                     errproSTLASCorp.SetError((Control)strControl1, BraneNo.getErrorMessage("DayErr"));
-                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)strControl1).Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    strControl1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
                 // A missing part stays 0, so IsValidDate fails and the three combos are all
@@ -558,9 +558,9 @@ namespace NorsaVo.ZentaNex.DaldaVex {
                         errproSTLASCorp.SetError((Control)strControl3, BraneNo.getErrorMessage("YearErr"));
                     else
                         errproSTLASCorp.SetError((Control)strControl3, BraneNo.getErrorMessage("DateErr"));
-                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)strControl3).Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)strControl2).Appearance.BackColor = BraneNo.JALVOTIXErrColor;
-                    ((Infragistics.Win.UltraWinEditors.UltraComboEditor)strControl1).Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    strControl3.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    strControl2.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+                    strControl1.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }

@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 // Same seven-level parent walk as CalculateRefundMeter, but moves
                 // "lblIntializeEvent". The help key has to be stored in gstrPRONextUserCtrlName
                 // before the move, so whatever reacts to the move can read it.
-                Control ctrChildA = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
+                Control ctrChildA = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
                 ctrChildA.Location = new System.Drawing.Point(296, 23);
             }
         }
@@ -645,7 +645,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             // Signals the host by moving a label that sits seven parents up from this control. If
             // the nesting depth changes, or that ancestor has no control named
             // "lblRefundMeterEvent", Controls[...] yields null and setting Location throws.
-            Control ctrChildA = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
+            Control ctrChildA = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
             ctrChildA.Location = new System.Drawing.Point(400, 23);
         }
         private void IntializeControls()

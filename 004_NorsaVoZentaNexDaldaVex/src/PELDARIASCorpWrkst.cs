@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 // income#la_scorp_wrk_sheet#la_scorp_fednet_inc#1001" splits into exactly five
                 // parts. A caption containing '#' would shift every later index, and a Tag with
                 // fewer than five parts throws here.
-                string[] controlVal = ((EditorButton)txtMasked.ButtonsRight[0]).Tag.ToString().Split('#');
+                string[] controlVal = txtMasked.ButtonsRight[0].Tag.ToString().Split('#');
                 strAppForm = controlVal[0];
                 strRegPgLineNo = controlVal[1];
                 strTableName = controlVal[2];
@@ -789,7 +789,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                 UltraMaskedEdit txtMasked = (UltraMaskedEdit)this.ActiveControl;
                 // A double-click only opens a pad on editors that have exactly one right-side
                 // button keyed "SCRATCH".
-                if (txtMasked.ButtonsRight.Count == 1 && ((EditorButton)txtMasked.ButtonsRight[0]).Key == "SCRATCH")
+                if (txtMasked.ButtonsRight.Count == 1 && txtMasked.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // The screen is saved before the scratch pad opens, so the pad and any
                     // recalculation work from the values currently on screen. If that save leaves
@@ -804,7 +804,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
                         string strParID = "";
                         // Same five-part '#' Tag layout as the override path: form, caption,
                         // table, field, parent id.
-                        string[] controlVal = ((EditorButton)txtMasked.ButtonsRight[0]).Tag.ToString().Split('#');
+                        string[] controlVal = txtMasked.ButtonsRight[0].Tag.ToString().Split('#');
                         strAppForm = controlVal[0];
                         strRegPgLineNo = controlVal[1];
                         strTableName = controlVal[2];
@@ -849,9 +849,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
                     string strTableName = "";
                     string strFieldName = "";
                     string strParID = "";
-                    if (((EditorButton)txtMasked.ButtonsRight[0]).Tag != null)
+                    if (txtMasked.ButtonsRight[0].Tag != null)
                     {
-                        string strcontrolVal = ((EditorButton)txtMasked.ButtonsRight[0]).Tag.ToString();
+                        string strcontrolVal = txtMasked.ButtonsRight[0].Tag.ToString();
                         DataTable ldtDelOverRide = new DataTable("RecForDel");
                         ldtDelOverRide.Columns.Add("StOverrideID");
                         // A Tag without '#' yields no override id, so no confirmation is shown and

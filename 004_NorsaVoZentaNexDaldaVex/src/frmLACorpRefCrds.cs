@@ -196,12 +196,12 @@ namespace NorsaVo.ZentaNex.DaldaVex
 						{
 							if(e.KeyCode == Keys.PageDown)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point (-(int)this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+50);
+								this.AutoScrollPosition = new System.Drawing.Point (-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y+50);
 								e.Handled = true;
 							}
 							else if(e.KeyCode == Keys.PageUp)
 							{
-								this.AutoScrollPosition = new System.Drawing.Point (-(int)this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-50);
+								this.AutoScrollPosition = new System.Drawing.Point (-this.AutoScrollPosition.X,-this.AutoScrollPosition.Y-50);
 								e.Handled = true;
 							}
 						}

@@ -74,11 +74,11 @@ namespace NorsaVo.ZentaNex.DaldaVex
             JALVOTIXFedContextMenu objContext = new JALVOTIXFedContextMenu();
             ContextMenuStrip strBtn = objContext.GenerateContextMenu();
             this.ContextMenuStrip = strBtn;
-            ((ToolStripItem)(this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"])).Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
-            ((ToolStripItem)(this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"])).Enabled = false;
-            ((ToolStripItem)(this.ContextMenuStrip.Items["helpToolStripMenuItem"])).Click += new EventHandler(JALVOTIXHelp_ContextMenu);
-            ((ToolStripItem)(this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"])).Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
-            ((ToolStripItem)(this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"])).Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+            this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
+            this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
 
             // This code will add the save button to the for with default properties.
             UltraButton storeBtn = objContext.GenerateSaveButton();
