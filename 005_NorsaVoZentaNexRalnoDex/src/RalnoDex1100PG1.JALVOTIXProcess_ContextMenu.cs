@@ -362,7 +362,7 @@ namespace NorsaVo.ZentaNex.RalnoDex
                             // A first button keyed "SCRATCH" marks a scratch-pad line, whose leave
                             // handler verifies the entry. Any other first button is treated as an
                             // override line.
-                            if (((string)objDENum.ButtonsRight[0].Key) == "SCRATCH")
+                            if (objDENum.ButtonsRight[0].Key == "SCRATCH")
                             {
                                 objDENum.Enter += new EventHandler(AfterMaskedTextBoxEnter);
                                 objDENum.Leave += new EventHandler(AfterMaskedTextBoxLeaveVerify);
