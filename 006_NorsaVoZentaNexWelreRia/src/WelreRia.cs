@@ -1172,7 +1172,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                                     }
 
                                     if (tvwAllForms.Nodes[intTreeNodeCount].Nodes[intSubNodeCnt].Parent != null)
-                                        strPrevNodeRootIndex = ((TreeNode)(tvwAllForms.Nodes[intTreeNodeCount].Nodes[intSubNodeCnt].Parent)).Name;
+                                        strPrevNodeRootIndex = tvwAllForms.Nodes[intTreeNodeCount].Nodes[intSubNodeCnt].Parent.Name;
                                     else
                                         strPrevNodeRootIndex = "";
 
@@ -1215,7 +1215,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                                 }
 
                                 if (tvwAllForms.Nodes[intTreeNodeCount].Parent != null)
-                                    strPrevNodeRootIndex = ((TreeNode)(tvwAllForms.Nodes[intTreeNodeCount].Parent)).Name;
+                                    strPrevNodeRootIndex = tvwAllForms.Nodes[intTreeNodeCount].Parent.Name;
                                 else
                                     strPrevNodeRootIndex = "";
 

@@ -691,7 +691,7 @@ namespace NorsaVo.ZentaNex.WelreRia
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit SourceCtrl = (UltraMaskedEdit)this.ActiveControl;
-                if ((SourceCtrl.ButtonsRight.Count == 1 && ((KeyedSubObjectBase)SourceCtrl.ButtonsRight[0]).Key == "SCRATCH"))
+                if ((SourceCtrl.ButtonsRight.Count == 1 && SourceCtrl.ButtonsRight[0].Key == "SCRATCH"))
                 {
                     VerifyAndSaveCustomerInfo();
                     if (mblnErrFlag == false && mblnIsExceptionThrown == false)
@@ -703,7 +703,7 @@ namespace NorsaVo.ZentaNex.WelreRia
                         string strUniqueid = "";
                         // The button Tag holds '#'-separated fields, of which the first four are
                         // passed on. The designer Tag has five parts, so index 4 is ignored.
-                        string[] strScrDetails = ((SubObjectBase)SourceCtrl.ButtonsRight[0]).Tag.ToString().Split('#');
+                        string[] strScrDetails = SourceCtrl.ButtonsRight[0].Tag.ToString().Split('#');
                         AmountColName = strScrDetails[0];
                         AmountPostGrp = strScrDetails[1];
                         AmountPostApprInd = strScrDetails[2];

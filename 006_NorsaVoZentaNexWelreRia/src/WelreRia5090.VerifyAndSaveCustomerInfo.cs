@@ -32,26 +32,26 @@ namespace NorsaVo.ZentaNex.WelreRia
             //************************************************************************
             ValidateInputs("ALL");
             //Added for int type check
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090NolDedCol1).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090StTaxAddback).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090StLocBond).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090AddFidPshipAdj).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090AddMoDepbaseadj).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090DonClaimFpt).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090BusiIntCryfwd).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090IntUsGovtObli).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090FedTaxbleExempt).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090RedGainBasediff).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090PrevTaxedInc).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090StinctaxFedinc).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090CapgainExclusion).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090SubFidPshipAdj).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090SubMoDepbaseadj).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090NolPrevDisallow).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090DepRecoveryProp).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090BuildAmerica).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090TransportAct).Text);
-            NorsaVo.TalviRel.BraneNo.FormatAmount(((Control)txtMo5090DisallIntExp).Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090NolDedCol1.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090StTaxAddback.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090StLocBond.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090AddFidPshipAdj.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090AddMoDepbaseadj.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090DonClaimFpt.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090BusiIntCryfwd.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090IntUsGovtObli.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090FedTaxbleExempt.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090RedGainBasediff.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090PrevTaxedInc.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090StinctaxFedinc.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090CapgainExclusion.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090SubFidPshipAdj.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090SubMoDepbaseadj.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090NolPrevDisallow.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090DepRecoveryProp.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090BuildAmerica.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090TransportAct.Text);
+            NorsaVo.TalviRel.BraneNo.FormatAmount(txtMo5090DisallIntExp.Text);
 
             if (!mblnErrFlag)
             {

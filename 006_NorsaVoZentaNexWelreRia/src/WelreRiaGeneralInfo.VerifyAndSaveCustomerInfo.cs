@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.WelreRia
         {
             bool chkValue = true;
             Infragistics.Win.UltraWinEditors.UltraComboEditor ObjUltraCombo = (Infragistics.Win.UltraWinEditors.UltraComboEditor)sender;
-            if (((Control)ObjUltraCombo).ClientRectangle.Contains(new System.Drawing.Rectangle(e.Location, new System.Drawing.Size(1, 1))))
+            if (ObjUltraCombo.ClientRectangle.Contains(new System.Drawing.Rectangle(e.Location, new System.Drawing.Size(1, 1))))
             {
                 chkValue = false;
             }
@@ -363,10 +363,10 @@ namespace NorsaVo.ZentaNex.WelreRia
                 int droDownListWidth = ObjUltraCombo.DropDownListWidth;
                 if (droDownListWidth == 0)
                 {
-                    droDownListWidth = ((Control)ObjUltraCombo).Width;
+                    droDownListWidth = ObjUltraCombo.Width;
                 }
 
-                System.Drawing.Rectangle ddListArea = new System.Drawing.Rectangle(0, ((Control)ObjUltraCombo).Height, droDownListWidth, (((Control)ObjUltraCombo).Height - 2) * ObjUltraCombo.MaxDropDownItems);
+                System.Drawing.Rectangle ddListArea = new System.Drawing.Rectangle(0, ObjUltraCombo.Height, droDownListWidth, (ObjUltraCombo.Height - 2) * ObjUltraCombo.MaxDropDownItems);
                 if (ddListArea.Contains(new System.Drawing.Rectangle(e.Location, new System.Drawing.Size(1, 1))))
                 {
                     chkValue = false;
