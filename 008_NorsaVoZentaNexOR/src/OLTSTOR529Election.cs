@@ -343,7 +343,7 @@ namespace NorsaVo.ZentaNex.OR
         {
             if (NorsaVo.TalviRel.BraneNo.canShowBackButton("OR"))
             {
-                UltraButton cmdBack = ((UltraButton)((object)this.Controls["cmdJALVOTIXBack"]));
+                UltraButton cmdBack = ((UltraButton)this.Controls["cmdJALVOTIXBack"]);
                 cmdBack.Focus();
                 cmdJALVOTIXBack_Click(cmdBack, e);
             }            

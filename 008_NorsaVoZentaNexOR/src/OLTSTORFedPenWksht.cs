@@ -269,7 +269,7 @@ namespace NorsaVo.ZentaNex.OR
 		/// </summary>
 		private void JALVOTIXSaveButton_ContextMenu(object sender,EventArgs e) 
 		{
-			((Control)cmdJALVOTIXSaveandContinue).Focus();
+			cmdJALVOTIXSaveandContinue.Focus();
 			this.cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue,e);
 		}
 

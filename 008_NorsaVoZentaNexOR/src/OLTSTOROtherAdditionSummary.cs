@@ -294,7 +294,7 @@ namespace NorsaVo.ZentaNex.OR
         void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
         {
             cmdJALVOTIXSaveandContinue.Focus();
-            cmdJALVOTIXSaveandContinue_Click((System.Object)cmdJALVOTIXSaveandContinue, (System.EventArgs)e);
+            cmdJALVOTIXSaveandContinue_Click((System.Object)cmdJALVOTIXSaveandContinue, e);
         }
         void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
@@ -364,7 +364,7 @@ namespace NorsaVo.ZentaNex.OR
                 // when no control has that name.
                 UltraButton cmdJALVOTIXBackObj = (UltraButton)Controls["cmdJALVOTIXBack"];
                 cmdJALVOTIXBackObj.Focus();
-                cmdJALVOTIXBack_Click((System.Object)cmdJALVOTIXBackObj, (System.EventArgs)e);
+                cmdJALVOTIXBack_Click((System.Object)cmdJALVOTIXBackObj, e);
             }
         }
         void JALVOTIXHelp_ContextMenu(object sender, EventArgs e)
