@@ -128,7 +128,7 @@ namespace NorsaVo.ZentaNex.SelteVel
 
                         if ((cboNdRzDayLease.SelectedIndex != -1 && cboNdRzDayLease.SelectedIndex != 0) || (cboNdRzMonLease.SelectedIndex != -1 && cboNdRzMonLease.SelectedIndex != 0) || (cboNdRzYearLease.SelectedIndex != -1 && cboNdRzYearLease.SelectedIndex != 0))
                         {
-                            if (BraneNo.IsValidDate((Int32)Year, (Int32)Month, (Int32)Day) == 0)
+                            if (BraneNo.IsValidDate(Year, Month, Day) == 0)
                             {
                                 if (cboNdRzYearLease.SelectedIndex == -1 || cboNdRzYearLease.SelectedIndex == 0)
                                 {
@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.SelteVel
 
                         if ((cboNdRzDayImprovmt.SelectedIndex != -1 && cboNdRzDayImprovmt.SelectedIndex != 0) || (cboNdRzMonImprovmt.SelectedIndex != -1 && cboNdRzMonImprovmt.SelectedIndex != 0) || (cboNdRzYearImprovmt.SelectedIndex != -1 && cboNdRzYearImprovmt.SelectedIndex != 0))
                         {
-                            if (BraneNo.IsValidDate((Int32)Year, (Int32)Month, (Int32)Day) == 0)
+                            if (BraneNo.IsValidDate(Year, Month, Day) == 0)
                             {
                                 if (cboNdRzYearImprovmt.SelectedIndex == -1 || cboNdRzYearImprovmt.SelectedIndex == 0)
                                 {
@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.SelteVel
 
                     if ((cboNdRzDayExemptStart.SelectedIndex != -1 && cboNdRzDayExemptStart.SelectedIndex != 0) || (cboNdRzMonExemptStart.SelectedIndex != -1 && cboNdRzMonExemptStart.SelectedIndex != 0) || (cboNdRzYearExemptStart.SelectedIndex != -1 && cboNdRzYearExemptStart.SelectedIndex != 0))
                     {
-                        if (BraneNo.IsValidDate((Int32)Year, (Int32)Month, (Int32)Day) == 0)
+                        if (BraneNo.IsValidDate(Year, Month, Day) == 0)
                         {
                             if (cboNdRzYearExemptStart.SelectedIndex == -1 || cboNdRzYearExemptStart.SelectedIndex == 0)
                             {
