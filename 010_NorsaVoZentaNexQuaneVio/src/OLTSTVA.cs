@@ -204,13 +204,13 @@ namespace NorsaVo.ZentaNex.QuaneVio
             //JALVOTIX-3556 Default User Control - End
             
             ReloadStateReturnSummary(); //JALVOTIX-1175
-            ((Control)(cmdFirst)).Enabled = false;
-            ((Control)(cmdPrev)).Enabled = false;
-            ((Control)(cmdNext)).Enabled = false;
-            ((Control)(cmdLast)).Enabled = false;
+            cmdFirst.Enabled = false;
+            cmdPrev.Enabled = false;
+            cmdNext.Enabled = false;
+            cmdLast.Enabled = false;
 
             //Event subscription
-            ((Control)(cmdSearchForm)).Click += new System.EventHandler(this.cmdSearchForm_Click);
+            cmdSearchForm.Click += new System.EventHandler(this.cmdSearchForm_Click);
             // The handlers below are subscribed only after the first control is loaded and the
             // recalculation has run. The label moves and text changes made above therefore do not
             // fire them.
@@ -221,15 +221,15 @@ namespace NorsaVo.ZentaNex.QuaneVio
             this.dgvShowPDFSummary.CellContentClick += dgvShowPDFSummary_CellContentClick;
             //JALVOTIX-1175 - Over
             SplitNaviInput.Panel2.ControlRemoved += new ControlEventHandler(UserInputScrControlRemoved); //JALVOTIX-3556
-            ((Control)(cmdPrev)).Click += new EventHandler(cmdPrev_Click);
-            ((Control)(cmdFirst)).Click += new EventHandler(cmdFirst_Click);
-            ((Control)(cmdLast)).Click += new EventHandler(cmdLast_Click);
-            ((Control)(cmdNext)).Click += new EventHandler(cmdNext_Click);
-            ((Control)(cmdStateRelatedForms)).Click += new EventHandler(cmdStateRelatedForms_Click);
+            cmdPrev.Click += new EventHandler(cmdPrev_Click);
+            cmdFirst.Click += new EventHandler(cmdFirst_Click);
+            cmdLast.Click += new EventHandler(cmdLast_Click);
+            cmdNext.Click += new EventHandler(cmdNext_Click);
+            cmdStateRelatedForms.Click += new EventHandler(cmdStateRelatedForms_Click);
             txtSearchFormVal.KeyDown += new System.Windows.Forms.KeyEventHandler(txtSearchForm_KeyDown);
-            ((Control)(cmdShowPDFMinMax)).Click += new EventHandler(cmdShowPDFMinMax_Click);
-            ((Control)(cmdRefundMeterMinMax)).Click += new EventHandler(cmdRefundMeterMinMax_Click);
-            ((Control)(cmdPanelSetup)).Click += new EventHandler(cmdPanelSetup_Click); //JALVOTIX-21838
+            cmdShowPDFMinMax.Click += new EventHandler(cmdShowPDFMinMax_Click);
+            cmdRefundMeterMinMax.Click += new EventHandler(cmdRefundMeterMinMax_Click);
+            cmdPanelSetup.Click += new EventHandler(cmdPanelSetup_Click); //JALVOTIX-21838
             // Resizing moves the splitters, so the saved min/max distances are recomputed in
             // ZentaNexHeader_Resize.
             this.Resize += new EventHandler(ZentaNexHeader_Resize); //JALVOTIX-4115
@@ -1905,26 +1905,26 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// </summary>
         private void cmdRefundMeterMinMax_Click(object sender, EventArgs e)
         {
-            if (((Control)(cmdRefundMeterMinMax)).Tag != null)
+            if (cmdRefundMeterMinMax.Tag != null)
             {
                 if (mintRefMtrSplitDist == -1)
                 {
                     mintRefMtrSplitDist = splitFormsSummary.SplitterDistance;
                 }
-                string strButtonTag = ((Control)(cmdRefundMeterMinMax)).Tag.ToString().ToUpper().Trim();
+                string strButtonTag = cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim();
                 UltraToolTipInfo uTTInfo = new UltraToolTipInfo();
                 if (strButtonTag == "MIN")
                 {
                     splitFormsSummary.SplitterDistance = mintRefMtrSplitDist + 202;
                     uTTInfo.ToolTipText = "Maximize Tax Summary";
-                    ((Control)(cmdRefundMeterMinMax)).Tag = "MAX";
+                    cmdRefundMeterMinMax.Tag = "MAX";
                     cmdRefundMeterMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.max;
                 }
                 else if (strButtonTag == "MAX")
                 {
                     splitFormsSummary.SplitterDistance = mintRefMtrSplitDist;
                     uTTInfo.ToolTipText = "Minimize Tax Summary";
-                    ((Control)(cmdRefundMeterMinMax)).Tag = "MIN";
+                    cmdRefundMeterMinMax.Tag = "MIN";
                     cmdRefundMeterMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.min;
                 }
                 ttmStateHdr.SetUltraToolTip((Control)cmdRefundMeterMinMax, uTTInfo);
@@ -1937,26 +1937,26 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// </summary>
         private void cmdShowPDFMinMax_Click(object sender, EventArgs e)
         {
-            if (((Control)(cmdShowPDFMinMax)).Tag != null)
+            if (cmdShowPDFMinMax.Tag != null)
             {
                 if (mintFiledFormsSplitDist == -1)
                 {
                     mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance;
                 }
-                string strButtonTag = ((Control)(cmdShowPDFMinMax)).Tag.ToString().ToUpper().Trim();
+                string strButtonTag = cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim();
                 UltraToolTipInfo uTTInfo = new UltraToolTipInfo();
                 if (strButtonTag == "MIN")
                 {
                     SplitInstructPreview.SplitterDistance = mintFiledFormsSplitDist + 202;
                     uTTInfo.ToolTipText = "Maximize State Forms";
-                    ((Control)(cmdShowPDFMinMax)).Tag = "MAX";
+                    cmdShowPDFMinMax.Tag = "MAX";
                     cmdShowPDFMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.max;
                 }
                 else if (strButtonTag == "MAX")
                 {
                     SplitInstructPreview.SplitterDistance = mintFiledFormsSplitDist;
                     uTTInfo.ToolTipText = "Minimize State Forms";
-                    ((Control)(cmdShowPDFMinMax)).Tag = "MIN";
+                    cmdShowPDFMinMax.Tag = "MIN";
                     cmdShowPDFMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.min;
                 }
                 ttmStateHdr.SetUltraToolTip((Control)cmdShowPDFMinMax, uTTInfo);
@@ -2029,9 +2029,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
         //JALVOTIX-4115
         private void ZentaNexHeader_Resize(object sender, EventArgs e)
         {
-            if (((Control)(cmdRefundMeterMinMax)).Tag != null)
+            if (cmdRefundMeterMinMax.Tag != null)
             {
-                string strButtonTag = ((Control)(cmdRefundMeterMinMax)).Tag.ToString().ToUpper().Trim();
+                string strButtonTag = cmdRefundMeterMinMax.Tag.ToString().ToUpper().Trim();
                 if (strButtonTag == "MAX")
                 {
                     mintRefMtrSplitDist = splitFormsSummary.SplitterDistance - 202;
@@ -2041,9 +2041,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     mintRefMtrSplitDist = splitFormsSummary.SplitterDistance;
                 }
             }
-            if (((Control)(cmdShowPDFMinMax)).Tag != null)
+            if (cmdShowPDFMinMax.Tag != null)
             {
-                string strButtonTag = ((Control)(cmdShowPDFMinMax)).Tag.ToString().ToUpper().Trim();
+                string strButtonTag = cmdShowPDFMinMax.Tag.ToString().ToUpper().Trim();
                 if (strButtonTag == "MAX")
                 {
                     mintFiledFormsSplitDist = SplitInstructPreview.SplitterDistance - 202;
@@ -2068,22 +2068,22 @@ namespace NorsaVo.ZentaNex.QuaneVio
         /// </summary>
         private void JALVOTIXNext_ContextMenu(object sender, EventArgs e)
         {
-            if (((Control)(cmdNext)).Enabled)
+            if (cmdNext.Enabled)
                 cmdNext_Click(sender, e);
         }
         private void JALVOTIXFirst_ContextMenu(object sender, EventArgs e)
         {
-            if (((Control)(cmdFirst)).Enabled)
+            if (cmdFirst.Enabled)
                 cmdFirst_Click(sender, e);
         }
         private void JALVOTIXLast_ContextMenu(object sender, EventArgs e)
         {
-            if (((Control)(cmdLast)).Enabled)
+            if (cmdLast.Enabled)
                 cmdLast_Click(sender, e);
         }
         private void JALVOTIXPrevious_ContextMenu(object sender, EventArgs e)
         {
-            if (((Control)(cmdPrev)).Enabled)
+            if (cmdPrev.Enabled)
                 cmdPrev_Click(sender, e);
         }
         private void GalnoTix_ContextMenu(object sender, EventArgs e)

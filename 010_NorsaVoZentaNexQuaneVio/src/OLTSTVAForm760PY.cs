@@ -110,130 +110,130 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 gbxStateMain.Controls.Add(cmdSave);
                                                
 
-                ((Control)txtVa763AdjTotSub).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVa763AdjTotSub).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVa763AdjTotSub).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVa763AdjTotSub.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVa763AdjTotSub.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVa763AdjTotSub.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVa763AdjTotSubSp).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVa763AdjTotSubSp).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVa763AdjTotSubSp).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVa763AdjTotSubSp.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVa763AdjTotSubSp.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVa763AdjTotSubSp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaIncAttributeSp).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaIncAttributeSp).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaIncAttributeSp).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaIncAttributeSp.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaIncAttributeSp.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaIncAttributeSp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaIncAttribute).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaIncAttribute).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaIncAttribute).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaIncAttribute.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaIncAttribute.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaIncAttribute.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaFedAgincomeSp).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaFedAgincomeSp).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaFedAgincomeSp).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaFedAgincomeSp.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaFedAgincomeSp.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaFedAgincomeSp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
 
-                ((Control)txtVaTotalAdditionsSp).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaTotalAdditionsSp).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaTotalAdditionsSp).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaTotalAdditionsSp.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaTotalAdditionsSp.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaTotalAdditionsSp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaTotalAdditions).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaTotalAdditions).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaTotalAdditions).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaTotalAdditions.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaTotalAdditions.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaTotalAdditions.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaTotItemDedInp).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaTotItemDedInp).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaTotItemDedInp).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaTotItemDedInp.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaTotItemDedInp.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaTotItemDedInp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaTotItemDedSpInp).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaTotItemDedSpInp).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaTotItemDedSpInp).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaTotItemDedSpInp.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaTotItemDedSpInp.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaTotItemDedSpInp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaDeductionInp).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaDeductionInp).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaDeductionInp).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaDeductionInp.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaDeductionInp.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaDeductionInp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaDeductionSpInp).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaDeductionSpInp).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaDeductionSpInp).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaDeductionSpInp.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaDeductionSpInp.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaDeductionSpInp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaFedAgincome).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaFedAgincome).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaFedAgincome).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaFedAgincome.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaFedAgincome.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaFedAgincome.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaDedIncomeTotSp).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaDedIncomeTotSp).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaDedIncomeTotSp).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaDedIncomeTotSp.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaDedIncomeTotSp.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaDedIncomeTotSp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaDedIncomeTot).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaDedIncomeTot).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaDedIncomeTot).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaDedIncomeTot.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaDedIncomeTot.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaDedIncomeTot.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaWithheld).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaWithheld).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaWithheld).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaWithheld.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaWithheld.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaWithheld.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaSpWithheld).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaSpWithheld).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaSpWithheld).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaSpWithheld.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaSpWithheld.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaSpWithheld.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaCurrentYrPay).Enter += new EventHandler(AfterMaskedTextBoxEnter);
-                ((Control)txtVaCurrentYrPay).Leave += new EventHandler(AfterMaskedTextBoxLeave);
-                ((Control)txtVaCurrentYrPay).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaCurrentYrPay.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+                txtVaCurrentYrPay.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+                txtVaCurrentYrPay.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaPrevYrPayment).Enter += new EventHandler(AfterMaskedTextBoxEnter);
-                ((Control)txtVaPrevYrPayment).Leave += new EventHandler(AfterMaskedTextBoxLeave);
-                ((Control)txtVaPrevYrPayment).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaPrevYrPayment.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+                txtVaPrevYrPayment.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+                txtVaPrevYrPayment.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaExtensionPay).Enter += new EventHandler(AfterMaskedTextBoxEnter);
-                ((Control)txtVaExtensionPay).Leave += new EventHandler(AfterMaskedTextBoxLeave);
-                ((Control)txtVaExtensionPay).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaExtensionPay.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+                txtVaExtensionPay.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+                txtVaExtensionPay.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaLowIncCdt).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaLowIncCdt).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaLowIncCdt).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaLowIncCdt.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaLowIncCdt.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaLowIncCdt.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaCdtAnotherState).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaCdtAnotherState).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaCdtAnotherState).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaCdtAnotherState.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaCdtAnotherState.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaCdtAnotherState.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaTotCurryrCrds).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaTotCurryrCrds).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaTotCurryrCrds).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaTotCurryrCrds.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaTotCurryrCrds.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaTotCurryrCrds.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaNextYrPayment).Enter += new EventHandler(AfterMaskedTextBoxEnter);
-                ((Control)txtVaNextYrPayment).Leave += new EventHandler(AfterMaskedTextBoxLeave);
-                ((Control)txtVaNextYrPayment).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaNextYrPayment.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+                txtVaNextYrPayment.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+                txtVaNextYrPayment.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)txtVaAdjTotalNr).Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
-                ((Control)txtVaAdjTotalNr).Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
-                ((Control)txtVaAdjTotalNr).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+                txtVaAdjTotalNr.Enter += new EventHandler(AfterMaskedOverRideTextBoxEnter);
+                txtVaAdjTotalNr.Leave += new EventHandler(AfterMaskedOverRideTextBoxLeave);
+                txtVaAdjTotalNr.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-                ((Control)this.txtVaSsBenefitsSp).Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
-                ((Control)this.txtVaSsBenefitsSp).Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
-                ((Control)this.txtVaSsBenefitsSp).KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+                this.txtVaSsBenefitsSp.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
+                this.txtVaSsBenefitsSp.Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
+                this.txtVaSsBenefitsSp.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-                ((Control)this.txtVaSsBenefits).Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
-                ((Control)this.txtVaSsBenefits).Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
-                ((Control)this.txtVaSsBenefits).KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+                this.txtVaSsBenefits.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
+                this.txtVaSsBenefits.Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
+                this.txtVaSsBenefits.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-                ((Control)this.txtVaTotColSavings).Enter += new EventHandler(this.AfterMaskedOverRideTextBoxEnter);
-                ((Control)this.txtVaTotColSavings).Leave += new EventHandler(this.AfterMaskedOverRideTextBoxLeave);
-                ((Control)this.txtVaTotColSavings).KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+                this.txtVaTotColSavings.Enter += new EventHandler(this.AfterMaskedOverRideTextBoxEnter);
+                this.txtVaTotColSavings.Leave += new EventHandler(this.AfterMaskedOverRideTextBoxLeave);
+                this.txtVaTotColSavings.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-                ((Control)this.txtVaTotVolContri).Enter += new EventHandler(this.AfterMaskedOverRideTextBoxEnter);
-                ((Control)this.txtVaTotVolContri).Leave += new EventHandler(this.AfterMaskedOverRideTextBoxLeave);
-                ((Control)this.txtVaTotVolContri).KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+                this.txtVaTotVolContri.Enter += new EventHandler(this.AfterMaskedOverRideTextBoxEnter);
+                this.txtVaTotVolContri.Leave += new EventHandler(this.AfterMaskedOverRideTextBoxLeave);
+                this.txtVaTotVolContri.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-                ((Control)this.txtVaSutGenMerchandise).Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
-                ((Control)this.txtVaSutGenMerchandise).Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
-                ((Control)this.txtVaSutGenMerchandise).KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+                this.txtVaSutGenMerchandise.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
+                this.txtVaSutGenMerchandise.Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
+                this.txtVaSutGenMerchandise.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-                ((Control)this.txtVaSutFoodConsumption).Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
-                ((Control)this.txtVaSutFoodConsumption).Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
-                ((Control)this.txtVaSutFoodConsumption).KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+                this.txtVaSutFoodConsumption.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
+                this.txtVaSutFoodConsumption.Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
+                this.txtVaSutFoodConsumption.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-                ((Control)this.cboVaSutLocality).Enter += new EventHandler(this.AfterInfraComboEnter);
-                ((Control)this.cboVaSutLocality).Leave += new EventHandler(this.AfterInfraComboLeave);
-                ((Control)this.cboVaSutLocality).MouseWheel += new MouseEventHandler(this.ComboMouseWheel);
+                this.cboVaSutLocality.Enter += new EventHandler(this.AfterInfraComboEnter);
+                this.cboVaSutLocality.Leave += new EventHandler(this.AfterInfraComboLeave);
+                this.cboVaSutLocality.MouseWheel += new MouseEventHandler(this.ComboMouseWheel);
                 this.cboVaSutLocality.AfterCloseUp += new EventHandler(this.ComboAfterCloseUp);
                 this.cboVaSutLocality.AfterDropDown += new EventHandler(this.ComboAfterDropDown);
 

@@ -308,7 +308,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 {
                     strNewBakFileName = tblResult.Rows[0]["bak_qt_fname"].ToString().Trim();
 
-                    ((Control)txtStateAmdExpln).Enabled = true;
+                    txtStateAmdExpln.Enabled = true;
                     txtAfterPaidElrevan.Enabled = true;
                     txtVaAmdOldOverpaid.Enabled = true;
                     cboVAAmendedCd.Enabled = true;
@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 }
                 else
                 {
-                    ((Control)txtStateAmdExpln).Enabled = false;
+                    txtStateAmdExpln.Enabled = false;
                     cboVAAmendedCd.Enabled = false;
                     txtAfterPaidElrevan.Enabled = false;
                     txtVaAmdOldOverpaid.Enabled = false;

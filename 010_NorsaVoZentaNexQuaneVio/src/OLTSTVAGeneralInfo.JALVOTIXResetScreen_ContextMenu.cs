@@ -38,12 +38,12 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ultraMaskedEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(object)ActiveControl;
 			// Editors with no button, or with several, are ignored so that the fixed child path
 			// below is only walked on the single-button layout.
-			if (((Infragistics.Shared.DisposableObjectCollectionBase)((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight).Count != 1)
+			if (((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight.Count != 1)
 			{
 				return;
 			}
 
-			((Control)ultraMaskedEdit).AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+			ultraMaskedEdit.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
 		}
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			}
 
 			Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ultraMaskedEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(object)ActiveControl;
-			if (((Infragistics.Shared.DisposableObjectCollectionBase)((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight).Count != 1)
+			if (((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight.Count != 1)
 			{
 				return;
 			}
@@ -70,12 +70,12 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			string parentid = "";
 			// Without a tag there is nothing to identify the override row, so the action does
 			// nothing.
-			if (((Infragistics.Shared.SubObjectBase)((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0]).Tag == null)
+			if (((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0].Tag == null)
 			{
 				return;
 			}
 
-			string val = ((object)((Infragistics.Shared.SubObjectBase)((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0]).Tag).ToString();
+			string val = ((Infragistics.Shared.SubObjectBase)((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0]).Tag.ToString();
 			// This table collects the override ids to delete. It stays empty if the tag has no '#'
 			// or the lookup finds no row, and the check below then returns.
 			DataTable dataTable = new DataTable("RecForDel");
@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
          // The user's answer is read from the shared flag
          // BraneNo.gblnWarningConfirmInd, not from the ShowDialog result.
          Form warning=new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-			((Form)warning).ShowDialog();
+			warning.ShowDialog();
 			warning.Dispose();
 			if (!BraneNo.gblnWarningConfirmInd)
 			{
@@ -146,9 +146,9 @@ namespace NorsaVo.ZentaNex.QuaneVio
 		/// </summary>
 		private void InitializeSaveTabIndex()
 		{
-			if (((Control)gbxAmendedExpl.Controls["txtStateAmdExpln"]).Enabled)
+			if (gbxAmendedExpl.Controls["txtStateAmdExpln"].Enabled)
 			{
-				((Control)gbxStateMain.Controls["cmdSave"]).TabIndex = ((Control)gbxAmendedExpl).TabIndex + 1;
+				gbxStateMain.Controls["cmdSave"].TabIndex = gbxAmendedExpl.TabIndex + 1;
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 				return;
 			}
 
-			((EditorButtonControlBase)txtVaFedEicClaimElrevan).ButtonsRight[0].Appearance.Image = (object)PribeNia.ow;
+			((EditorButtonControlBase)txtVaFedEicClaimElrevan).ButtonsRight[0].Appearance.Image = PribeNia.ow;
 			llblAllocate.ActiveLinkColor = PribeNia.FromArgb_88_18_80;
 			llblAllocate.LinkColor = PribeNia.FromArgb_115_41_123;
 			lblBusiness.BackColor = PribeNia.FromArgb_245_244_247;
@@ -227,8 +227,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			((TextEditorControlBase)cboVAAmendedCd).Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
 			((TextEditorControlBase)cboVAAmendedCd).Appearance.BorderColor3DBase = PribeNia.FromArgb_103_113_156;
 			cboVAAmendedCd.ButtonAppearance.BackColor = PribeNia.FromArgb_162_168_193;
-			((Control)label8).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label11).BackColor = PribeNia.FromArgb_245_244_247;
+			label8.BackColor = PribeNia.FromArgb_245_244_247;
+			label11.BackColor = PribeNia.FromArgb_245_244_247;
 			txtVaHccPhone.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
 			txtVaHccPhone.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
 			txtVaHccZip.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
@@ -240,51 +240,51 @@ namespace NorsaVo.ZentaNex.QuaneVio
 			((TextEditorControlBase)txtVaHccAddress).Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
             ((TextEditorControlBase)txtVaHccEmail).Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
             ((TextEditorControlBase)txtVaHccSpEmail).Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
-			((Control)lblVaAmdOldVal).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label9).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label10).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label59).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblVaNextYrPayment).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label17).BackColor = PribeNia.FromArgb_223_216_224;
-			((Control)label17).ForeColor = PribeNia.FromArgb_88_18_80;
-			((Control)lblMainHead).BackColor = PribeNia.FromArgb_223_216_224;
-			((Control)lblMainHead).ForeColor = PribeNia.FromArgb_88_18_80;
-			((Control)lblMainHead1).BackColor = PribeNia.FromArgb_223_216_224;
-			((Control)lblMainHead1).ForeColor = PribeNia.FromArgb_88_18_80;
-			((Control)lblMainHead3).BackColor = PribeNia.FromArgb_223_216_224;
-			((Control)lblMainHead3).ForeColor = PribeNia.FromArgb_88_18_80;
-			((Control)lblBusinessPhone).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblSpouseNumber).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblcounty).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label6).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label7).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label4).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label5).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label2).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label3).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label1).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblZip).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblToSP).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblfrmSP).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblDatesSp).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblDatesSp).ForeColor = PribeNia.FromArgb_88_18_80;
-			((Control)lblTodate).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblFrom).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblDateinfo).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblDateinfo).ForeColor = PribeNia.FromArgb_88_18_80;
-			((Control)lblSpouseIncomInd).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblMainHead4).BackColor = PribeNia.FromArgb_223_216_224;
-			((Control)lblMainHead4).ForeColor = PribeNia.FromArgb_88_18_80;
-			((Control)lblStatus).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblMainHead2).BackColor = PribeNia.FromArgb_223_216_224;
-			((Control)lblMainHead2).ForeColor = PribeNia.FromArgb_88_18_80;
-			((Control)lblVaFedEicClaimElrevan).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label66).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblZipCode).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblVaHccCityState).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)lblVaHccAddress).BackColor = PribeNia.FromArgb_245_244_247;
-			((Control)label20).BackColor = PribeNia.FromArgb_223_216_224;
-			((Control)label20).ForeColor = PribeNia.FromArgb_88_18_80;
+			lblVaAmdOldVal.BackColor = PribeNia.FromArgb_245_244_247;
+			label9.BackColor = PribeNia.FromArgb_245_244_247;
+			label10.BackColor = PribeNia.FromArgb_245_244_247;
+			label59.BackColor = PribeNia.FromArgb_245_244_247;
+			lblVaNextYrPayment.BackColor = PribeNia.FromArgb_245_244_247;
+			label17.BackColor = PribeNia.FromArgb_223_216_224;
+			label17.ForeColor = PribeNia.FromArgb_88_18_80;
+			lblMainHead.BackColor = PribeNia.FromArgb_223_216_224;
+			lblMainHead.ForeColor = PribeNia.FromArgb_88_18_80;
+			lblMainHead1.BackColor = PribeNia.FromArgb_223_216_224;
+			lblMainHead1.ForeColor = PribeNia.FromArgb_88_18_80;
+			lblMainHead3.BackColor = PribeNia.FromArgb_223_216_224;
+			lblMainHead3.ForeColor = PribeNia.FromArgb_88_18_80;
+			lblBusinessPhone.BackColor = PribeNia.FromArgb_245_244_247;
+			lblSpouseNumber.BackColor = PribeNia.FromArgb_245_244_247;
+			lblcounty.BackColor = PribeNia.FromArgb_245_244_247;
+			label6.BackColor = PribeNia.FromArgb_245_244_247;
+			label7.BackColor = PribeNia.FromArgb_245_244_247;
+			label4.BackColor = PribeNia.FromArgb_245_244_247;
+			label5.BackColor = PribeNia.FromArgb_245_244_247;
+			label2.BackColor = PribeNia.FromArgb_245_244_247;
+			label3.BackColor = PribeNia.FromArgb_245_244_247;
+			label1.BackColor = PribeNia.FromArgb_245_244_247;
+			lblZip.BackColor = PribeNia.FromArgb_245_244_247;
+			lblToSP.BackColor = PribeNia.FromArgb_245_244_247;
+			lblfrmSP.BackColor = PribeNia.FromArgb_245_244_247;
+			lblDatesSp.BackColor = PribeNia.FromArgb_245_244_247;
+			lblDatesSp.ForeColor = PribeNia.FromArgb_88_18_80;
+			lblTodate.BackColor = PribeNia.FromArgb_245_244_247;
+			lblFrom.BackColor = PribeNia.FromArgb_245_244_247;
+			lblDateinfo.BackColor = PribeNia.FromArgb_245_244_247;
+			lblDateinfo.ForeColor = PribeNia.FromArgb_88_18_80;
+			lblSpouseIncomInd.BackColor = PribeNia.FromArgb_245_244_247;
+			lblMainHead4.BackColor = PribeNia.FromArgb_223_216_224;
+			lblMainHead4.ForeColor = PribeNia.FromArgb_88_18_80;
+			lblStatus.BackColor = PribeNia.FromArgb_245_244_247;
+			lblMainHead2.BackColor = PribeNia.FromArgb_223_216_224;
+			lblMainHead2.ForeColor = PribeNia.FromArgb_88_18_80;
+			lblVaFedEicClaimElrevan.BackColor = PribeNia.FromArgb_245_244_247;
+			label66.BackColor = PribeNia.FromArgb_245_244_247;
+			lblZipCode.BackColor = PribeNia.FromArgb_245_244_247;
+			lblVaHccCityState.BackColor = PribeNia.FromArgb_245_244_247;
+			lblVaHccAddress.BackColor = PribeNia.FromArgb_245_244_247;
+			label20.BackColor = PribeNia.FromArgb_223_216_224;
+			label20.ForeColor = PribeNia.FromArgb_88_18_80;
 			// The control's own background is set last, after all child controls.
 			BackColor = PribeNia.FromArgb_245_244_247;
 		}

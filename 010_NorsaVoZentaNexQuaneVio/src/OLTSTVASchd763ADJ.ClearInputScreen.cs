@@ -271,7 +271,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                     if (editbox.ButtonsRight[0].Tag != null)
                     {
-                        string strOverrideItems = ((object)(editbox.ButtonsRight[0].Tag)).ToString();
+                        string strOverrideItems = editbox.ButtonsRight[0].Tag.ToString();
                         DataTable RecordsForDeletion = new DataTable("RecForDel");
                         RecordsForDeletion.Columns.Add("StOverrideID");
 

@@ -61,8 +61,8 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     txtAdditiontax.Text = NorsaVo.TalviRel.BraneNo.InputFieldFmtAmount(dtVASchedule760s3.Rows[0]["va_addition_tax"].ToString().Trim()).ToString();
                     // The residency indicators are read into locals here. Switching to the correct
                     // form is handled by SwitchToCorForm, which queries them again.
-                    IntPartYr = NorsaVo.TalviRel.BraneNo.FormatInt((string)dtVASchedule760s3.Rows[0]["va_part_yr_res_ind"].ToString().Trim());
-                    IntFullYr = NorsaVo.TalviRel.BraneNo.FormatInt((string)dtVASchedule760s3.Rows[0]["va_non_res_ind"].ToString().Trim());
+                    IntPartYr = NorsaVo.TalviRel.BraneNo.FormatInt(dtVASchedule760s3.Rows[0]["va_part_yr_res_ind"].ToString().Trim());
+                    IntFullYr = NorsaVo.TalviRel.BraneNo.FormatInt(dtVASchedule760s3.Rows[0]["va_non_res_ind"].ToString().Trim());
                 }
 
                 // Schedule 760 Subtraction- Section 4 - Primary
@@ -451,7 +451,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
                             System.Data.DataTable dtGetOverrideIDs = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select va_overrideID from va_override where table_name='" + sTableName + "' & field_name='" + sFldName + "' & parent_id='" + sParentID + "'");
                             if (dtGetOverrideIDs.Rows.Count > 0)
                             {
-                                dtRecords2Del.Rows.Add((string)dtGetOverrideIDs.Rows[0]["va_overrideID"].ToString());
+                                dtRecords2Del.Rows.Add(dtGetOverrideIDs.Rows[0]["va_overrideID"].ToString());
                             }
                         }
                         else
