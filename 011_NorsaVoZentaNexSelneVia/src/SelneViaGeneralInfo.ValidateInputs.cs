@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 // The index test runs first, so Value is only read once an item is chosen. The
                 // reason text is compared without trimming, so a single space counts as an
                 // explanation.
-                if ((cboCaCorpNotAppReson.SelectedIndex != -1) && ((object)cboCaCorpNotAppReson.Value).ToString() == "Other Reason" && txtCaCorpOthReason.Text == "")
+                if ((cboCaCorpNotAppReson.SelectedIndex != -1) && cboCaCorpNotAppReson.Value.ToString() == "Other Reason" && txtCaCorpOthReason.Text == "")
                 {
                     errproSTCA.SetError(txtCaCorpOthReason, "Enter Valid Explanation");
                     txtCaCorpOthReason.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -144,15 +144,15 @@ namespace NorsaVo.ZentaNex.SelneVia
                 int intYear = 0;
                 if (cboConsentDay.SelectedIndex > 0)
                 {
-                    intDay = BraneNo.FormatInt(((object)cboConsentDay.Value).ToString());
+                    intDay = BraneNo.FormatInt(cboConsentDay.Value.ToString());
                 }
                 if (cboConsentMon.SelectedIndex > 0)
                 {
-                    intMon = BraneNo.FormatInt(((object)cboConsentMon.Value).ToString());
+                    intMon = BraneNo.FormatInt(cboConsentMon.Value.ToString());
                 }
                 if (cboConsentYear.SelectedIndex > 0)
                 {
-                    intYear = BraneNo.FormatInt(((object)cboConsentYear.Value).ToString());
+                    intYear = BraneNo.FormatInt(cboConsentYear.Value.ToString());
                 }
 
                 // This runs whatever strCheckName is. Changing one consent box can therefore
@@ -334,15 +334,15 @@ namespace NorsaVo.ZentaNex.SelneVia
                     {
                         if (cboPayDay.SelectedIndex > 0)
                         {
-                            intDay = BraneNo.FormatInt(((object)cboPayDay.Value).ToString());
+                            intDay = BraneNo.FormatInt(cboPayDay.Value.ToString());
                         }
                         if (cboPayMonth.SelectedIndex > 0)
                         {
-                            intMon = BraneNo.FormatInt(((object)cboPayMonth.Value).ToString());
+                            intMon = BraneNo.FormatInt(cboPayMonth.Value.ToString());
                         }
                         if (cboPayYear.SelectedIndex > 0)
                         {
-                            intYear = BraneNo.FormatInt(((object)cboPayYear.Value).ToString());
+                            intYear = BraneNo.FormatInt(cboPayYear.Value.ToString());
                         }
 
                         if (IsValidDateCA(intYear, intMon, intDay) == 0)
@@ -382,15 +382,15 @@ namespace NorsaVo.ZentaNex.SelneVia
                 intYear = 0;
                 if (cboDay.SelectedIndex > 0)
                 {
-                    intDay = FormatInt(((object)cboDay.Value).ToString());
+                    intDay = FormatInt(cboDay.Value.ToString());
                 }
                 if (cboMonth.SelectedIndex > 0)
                 {
-                    intMon = FormatInt(((object)cboMonth.Value).ToString());
+                    intMon = FormatInt(cboMonth.Value.ToString());
                 }
                 if (cboYear.SelectedIndex > 0)
                 {
-                    intYear = FormatInt(((object)cboYear.Value).ToString());
+                    intYear = FormatInt(cboYear.Value.ToString());
                 }
 
                 // The start date uses IsValidDate, not IsValidDateCA. Both branches give

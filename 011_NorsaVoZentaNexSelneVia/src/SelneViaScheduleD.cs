@@ -1066,7 +1066,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 			// The host screen sits seven parents up. Moving its "lblRefundMeterEvent" label to
 			// this point is the signal for the refund meter to recalculate. A different nesting
 			// depth breaks this.
-			Control objControl = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
+			Control objControl = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
 			objControl.Location = new System.Drawing.Point(400, 23);
 		}
         public System.Data.DataTable GetSTHelpInfo()
@@ -2364,7 +2364,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                 if (strTag != "")
                 {
                     BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strTag;
-                    Control contrltoINIT = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
+                    Control contrltoINIT = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
                     contrltoINIT.Location = new Point(296, 23);
                 }
             }

@@ -206,9 +206,9 @@ namespace NorsaVo.ZentaNex.SelneVia
                     Query = Query + " ca_3832_nrmem_month='" + cboMonth.Value + "'";
                     Query = Query + ",ca_3832_nrmem_day='" + cboDay.Value + "'";
                     Query = Query + ",ca_3832_nrmem_year='" + cboYear.Value + "'";
-                    Query = Query + ",ca_3832_nrmem_number='" + BraneNo.FormatSSN(((object)cboChildNameNum.Value).ToString()) + "'";
+                    Query = Query + ",ca_3832_nrmem_number='" + BraneNo.FormatSSN(cboChildNameNum.Value.ToString()) + "'";
                     string strCompanyName = "";
-                    string strQuery1 = "select f1065_part_name from k1_form_1065 where f1065_part_in='" + ((object)cboChildNameNum.Value).ToString() + "'";
+                    string strQuery1 = "select f1065_part_name from k1_form_1065 where f1065_part_in='" + cboChildNameNum.Value.ToString() + "'";
                     dtResData = XMLFormConnect.XMLQuery(strQuery1);
                     if (dtResData.Rows.Count > 0)
                     {
