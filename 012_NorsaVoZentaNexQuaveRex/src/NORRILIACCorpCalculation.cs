@@ -2298,7 +2298,7 @@ namespace NorsaVo.ZentaNex.QuaveRex
             decimal step = (decimal)Math.Pow(10, precision);
 
             decimal tmp = Math.Truncate(step * value);
-            return (decimal)tmp / step;
+            return tmp / step;
 
         }
 
