@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                         string[] strScratch;
                         // Parts are read by position only, and a tag with fewer than four
                         // "#"-separated parts throws IndexOutOfRangeException here.
-                        strScratch = (((EditorButton)ctrNames.ButtonsRight[0]).Tag).ToString().Split('#');
+                        strScratch = (ctrNames.ButtonsRight[0].Tag).ToString().Split('#');
                         strFormName = strScratch[0];
                         strTable = strScratch[1];
                         strField = strScratch[2];

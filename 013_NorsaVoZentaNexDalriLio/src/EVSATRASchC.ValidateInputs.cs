@@ -55,14 +55,14 @@ namespace NorsaVo.ZentaNex.DalriLio
                 dtErrorMessage.Rows.Add("MA state Amount Should not be Greater than Federal Amount.", "C");
                 // The DataRow cast does nothing extra; the other branches read the same row
                 // without it.
-                errproSTMA.SetError(txtMaCGrossSales, ((DataRow)(dtErrorMessage.Rows[dtErrorMessage.Rows.Count - 1]))["ErrMessage"].ToString());
+                errproSTMA.SetError(txtMaCGrossSales, dtErrorMessage.Rows[dtErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
                 txtMaCGrossSales.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 this.mblnErrFlag = true;
             }
             if (BraneNo.FormatDouble(txtMaCRetnsAllow.Text) > BraneNo.FormatDouble(lblSchCReturnsAllowance.Text))
             {
                 dtErrorMessage.Rows.Add("MA state Amount Should not be Greater than Federal Amount.", "C");
-                errproSTMA.SetError(txtMaCRetnsAllow, ((DataRow)(dtErrorMessage.Rows[dtErrorMessage.Rows.Count - 1]))["ErrMessage"].ToString());
+                errproSTMA.SetError(txtMaCRetnsAllow, dtErrorMessage.Rows[dtErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
                 txtMaCRetnsAllow.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 this.mblnErrFlag = true;
             }
@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             if (BraneNo.FormatDouble(txtMaCPurchases.Text) > BraneNo.FormatDouble(lblSchCPurchases.Text))
             {
                 dtErrorMessage.Rows.Add("MA state Amount Should not be Greater than Federal Amount.", "C");
-                errproSTMA.SetError(txtMaCPurchases, ((DataRow)(dtErrorMessage.Rows[dtErrorMessage.Rows.Count - 1]))["ErrMessage"].ToString());
+                errproSTMA.SetError(txtMaCPurchases, dtErrorMessage.Rows[dtErrorMessage.Rows.Count - 1]["ErrMessage"].ToString());
                 txtMaCPurchases.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                 this.mblnErrFlag = true;
             }
@@ -342,7 +342,7 @@ namespace NorsaVo.ZentaNex.DalriLio
             // go on; any other focused control makes this do nothing.
             if ((this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")))
             {
-                UltraMaskedEdit mskCtrl = (UltraMaskedEdit)((object)this.ActiveControl);
+                UltraMaskedEdit mskCtrl = (UltraMaskedEdit)this.ActiveControl;
                 // A field qualifies only when it has exactly one right-side button and that
                 // button's key is "SCRATCH".
                 if ((mskCtrl.ButtonsRight.Count == 1) && (mskCtrl.ButtonsRight[0].Key == "SCRATCH"))

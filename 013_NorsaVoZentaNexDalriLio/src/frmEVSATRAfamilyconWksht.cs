@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 // income-Primary#ma_famly_wksht#ma_exces_comb_inc_pr#1001" splits into five items;
                 // a Tag with fewer parts throws here. A control with no right-hand button throws
                 // as well.
-                string str_val = ((Infragistics.Win.UltraWinEditors.EditorButtonBase)objDynEditor.ButtonsRight[0]).Tag.ToString();
+                string str_val = objDynEditor.ButtonsRight[0].Tag.ToString();
                 string[] split_items = str_val.Split('#');
                 formindicator = split_items[0].ToString();
                 screenname_ui = split_items[1];
