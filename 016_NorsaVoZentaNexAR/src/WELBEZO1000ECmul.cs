@@ -101,7 +101,7 @@ namespace NorsaVo.ZentaNex.AR
 			this.lvwARECDepmisc.DoubleClick+=new System.EventHandler(this.lvwARECDepmisc_DoubleClick);
 			this.cmdECEdit.Click+=new System.EventHandler(this.lvwARECDepmisc_DoubleClick);
 			this.cmdHelp.Click+=new System.EventHandler(this.cmdHelp_Click);
-			((TextBox)this.txtareczip.txtData).LostFocus+=new EventHandler(this.ValidateTextOnLostFocus);
+			this.txtareczip.txtData.LostFocus+=new EventHandler(this.ValidateTextOnLostFocus);
 			this.txtarecnamefacili.JALVOTIXText = "";
 			this.txtarecaddress.JALVOTIXText = "";
 			this.txtareccity.JALVOTIXText = "";
