@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.CO
             JALVOTIXFedContextMenu obOLTFedContextMenu = new JALVOTIXFedContextMenu();
 
             ContextMenuStrip obOLTShowContextMenu = obOLTFedContextMenu.GenerateIndivContextMenu();
-            this.ContextMenuStrip = (ContextMenuStrip)(obOLTShowContextMenu);
+            this.ContextMenuStrip = obOLTShowContextMenu;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(OLTSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Enabled = false;
@@ -338,10 +338,10 @@ namespace NorsaVo.ZentaNex.CO
         {
             string strtagVal = "";
 
-            if (((Control)this.ActiveControl).Tag != null || ((Control)this.ActiveControl.Parent).Tag != null)
+            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
-                if (((Control)this.ActiveControl).Name != "")
-                    strtagVal = Convert.ToString(((Control)this.ActiveControl).Tag).Trim();
+                if (this.ActiveControl.Name != "")
+                    strtagVal = Convert.ToString(this.ActiveControl.Tag).Trim();
                 else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strtagVal = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
 
