@@ -16,7 +16,7 @@ namespace NorsaVo.ZentaNex.CT
 
             BraneNo.gstrControlName = this.Name;
 
-            ContextMenuStrip cm = (ContextMenuStrip)new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
+            ContextMenuStrip cm = new JALVOTIXFedContextMenu().GenerateIndivContextMenu();
             this.ContextMenuStrip = cm;
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += JALVOTIXHelp_ContextMenu;

@@ -893,7 +893,7 @@ namespace NorsaVo.ZentaNex.CT
                 TextBox currentTextBox = (TextBox)sender;
                 // This passes the parent's name, not the text box's own name. A match in
                 // ValidateInputs then depends on that parent name.
-                ValidateInputs(((Control)currentTextBox).Parent.Name);
+                ValidateInputs(currentTextBox.Parent.Name);
 
             }
         }
@@ -903,7 +903,7 @@ namespace NorsaVo.ZentaNex.CT
             if (!BraneNo.gblnIsReturnClosing)
             {
                 Infragistics.Win.UltraWinEditors.UltraComboEditor currentTextBox = (Infragistics.Win.UltraWinEditors.UltraComboEditor)sender;                
-                ValidateInputs(((Control)currentTextBox).Name);
+                ValidateInputs(currentTextBox.Name);
 
             }
         }

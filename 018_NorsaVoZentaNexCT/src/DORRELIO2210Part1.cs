@@ -588,7 +588,7 @@ namespace NorsaVo.ZentaNex.CT
     /// </summary>
     private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
     {
-      UltraButton curButton = (UltraButton)this.cmdJALVOTIXSaveandContinue;
+      UltraButton curButton = this.cmdJALVOTIXSaveandContinue;
       curButton.Focus();
       // The Save button is focused first so that a text box being edited loses focus before the
       // values are read.

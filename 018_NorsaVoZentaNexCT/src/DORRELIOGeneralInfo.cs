@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.CT
             {
             // Order matters: a federal joint return filed separately for Connecticut goes to
             // income allocation first, even for a part-year resident.
-            if (fed_filing_status == "joint" && ((object)rdoCtFilingStatus.Value).ToString() == "separate" && intStateFilingInd == 1)
+            if (fed_filing_status == "joint" && rdoCtFilingStatus.Value.ToString() == "separate" && intStateFilingInd == 1)
             {
                 DORRELIOIncAllocPr frmincallocpr = new DORRELIOIncAllocPr();
                 frmincallocpr.Location = new Point(0, 1);
@@ -325,23 +325,23 @@ namespace NorsaVo.ZentaNex.CT
 
                 // Inverse mapping of the load in the constructor: radio "0" ("No") is stored as 1
                 // and radio "1" ("Yes") as 0.
-                if (((object)rdoCtFormsCheck.Value).ToString() == "0")
+                if (rdoCtFormsCheck.Value.ToString() == "0")
                     sqlquery = sqlquery + " ct_forms_check='1'";
-                else if (((object)rdoCtFormsCheck.Value).ToString() == "1")
+                else if (rdoCtFormsCheck.Value.ToString() == "1")
                     sqlquery = sqlquery + " ct_forms_check='0'";
 
                 // City and ZIP are written only when "Yes" is chosen; choosing "No" leaves the
                 // earlier stored city and ZIP in place.
-                if (((object)rdoCtChgAddrInd.Value).ToString() == "0")
+                if (rdoCtChgAddrInd.Value.ToString() == "0")
                     sqlquery = sqlquery + ",ct_chg_addr_ind='0'";
-                else if (((object)rdoCtChgAddrInd.Value).ToString() == "1")
+                else if (rdoCtChgAddrInd.Value.ToString() == "1")
                 {
                     sqlquery = sqlquery + ",ct_chg_addr_ind='1'";
                     sqlquery = sqlquery + ",ct_chg_addr_zip='" + BraneNo.Formatdescription(txtCtChgAddrZip.JALVOTIXText) + "'";
                     sqlquery = sqlquery + ",ct_chg_addr_city='" + BraneNo.Formatdescription(txtCtChgAddrCity.JALVOTIXText) + "'";
                 }
-                    sqlquery = sqlquery + ",ct_filing_status='" + ((object)rdoCtFilingStatus.Value).ToString() + "'";
-                    sqlquery = sqlquery + ",ct_sp_resi_type='" + ((object)rdoCtSpResiType.Value).ToString() + "'";
+                    sqlquery = sqlquery + ",ct_filing_status='" + rdoCtFilingStatus.Value.ToString() + "'";
+                    sqlquery = sqlquery + ",ct_sp_resi_type='" + rdoCtSpResiType.Value.ToString() + "'";
 
 
                 //refundmeter

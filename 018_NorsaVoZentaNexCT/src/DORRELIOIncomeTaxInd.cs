@@ -148,7 +148,7 @@ namespace NorsaVo.ZentaNex.CT
       {
         // Writes the option's DataValue, the byte 0 for "No" or 1 for "Yes", so the stored value
         // matches the CheckedIndex that the constructor reads back.
-        XMLConnect.XMLQuery("update ct_1040 set" + " ct_it_credit_ind=" + (object) this.rdoCtIncTaxInd.Value);
+        XMLConnect.XMLQuery("update ct_1040 set" + " ct_it_credit_ind=" + this.rdoCtIncTaxInd.Value);
         // Answering "No" removes any rows entered earlier on the credit detail screens, so stale
         // credit data cannot stay in the return.
         if (this.rdoCtIncTaxInd.CheckedIndex == 0)

@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.CT
             if (BraneNo.canShowBackButton("CT"))
             {
                 UltraButton cmdJALVOTIXPaidPrepBack;
-                cmdJALVOTIXPaidPrepBack = (UltraButton)BraneNo.buildJALVOTIXBackButton();                
+                cmdJALVOTIXPaidPrepBack = BraneNo.buildJALVOTIXBackButton();                
                 cmdJALVOTIXPaidPrepBack.Click += new EventHandler(this.cmdJALVOTIXBack_Click);
                 cmdJALVOTIXPaidPrepBack.Location = new System.Drawing.Point(cmdJALVOTIXPaidPrepBack.Location.X, this.cmdJALVOTIXSaveandContinue.Location.Y);
                 this.Controls.Add(cmdJALVOTIXPaidPrepBack);
@@ -248,7 +248,7 @@ namespace NorsaVo.ZentaNex.CT
             try
             {
 
-                for (int intItem = 0; intItem < (int)lvwOtherStateTaxCreditSumm.Items.Count; intItem++)
+                for (int intItem = 0; intItem < lvwOtherStateTaxCreditSumm.Items.Count; intItem++)
                 {
                     // SubItems[3] holds the ct_sch2ID placed there by
                     // ReloadOtherStateTaxCreditSumm. Single quotes are doubled before the ID goes
@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.CT
         {
             // Focus is moved to the button first so that it behaves like a click on the button.
             this.cmdJALVOTIXSaveandContinue.Focus();
-            this.cmdJALVOTIXSaveandContinue_Click(this.cmdJALVOTIXSaveandContinue, (EventArgs)e);
+            this.cmdJALVOTIXSaveandContinue_Click(this.cmdJALVOTIXSaveandContinue, e);
         }
 
         /// <summary>
@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex.CT
             {
                 UltraButton cmdJALVOTIXBack = (UltraButton)this.Controls["cmdJALVOTIXBack"];
                 cmdJALVOTIXBack.Focus();
-                cmdJALVOTIXBack_Click(cmdJALVOTIXBack, (EventArgs)e);
+                cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
             }
         }
 

@@ -312,7 +312,7 @@ namespace NorsaVo.ZentaNex.CT
                 {
                     if (this.Controls[i].Name == "cmdJALVOTIXBack")
                     {
-                        Control ctrl=(Control)this.Controls[i];
+                        Control ctrl=this.Controls[i];
                         ctrl.Location = new Point(ctrl.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                     }
                 }
@@ -334,7 +334,7 @@ namespace NorsaVo.ZentaNex.CT
                 {
                     if (this.Controls[i].Name == "cmdJALVOTIXBack")
                     {
-                        Control ctrl = (Control)this.Controls[i];
+                        Control ctrl = this.Controls[i];
                         ctrl.Location = new Point(ctrl.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                     }
                 }
@@ -526,15 +526,15 @@ namespace NorsaVo.ZentaNex.CT
                     int fYear = 0; int fMonth = 0; int fDay = 0;
                     if (cboFromDay.SelectedIndex != -1 && cboFromDay.SelectedIndex != 0)
                     {
-                        fDay = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromDay.Value).ToString());
+                        fDay = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromDay.Value.ToString());
                     }
                     if (cboFromMonth.SelectedIndex != -1 && cboFromMonth.SelectedIndex != 0)
                     {
-                        fMonth = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromMonth.Value).ToString());
+                        fMonth = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromMonth.Value.ToString());
                     }
                     if (cboFromYear.SelectedIndex != -1)
                     {
-                        fYear = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromYear.Value).ToString());
+                        fYear = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromYear.Value.ToString());
                     }
                     // Unselected parts count as 0, so IsValidDate sees, for example, (2023, 0, 15)
                     // when the month is blank. A 0 result marks the whole date in error.
@@ -598,15 +598,15 @@ namespace NorsaVo.ZentaNex.CT
                     int Tyear = 0; int Tmonth = 0; int Tday = 0;
                     if (cboToDay.SelectedIndex != -1 && cboToDay.SelectedIndex != 0)
                     {
-                        Tday = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToDay.Value).ToString());
+                        Tday = NorsaVo.TalviRel.BraneNo.FormatInt(cboToDay.Value.ToString());
                     }
                     if (cboToMonth.SelectedIndex != -1 && cboToMonth.SelectedIndex != 0)
                     {
-                        Tmonth = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToMonth.Value).ToString());
+                        Tmonth = NorsaVo.TalviRel.BraneNo.FormatInt(cboToMonth.Value.ToString());
                     }
                     if (cboToYear.SelectedIndex != -1)
                     {
-                        Tyear = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToYear.Value).ToString());
+                        Tyear = NorsaVo.TalviRel.BraneNo.FormatInt(cboToYear.Value.ToString());
                     }
 
                     if (NorsaVo.TalviRel.BraneNo.IsValidDate(Tyear, Tmonth, Tday) == 0)
@@ -631,27 +631,27 @@ namespace NorsaVo.ZentaNex.CT
                     int fMonth = 0; int fDay = 0; int fYear = 0; int tMonth = 0; int tDay = 0; int tYear = 0;
                     if (cboToMonth.SelectedIndex != -1 && cboToMonth.SelectedIndex != 0)
                     {
-                        tMonth = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToMonth.Value).ToString());
+                        tMonth = NorsaVo.TalviRel.BraneNo.FormatInt(cboToMonth.Value.ToString());
                     }
                     if (cboFromMonth.SelectedIndex != -1 && cboFromMonth.SelectedIndex != 0)
                     {
-                        fMonth = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromMonth.Value).ToString());
+                        fMonth = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromMonth.Value.ToString());
                     }
                     if (cboToDay.SelectedIndex != -1 && cboToDay.SelectedIndex != 0)
                     {
-                        tDay = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToDay.Value).ToString());
+                        tDay = NorsaVo.TalviRel.BraneNo.FormatInt(cboToDay.Value.ToString());
                     }
                     if (cboFromDay.SelectedIndex != -1 && cboFromDay.SelectedIndex != 0)
                     {
-                        fDay = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromDay.Value).ToString());
+                        fDay = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromDay.Value.ToString());
                     }
                     if (cboFromYear.SelectedIndex != -1)
                     {
-                        fYear = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromYear.Value).ToString());
+                        fYear = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromYear.Value.ToString());
                     }
                     if (cboToYear.SelectedIndex != -1)
                     {
-                        tYear = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToYear.Value).ToString());
+                        tYear = NorsaVo.TalviRel.BraneNo.FormatInt(cboToYear.Value.ToString());
                     }
 
                     // Compares the dates year first, then month, then day. Example: from
@@ -732,15 +732,15 @@ namespace NorsaVo.ZentaNex.CT
                         int fYearSP = 0; int fMonthSP = 0; int fDaySP = 0;
                         if (cboFromDaySP.SelectedIndex != -1 && cboFromDaySP.SelectedIndex != 0)
                         {
-                            fDaySP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromDaySP.Value).ToString());
+                            fDaySP = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromDaySP.Value.ToString());
                         }
                         if (cboFromMonthSP.SelectedIndex != -1 && cboFromMonthSP.SelectedIndex != 0)
                         {
-                            fMonthSP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromMonthSP.Value).ToString());
+                            fMonthSP = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromMonthSP.Value.ToString());
                         }
                         if (cboFromYearSP.SelectedIndex != -1)
                         {
-                            fYearSP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromYearSP.Value).ToString());
+                            fYearSP = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromYearSP.Value.ToString());
                         }
                         if (NorsaVo.TalviRel.BraneNo.IsValidDate(fYearSP, fMonthSP, fDaySP) == 0)
                         {
@@ -800,15 +800,15 @@ namespace NorsaVo.ZentaNex.CT
                         int TyearSP = 0; int TmonthSP = 0; int TdaySP = 0;
                         if (cboToDaySP.SelectedIndex != -1 && cboToDaySP.SelectedIndex != 0)
                         {
-                            TdaySP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToDaySP.Value).ToString());
+                            TdaySP = NorsaVo.TalviRel.BraneNo.FormatInt(cboToDaySP.Value.ToString());
                         }
                         if (cboToMonthSP.SelectedIndex != -1 && cboToMonthSP.SelectedIndex != 0)
                         {
-                            TmonthSP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToMonthSP.Value).ToString());
+                            TmonthSP = NorsaVo.TalviRel.BraneNo.FormatInt(cboToMonthSP.Value.ToString());
                         }
                         if (cboToYearSP.SelectedIndex != -1)
                         {
-                            TyearSP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToYearSP.Value).ToString());
+                            TyearSP = NorsaVo.TalviRel.BraneNo.FormatInt(cboToYearSP.Value.ToString());
                         }
 
                         if (NorsaVo.TalviRel.BraneNo.IsValidDate(TyearSP, TmonthSP, TdaySP) == 0)
@@ -834,27 +834,27 @@ namespace NorsaVo.ZentaNex.CT
                         int fMonthSP = 0; int fDaySP = 0; int fYearSP = 0; int tMonthSP = 0; int tDaySP = 0; int tYearSP = 0;
                         if (cboToMonthSP.SelectedIndex != -1 && cboToMonthSP.SelectedIndex != 0)
                         {
-                            tMonthSP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToMonthSP.Value).ToString());
+                            tMonthSP = NorsaVo.TalviRel.BraneNo.FormatInt(cboToMonthSP.Value.ToString());
                         }
                         if (cboFromMonthSP.SelectedIndex != -1 && cboFromMonthSP.SelectedIndex != 0)
                         {
-                            fMonthSP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromMonthSP.Value).ToString());
+                            fMonthSP = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromMonthSP.Value.ToString());
                         }
                         if (cboToDaySP.SelectedIndex != -1 && cboToDaySP.SelectedIndex != 0)
                         {
-                            tDaySP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToDaySP.Value).ToString());
+                            tDaySP = NorsaVo.TalviRel.BraneNo.FormatInt(cboToDaySP.Value.ToString());
                         }
                         if (cboFromDaySP.SelectedIndex != -1 && cboFromDaySP.SelectedIndex != 0)
                         {
-                            fDaySP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromDaySP.Value).ToString());
+                            fDaySP = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromDaySP.Value.ToString());
                         }
                         if (cboFromYearSP.SelectedIndex != -1)
                         {
-                            fYearSP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboFromYearSP.Value).ToString());
+                            fYearSP = NorsaVo.TalviRel.BraneNo.FormatInt(cboFromYearSP.Value.ToString());
                         }
                         if (cboToYearSP.SelectedIndex != -1)
                         {
-                            tYearSP = NorsaVo.TalviRel.BraneNo.FormatInt(((object)cboToYearSP.Value).ToString());
+                            tYearSP = NorsaVo.TalviRel.BraneNo.FormatInt(cboToYearSP.Value.ToString());
                         }
 
                         // Unlike the filer check, the spouse comparison returns at its first

@@ -407,7 +407,7 @@ namespace NorsaVo.ZentaNex.CT
             if (BraneNo.canShowBackButton("CT") == true)
             {
                 //this page has back button
-                Infragistics.Win.Misc.UltraButton cmdStBack = (Infragistics.Win.Misc.UltraButton)((object)this.Controls["cmdJALVOTIXBack"]);
+                Infragistics.Win.Misc.UltraButton cmdStBack = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
                 cmdStBack.Focus();
                 cmdJALVOTIXBack_Click(cmdStBack, e);
             }
