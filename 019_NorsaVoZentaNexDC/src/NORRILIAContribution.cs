@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.DC
             // The control name is recorded globally so logged exceptions name this screen.
             BraneNo.gstrControlName = this.Name;
             Infragistics.Win.Appearance appearance65 = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance65.BackColor = System.Drawing.Color.White;
             appearance65.Image = NORRILIAResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance65;
@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.DC
 
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
         {
-            ((Infragistics.Win.Misc.UltraButton)this.cmdJALVOTIXSaveandContinue).Focus();
+            this.cmdJALVOTIXSaveandContinue.Focus();
             cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue, e);
         }
         private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)

@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.DC
             Infragistics.Win.Appearance UltraButtonHelpInch = new Infragistics.Win.Appearance();
             // Anchored top-right so the help icon stays in the corner; x 555 plus width 23 fits
             // inside the 601-pixel screen.
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             UltraButtonHelpInch.BackColor = System.Drawing.Color.White;
             UltraButtonHelpInch.Image = NorsaVo.ZentaNex.DC.NORRILIAResource.HelpIndiv;
             cmdHelp.Appearance = UltraButtonHelpInch;

@@ -34,8 +34,7 @@ namespace NorsaVo.ZentaNex.DC
 
             //Assign Help Button
             this.cmdHelp = new Infragistics.Win.Misc.UltraButton();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)
-                ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 
             Infragistics.Win.Appearance cmdHelpAppearance = new Infragistics.Win.Appearance();
             cmdHelpAppearance.BackColor = System.Drawing.Color.White;

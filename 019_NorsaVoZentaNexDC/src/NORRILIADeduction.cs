@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.DC
 
             // Create and configure 'cmdHelp' button.
             Infragistics.Win.Appearance cmdHelpappearance = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             cmdHelpappearance.BackColor = System.Drawing.Color.White;
             cmdHelpappearance.Image = global::NorsaVo.ZentaNex.DC.NORRILIAResource.HelpIndiv;
             this.cmdHelp.Appearance = cmdHelpappearance;

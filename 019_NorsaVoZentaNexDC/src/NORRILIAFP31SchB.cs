@@ -43,7 +43,7 @@ namespace NorsaVo.ZentaNex.DC
 			this.Height=452;
 			
 			// add the help button, this is same for all screens
-			cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 			
 			cmdHelp.Appearance.BackColor = System.Drawing.Color.White;
 			cmdHelp.Appearance.Image = NORRILIAResource.HelpIndiv;

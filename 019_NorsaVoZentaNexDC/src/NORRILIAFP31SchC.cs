@@ -49,7 +49,7 @@ namespace NorsaVo.ZentaNex.DC
 
 			//Help button with its image
 			Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
-			this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 			appearance4.BackColor = System.Drawing.Color.White;
 			appearance4.Image = global::NorsaVo.ZentaNex.DC.NORRILIAResource.HelpIndiv;
 			this.cmdHelp.Appearance = appearance4;

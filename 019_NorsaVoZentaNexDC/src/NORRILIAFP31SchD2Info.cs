@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.DC
             this.Height = 452;
             BraneNo.gstrControlName = this.Name;
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance4.BackColor = System.Drawing.Color.White;
             appearance4.Image = NORRILIAResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance4;
@@ -332,11 +332,11 @@ namespace NorsaVo.ZentaNex.DC
                         int ddlMonth = 0;
                         int ddlYear = 0;
                         if (cboDcFp31Schd2LeaseDd.SelectedIndex != -1 && cboDcFp31Schd2LeaseDd.SelectedIndex != 0)
-                        { ddlDay = BraneNo.FormatInt(((object)cboDcFp31Schd2LeaseDd.Value).ToString()); }
+                        { ddlDay = BraneNo.FormatInt(cboDcFp31Schd2LeaseDd.Value.ToString()); }
                         if (cboDcFp31Schd2LeaseMm.SelectedIndex != -1 && cboDcFp31Schd2LeaseMm.SelectedIndex != 0)
-                        { ddlMonth = BraneNo.FormatInt(((object)cboDcFp31Schd2LeaseMm.Value).ToString()); }
+                        { ddlMonth = BraneNo.FormatInt(cboDcFp31Schd2LeaseMm.Value.ToString()); }
                         if (cboDcFp31Schd2LeaseYy.SelectedIndex != -1 && cboDcFp31Schd2LeaseYy.SelectedIndex != 0)
-                        { ddlYear = BraneNo.FormatInt(((object)cboDcFp31Schd2LeaseYy.Value).ToString()); }
+                        { ddlYear = BraneNo.FormatInt(cboDcFp31Schd2LeaseYy.Value.ToString()); }
                         if (BraneNo.IsValidDate(ddlYear, ddlMonth, ddlDay) == 0)
                         {
                             if (cboDcFp31Schd2LeaseYy.SelectedIndex == -1 || cboDcFp31Schd2LeaseYy.SelectedIndex == 0)

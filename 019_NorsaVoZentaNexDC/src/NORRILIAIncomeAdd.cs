@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.DC
             TalviRel.BraneNo.gstrControlName = Name;
             //Added for help button beginning of screen
             Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance29.BackColor = System.Drawing.Color.White;
             appearance29.Image = NORRILIAResource.HelpIndiv;
             cmdHelp.Appearance = appearance29;

@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.DC
             Infragistics.Win.Appearance helpbtnApr = new Infragistics.Win.Appearance();
             this.cmdHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             helpbtnApr.BackColor = System.Drawing.Color.White;
-            helpbtnApr.Image = (Bitmap)NorsaVo.ZentaNex.DC.NORRILIAResource.HelpIndiv;
+            helpbtnApr.Image = NorsaVo.ZentaNex.DC.NORRILIAResource.HelpIndiv;
             this.cmdHelp.Appearance = helpbtnApr;
             this.cmdHelp.BackColor = System.Drawing.Color.White;
             this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;

@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.DC
             TalviRel.XMLConnect.XMLQuery("update ind_label_state set st_incomplete_ind='1' where state='" + "DC" + "'");
 
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 
             appearance3.BackColor = System.Drawing.Color.White;
             appearance3.Image = global::NorsaVo.ZentaNex.DC.NORRILIAResource.HelpIndiv;

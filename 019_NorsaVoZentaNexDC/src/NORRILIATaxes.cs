@@ -32,8 +32,8 @@ namespace NorsaVo.ZentaNex.DC
 
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
 
-            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top
-                        | System.Windows.Forms.AnchorStyles.Right));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top
+                        | System.Windows.Forms.AnchorStyles.Right);
             appearance2.BackColor = System.Drawing.Color.White;
             appearance2.Image = NORRILIAResource.HelpIndiv;
             cmdHelp.Appearance = appearance2;
