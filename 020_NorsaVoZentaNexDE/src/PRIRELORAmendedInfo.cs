@@ -156,14 +156,14 @@ namespace NorsaVo.ZentaNex.DE
                     // The next screen is added before this one is disposed, because Parent is used
                     // to add it.
                     Parent.Controls.Add(objprireloramd5);
-                    Parent.Controls[(string)Name].Dispose();
+                    Parent.Controls[Name].Dispose();
                 }
                 else
                 {
                     PRIRELORAmendedReason objprireloramd1s = new PRIRELORAmendedReason();
                     objprireloramd1s.Location = new Point(1, 2);
                     Parent.Controls.Add(objprireloramd1s);
-                    Parent.Controls[(string)Name].Dispose();
+                    Parent.Controls[Name].Dispose();
                 }
             }
 

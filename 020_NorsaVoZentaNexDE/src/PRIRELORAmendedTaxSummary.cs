@@ -85,8 +85,8 @@ namespace NorsaVo.ZentaNex.DE
             if (BraneNo.canShowBackButton("DE"))
             {
                 Infragistics.Win.Misc.UltraButton ultraBackButton = BraneNo.buildJALVOTIXBackButton();
-                ((Control)ultraBackButton).Click += new EventHandler(cmdJALVOTIXBack_Click);
-                ((Control)ultraBackButton).Location = new Point(((Control)ultraBackButton).Location.X, ((Control)cmdJALVOTIXSaveandContinue).Location.Y);
+                ultraBackButton.Click += new EventHandler(cmdJALVOTIXBack_Click);
+                ultraBackButton.Location = new Point(ultraBackButton.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                 this.Controls.Add((Control)ultraBackButton);
             }
 
@@ -606,7 +606,7 @@ namespace NorsaVo.ZentaNex.DE
                 // The back button is found by the name "cmdJALVOTIXBack", which must match the
                 // button built for the constructor.
                 Infragistics.Win.Misc.UltraButton ultraBackButton = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
-                ((Control)ultraBackButton).Focus();
+                ultraBackButton.Focus();
                 cmdJALVOTIXBack_Click(ultraBackButton, e);
             }
         }

@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.DE
 			//
 			InitializeComponent();              
 			ApplyTheme();
-			((System.Windows.Forms.Control)cmdJALVOTIXSaveandContinue).Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
+			cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
 			Width = 601;
 			Height = 452;
 			// The control name is published before any query runs or any navigation control is
@@ -84,7 +84,7 @@ namespace NorsaVo.ZentaNex.DE
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXBackButton_ContextMenu);
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXProcess_ContextMenu);
-            ((System.Windows.Forms.Control)cmdHelp).Click += new EventHandler(cmdHelp_Click); 
+            cmdHelp.Click += new EventHandler(cmdHelp_Click); 
 		}
 
 
@@ -388,7 +388,7 @@ namespace NorsaVo.ZentaNex.DE
 
         private void JALVOTIXSaveButton_ContextMenu(object sender, System.EventArgs e)
         {
-            ((System.Windows.Forms.Control)cmdJALVOTIXSaveandContinue).Focus();
+            cmdJALVOTIXSaveandContinue.Focus();
             cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue, e);
         }
         /// <summary>
@@ -400,7 +400,7 @@ namespace NorsaVo.ZentaNex.DE
             if (BraneNo.canShowBackButton("DE"))
             {
                 UltraButton cmdtemp = (UltraButton)this.Controls["cmdJALVOTIXBack"];
-                ((System.Windows.Forms.Control)cmdtemp).Focus();
+                cmdtemp.Focus();
                 cmdJALVOTIXBack_Click(cmdtemp, e);
             }
         }
@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.DE
 
                 this.lblGreenCreditHead.ForeColor = PribeNia.FromArgb_88_18_80;
 
-                ((Infragistics.Win.Misc.ControlBase)this.cmdJALVOTIXSaveandContinue).Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
+                this.cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
 
                 this.label18.ForeColor = PribeNia.FromArgb_88_18_80;
                 this.lblPrimary.ForeColor = PribeNia.FromArgb_88_18_80;

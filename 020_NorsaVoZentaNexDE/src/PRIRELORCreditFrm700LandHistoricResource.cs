@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.DE
             loadTextValues();
             if (BraneNo.canShowBackButton("DE"))
             {
-                UltraButton btnBack = (UltraButton)BraneNo.buildOLTBackButton();
+                UltraButton btnBack = BraneNo.buildOLTBackButton();
                 btnBack.Click += new EventHandler(cmdOLTBack_Click);
                 // The back button keeps its own X position and is aligned on Y with Save &
                 // Continue.

@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.DE
                 {
                     UserControl LastCntrl = (UserControl)PRIRELORFlowNav.getEqualPageObject(strlist[1]);
                     LastCntrl.Dock = DockStyle.Top;
-                    this.Parent.Controls.Add((UserControl)LastCntrl);
+                    this.Parent.Controls.Add(LastCntrl);
                 }
             }
 

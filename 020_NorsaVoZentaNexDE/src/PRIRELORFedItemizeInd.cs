@@ -144,19 +144,19 @@ namespace NorsaVo.ZentaNex.DE
         private void JALVOTIXProcess_ContextMenu(object sender, EventArgs e)
         {
             String str = "";
-            if (((ContainerControl)this).ActiveControl != null)
+            if (this.ActiveControl != null)
             {
                 // Help topics come from the Tag of the focused control or of its parent. A Tag
                 // holding several topic names separates them with '#', and each name becomes one
                 // row of the list passed to the help form.
-                if ((((ContainerControl)this).ActiveControl.Tag != null) || (((ContainerControl)this).ActiveControl.Parent.Tag != null))
+                if ((this.ActiveControl.Tag != null) || (this.ActiveControl.Parent.Tag != null))
                 {
                     // A named control with a Tag takes its own Tag; otherwise the parent's Tag is
                     // used.
-                    if (((ContainerControl)this).ActiveControl.Name != "" && ((ContainerControl)this).ActiveControl.Tag != null)
-                        str = ((ContainerControl)this).ActiveControl.Tag.ToString().Trim();
-                    else if (((ContainerControl)this).ActiveControl.Parent.Tag.ToString().Trim() != "")
-                        str= ((ContainerControl)this).ActiveControl.Parent.Tag.ToString().Trim();
+                    if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
+                        str = this.ActiveControl.Tag.ToString().Trim();
+                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
+                        str= this.ActiveControl.Parent.Tag.ToString().Trim();
                     if (str != "")
                     {
                         DataTable dtFAQFileNames = new DataTable();

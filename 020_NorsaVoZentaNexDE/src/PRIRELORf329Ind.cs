@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.DE
         {
             // The refund meter label is found three parents up by name, so this screen must sit at
             // that depth in the host.
-            this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point((int)400, (int)23);
+            this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
         }
 
         private void enableDisableMenuStrip()

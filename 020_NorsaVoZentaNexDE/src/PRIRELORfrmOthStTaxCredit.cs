@@ -87,7 +87,7 @@ namespace NorsaVo.ZentaNex.DE
 				this.Parent.Controls.Add(jalvotixUC);
 			}
 
-			((Control)(this.Parent.Controls[this.Name])).Dispose();
+			this.Parent.Controls[this.Name].Dispose();
 
 			BraneNo.gblnIsBackClicked = false;
 		}
