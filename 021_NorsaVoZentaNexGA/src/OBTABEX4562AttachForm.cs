@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.GA
                 rdoSchC[i].Size = new System.Drawing.Size(418, 17);
                 // TabIndex restarts at 1 in each group, so rows in different groups share tab
                 // numbers.
-                rdoSchC[i].TabIndex = (int)(i + 1);
+                rdoSchC[i].TabIndex = i + 1;
                 rdoSchC[i].TabStop = true;
                 rdoSchC[i].Text = objFrmGf.Rows[i]["schC_principal_business"].ToString();
                 rdoSchC[i].UseVisualStyleBackColor = true;
@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.GA
                 rdoSchC[i].Location = new System.Drawing.Point(30, locY);
                 rdoSchC[i].Name = "rdoSchF" + (i + 1).ToString();
                 rdoSchC[i].Size = new System.Drawing.Size(418, 17);
-                rdoSchC[i].TabIndex = (int)(i + 1);
+                rdoSchC[i].TabIndex = i + 1;
                 rdoSchC[i].TabStop = true;
                 rdoSchC[i].Text = objFrmGf.Rows[i]["principal_prod"].ToString();
                 rdoSchC[i].UseVisualStyleBackColor = true;
@@ -209,7 +209,7 @@ namespace NorsaVo.ZentaNex.GA
                 rdoSchC[i].Location = new System.Drawing.Point(30, locY);
                 rdoSchC[i].Name = "rdoSchE" + (i + 1).ToString();
                 rdoSchC[i].Size = new System.Drawing.Size(418, 17);
-                rdoSchC[i].TabIndex = (int)(i + 1);
+                rdoSchC[i].TabIndex = i + 1;
                 rdoSchC[i].TabStop = true;
                 rdoSchC[i].Text = objFrmGf.Rows[i]["sche_kind_property"].ToString();
                 rdoSchC[i].UseVisualStyleBackColor = true;
@@ -243,7 +243,7 @@ namespace NorsaVo.ZentaNex.GA
                 rdoSchC[i].Location = new System.Drawing.Point(30, locY);
                 rdoSchC[i].Name = "rdoF4835" + (i + 1).ToString();
                 rdoSchC[i].Size = new System.Drawing.Size(418, 17);
-                rdoSchC[i].TabIndex = (int)(i + 1);
+                rdoSchC[i].TabIndex = i + 1;
                 rdoSchC[i].TabStop = true;
                 rdoSchC[i].Text = objFrmGf.Rows[i]["proprietor_name"].ToString();
                 rdoSchC[i].UseVisualStyleBackColor = true;
@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.GA
             {
                 if (this.ActiveControl.Name != "")
                     strFiles = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (((Control)this.ActiveControl.Parent).Tag.ToString().Trim() != "")
+                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     strFiles = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (strFiles != "")
                 {

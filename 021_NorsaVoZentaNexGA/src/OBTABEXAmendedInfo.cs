@@ -257,7 +257,7 @@ namespace NorsaVo.ZentaNex.GA
             {
                 // The lookup uses the name "cmdJALVOTIXBack". If no control has that name, it
                 // returns null.
-                Infragistics.Win.Misc.UltraButton btnJALVOTIXBackButton = (Infragistics.Win.Misc.UltraButton)((System.Windows.Forms.Control)this).Controls["cmdJALVOTIXBack"];
+                Infragistics.Win.Misc.UltraButton btnJALVOTIXBackButton = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
                 btnJALVOTIXBackButton.Focus(); cmdJALVOTIXBack_Click(btnJALVOTIXBackButton, e);
             }
         }

@@ -449,7 +449,7 @@ namespace NorsaVo.ZentaNex.GA
             if (!(BraneNo.gblnIsReturnClosing))
             {
                 UltraComboEditor cmbToValidate = (UltraComboEditor)sender;
-                this.ValidateInputs(((Control)cmbToValidate).Name);                
+                this.ValidateInputs(cmbToValidate.Name);                
             }
         }
         #endregion
@@ -609,7 +609,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             if (this.cmdCareAdd.Visible)
             {
-                this.cmdCareAdd_Click((object)sender, e);
+                this.cmdCareAdd_Click(sender, e);
             }
         }
         #endregion
@@ -619,7 +619,7 @@ namespace NorsaVo.ZentaNex.GA
         {
             if (this.cmdCareEdit.Enabled)
             {
-                this.cmdCareEdit_Click((object)sender, e);
+                this.cmdCareEdit_Click(sender, e);
             }
         }
         #endregion
