@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.ID
             // state code throughout this class. The same code builds the assembly names, type
             // names, table names and menu texts, so renaming the control changes every one of
             // these lookups.
-            XMLConnect.manageSessionHistory("CLEARALL", "SESSION", base.Name.Substring((int) (base.Name.Length - 2)));
+            XMLConnect.manageSessionHistory("CLEARALL", "SESSION", base.Name.Substring(base.Name.Length - 2));
             // The return mode gets the progress-gated menu strip and the section pages. The
             // extension mode gets no menu: it expands the forms panel, hides the min/max button
             // and shows only the extension page.
@@ -188,11 +188,11 @@ namespace NorsaVo.ZentaNex.ID
             int index = 0;
             while (index <= num2)
             {
-                if (this.SplitFedInputScrPreview.Panel2.Controls[index].GetType().ToString().StartsWith("NorsaVo.ZentaNex.") || this.SplitFedInputScrPreview.Panel2.Controls[index].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + base.Name.Substring((int)(base.Name.Length - 2))))
+                if (this.SplitFedInputScrPreview.Panel2.Controls[index].GetType().ToString().StartsWith("NorsaVo.ZentaNex.") || this.SplitFedInputScrPreview.Panel2.Controls[index].GetType().ToString().StartsWith("NorsaVo.ZentaNex." + base.Name.Substring(base.Name.Length - 2)))
                 {
                     num = index;
                 }
-                else if (this.SplitFedInputScrPreview.Panel2.Controls[index].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + base.Name.Substring((int)(base.Name.Length - 2)) + "PDFAudit"))
+                else if (this.SplitFedInputScrPreview.Panel2.Controls[index].GetType().ToString().StartsWith("NorsaVo.ZentaNex.OLTST" + base.Name.Substring(base.Name.Length - 2) + "PDFAudit"))
                 {
                     num = index;
                 }
@@ -220,7 +220,7 @@ namespace NorsaVo.ZentaNex.ID
         private void EnableOrDisableNavLinks()
         {
             double dblPageId = 0.0;
-            string str = "select st_page_id from ind_label_state where state='" + base.Name.Substring((int)(base.Name.Length - 2)) + "'";
+            string str = "select st_page_id from ind_label_state where state='" + base.Name.Substring(base.Name.Length - 2) + "'";
             DataTable table = XMLConnect.XMLQuery(str);
             if (table.Rows.Count > 0)
             {
@@ -544,7 +544,7 @@ namespace NorsaVo.ZentaNex.ID
             table4.Columns.Add("Tag");
             table4.Columns.Add("ParentMenu");
             table4.Columns.Add("Direction");
-            DataTable inTable = XMLConnect.XMLQuery("select page_id from ref_" + base.Name.Substring((int)(base.Name.Length - 2)).ToUpper() + "_nav_page_id_st" + base.Name.Substring((int)(base.Name.Length - 2)).ToLower());
+            DataTable inTable = XMLConnect.XMLQuery("select page_id from ref_" + base.Name.Substring(base.Name.Length - 2).ToUpper() + "_nav_page_id_st" + base.Name.Substring(base.Name.Length - 2).ToLower());
             table4.Rows.Clear();
             table4.Rows.Add(new object[] { "infrStResidentialStatus", "Residential Status", "infrStResidentialStatus", "", "" });
             table4.Rows.Add(new object[] { "llblResidentialInfoNav", "Residential Status", inTable.Rows[0]["page_id"].ToString(), "", "" });
@@ -602,7 +602,7 @@ namespace NorsaVo.ZentaNex.ID
             table4.Rows.Add(new object[] { "llblContNav", "Contributions", inTable.Rows[0]["page_id"].ToString(), "", "" });
             strip.Items.Add(this.GenerateMenuStripItem(table4));
             table4.Rows.Clear();
-            table4.Rows.Add(new object[] { "infrStTaxSummary", base.Name.Substring((int)(base.Name.Length - 2)) + " TaxSummary", "infrStTaxSummary", "", "" });
+            table4.Rows.Add(new object[] { "infrStTaxSummary", base.Name.Substring(base.Name.Length - 2) + " TaxSummary", "infrStTaxSummary", "", "" });
             strip.Items.Add(this.GenerateMenuStripItem(table4));
             // The Tax Summary header has no drop-down entries, so its click is wired directly on
             // the header item here instead of through assignEventToMenuItem.
@@ -1428,7 +1428,7 @@ namespace NorsaVo.ZentaNex.ID
             if (table.Rows.Count > 0)
             {
                 frmTaxReturnSummayPopup summayPopup = new frmTaxReturnSummayPopup(table);
-                ((Form)summayPopup).Show();
+                summayPopup.Show();
                 summayPopup.Location = new Point(500, 500);
             }
         }
@@ -1444,7 +1444,7 @@ namespace NorsaVo.ZentaNex.ID
             int width = this.SplitFedInputScrPreview.Panel2.Controls[this.SplitFedInputScrPreview.Panel2.Controls.Count - 1].Width;
             if (this.SplitFedInputScrPreview.Panel2.Controls.Count > 0)
             {
-                string parentContainerByPageName = BraneNo.getParentContainerByPageName(this.SplitFedInputScrPreview.Panel2.Controls[this.SplitFedInputScrPreview.Panel2.Controls.Count - 1].Name, base.Name.Substring((int)(base.Name.Length - 2)));
+                string parentContainerByPageName = BraneNo.getParentContainerByPageName(this.SplitFedInputScrPreview.Panel2.Controls[this.SplitFedInputScrPreview.Panel2.Controls.Count - 1].Name, base.Name.Substring(base.Name.Length - 2));
                 if (parentContainerByPageName != null)
                 {
                     if (BraneNo.gstrStateFormType == "STRETURN")
@@ -1519,11 +1519,11 @@ namespace NorsaVo.ZentaNex.ID
             this.EnableOrDisableNavLinks();
             if (BraneNo.gblnIsStateTabChangedOnBack)
             {
-                strArray = XMLConnect.manageSessionHistory("RETRIEVE", base.Name, base.Name.Substring((int)(base.Name.Length - 2)));
+                strArray = XMLConnect.manageSessionHistory("RETRIEVE", base.Name, base.Name.Substring(base.Name.Length - 2));
                 if (BraneNo.gblnIsStartFromLastVisit)
                 {
                     BraneNo.gblnIsStartFromLastVisit = false;
-                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", base.Name.Substring((int)(base.Name.Length - 2)));
+                    XMLConnect.manageSessionHistory("CLEARALL", "SESSION", base.Name.Substring(base.Name.Length - 2));
                 }
                 if (strArray.Length != 0)
                 {
@@ -1576,14 +1576,14 @@ namespace NorsaVo.ZentaNex.ID
                 if (name == "MIN")
                 {
                     this.splitFedFormsRefMeter.SplitterDistance = 0x3b;
-                    info.ToolTipText = "Maximize " + base.Name.Substring((int)(base.Name.Length - 2)) + " Forms";
+                    info.ToolTipText = "Maximize " + base.Name.Substring(base.Name.Length - 2) + " Forms";
                     this.cmdShowPDFMinMax.Tag = "MAX";
                     this.cmdShowPDFMinMax.Appearance.Image = PribeNia.max;
                 }
                 else if (name == "MAX")
                 {
                     this.splitFedFormsRefMeter.SplitterDistance = 0;
-                    info.ToolTipText = "Minimize " + base.Name.Substring((int)(base.Name.Length - 2)) + " Forms";
+                    info.ToolTipText = "Minimize " + base.Name.Substring(base.Name.Length - 2) + " Forms";
                     this.cmdShowPDFMinMax.Tag = "MIN";
                     this.cmdShowPDFMinMax.Appearance.Image = PribeNia.min;
                 }

@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.ID
 		{
 			BraneNo.gblnIsBackClicked = true;
 
-			string[] strMyAry = (string[]) XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "ID");
+			string[] strMyAry = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "ID");
 			// Element 1 of the history array names the page to restore. It is skipped when the
 			// state tab changed during back navigation.
 			if (strMyAry.Length > 0 && !BraneNo.gblnIsStateTabChangedOnBack)

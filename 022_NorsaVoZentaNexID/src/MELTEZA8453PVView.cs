@@ -164,10 +164,10 @@ namespace NorsaVo.ZentaNex.ID
 			strLinkName = mstrcolForms[0].Split(new char[] { '#' });
 		
 			Label objLabel = new Label();
-			objLabel.Text = (string)strLinkName[0];
+			objLabel.Text = strLinkName[0];
 			// The PDF path is kept in Tag so that OnPDFLinkClickEvent can read it back when the
 			// link is clicked.
-			objLabel.Tag = (string)strLinkName[1];
+			objLabel.Tag = strLinkName[1];
 			// FormXPos and FormYPos are relative to the group box. At (250, 50) the link sits
 			// between the voucher heading at y=8 and the address text at y=74.
 			objLabel.Location = new System.Drawing.Point(FormXPos, FormYPos);

@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.ID
 
         public void ApplyTheme()
         {
-            if (PribeNia.CurrentThemeColor != (string)"DEFAULT")
+            if (PribeNia.CurrentThemeColor != "DEFAULT")
             {
                 cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
                 lblOtherStateTaxCreditInfo.ForeColor = PribeNia.FromArgb_88_18_80;
