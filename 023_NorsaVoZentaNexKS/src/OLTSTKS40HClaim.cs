@@ -79,18 +79,18 @@ namespace NorsaVo.ZentaNex.KS
 			DataTable tblConcat1 = XMLConnect.XMLQuery("select birthyear from customer where relation='D' and dep_dependent='1' and dep_live_ind='Y'");
 			if (tblConcat1.Rows.Count > 0)
 			{
-				dep_birthyear = (int) BraneNo.FormatInt(tblConcat1.Rows[0]["birthyear"].ToString());
+				dep_birthyear = BraneNo.FormatInt(tblConcat1.Rows[0]["birthyear"].ToString());
 			}
 			// With no matching dependent, dep_birthyear stays 0, so dep_age equals the tax year
 			// itself. With a tax year of 2015 and a birthyear of 2005, dep_age is 10.
-			dep_age = (int) (BraneNo.TaxYear - dep_birthyear);
+			dep_age = BraneNo.TaxYear - dep_birthyear;
 			
 			cboks_k40h_deces_yy.Items.Add("");
 			// The deceased year list offers only the blank entry and the current tax year.
 			cboks_k40h_deces_yy.Items.Add(BraneNo.TaxYear);
 			cboks_k40h_child_yy.Items.Add("");
 			cboks_k40h_dis_yy.Items.Add("");
-			int tempforvar = (int) BraneNo.TaxYear;
+			int tempforvar = BraneNo.TaxYear;
 			// Fills the year lists newest first, from the tax year down to 1890 inclusive, after
 			// the blank entry added above so an empty date can still be chosen.
 			for (int k = tempforvar; k >= 1890; k--)

@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.KS
             InitializeComponent();
             this.ApplyTheme();
             Infragistics.Win.Appearance appearJALVOTIXHelp1 = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearJALVOTIXHelp1.BackColor = System.Drawing.Color.White;
             appearJALVOTIXHelp1.Image = OLTSTKSResource.HelpIndiv;
             this.cmdHelp.Appearance = appearJALVOTIXHelp1;

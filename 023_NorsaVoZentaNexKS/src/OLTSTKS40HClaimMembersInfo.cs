@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.KS
             ApplyTheme();
 
             Infragistics.Win.Appearance appCmdHelp = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appCmdHelp.BackColor = System.Drawing.Color.White;
             appCmdHelp.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = appCmdHelp;

@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.KS
             
             //Help Button
             
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             Infragistics.Win.Appearance HelpAppearance = new Infragistics.Win.Appearance();
             HelpAppearance.BackColor = System.Drawing.Color.White;
             HelpAppearance.Image = OLTSTKSResource.HelpIndiv;

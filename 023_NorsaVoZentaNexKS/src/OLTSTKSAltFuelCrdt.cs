@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.KS
             ApplyTheme();
 
             Infragistics.Win.Appearance appIndiDesign = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             appIndiDesign.BackColor = Color.White;
             appIndiDesign.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = appIndiDesign;

@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.KS
 			this.Width = 601;
 			this.Height=452;
 			Infragistics.Win.Appearance HelpAppearance = new Infragistics.Win.Appearance();
-			this.cmdHelp.Anchor = ((AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 			HelpAppearance.BackColor = System.Drawing.Color.White;
 			HelpAppearance.Image =OLTSTKSResource.HelpIndiv;
 			this.cmdHelp.Appearance = HelpAppearance;
@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.KS
 				// "1.0", makes Convert.ToInt32 throw.
 				dblAmount = Convert.ToInt32(strAmountVal);
 			}
-			return (int)dblAmount;
+			return dblAmount;
 		}
 
 		public double FormatAmount(string strAmountVal)

@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.KS
             this.Height = 452;
 
             Infragistics.Win.Appearance cmdHelpApp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             cmdHelpApp.BackColor = System.Drawing.Color.White;
             cmdHelpApp.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = cmdHelpApp;

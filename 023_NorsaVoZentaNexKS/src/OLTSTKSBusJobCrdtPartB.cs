@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.KS
             this.Height=452;
 
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | AnchorStyles.Right)));            
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | AnchorStyles.Right);            
             appearance1.BackColor = System.Drawing.Color.White;
             appearance1.Image = ZentaNex.KS.OLTSTKSResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance1;            

@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.KS
             this.Height = 452;
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
 
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance1.BackColor = System.Drawing.Color.White;
             appearance1.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = appearance1;

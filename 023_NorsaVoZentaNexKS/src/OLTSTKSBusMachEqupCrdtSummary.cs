@@ -23,7 +23,7 @@ namespace NorsaVo.ZentaNex.KS
             ApplyTheme();
 
             Infragistics.Win.Appearance cmdHelpAppearance = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             cmdHelpAppearance.BackColor = Color.White;
             cmdHelpAppearance.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = cmdHelpAppearance;

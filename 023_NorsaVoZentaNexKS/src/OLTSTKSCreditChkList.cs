@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.KS
             this.ApplyTheme();
             //To initialize cmd help
             Infragistics.Win.Appearance appr = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             appr.BackColor = Color.White;
             appr.Image = OLTSTKSResource.HelpIndiv;
             this.cmdHelp.Appearance = appr;

@@ -70,7 +70,7 @@ namespace NorsaVo.ZentaNex.KS
 
 			Infragistics.Win.Appearance buttonAppearance = new Infragistics.Win.Appearance();
 
-			this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 			buttonAppearance.BackColor = System.Drawing.Color.White;
 			buttonAppearance.Image = OLTSTKSResource.HelpIndiv;
 			this.cmdHelp.Appearance = buttonAppearance;

@@ -102,7 +102,7 @@ namespace NorsaVo.ZentaNex.KS
             this.Height = 452;
 
             Appearance appearanceHelp = new Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             appearanceHelp.BackColor = System.Drawing.Color.White;
             appearanceHelp.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = appearanceHelp;

@@ -45,10 +45,10 @@ namespace NorsaVo.ZentaNex.KS
          JALVOTIXFedContextMenu jalvotixFedContext = new JALVOTIXFedContextMenu();
          ContextMenuStrip formContextMenu = jalvotixFedContext.GenerateIndivContextMenu();
          this.ContextMenuStrip = formContextMenu;
-         ((ToolStripItem)this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"]).Enabled = false;
-         ((ToolStripItem)this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"]).Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
-         ((ToolStripItem)this.ContextMenuStrip.Items["backButtonToolStripMenuItem"]).Click += new System.EventHandler(this.JALVOTIXBackButton_ContextMenu);
-         ((ToolStripItem)this.ContextMenuStrip.Items["helpToolStripMenuItem"]).Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
+         this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+         this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXSaveButton_ContextMenu);
+         this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new System.EventHandler(this.JALVOTIXBackButton_ContextMenu);
+         this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXHelp_ContextMenu);
          #endregion
 
          // Event Handler for Help button

@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.KS
             Height = 452;
 
             Infragistics.Win.Appearance skinhelpBtnAppearance = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             skinhelpBtnAppearance.BackColor = Color.White;
             skinhelpBtnAppearance.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = skinhelpBtnAppearance;

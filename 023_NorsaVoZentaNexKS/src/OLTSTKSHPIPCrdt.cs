@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.KS
             lblNote.Text = "Note: Amount not to exceed $"+ks_tot_tax_lib+" of your Tax liablity";
             // Help Image Builder
             Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance.BackColor = System.Drawing.Color.White;
             appearance.Image = OLTSTKSResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance;

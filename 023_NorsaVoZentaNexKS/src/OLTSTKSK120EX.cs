@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.KS
             this.Width = 601;
             this.Height = 452;
             Infragistics.Win.Appearance cmdHelpapp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             cmdHelpapp.BackColor = System.Drawing.Color.White;
             cmdHelpapp.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = cmdHelpapp;

@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.KS
 
             //Help Button
             Infragistics.Win.Appearance jalvoTixSaveandContinueAppearance3 = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             jalvoTixSaveandContinueAppearance3.BackColor = Color.White;
             jalvoTixSaveandContinueAppearance3.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = jalvoTixSaveandContinueAppearance3;

@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.KS
             // The help button is built in code and pinned to the top right so it stays in the
             // corner when the control is resized.
             Infragistics.Win.Appearance appHelpButton = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | AnchorStyles.Right);
             appHelpButton.BackColor = System.Drawing.Color.White;
             appHelpButton.Image = OLTSTKSResource.HelpIndiv;
             this.cmdHelp.Appearance = appHelpButton;

@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.KS
             InitializeComponent();
             ApplyTheme();
             Infragistics.Win.Appearance ap = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             ap.BackColor = System.Drawing.Color.White;
             ap.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = ap;

@@ -22,7 +22,7 @@ namespace NorsaVo.ZentaNex.KS
             // controls the designer code creates.
             this.ApplyTheme();
             Infragistics.Win.Appearance appHelp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
+            cmdHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             appHelp.BackColor = System.Drawing.Color.White;
             appHelp.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = appHelp;

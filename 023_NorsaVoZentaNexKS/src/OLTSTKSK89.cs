@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.KS
             ApplyTheme();
 
             Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance22.BackColor = System.Drawing.Color.White;
             appearance22.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = appearance22;

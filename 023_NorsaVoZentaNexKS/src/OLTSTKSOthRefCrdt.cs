@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.KS
             ApplyTheme();
 
             Infragistics.Win.Appearance cmdHelpAppearance = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             cmdHelpAppearance.BackColor = System.Drawing.Color.White;
             cmdHelpAppearance.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = cmdHelpAppearance;

@@ -95,7 +95,7 @@ namespace NorsaVo.ZentaNex.KS
             // The history for this page and state is fetched, and entry [1] is the page to
             // rebuild; it is used only when the user has not switched state tabs during the back
             // move.
-            string[] dtSaveSessionHistory = (string[])XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "KS");
+            string[] dtSaveSessionHistory = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "KS");
             if (dtSaveSessionHistory.Length > 0 && !(BraneNo.gblnIsStateTabChangedOnBack))
             {
                 UserControl usrctlsAdd = (UserControl)OLTSTKSFlowNav.getEqualPageObject(dtSaveSessionHistory[1]);

@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.KS
       Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
       this.cmdHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       appearance.BackColor = Color.White;
-      appearance.Image = (object) OLTSTKSResource.HelpIndiv;
+      appearance.Image = OLTSTKSResource.HelpIndiv;
       this.cmdHelp.Appearance = appearance;
       this.cmdHelp.BackColor = Color.White;
       this.cmdHelp.ButtonStyle = UIElementButtonStyle.FlatBorderless;
@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.KS
     {
       if (BraneNo.gblnIsReturnClosing)
         return;
-      this.ValidateInputs(((Control) (UltraComboEditor) sender).Name);
+      this.ValidateInputs(((UltraComboEditor) sender).Name);
     }
 
     /// <summary>

@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.KS
             this.Height = 452;
 
             Infragistics.Win.Appearance cmdHelpIndivApper = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             cmdHelpIndivApper.BackColor = System.Drawing.Color.White;
             cmdHelpIndivApper.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = cmdHelpIndivApper;

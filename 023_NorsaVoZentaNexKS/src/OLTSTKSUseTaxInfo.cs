@@ -20,7 +20,7 @@ namespace NorsaVo.ZentaNex.KS
             ApplyTheme();
             
             Infragistics.Win.Appearance appearanceCmdIndiHelp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearanceCmdIndiHelp.BackColor = System.Drawing.Color.White;
             appearanceCmdIndiHelp.Image = OLTSTKSResource.HelpIndiv;
             cmdHelp.Appearance = appearanceCmdIndiHelp;

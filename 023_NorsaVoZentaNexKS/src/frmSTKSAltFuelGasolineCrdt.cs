@@ -72,7 +72,7 @@ namespace NorsaVo.ZentaNex.KS
             #region Code for Help Button
             
                 Infragistics.Win.Appearance gen7hAppear2 = new Infragistics.Win.Appearance();
-                this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+                this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
                 gen7hAppear2.BackColor = System.Drawing.Color.White;
                 gen7hAppear2.Image = global::NorsaVo.ZentaNex.KS.OLTSTKSResource.HelpIndiv;
                 this.cmdHelp.Appearance = gen7hAppear2;
