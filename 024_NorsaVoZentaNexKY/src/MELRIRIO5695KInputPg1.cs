@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.KY
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["backButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
             this.ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
-            ((Control)cmdHelp).Click += new EventHandler(cmdHelp_Click);
+            cmdHelp.Click += new EventHandler(cmdHelp_Click);
             #region Retrieve
             try
             {

@@ -94,18 +94,18 @@ namespace NorsaVo.ZentaNex.KY
                 DataTable dt = XMLConnect.XMLQuery(strSql);
                 if (dt.Rows.Count > 0)
                 {
-                    txtKyEstElrevanQuarter1.JALVOTIXText = ((object)BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_est_elrevan_quarter1"].ToString().Trim())).ToString();
-                    txtKyEstElrevanQuarter2.JALVOTIXText = ((object)BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_est_elrevan_quarter2"].ToString().Trim())).ToString();
-                    txtKyEstElrevanQuarter3.JALVOTIXText = ((object)BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_est_elrevan_quarter3"].ToString().Trim())).ToString();
-                    txtKyEstElrevanQuarter4.JALVOTIXText = ((object)BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_est_elrevan_quarter4"].ToString().Trim())).ToString();
+                    txtKyEstElrevanQuarter1.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_est_elrevan_quarter1"].ToString().Trim()).ToString();
+                    txtKyEstElrevanQuarter2.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_est_elrevan_quarter2"].ToString().Trim()).ToString();
+                    txtKyEstElrevanQuarter3.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_est_elrevan_quarter3"].ToString().Trim()).ToString();
+                    txtKyEstElrevanQuarter4.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_est_elrevan_quarter4"].ToString().Trim()).ToString();
 
-                    txtKyForm740EsEstwages.JALVOTIXText = ((object)BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_estwages"].ToString().Trim())).ToString();
-                    txtKyForm740EsTaxableinc.JALVOTIXText = ((object)BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_taxableinc"].ToString().Trim())).ToString();
-                    txtKyForm740EsEstAdj.JALVOTIXText = ((object)BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_est_adj"].ToString().Trim())).ToString();
-                    txtKyForm740EsItemDed.JALVOTIXText = ((object)BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_item_ded"].ToString().Trim())).ToString();
-                    txtKyForm740EsTaxCrd.JALVOTIXText = ((object)BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_tax_crd"].ToString().Trim())).ToString();
-                    txtKyForm740EsFstc.JALVOTIXText = ((object)BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_fstc"].ToString().Trim())).ToString();
-                    txtKyForm740EsTaxWhld.JALVOTIXText = ((object)BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_tax_whld"].ToString().Trim())).ToString();
+                    txtKyForm740EsEstwages.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_estwages"].ToString().Trim()).ToString();
+                    txtKyForm740EsTaxableinc.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_taxableinc"].ToString().Trim()).ToString();
+                    txtKyForm740EsEstAdj.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_est_adj"].ToString().Trim()).ToString();
+                    txtKyForm740EsItemDed.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_item_ded"].ToString().Trim()).ToString();
+                    txtKyForm740EsTaxCrd.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_tax_crd"].ToString().Trim()).ToString();
+                    txtKyForm740EsFstc.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_fstc"].ToString().Trim()).ToString();
+                    txtKyForm740EsTaxWhld.JALVOTIXText = BraneNo.InputFieldFmtAmount(dt.Rows[0]["ky_form_740ES_tax_whld"].ToString().Trim()).ToString();
                     
                     // Retrive each combo box data
                     cboKy740EsMon1Qtr.Value = dt.Rows[0]["ky_740ES_mon_1qtr"].ToString().Trim();

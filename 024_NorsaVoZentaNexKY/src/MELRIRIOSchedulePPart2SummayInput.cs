@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.KY {
 		private void JALVOTIXSaveButton_ContextMenu(System.Object sender, System.EventArgs e)
 		{
             this.cmdJALVOTIXSaveandContinue.Focus();
-			cmdJALVOTIXSaveandContinue_Click(this.cmdJALVOTIXSaveandContinue, (EventArgs)e);
+			cmdJALVOTIXSaveandContinue_Click(this.cmdJALVOTIXSaveandContinue, e);
 		}
 		//BackButton Context Menu
 		private void JALVOTIXBackButton_ContextMenu(System.Object sender, System.EventArgs e)
@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.KY {
 			{
 				UltraButton jalvotixBackButton1 = (UltraButton)this.Controls["cmdJALVOTIXBack"];
                 jalvotixBackButton1.Focus();
-				cmdJALVOTIXBack_Click(jalvotixBackButton1, (EventArgs)e);
+				cmdJALVOTIXBack_Click(jalvotixBackButton1, e);
 			}
 		}
 		#endregion
