@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.MA
                     }
                     ST_capitol_losses = System.Math.Round(ST_capitol_losses);
 
-                    Ln32_B = (double).5 * (schB_long_term_cap_gn) + (double).5 * (ST_capitol_losses);
+                    Ln32_B = .5 * (schB_long_term_cap_gn) + .5 * (ST_capitol_losses);
                     Ln32_B = System.Math.Round(Ln32_B);
                     if (Ln32_B < 0)
                     {

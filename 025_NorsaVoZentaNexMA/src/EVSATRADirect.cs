@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.MA
             this.cmdOLTSaveandContinue.Click += new EventHandler(cmdOLTSaveandContinue_Click);
             this.rdoBankInfoInd.ValueChanged += new EventHandler(rdoBankInfoInd_ValueChanged);
             this.cmdHelp.Location = new System.Drawing.Point(561, 1);
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 
         }
 
@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.MA
                 this.Controls.Add(cmdOLTBack);
 
                 cmdHelp.Location = new System.Drawing.Point(561, 1);
-                cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+                cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 
             }
             else if (this.rdoBankInfoInd.CheckedIndex == 1)
@@ -151,7 +151,7 @@ namespace NorsaVo.ZentaNex.MA
                 ShowBankInfo();
 
                 cmdHelp.Location = new System.Drawing.Point(561, 1);
-                cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+                cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             }
         }
         #endregion

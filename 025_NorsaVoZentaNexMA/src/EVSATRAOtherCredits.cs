@@ -627,7 +627,7 @@ namespace NorsaVo.ZentaNex.MA
 		void JALVOTIXSaveButton_ContextMenu(object sender, System.EventArgs e)
 		{
 			cmdJALVOTIXSaveandContinue.Focus();
-			cmdJALVOTIXSaveandContinue_Click((Object)cmdJALVOTIXSaveandContinue, (EventArgs)e);
+			cmdJALVOTIXSaveandContinue_Click((Object)cmdJALVOTIXSaveandContinue, e);
 		}
 
 		void JALVOTIXBackButton_ContextMenu(object sender, System.EventArgs e)
@@ -636,7 +636,7 @@ namespace NorsaVo.ZentaNex.MA
 			{
 				Infragistics.Win.Misc.UltraButton backBtn = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
 				backBtn.Focus();
-				cmdJALVOTIXBack_Click((Object)backBtn, (EventArgs)e);
+				cmdJALVOTIXBack_Click((Object)backBtn, e);
 			}
 		}
 

@@ -279,14 +279,14 @@ namespace NorsaVo.ZentaNex.MA
             }
             Math.Round(dbladjmafedictbns + dbladjmaschc + dbladjmaschd + dbladjmaschf + dblS3len32b + dbladjmaschk + dbladjmaschy + dbladjmschz + dbladjscha);
 
-            ((System.Windows.Forms.Control)(this.cmdJALVOTIXSaveandContinue)).Click += new System.EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
-            ((System.Windows.Forms.Control)(this.cmdHelp)).Click += new System.EventHandler(this.cmdHelp_Click);
+            this.cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(this.cmdJALVOTIXSaveandContinue_Click);
+            this.cmdHelp.Click += new System.EventHandler(this.cmdHelp_Click);
             if (BraneNo.canShowBackButton("MA"))
             {
                 Infragistics.Win.Misc.UltraButton oltbackbutton = BraneNo.buildJALVOTIXBackButton();
-                ((System.Windows.Forms.Control)(oltbackbutton)).Click += new System.EventHandler(this.cmdJALVOTIXBack_Click);
-                ((System.Windows.Forms.Control)(oltbackbutton)).Location = new System.Drawing.Point(((System.Windows.Forms.Control)oltbackbutton).Location.X, ((System.Windows.Forms.Control)cmdJALVOTIXSaveandContinue).Location.Y);
-                ((System.Windows.Forms.Control)(oltbackbutton)).TabIndex = ((System.Windows.Forms.Control)(cmdJALVOTIXSaveandContinue)).TabIndex + 1;
+                oltbackbutton.Click += new System.EventHandler(this.cmdJALVOTIXBack_Click);
+                oltbackbutton.Location = new System.Drawing.Point(oltbackbutton.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
+                oltbackbutton.TabIndex = cmdJALVOTIXSaveandContinue.TabIndex + 1;
                 this.Controls.Add((System.Windows.Forms.Control)oltbackbutton);
 
             }

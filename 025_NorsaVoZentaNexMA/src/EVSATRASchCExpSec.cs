@@ -574,7 +574,7 @@ namespace NorsaVo.ZentaNex.MA
                 lblMAElrevan.ForeColor = PribeNia.FromArgb_88_18_80;
 				lblFederalAmount.ForeColor = PribeNia.FromArgb_88_18_80;
                 lblDescription.ForeColor = PribeNia.FromArgb_88_18_80;
-				((UltraButton)(cmdJALVOTIXSaveandContinue)).Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
+				cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
 				
                 
 			}

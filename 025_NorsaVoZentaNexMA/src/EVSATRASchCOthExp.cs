@@ -211,7 +211,7 @@ namespace NorsaVo.ZentaNex.MA
                     }
                     new frmHelpShow("MA", getAllFAQInfo(), "1001012").Dispose();
                     frmHelpShow jalriFenHelp = new NorsaVo.TalviRel.frmHelpShow("MA", dtHelpInfo);
-                    ((System.Windows.Forms.Form)jalriFenHelp).ShowDialog();
+                    jalriFenHelp.ShowDialog();
                 }
             }
         }

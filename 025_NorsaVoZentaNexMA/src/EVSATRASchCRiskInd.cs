@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     if (BraneNo.gblnIsStateTabChangedOnBack == false)
                     {
-                        System.Windows.Forms.UserControl objControl = (System.Windows.Forms.UserControl)EVSATRAFlowNav.getEqualPageObject((string)getUserControl[1]);
+                        System.Windows.Forms.UserControl objControl = (System.Windows.Forms.UserControl)EVSATRAFlowNav.getEqualPageObject(getUserControl[1]);
                         objControl.Dock = System.Windows.Forms.DockStyle.Top;
                         this.Parent.Controls.Add(objControl);
                     }
@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.MA
             else
             {
 
-                System.Windows.Forms.UserControl objControl = (System.Windows.Forms.UserControl)EVSATRAAddCommonVal.getPreviousAdditionPage((int)45, schdC_id);
+                System.Windows.Forms.UserControl objControl = (System.Windows.Forms.UserControl)EVSATRAAddCommonVal.getPreviousAdditionPage(45, schdC_id);
                 this.Parent.Controls.Add(objControl);
                 this.Parent.Controls[this.Name].Dispose();
                 BraneNo.gblnIsBackClicked = false;

@@ -1387,7 +1387,7 @@ namespace NorsaVo.ZentaNex.MA
 			this.rdoMaeoac.ValueChanged += rdoMaeoac_ValueChanged;
 			this.txtMaloczip.txtData.LostFocus += ValidateTextOnLostFocus;
 			this.cmdHelp.Location = new Point(561, 1);
-			this.cmdHelp.Anchor =  ((AnchorStyles) (AnchorStyles.Top | AnchorStyles.Left));
+			this.cmdHelp.Anchor =  (AnchorStyles.Top | AnchorStyles.Left);
 		}
 		#endregion
 
@@ -1425,7 +1425,7 @@ namespace NorsaVo.ZentaNex.MA
 				this.cmdJALVOTIXSaveandContinue.Location = new Point(this.cmdJALVOTIXSaveandContinue.Location.X, 406);
 				this.AutoScroll = false;
 				this.cmdHelp.Location = new Point(561, 1);
-				this.cmdHelp.Anchor =  ((AnchorStyles) (AnchorStyles.Top | AnchorStyles.Left));
+				this.cmdHelp.Anchor =  (AnchorStyles.Top | AnchorStyles.Left);
 			}
 			else
 			{
@@ -1433,7 +1433,7 @@ namespace NorsaVo.ZentaNex.MA
 				this.cmdJALVOTIXSaveandContinue.Location = new Point(this.cmdJALVOTIXSaveandContinue.Location.X, 680);
 				this.AutoScroll = true;
 				this.cmdHelp.Location = new Point(561, 1);
-				this.cmdHelp.Anchor =  ((AnchorStyles) (AnchorStyles.Top | AnchorStyles.Right));
+				this.cmdHelp.Anchor =  (AnchorStyles.Top | AnchorStyles.Right);
 			}
 			lblTmpHeightCtrl.Location = new Point(414, this.cmdJALVOTIXSaveandContinue.Location.Y + 30);
 			for (int i = 0; i < this.Controls.Count; i++)

@@ -179,7 +179,7 @@ namespace NorsaVo.ZentaNex.MA
 
 
 			this.cmdHelp.Location = new System.Drawing.Point(561, 1);
-			this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
+			this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 
 		}
 
@@ -227,7 +227,7 @@ namespace NorsaVo.ZentaNex.MA
 				this.AutoScroll = false;
 
 				this.cmdHelp.Location = new System.Drawing.Point(561, 1);
-				this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+				this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 
 
 			}
@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.MA
 				this.AutoScroll = true;
 
 				this.cmdHelp.Location = new System.Drawing.Point(561, 1);
-				this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
+				this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			}
 
 

@@ -139,7 +139,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     if (this.Controls[i].Name == "cmdJALVOTIXBack")
                     {
-                        Control Back = (Control)this.Controls[i];
+                        Control Back = this.Controls[i];
                         Back.Location = new System.Drawing.Point(Back.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                     }
                 }
@@ -153,7 +153,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     if (this.Controls[i].Name == "cmdJALVOTIXBack")
                     {
-                        Control Back = (Control)this.Controls[i];
+                        Control Back = this.Controls[i];
                         Back.Location = new System.Drawing.Point(Back.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                     }
                 }
@@ -293,15 +293,15 @@ namespace NorsaVo.ZentaNex.MA
             string strTemp = "";
             // Help is taken from the focused control's Tag, or from its parent's Tag when the
             // control has no name or no Tag; several help file names may be joined by '#'.
-            if (this.ActiveControl != null && (((Control)(this.ActiveControl)).Tag != null || ((Control)(this.ActiveControl)).Parent.Tag != null))
+            if (this.ActiveControl != null && (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null))
             {
-                if (((Control)(this.ActiveControl)).Name != "" && ((Control)(this.ActiveControl)).Tag != null)
+                if (this.ActiveControl.Name != "" && this.ActiveControl.Tag != null)
                 {
-                    strTemp = Convert.ToString(((Control)(this.ActiveControl)).Tag).Trim();
+                    strTemp = Convert.ToString(this.ActiveControl.Tag).Trim();
                 }
-                else if (Convert.ToString(((Control)(this.ActiveControl)).Parent.Tag).Trim() != "")
+                else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
                 {
-                    strTemp = Convert.ToString(((Control)(this.ActiveControl)).Parent.Tag).Trim();
+                    strTemp = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 }
                 if (strTemp != "")
                 {

@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.MA
 
         private void CalculateRefundMeter()
         {
-            Control myParent = ((Control)this.Parent.Parent.Parent);
+            Control myParent = this.Parent.Parent.Parent;
             myParent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
         }
         /// <summary>

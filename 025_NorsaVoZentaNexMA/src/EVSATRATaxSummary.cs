@@ -253,8 +253,8 @@ namespace NorsaVo.ZentaNex.MA
             {
                 UltraButton theButtonField = BraneNo.buildJALVOTIXBackButton();
                 theButtonField.Click += new EventHandler(cmdJALVOTIXBack_Click);
-                ((Control)theButtonField).Location = new Point(((Control)theButtonField).Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
-                ((Control)theButtonField).TabIndex = cmdJALVOTIXSaveandContinue.TabIndex + 1;
+                theButtonField.Location = new Point(theButtonField.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
+                theButtonField.TabIndex = cmdJALVOTIXSaveandContinue.TabIndex + 1;
                 this.Controls.Add(theButtonField);
             }
         }
@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.MA
             if ((PribeNia.CurrentThemeColor) != "DEFAULT")
             {
                 lblMATaxSummary.ForeColor = PribeNia.FromArgb_88_18_80;
-                ((ControlBase)cmdJALVOTIXSaveandContinue).Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
+                cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
                 lblIncDiffStmt.ForeColor = PribeNia.FromArgb_88_18_80;
             }
         }

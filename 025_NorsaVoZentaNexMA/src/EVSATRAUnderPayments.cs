@@ -160,7 +160,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     if (this.Controls[i].Name == "cmdJALVOTIXBack")
                     {
-                        Control c = (Control)this.Controls[i];
+                        Control c = this.Controls[i];
                         c.Location = new Point(c.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                     }
                 }
@@ -199,7 +199,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     if (this.Controls[i].Name == "cmdJALVOTIXBack")
                     {
-                        Control c = (Control)this.Controls[i];
+                        Control c = this.Controls[i];
                         c.Location = new Point(c.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                     }
                 }
@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.MA
                 {
                     if (this.Controls[i].Name == "cmdJALVOTIXBack")
                     {
-                        Control c = (Control)this.Controls[i];
+                        Control c = this.Controls[i];
                         c.Location = new Point(c.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                     }
                 }
