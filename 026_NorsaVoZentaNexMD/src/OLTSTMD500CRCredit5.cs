@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.MD
                 }
                 else
                 {
-                    this.Parent.Controls.Add((UserControl)objNextpage);
+                    this.Parent.Controls.Add(objNextpage);
                     this.Parent.Controls[this.Name].Dispose();
                 }
             }

@@ -64,33 +64,33 @@ namespace NorsaVo.ZentaNex.MD
         /// </summary>
         private void AutoPullStateAndCity(System.Object sender, System.EventArgs e)
         {
-            if (((Control)txtMd502AeAddRealZip).Text.Length == 5)
+            if (txtMd502AeAddRealZip.Text.Length == 5)
             {
-                if (BraneNo.IsNumeric(((Control)txtMd502AeAddRealZip).Text.Trim()) == 1)
+                if (BraneNo.IsNumeric(txtMd502AeAddRealZip.Text.Trim()) == 1)
                 {
                     if (cboMd502AeAddRealState.SelectedIndex != 1)
                     {
-                        DataTable dtZip = BraneNo.AutoPopulateByZipCode(((Control)txtMd502AeAddRealZip).Text.Trim());
+                        DataTable dtZip = BraneNo.AutoPopulateByZipCode(txtMd502AeAddRealZip.Text.Trim());
                         if (dtZip.Rows.Count > 0)
                         {
-                            ((Control)txtMd502AeAddRealCity).Text = (string)dtZip.Rows[0]["city"].ToString();
-                            cboMd502AeAddRealState.Value = (object)dtZip.Rows[0]["state"].ToString();
+                            txtMd502AeAddRealCity.Text = dtZip.Rows[0]["city"].ToString();
+                            cboMd502AeAddRealState.Value = dtZip.Rows[0]["state"].ToString();
                         }
                     }
                 }
             }
 
-            if (((Control)txtMd502AeTradeBusZip).Text.Length == 5)
+            if (txtMd502AeTradeBusZip.Text.Length == 5)
             {
-                if (BraneNo.IsNumeric(((Control)txtMd502AeTradeBusZip).Text.Trim()) == 1)
+                if (BraneNo.IsNumeric(txtMd502AeTradeBusZip.Text.Trim()) == 1)
                 {
                     if (cboMd502AeTradeBusState.SelectedIndex != 1)
                     {
-                        DataTable dtZip = BraneNo.AutoPopulateByZipCode(((Control)txtMd502AeTradeBusZip).Text.Trim());
+                        DataTable dtZip = BraneNo.AutoPopulateByZipCode(txtMd502AeTradeBusZip.Text.Trim());
                         if (dtZip.Rows.Count > 0)
                         {
-                            ((Control)txtMd502AeTradeBusCity).Text = (string)dtZip.Rows[0]["city"].ToString();
-                            cboMd502AeTradeBusState.Value = (object)dtZip.Rows[0]["state"].ToString();
+                            txtMd502AeTradeBusCity.Text = dtZip.Rows[0]["city"].ToString();
+                            cboMd502AeTradeBusState.Value = dtZip.Rows[0]["state"].ToString();
                         }
                     }
                 }
@@ -329,11 +329,11 @@ namespace NorsaVo.ZentaNex.MD
                     DataTable dtZip = BraneNo.AutoPopulateByZipCode(txtMd502AeAddRealZip.JALVOTIXText.Trim());
                     if (dtZip.Rows.Count > 0)
                     {
-                        txtMd502AeAddRealCity.JALVOTIXText = (string)dtZip.Rows[0]["city"].ToString();
+                        txtMd502AeAddRealCity.JALVOTIXText = dtZip.Rows[0]["city"].ToString();
                         txtMd502AeAddRealCity.txtData.BackColor = System.Drawing.Color.White;
                         errMdZip.SetError((Control)txtMd502AeAddRealCity, "");
                         txtMd502AeAddRealCity.JALVOTIXErrorFlag = 0;
-                        cboMd502AeAddRealState.Value = (object)dtZip.Rows[0]["state"].ToString();
+                        cboMd502AeAddRealState.Value = dtZip.Rows[0]["state"].ToString();
                         cboMd502AeAddRealState.Appearance.BackColor = System.Drawing.Color.White;
                         errMdZip.SetError((Control)cboMd502AeAddRealState, "");
                     }
@@ -343,11 +343,11 @@ namespace NorsaVo.ZentaNex.MD
                     DataTable dtZip = BraneNo.AutoPopulateByZipCode(txtMd502AeTradeBusZip.JALVOTIXText.Trim());
                     if (dtZip.Rows.Count > 0)
                     {
-                        txtMd502AeTradeBusCity.JALVOTIXText = (string)dtZip.Rows[0]["city"].ToString();
+                        txtMd502AeTradeBusCity.JALVOTIXText = dtZip.Rows[0]["city"].ToString();
                         txtMd502AeTradeBusCity.txtData.BackColor = System.Drawing.Color.White;
                         errMdZip.SetError((Control)txtMd502AeTradeBusCity, "");
                         txtMd502AeTradeBusCity.JALVOTIXErrorFlag = 0;
-                        cboMd502AeTradeBusState.Value = (object)dtZip.Rows[0]["state"].ToString();
+                        cboMd502AeTradeBusState.Value = dtZip.Rows[0]["state"].ToString();
                         cboMd502AeTradeBusState.Appearance.BackColor = System.Drawing.Color.White;
                         errMdZip.SetError((Control)cboMd502AeTradeBusState, "");
                     }

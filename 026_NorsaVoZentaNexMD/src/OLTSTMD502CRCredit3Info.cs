@@ -280,7 +280,7 @@ namespace NorsaVo.ZentaNex.MD
        private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
        {
            this.cmdJALVOTIXSaveandContinue.Focus();
-           cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue, (System.EventArgs)e);
+           cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue, e);
        }
 
        private void JALVOTIXBackButton_ContextMenu(object sender, EventArgs e)
@@ -290,7 +290,7 @@ namespace NorsaVo.ZentaNex.MD
                //If back button is there for the Control then focus the back button.
                Infragistics.Win.Misc.UltraButton cmd = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
                cmd.Focus();
-               cmdJALVOTIXBack_Click(cmd, (System.EventArgs)e);
+               cmdJALVOTIXBack_Click(cmd, e);
            }
        }
        private void cmdHelp_Click(object sender, System.EventArgs e)

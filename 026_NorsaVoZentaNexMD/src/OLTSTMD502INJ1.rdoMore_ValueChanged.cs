@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 if (this.Controls[i].Name == "cmdJALVOTIXBack")
                 {
-                    Control temp = (Control)this.Controls[i];
+                    Control temp = this.Controls[i];
                     temp.Location = new Point(temp.Location.X, this.cmdJALVOTIXSaveandContinue.Location.Y);
                 }
             }
@@ -93,7 +93,7 @@ namespace NorsaVo.ZentaNex.MD
             {
                 if (this.Controls[i].Name == "cmdJALVOTIXBack")
                 {
-                    Control temp = (Control)this.Controls[i];
+                    Control temp = this.Controls[i];
                     temp.Location = new Point(temp.Location.X, this.cmdJALVOTIXSaveandContinue.Location.Y);
                 }
             }
