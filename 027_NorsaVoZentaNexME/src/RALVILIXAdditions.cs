@@ -40,7 +40,7 @@ namespace NorsaVo.ZentaNex.ME
             //Button for Accessing Help Screen
             #region 
             Infragistics.Win.Appearance buttHelp = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             buttHelp.BackColor = System.Drawing.Color.White;
             buttHelp.Image = global::NorsaVo.ZentaNex.ME.RALVILIXResource.HelpIndiv;
             this.cmdHelp.Appearance = buttHelp;

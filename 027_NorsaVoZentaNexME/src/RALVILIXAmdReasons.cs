@@ -80,7 +80,7 @@ namespace NorsaVo.ZentaNex.ME
                 {
                     UltraButton buttonBack = BraneNo.buildJALVOTIXBackButton();
                     buttonBack.Click += new System.EventHandler(this.cmdJALVOTIXBack_Click);
-                    buttonBack.Location = new Point((int)buttonBack.Location.X, (int)cmdOLTSTSaveandContinue.Location.Y);
+                    buttonBack.Location = new Point(buttonBack.Location.X, cmdOLTSTSaveandContinue.Location.Y);
                     this.Controls.Add(buttonBack);
                 }
         }

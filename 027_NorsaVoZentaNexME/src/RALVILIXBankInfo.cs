@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.ME
             this.Height = 452;
 
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance1.BackColor = System.Drawing.Color.White;
             appearance1.Image = NorsaVo.ZentaNex.ME.RALVILIXResource.HelpIndiv;
             cmdHelp.Appearance = appearance1;

@@ -1209,7 +1209,7 @@ namespace NorsaVo.ZentaNex.ME {
                 if (month >= 1 && month <= 12) {
                     // The month has already been checked as 1 to 12, so month - 1 is a valid index
                     // into maxDays.
-                    if (cday >= 1 && cday <= maxDays[(int)month - 1]) {
+                    if (cday >= 1 && cday <= maxDays[month - 1]) {
                         return 1;
                     }
                 }

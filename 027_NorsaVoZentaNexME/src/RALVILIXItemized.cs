@@ -29,8 +29,8 @@ namespace NorsaVo.ZentaNex.ME
             this.Height = 452;
 
             Infragistics.Win.Appearance appearance21 = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top
-            | System.Windows.Forms.AnchorStyles.Right));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top
+            | System.Windows.Forms.AnchorStyles.Right);
             appearance21.BackColor = System.Drawing.Color.White;
             appearance21.Image = RALVILIXResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance21;

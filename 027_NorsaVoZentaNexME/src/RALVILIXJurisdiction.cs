@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.ME
 
 				Infragistics.Win.Appearance appBtnHelp=new Infragistics.Win.Appearance();
 
-				cmdHelp.Anchor= ((AnchorStyles)((System.Windows.Forms.AnchorStyles.Top|System.Windows.Forms.AnchorStyles.Right)));
+				cmdHelp.Anchor= (System.Windows.Forms.AnchorStyles.Top|System.Windows.Forms.AnchorStyles.Right);
 				appBtnHelp.BackColor= System.Drawing.Color.White;
 				appBtnHelp.Image= NorsaVo.ZentaNex.ME.RALVILIXResource.HelpIndiv;
 				cmdHelp.Appearance=appBtnHelp;

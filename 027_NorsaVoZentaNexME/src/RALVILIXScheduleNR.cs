@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.ME
 
                   //help button
                   Infragistics.Win.Appearance appearanceHelp = new Infragistics.Win.Appearance();
-				  cmdHelp.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+				  cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
                   appearanceHelp.BackColor = Color.White;
                   appearanceHelp.Image = RALVILIXResource.HelpIndiv;
                   cmdHelp.Appearance = appearanceHelp;

@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.ME
             this.Width = 601;
             this.Height = 452;
             Infragistics.Win.Appearance cmdHelpAppearance = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             cmdHelpAppearance.BackColor = System.Drawing.Color.White;
             cmdHelpAppearance.Image = RALVILIXResource.HelpIndiv;
             this.cmdHelp.Appearance = cmdHelpAppearance;

@@ -533,7 +533,7 @@ namespace NorsaVo.ZentaNex.ME
                 this.lblOtherSubInc.ForeColor = PribeNia.FromArgb_88_18_80;
 
 
-                ((Infragistics.Win.AppearanceBase)this.cmdJALVOTIXSaveandContinue.Appearance).BackColor2 = PribeNia.FromArgb_88_18_80;
+                this.cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
                 this.label2.ForeColor = PribeNia.FromArgb_88_18_80;
                 this.label27.ForeColor = PribeNia.FromArgb_88_18_80;
                 this.label11.BackColor = PribeNia.FromArgb_245_244_247;

@@ -105,7 +105,7 @@ namespace NorsaVo.ZentaNex.ME
             this.Height = 452;
 
             Infragistics.Win.Appearance btnApp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             btnApp.BackColor = Color.White;
             btnApp.Image = global::NorsaVo.ZentaNex.ME.RALVILIXResource.HelpIndiv;
             cmdHelp.Appearance = btnApp;

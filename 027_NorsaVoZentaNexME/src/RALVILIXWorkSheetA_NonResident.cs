@@ -50,15 +50,15 @@ namespace NorsaVo.ZentaNex.ME
             this.Height = 452;
 
             //Help Button
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            ((Infragistics.Win.Misc.UltraButtonBase)this.cmdHelp).ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
+            this.cmdHelp.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             this.cmdHelp.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
             this.cmdHelp.UseHotTracking = Infragistics.Win.DefaultableBoolean.True;
             this.cmdHelp.ImageSize = new System.Drawing.Size(22, 22);
             this.cmdHelp.Location = new System.Drawing.Point(555, 1);
             this.cmdHelp.Name = "cmdHelp";
-            ((Infragistics.Win.Misc.UltraButtonBase)this.cmdHelp).ShowFocusRect = false;
-            ((Infragistics.Win.Misc.UltraButtonBase)this.cmdHelp).ShowOutline = false;
+            this.cmdHelp.ShowFocusRect = false;
+            this.cmdHelp.ShowOutline = false;
             this.cmdHelp.Size = new System.Drawing.Size(23, 21);
             this.cmdHelp.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.cmdHelp.TabIndex = 0;

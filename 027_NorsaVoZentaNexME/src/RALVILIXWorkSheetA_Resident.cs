@@ -116,7 +116,7 @@ namespace NorsaVo.ZentaNex.ME
             //
             //this.cmdHelp
             // 
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance77.BackColor = System.Drawing.Color.White;
             appearance77.Image = global::NorsaVo.ZentaNex.ME.RALVILIXResource.HelpIndiv;
             cmdHelp.Appearance = appearance77;

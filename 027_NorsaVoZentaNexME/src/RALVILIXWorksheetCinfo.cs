@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.ME
             //Help Button Context Menu
             Infragistics.Win.Appearance appHelp = new Infragistics.Win.Appearance();
             //Anchor the Help Button
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appHelp.BackColor = Color.White;
             appHelp.Image = RALVILIXResource.HelpIndiv;
 
@@ -486,7 +486,7 @@ namespace NorsaVo.ZentaNex.ME
             {
                 this.lblWorksheetCInfoHead.ForeColor = PribeNia.FromArgb_88_18_80;
 
-                ((ControlBase)this.cmdJALVOTIXSaveandContinue).Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
+                this.cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
                 this.label2.ForeColor = PribeNia.FromArgb_88_18_80;
             }
         }

@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.ME
 
             //Designing Help Button
             Infragistics.Win.Appearance cmdHelpApperance = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             cmdHelpApperance.BackColor = Color.White;
             cmdHelpApperance.Image = RALVILIXResource.HelpIndiv;
             cmdHelp.Appearance = cmdHelpApperance;
