@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.MI
             cmdJALVOTIXSaveandContinue.Focus();
             // Focus goes to the button first so any pending edit leaves its control before the
             // save runs.
-            cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue, (System.EventArgs)e);
+            cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue, e);
         }
 
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.MI
                 // cmdJALVOTIXBack.
                 UltraButton cmdJALVOTIXBack = (UltraButton)this.Controls["cmdJALVOTIXBack"];
                 cmdJALVOTIXBack.Focus();
-                cmdJALVOTIXBack_Click(cmdJALVOTIXBack, (System.EventArgs)e);
+                cmdJALVOTIXBack_Click(cmdJALVOTIXBack, e);
             }
         }
 
@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             // The meter label lives three levels above this page, so this throws if the page is
             // not hosted at that depth.
-            Control ctlMeterLbl = (Control)(this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"]);
+            Control ctlMeterLbl = this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
             ctlMeterLbl.Location = new System.Drawing.Point((400), (23));
         }
 

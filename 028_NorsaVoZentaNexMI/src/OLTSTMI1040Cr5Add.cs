@@ -147,7 +147,7 @@ namespace NorsaVo.ZentaNex.MI
                 gbstrUpdateQury = "update mi_1040_cr5 set";
                 // The indicator is saved as a quoted text value, "1" for Yes and "0" for No,
                 // matching the option set's DataValue items.
-                gbstrUpdateQury = gbstrUpdateQury + " all_qualify_cdt_ind ='" + ((object)(this.rdoAllqualifycdtInd.Value)).ToString() + "'";
+                gbstrUpdateQury = gbstrUpdateQury + " all_qualify_cdt_ind ='" + this.rdoAllqualifycdtInd.Value.ToString() + "'";
                 // Empty text is stored as 0, and other text is normalised through ToQueryNumber so
                 // no raw user text is concatenated into the update.
                 gbstrUpdateQury = gbstrUpdateQury + ",qual_prop_tax_cdt_elrevan =" + ((this.txtQualproptaxcdtamt.JALVOTIXText == "") ? "0" : ToQueryNumber(this.txtQualproptaxcdtamt.JALVOTIXText));

@@ -41,7 +41,7 @@ namespace NorsaVo.ZentaNex.MI
             //To add Help Button Form Level start            
             this.Size = new System.Drawing.Size(601, 452);
             Infragistics.Win.Appearance dskAppHelp = new Infragistics.Win.Appearance();            
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             dskAppHelp.BackColor = System.Drawing.Color.White;
             dskAppHelp.Image = OLTSTMIResource.HelpIndiv;
             cmdHelp.Appearance = dskAppHelp;

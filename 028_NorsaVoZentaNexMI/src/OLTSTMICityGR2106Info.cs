@@ -30,13 +30,13 @@ namespace NorsaVo.ZentaNex.MI
             formAction = strAction;
             editedItemIDLOC = editedItemID;
             rdoGROustideInd.ValueChanged += new System.EventHandler(rdoGROustideInd_ValueChanged);
-            ((Control)cmdJALVOTIXSaveandContinue).Click += new System.EventHandler(cmdJALVOTIXSaveandContinue_Click);
-            ((Control)cmdHelp).Click += new System.EventHandler(cmdHelp_Click);
+            cmdJALVOTIXSaveandContinue.Click += new System.EventHandler(cmdJALVOTIXSaveandContinue_Click);
+            cmdHelp.Click += new System.EventHandler(cmdHelp_Click);
             if (NorsaVo.TalviRel.BraneNo.canShowBackButton("MI"))
             {
                 Infragistics.Win.Misc.UltraButton cmdJALVOTIXBack = NorsaVo.TalviRel.BraneNo.buildJALVOTIXBackButton();
-                ((Control)cmdJALVOTIXBack).Click += new System.EventHandler(cmdJALVOTIXBack_Click);
-                ((Control)cmdJALVOTIXBack).Location = new System.Drawing.Point(((Control)cmdJALVOTIXBack).Location.X, ((Control)cmdJALVOTIXSaveandContinue).Location.Y);
+                cmdJALVOTIXBack.Click += new System.EventHandler(cmdJALVOTIXBack_Click);
+                cmdJALVOTIXBack.Location = new System.Drawing.Point(cmdJALVOTIXBack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
                 this.Controls.Add(cmdJALVOTIXBack);
             }
             if (formAction == "EDIT")
@@ -73,8 +73,8 @@ namespace NorsaVo.ZentaNex.MI
                 txtGRTravelExp.JALVOTIXText = dtResData.Rows[0]["mi_gr2106_travel_exp"].ToString();
                 rdoGROustideInd.Value = dtResData.Rows[0]["mi_gr2106_outside_ind"].ToString();
                 if (rdoGROustideInd.Value.ToString() == "No")
-                { ((Control)txtGRBusinessExp).Enabled = false; }
-                else { ((Control)txtGRBusinessExp).Enabled = true; }
+                { txtGRBusinessExp.Enabled = false; }
+                else { txtGRBusinessExp.Enabled = true; }
                 txtGRBusinessExp.JALVOTIXText = dtResData.Rows[0]["mi_gr2106_buss_exp"].ToString();
                 txtGRMeals.JALVOTIXText = dtResData.Rows[0]["mi_gr2106_meals"].ToString();
                 txtGRReimburse.JALVOTIXText = dtResData.Rows[0]["mi_gr2106_reimburse"].ToString();
@@ -141,10 +141,10 @@ namespace NorsaVo.ZentaNex.MI
         private void rdoGROustideInd_ValueChanged(object sender, EventArgs e)
         {
             if (rdoGROustideInd.Value.ToString() == "Yes")
-            { ((Control)txtGRBusinessExp).Enabled = true; }
+            { txtGRBusinessExp.Enabled = true; }
             else
             {
-                ((Control)txtGRBusinessExp).Enabled = false;
+                txtGRBusinessExp.Enabled = false;
                 txtGRBusinessExp.JALVOTIXText = "0";
             }
         }
@@ -216,7 +216,7 @@ namespace NorsaVo.ZentaNex.MI
             if (NorsaVo.TalviRel.PribeNia.CurrentThemeColor != "DEFAULT")
             {
                 this.lblRTInfo.ForeColor = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
-                ((Infragistics.Win.Misc.ControlBase)this.cmdJALVOTIXSaveandContinue).Appearance.BackColor2 = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
+                this.cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = NorsaVo.TalviRel.PribeNia.FromArgb_88_18_80;
             }
         }
         #endregion

@@ -38,10 +38,10 @@ namespace NorsaVo.ZentaNex.MI
             JALVOTIXFedContextMenu objJALVOTIXFedContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip cmIndividual = objJALVOTIXFedContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = cmIndividual;
-            ((ToolStripMenuItem)((ContextMenuStrip)this.ContextMenuStrip).Items["deleteScreenToolStripMenuItem"]).Enabled = false;
-            ((ToolStripMenuItem)((ContextMenuStrip)this.ContextMenuStrip).Items["helpToolStripMenuItem"]).Click += new EventHandler(JALVOTIXHelp_ContextMenu);
-            ((ToolStripMenuItem)((ContextMenuStrip)this.ContextMenuStrip).Items["saveButtonToolStripMenuItem"]).Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
-            ((ToolStripMenuItem)((ContextMenuStrip)this.ContextMenuStrip).Items["backButtonToolStripMenuItem"]).Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"]).Enabled = false;
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["helpToolStripMenuItem"]).Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"]).Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["backButtonToolStripMenuItem"]).Click += new EventHandler(JALVOTIXBackButton_ContextMenu);
             
             strSqlQuery = "select mi_city_mh_job_credit,mi_city_mh_invst_crd_adj,mi_city_mh_meal_exp_crd,mi_city_mh_gainloss_locres,mi_city_mh_gainloss_nres";
             strSqlQuery = strSqlQuery + ",mi_city_mh_gainloss_outnres from mi_city_mh1040";

@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.MI
             // This assumes the control sits three parents deep under a container that holds
             // "lblRefundMeterEvent". If the label is missing, setting Location throws, and
             // fnSaveGivenValues records that after the update has already run.
-            Control commonstatepanel = (Control)this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
+            Control commonstatepanel = this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
             commonstatepanel.Location = new Point(400, 23);
         }
 

@@ -168,7 +168,7 @@ namespace NorsaVo.ZentaNex.MI
 				gbictr = i;
 			}
 
-            ((Control)cmdHelp).Click += new EventHandler(cmdHelp_Click);    
+            cmdHelp.Click += new EventHandler(cmdHelp_Click);    
 
             // The Back button takes the Save button's row so the two line up.
             if (BraneNo.canShowBackButton("MI"))

@@ -267,11 +267,11 @@ namespace NorsaVo.ZentaNex.MI
                         // Any stored value other than "0" or "1", including empty, defaults to
                         // non-qualified (2).
                         if (dtmipension.Rows[i]["pen_source_ind"].ToString() == "0")
-                            rdoPenSourceInd[i].Value = (Int32)0;
+                            rdoPenSourceInd[i].Value = 0;
                         else if (dtmipension.Rows[i]["pen_source_ind"].ToString() == "1")
-                            rdoPenSourceInd[i].Value = (Int32)1;
+                            rdoPenSourceInd[i].Value = 1;
                         else
-                            rdoPenSourceInd[i].Value = (Int32)2;
+                            rdoPenSourceInd[i].Value = 2;
 
                         this.Controls.Add(rdoPenSourceInd[i]);
                         this.Controls.Add(lblPayerName[i]);

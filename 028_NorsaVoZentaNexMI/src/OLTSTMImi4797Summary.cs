@@ -550,7 +550,7 @@ namespace NorsaVo.ZentaNex.MI
 
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
         {
-            UltraButton cmdSave = (UltraButton)this.cmdJALVOTIXSaveandContinue;
+            UltraButton cmdSave = this.cmdJALVOTIXSaveandContinue;
             cmdSave.Focus();
             cmdJALVOTIXSaveandContinue_Click(cmdSave, e);
         }

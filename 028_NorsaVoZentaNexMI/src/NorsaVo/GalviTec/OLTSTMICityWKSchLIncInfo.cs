@@ -163,7 +163,7 @@ namespace NorsaVo.ZentaNex.MI
         {
             if (!BraneNo.gblnIsReturnClosing)
             {
-                System.Windows.Forms.TextBox txtBox1 = ((TextBox)((System.Windows.Forms.TextBox)sender));
+                System.Windows.Forms.TextBox txtBox1 = ((System.Windows.Forms.TextBox)sender);
                 // The event comes from the inner TextBox of an JALVOTIXTxtBox, so the wrapper's Name is
                 // the one ValidateInputs matches.
                 this.ValidateInputs(txtBox1.Parent.Name);
