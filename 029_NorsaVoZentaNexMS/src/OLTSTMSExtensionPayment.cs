@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.MS
             // changed during Back. Index 1 of the result holds that screen's name.
             if (arrSessions.Length != 0 && !BraneNo.gblnIsStateTabChangedOnBack)
             {
-                UserControl objUC = (UserControl)OLTSTMSFlowNavigation.getEqualPageObject((string)arrSessions[1]);
+                UserControl objUC = (UserControl)OLTSTMSFlowNavigation.getEqualPageObject(arrSessions[1]);
 
                 objUC.Dock = DockStyle.Top;
                 Parent.Controls.Add(objUC);

@@ -617,7 +617,7 @@ namespace NorsaVo.ZentaNex.MS
         /// </summary>
         private void CalculateRefundMeter()
         {
-            Control lblRefundMeterEvent = ((System.Windows.Forms.Control)(this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"]));
+            Control lblRefundMeterEvent = this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
             lblRefundMeterEvent.Location = new Point(400, 23);
         }
 
