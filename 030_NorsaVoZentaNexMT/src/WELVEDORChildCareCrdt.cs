@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.MT
             if (!BraneNo.gblnIsReturnClosing) //If the Return is not closing then validate
             {
                 TextBox txt = (TextBox)sender;
-                ValidateInputs(((TextBox)txt).Parent.Name);
+                ValidateInputs(txt.Parent.Name);
             }
         }
         #endregion ValidateTextOnLostFocus

@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.MT
             this.Height = 452;
 
             Infragistics.Win.Appearance app6 = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             app6.BackColor = System.Drawing.Color.White;
             app6.Image = WELVEDORResource.HelpIndiv;
             this.cmdHelp.Appearance = app6;

@@ -33,7 +33,7 @@ namespace NorsaVo.ZentaNex.MT
             Height = 452;
 
             Infragistics.Win.Appearance backappearance = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             backappearance.BackColor = Color.White;
             backappearance.Image = WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = backappearance;

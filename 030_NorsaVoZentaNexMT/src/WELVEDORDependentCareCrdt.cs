@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.MT
             this.Height = 452;
             //Help Button
             Infragistics.Win.Appearance appearance43 = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance43.BackColor = System.Drawing.Color.White;
             appearance43.Image = WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = appearance43;

@@ -48,8 +48,8 @@ namespace NorsaVo.ZentaNex.MT
             Height = 452;
             //Help Button
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Top |
-                                                                     System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top |
+                                                                     System.Windows.Forms.AnchorStyles.Right);
             appearance1.BackColor = System.Drawing.Color.White;
             appearance1.Image = WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = appearance1;

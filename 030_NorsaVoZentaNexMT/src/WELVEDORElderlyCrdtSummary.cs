@@ -19,7 +19,7 @@ namespace NorsaVo.ZentaNex.MT
             this.Height = 452;
 
             Infragistics.Win.Appearance appearanceHelp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             appearanceHelp.BackColor = Color.White;
             appearanceHelp.Image = WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = appearanceHelp;

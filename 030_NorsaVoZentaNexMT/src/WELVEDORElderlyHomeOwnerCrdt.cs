@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.MT
 
             //add help button to user control since it will not inherit from the parent form
             Infragistics.Win.Appearance appHelp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             appHelp.BackColor = System.Drawing.Color.White;
             appHelp.Image = WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = appHelp;

@@ -47,7 +47,7 @@ namespace NorsaVo.ZentaNex.MT
             //But changed due to the new requirement changes of residential property
             this.Height = 452;
             Infragistics.Win.Appearance _Appearance = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             _Appearance.BackColor = System.Drawing.Color.White;
             _Appearance.Image = WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = _Appearance;

@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.MT
                 TextBox tb = (TextBox)sender;
                 // For a text box, the parent control's name is validated, because the inner
                 // TextBox belongs to a JALVOTIXTxtBox.
-                ValidateInputs((string)tb.Parent.Name);
+                ValidateInputs(tb.Parent.Name);
             }
         }
         private void ValidateComboOnLostFocus(object sender, EventArgs e)
@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.MT
             if (BraneNo.gblnIsReturnClosing == false)
             {
                 Infragistics.Win.UltraWinEditors.UltraComboEditor cb = (Infragistics.Win.UltraWinEditors.UltraComboEditor)sender;
-                ValidateInputs((string)cb.Name);
+                ValidateInputs(cb.Name);
             }
         }
         private void VerifyAndSaveCustomerInfo()

@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.MT
 
             {
                 Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
-                cmdHelp.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+                cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
                 appearance22.BackColor = System.Drawing.Color.White;
                 appearance22.Image = WELVEDORResource.HelpIndiv;
                 cmdHelp.Appearance = appearance22;

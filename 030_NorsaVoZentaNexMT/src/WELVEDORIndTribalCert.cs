@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.MT
             ApplyTheme();
 
             Infragistics.Win.Appearance cmdHelpAppearance = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             cmdHelpAppearance.BackColor = System.Drawing.Color.White;
             cmdHelpAppearance.Image = WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = cmdHelpAppearance;

@@ -32,7 +32,7 @@ namespace NorsaVo.ZentaNex.MT
             this.Height = 452;
             //Help Button
             Infragistics.Win.Appearance appHelpBtn = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appHelpBtn.BackColor = System.Drawing.Color.White;
             appHelpBtn.Image = NorsaVo.ZentaNex.MT.WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = appHelpBtn;

@@ -66,7 +66,7 @@ namespace NorsaVo.ZentaNex.MT
          #region HelpButtonDesign
          Infragistics.Win.Appearance a = new Infragistics.Win.Appearance();
          //--Button Design Start--
-         cmdHelp.Anchor = ((AnchorStyles)(( AnchorStyles.Top | AnchorStyles.Right)));
+         cmdHelp.Anchor = ( AnchorStyles.Top | AnchorStyles.Right);
          a.BackColor = System.Drawing.Color.White;
          a.Image = WELVEDORResource.HelpIndiv;
          cmdHelp.Appearance = a;

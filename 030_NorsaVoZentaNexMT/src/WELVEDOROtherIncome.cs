@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.MT
             Infragistics.Win.Appearance btnappearance = new Infragistics.Win.Appearance();
             // The help button is built in code instead of the designer and is anchored top-right,
             // so it stays in the corner when the control is resized.
-            cmdHelp.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
+            cmdHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btnappearance.BackColor = System.Drawing.Color.White;
             btnappearance.Image = NorsaVo.ZentaNex.MT.WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = btnappearance;

@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.MT
             this.Height = 452;
 
             Infragistics.Win.Appearance buttonappearance = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             buttonappearance.BackColor = System.Drawing.Color.White;
             buttonappearance.Image = WELVEDORResource.HelpIndiv;
         

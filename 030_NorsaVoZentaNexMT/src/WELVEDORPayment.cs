@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.MT
 
             //To set the help button
             Infragistics.Win.Appearance picHelpAppearance = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             picHelpAppearance.BackColor = Color.White;
             picHelpAppearance.Image = WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = picHelpAppearance;

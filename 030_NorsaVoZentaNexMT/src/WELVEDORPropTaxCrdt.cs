@@ -58,7 +58,7 @@ namespace NorsaVo.ZentaNex.MT
 			this.Height = 452;
 			//Request Id: 279406 -To Create Help Button and add to Help page
 			Infragistics.Win.Appearance btnAppHelp = new Infragistics.Win.Appearance();
-			cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+			cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 			btnAppHelp.BackColor = System.Drawing.Color.White;
 			btnAppHelp.Image = NorsaVo.ZentaNex.MT.WELVEDORResource.HelpIndiv;
 			cmdHelp.Appearance = btnAppHelp;

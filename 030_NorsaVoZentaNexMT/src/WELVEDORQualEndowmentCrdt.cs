@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.MT
 
             #region--UI Help Link--
             Infragistics.Win.Appearance a_cmdHelp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             a_cmdHelp.BackColor = System.Drawing.Color.White;
 
             a_cmdHelp.Image = WELVEDORResource.HelpIndiv;

@@ -77,7 +77,7 @@ namespace NorsaVo.ZentaNex.MT
             //*************Top Controls**************
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
 
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             appearance1.BackColor = System.Drawing.Color.White;
             appearance1.Image = WELVEDORResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance1;

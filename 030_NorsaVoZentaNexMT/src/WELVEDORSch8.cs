@@ -440,7 +440,7 @@ namespace NorsaVo.ZentaNex.MT
         {
             // Focus is moved to Save & Continue before the handler runs, the same as a mouse click
             // would do.
-            UltraButton btnsender = (UltraButton)this.cmdJALVOTIXSaveandContinue;
+            UltraButton btnsender = this.cmdJALVOTIXSaveandContinue;
             btnsender.Focus();
             cmdJALVOTIXSaveandContinue_Click(btnsender, e);
         }

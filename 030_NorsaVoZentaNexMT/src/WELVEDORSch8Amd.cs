@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.MT
             this.Width = 601;
             this.Height = 452;
             Infragistics.Win.Appearance hlpBtnApp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             hlpBtnApp.BackColor = System.Drawing.Color.White;
             hlpBtnApp.Image = global::NorsaVo.ZentaNex.MT.WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = hlpBtnApp;

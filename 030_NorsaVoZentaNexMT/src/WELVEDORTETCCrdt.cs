@@ -26,7 +26,7 @@ namespace NorsaVo.ZentaNex.MT
             #region "Context Menu Help for other than F1"
 
             Infragistics.Win.Appearance cmdHlpAppr = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             cmdHlpAppr.BackColor = System.Drawing.Color.White;
             cmdHlpAppr.Image = WELVEDORResource.HelpIndiv;
             this.cmdHelp.Appearance = cmdHlpAppr;

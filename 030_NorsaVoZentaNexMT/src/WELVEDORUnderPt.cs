@@ -1193,7 +1193,7 @@ namespace  NorsaVo.ZentaNex.MT
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
         {
             cmdJALVOTIXSaveandContinue.Focus();
-            cmdJALVOTIXSaveandContinue_Click((Object)cmdJALVOTIXSaveandContinue, (System.EventArgs)e);
+            cmdJALVOTIXSaveandContinue_Click((Object)cmdJALVOTIXSaveandContinue, e);
         }
         /// <summary>
         /// The back button is found by the name "cmdJALVOTIXBack". The menu entry does nothing when
@@ -1206,7 +1206,7 @@ namespace  NorsaVo.ZentaNex.MT
             {
                 UltraButton btnJALVOTIXBack = (UltraButton)this.Controls["cmdJALVOTIXBack"];
                 btnJALVOTIXBack.Focus();
-                cmdJALVOTIXBack_Click((Object)btnJALVOTIXBack, (System.EventArgs)e);
+                cmdJALVOTIXBack_Click((Object)btnJALVOTIXBack, e);
             }
         }
         #endregion service Menu events

@@ -46,7 +46,7 @@ public partial class WELVEDORWksht2 : System.Windows.Forms.UserControl {
         cmdHelp.ButtonStyle = UIElementButtonStyle.PopupSoft;
         cmdHelp.UseFlatMode = DefaultableBoolean.True;
         cmdHelp.UseHotTracking = DefaultableBoolean.True;
-        cmdHelp.ImageSize = new Size((int)22, (int)22);
+        cmdHelp.ImageSize = new Size(22, 22);
         cmdHelp.Location = new System.Drawing.Point(555, 1);
         cmdHelp.Name = "cmdHelp";
         cmdHelp.ShowFocusRect = false;

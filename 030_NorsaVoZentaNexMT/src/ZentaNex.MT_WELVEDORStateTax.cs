@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.MT
             //cmdHelp
             Infragistics.Win.Appearance appearence6 = new Infragistics.Win.Appearance();
 
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearence6.BackColor = System.Drawing.Color.White;
             appearence6.Image = WELVEDORResource.HelpIndiv;
             cmdHelp.Appearance = appearence6;
