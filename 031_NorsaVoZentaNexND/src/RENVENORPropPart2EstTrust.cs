@@ -69,7 +69,7 @@ namespace NorsaVo.ZentaNex.ND {
 			if (arrSessionResumeDetails.Length != 0 && !BraneNo.gblnIsStateTabChangedOnBack) {
 				// Index 1 of the retrieved session entry names the previous page, so a non-empty
 				// result is expected to hold at least two items.
-				object obj = (object)RENVENORFlowNavigation.getEqualPageObject(arrSessionResumeDetails[1]);
+				object obj = RENVENORFlowNavigation.getEqualPageObject(arrSessionResumeDetails[1]);
 				UserControl ucBackControl = (UserControl)obj;
 				ucBackControl.Dock = DockStyle.Top;
 				this.Parent.Controls.Add(ucBackControl);

@@ -83,7 +83,7 @@ namespace NorsaVo.ZentaNex.ND
                 string[] obj = XMLConnect.manageSessionHistory("Retrieve", this.Name, "ND");
                 if (obj.Length > 0 && !BraneNo.gblnIsStateTabChangedOnBack)
                 {
-                    UserControl objRetResidentCountyInfo = (UserControl)RENVENORFlowNavigation.getEqualPageObject((string)obj[1]);
+                    UserControl objRetResidentCountyInfo = (UserControl)RENVENORFlowNavigation.getEqualPageObject(obj[1]);
                     objRetResidentCountyInfo.Dock = DockStyle.Top;
                     this.Parent.Controls.Add(objRetResidentCountyInfo);    //  add control
                 }

@@ -493,7 +493,7 @@ namespace NorsaVo.ZentaNex.ND
 		void CalculateRefundMeter()
 		{
 			//Moving RefundMeter condition to parent, so as to display even in summery screen
-			((Control)Parent.Parent.Parent.Controls["lblRefundMeterEvent"]).Location = new Point(400, 23);
+			Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
 		}
 		
 		#endregion
