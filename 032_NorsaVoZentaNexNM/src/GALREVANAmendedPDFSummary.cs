@@ -145,7 +145,7 @@ namespace NorsaVo.ZentaNex.NM
 			string[] arrlst_Replayed_MemorizedLayout = XMLConnect.manageSessionHistory("RETRIEVE", this.Name, "NM");
 			if (arrlst_Replayed_MemorizedLayout.Length != 0 && BraneNo.gblnIsStateTabChangedOnBack == false)
 			{
-				UserControl preMemorizedUserControl = (UserControl)GALREVANFlowNav.getEqualPageObject((string)arrlst_Replayed_MemorizedLayout[1]);
+				UserControl preMemorizedUserControl = (UserControl)GALREVANFlowNav.getEqualPageObject(arrlst_Replayed_MemorizedLayout[1]);
 				preMemorizedUserControl.Dock = DockStyle.Top;
 				this.Parent.Controls.Add(preMemorizedUserControl);
 			}

@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.NM
             try
             {
                 selectQuery = "select nm_fed_agincome,nm_taxable_inc,nm_tax,nm_tot_non_refund_cred,nm_net_inc_tax,nm_tot_payments,nm_overpayment,nm_tax_due,pay_credit_ind from nm_pit1";
-                dtResData = (DataTable)NorsaVo.TalviRel.XMLConnect.XMLQuery(selectQuery);
+                dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery(selectQuery);
                 if (dtResData.Rows.Count > 0)
                 {
                     lblNMAGIncome.Text = "$ " + dtResData.Rows[0]["nm_fed_agincome"].ToString();
@@ -58,13 +58,13 @@ namespace NorsaVo.ZentaNex.NM
                     nm_tax_due = FormatAmount(dtResData.Rows[0]["nm_tax_due"].ToString());
                     nm_overpayment = FormatAmount(dtResData.Rows[0]["nm_overpayment"].ToString());
                 }
-                dtResData = (DataTable)NorsaVo.TalviRel.XMLConnect.XMLQuery("select full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='NM'");
+                dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select full_access_ind,st_amd_type_ind from state_amended_org where state_abbr='NM'");
                 if (dtResData.Rows.Count > 0)
                 {
                     full_access_ind = BraneNo.FormatInt(dtResData.Rows[0]["full_access_ind"].ToString());
                     st_amd_type_ind = BraneNo.FormatInt(dtResData.Rows[0]["st_amd_type_ind"].ToString());
                 }
-                dtResData = (DataTable)NorsaVo.TalviRel.XMLConnect.XMLQuery("select OtherSiteAmdInd,amd_ind,amended_ctr from auth_access");
+                dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery("select OtherSiteAmdInd,amd_ind,amended_ctr from auth_access");
                 if (dtResData.Rows.Count > 0)
                 {
                     OtherSiteAmdInd = BraneNo.FormatInt(dtResData.Rows[0]["OtherSiteAmdInd"].ToString().Trim());
@@ -92,7 +92,7 @@ namespace NorsaVo.ZentaNex.NM
                             // amended-copy file, so its values go into the "Old" (Original column)
                             // labels and fields.
                             selectQuery = "select nm_fed_agincome,nm_taxable_inc,nm_tax,nm_tot_non_refund_cred,nm_net_inc_tax,nm_tot_payments,nm_overpayment,nm_tax_due,pay_credit_ind from nm_pit1";
-                            dtResData = (DataTable)NorsaVo.TalviRel.XMLConnect.XMLQuery(selectQuery);
+                            dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery(selectQuery);
                             if (dtResData.Rows.Count > 0)
                             {
                                 lblNMAGIncomeOld.Text = "$ " + dtResData.Rows[0]["nm_fed_agincome"].ToString();
@@ -251,7 +251,7 @@ namespace NorsaVo.ZentaNex.NM
                 // the constructor ran. nm_tax_due is not reloaded, so the constructor's value is
                 // used below.
                 selectQuery = "select nm_overpayment,nm_refund_donations,nm_ovrpay_app_nxt_yr from nm_pit1";
-                dtResData = (DataTable)NorsaVo.TalviRel.XMLConnect.XMLQuery(selectQuery);
+                dtResData = NorsaVo.TalviRel.XMLConnect.XMLQuery(selectQuery);
                 if (dtResData.Rows.Count > 0)
                 {
                     nm_overpayment = FormatAmount(dtResData.Rows[0]["nm_overpayment"].ToString());

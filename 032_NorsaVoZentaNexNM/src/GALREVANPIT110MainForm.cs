@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.NM
             {
                 // The button is looked up by the name "cmdJALVOTIXBack", so the button built in
                 // the constructor must carry that name for this cast and Focus call to find it.
-                UltraButton cmdJALVOTIXBackButton = (UltraButton)((Control)this).Controls["cmdJALVOTIXBack"];
+                UltraButton cmdJALVOTIXBackButton = (UltraButton)this.Controls["cmdJALVOTIXBack"];
                 cmdJALVOTIXBackButton.Focus();
                 cmdJALVOTIXBack_Click(cmdJALVOTIXBackButton, e);
             }

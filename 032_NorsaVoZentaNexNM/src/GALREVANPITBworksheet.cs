@@ -79,7 +79,7 @@ namespace NorsaVo.ZentaNex.NM
             ApplyTheme();
             #region add help button
             Infragistics.Win.Appearance appearanceCmdHelp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearanceCmdHelp.BackColor = System.Drawing.Color.White;
             appearanceCmdHelp.Image = GALREVANResource.HelpIndiv;
             cmdHelp.Appearance = appearanceCmdHelp;

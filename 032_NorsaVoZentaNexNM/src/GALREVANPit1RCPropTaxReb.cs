@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.NM
                 // its length is non-zero.
                 UserControl prevState = (UserControl)GALREVANFlowNav.getEqualPageObject(state[1]);
                 prevState.Dock = DockStyle.Top;
-                UserControl C = (UserControl)prevState;
+                UserControl C = prevState;
                 this.Parent.Controls.Add(C);
             }
             if (!BraneNo.gblnVerifySTCalBlockEvent)

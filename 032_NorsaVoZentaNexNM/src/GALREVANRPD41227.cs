@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.NM
             // The help button is styled again in code and placed at (555, 1), which overrides its
             // designer position and makes it first in the tab order.
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance1.BackColor = System.Drawing.Color.White;
             appearance1.Image = GALREVANResource.HelpIndiv;
             cmdHelp.Appearance = appearance1;

@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.NM
             // The help button is built here in code with the same look and position as in the
             // designer layout. It is added to Controls with TabIndex 0.
             Infragistics.Win.Appearance appearance11 = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance11.BackColor = System.Drawing.Color.White;
             appearance11.Image = GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance11;

@@ -54,7 +54,7 @@ namespace NorsaVo.ZentaNex.NM
             Infragistics.Win.Appearance myAppearance = new Infragistics.Win.Appearance();
             myAppearance.BackColor = System.Drawing.Color.White;
             myAppearance.Image = GALREVANResource.HelpIndiv;
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 
             cmdHelp.Appearance = myAppearance;
             cmdHelp.BackColor = System.Drawing.Color.White;

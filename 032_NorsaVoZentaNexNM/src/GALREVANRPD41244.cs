@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.NM
             BraneNo.gstrControlName = Name;
             errproNMRPD41244.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             Infragistics.Win.Appearance appearanceHelp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             appearanceHelp.BackColor = System.Drawing.Color.White;
             appearanceHelp.Image = GALREVANResource.HelpIndiv;
             cmdHelp.Appearance = appearanceHelp;

@@ -55,7 +55,7 @@ namespace NorsaVo.ZentaNex.NM
 
             //To create the Help button.
             Infragistics.Win.Appearance JALVOTIXHelpappearance = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 
             JALVOTIXHelpappearance.BackColor = System.Drawing.Color.White;
             JALVOTIXHelpappearance.Image = GALREVANResource.HelpIndiv;

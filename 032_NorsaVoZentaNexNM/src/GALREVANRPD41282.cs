@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.NM
 
             #region Adding Settings To a Container Control
             Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance(); ;
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance.BackColor = System.Drawing.Color.White;
             appearance.Image = GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance;
@@ -627,7 +627,7 @@ namespace NorsaVo.ZentaNex.NM
             {
                 // Codes 48..57 are '0'..'9' and 44 is ','. Any other character rejects the value
                 // at once.
-                AsciiChar = (char)(value[i]);
+                AsciiChar = value[i];
                 if ((AsciiChar < 48) || (AsciiChar > 57))
                 {
                     if (AsciiChar != 44)
@@ -652,7 +652,7 @@ namespace NorsaVo.ZentaNex.NM
         /// </summary>
         private void CalculateRefundMeter()
         {
-            Control rmc = (Control)this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
+            Control rmc = this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
             rmc.Location = new System.Drawing.Point(400, 23);
         }
         /// <summary>

@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.NM
 
             //Help
             Infragistics.Win.Appearance hi = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             hi.BackColor = System.Drawing.Color.White;
             hi.Image = NorsaVo.ZentaNex.NM.GALREVANResource.HelpIndiv;
             cmdHelp.Appearance = hi;

@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.NM
         cboNMSchaOgVouDate.Items.Add(i.ToString("0#"));
       }
       Infragistics.Win.Appearance appBack = new Infragistics.Win.Appearance();
-      cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+      cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
       appBack.BackColor = System.Drawing.Color.White;
       appBack.Image = GALREVANResource.HelpIndiv;
       cmdHelp.Appearance = appBack;

@@ -42,7 +42,7 @@ namespace NorsaVo.ZentaNex.NM
 
 
             Infragistics.Win.Appearance buttonappearance1 = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             buttonappearance1.BackColor = System.Drawing.Color.White;
             buttonappearance1.Image = GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = buttonappearance1;

@@ -86,7 +86,7 @@ namespace NorsaVo.ZentaNex.NM
 
             #region build JALVOTIXHelpBotton
             Infragistics.Win.Appearance appHelp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             appHelp.BackColor = Color.White;
             appHelp.Image = NorsaVo.ZentaNex.NM.GALREVANResource.HelpIndiv;
             cmdHelp.Appearance = appHelp;

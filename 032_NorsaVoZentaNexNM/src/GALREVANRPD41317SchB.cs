@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.NM
             var ultraButtonAppearance = new Infragistics.Win.Appearance();
             // This re-styles the cmdHelp instance that InitializeComponent created. Adding it to
             // Controls again keeps a single instance on the screen.
-            cmdHelp.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             ultraButtonAppearance.BackColor = System.Drawing.Color.White;
 
             ultraButtonAppearance.Image = GALREVANResource.HelpIndiv;

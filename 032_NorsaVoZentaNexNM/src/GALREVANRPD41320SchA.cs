@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.NM
             }
 
             Infragistics.Win.Appearance appHelp = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
                                   
             appHelp.BackColor = System.Drawing.Color.White;
             appHelp.Image = GALREVANResource.HelpIndiv;

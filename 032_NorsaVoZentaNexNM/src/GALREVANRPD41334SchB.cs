@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.NM
             // Restyles cmdHelp after InitializeComponent has already created and added it, so
             // these settings override the designer values.
             Infragistics.Win.Appearance appearance37 = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance37.BackColor = Color.White;
             appearance37.Image = GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance37;
@@ -238,7 +238,7 @@ namespace NorsaVo.ZentaNex.NM
                 // The back button is found by its Name, so this cast only gets a control if the
                 // button built in the constructor carries the name "cmdJALVOTIXBack".
                 Infragistics.Win.Misc.UltraButton Back = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
-                ((System.Windows.Forms.Control)Back).Focus();
+                Back.Focus();
                 cmdJALVOTIXBack_Click(Back, e);
             }
         }

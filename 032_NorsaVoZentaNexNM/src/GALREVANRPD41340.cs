@@ -27,7 +27,7 @@ namespace NorsaVo.ZentaNex.NM
             BraneNo.gstrControlName = this.Name;
             this.Size = new System.Drawing.Size(601, 452);
             Infragistics.Win.Appearance apHelpButton = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top|System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top|System.Windows.Forms.AnchorStyles.Right);
             apHelpButton.BackColor = System.Drawing.Color.White;
             apHelpButton.Image = GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = apHelpButton;

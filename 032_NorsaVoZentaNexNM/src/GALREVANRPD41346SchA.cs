@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.NM
             if (BraneNo.canShowBackButton("NM"))
             {
 
-                UltraButton jalvotixBackButton = (UltraButton)((UserControl)(this)).Controls["cmdJALVOTIXBack"];
+                UltraButton jalvotixBackButton = (UltraButton)this.Controls["cmdJALVOTIXBack"];
                 jalvotixBackButton.Focus();
                 cmdJALVOTIXBack_Click(jalvotixBackButton, e);
             }

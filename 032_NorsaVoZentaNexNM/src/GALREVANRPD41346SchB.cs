@@ -37,7 +37,7 @@ namespace NorsaVo.ZentaNex.NM
 
         // Restyles the cmdHelp created in InitializeComponent and adds it again with TabIndex 0.
         Infragistics.Win.Appearance appHelp1 = new Infragistics.Win.Appearance();
-        cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
+        cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
         appHelp1.BackColor = System.Drawing.Color.White;
         appHelp1.Image = global::NorsaVo.ZentaNex.NM.GALREVANResource.HelpIndiv;
         cmdHelp.Appearance = appHelp1;

@@ -136,7 +136,7 @@ namespace NorsaVo.ZentaNex.NM
 
             Infragistics.Win.Appearance infoappearance = new Infragistics.Win.Appearance();
             //newly created help icon--start
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             infoappearance.BackColor = Color.White;
             infoappearance.Image = global::NorsaVo.ZentaNex.NM.GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = infoappearance;

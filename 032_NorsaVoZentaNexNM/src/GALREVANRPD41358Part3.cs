@@ -62,7 +62,7 @@ namespace NorsaVo.ZentaNex.NM
 
             }
             Infragistics.Win.Appearance appearance40 = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance40.BackColor = Color.White;
             appearance40.Image = ZentaNex.NM.GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = appearance40;

@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.NM
 			ApplyTheme();
 			
 			//--- Add form help button. ---
-			cmdHelp.Anchor = ((AnchorStyles) (AnchorStyles.Top | AnchorStyles.Right));
+			cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
 			Infragistics.Win.Appearance buttonAppearance = new Infragistics.Win.Appearance();
 			buttonAppearance.BackColor = System.Drawing.Color.White;
 			buttonAppearance.Image = GALREVANResource.HelpIndiv;

@@ -25,7 +25,7 @@ namespace NorsaVo.ZentaNex.NM
             //Help button
             Infragistics.Win.Appearance btnAppr = new Infragistics.Win.Appearance();
 
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             btnAppr.BackColor = System.Drawing.Color.White;
             btnAppr.Image = global::NorsaVo.ZentaNex.NM.GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = btnAppr;

@@ -119,7 +119,7 @@ namespace NorsaVo.ZentaNex.NM
             // Back handler checks the same condition.
             if (BraneNo.canShowBackButton("NM"))
             {
-                Infragistics.Win.Misc.UltraButton btnBack = (Infragistics.Win.Misc.UltraButton)BraneNo.buildJALVOTIXBackButton();
+                Infragistics.Win.Misc.UltraButton btnBack = BraneNo.buildJALVOTIXBackButton();
                 btnBack.Click += new System.EventHandler(this.cmdJALVOTIXBack_Click);
                 btnBack.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
                 // Lines the Back button up vertically with Save & Continue.

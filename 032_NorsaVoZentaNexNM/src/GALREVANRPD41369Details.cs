@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.NM
             Size = new Size(601, 452);
 
             Infragistics.Win.Appearance cmdHelp_Appr = new Infragistics.Win.Appearance();
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             cmdHelp_Appr.BackColor = Color.White;
             cmdHelp_Appr.Image = GALREVANResource.HelpIndiv;
             cmdHelp.Appearance = cmdHelp_Appr;

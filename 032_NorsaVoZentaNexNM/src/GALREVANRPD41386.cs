@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.NM
             this.errproNMRPD41386.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             Infragistics.Win.Appearance HelpAppearance = new Infragistics.Win.Appearance();
             #region  set Help Button
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             HelpAppearance.BackColor = System.Drawing.Color.White;
             HelpAppearance.Image = GALREVANResource.HelpIndiv;
             this.cmdHelp.Appearance = HelpAppearance;
