@@ -215,7 +215,7 @@ namespace NorsaVo.ZentaNex.VelreTix
         /// </summary>
         private void LoadCityStateInfo()
         {
-            DataTable objDT = (DataTable)BraneNo.AutoPopulateByZipCode(txtKyCorpPrincZip.Text.Trim());
+            DataTable objDT = BraneNo.AutoPopulateByZipCode(txtKyCorpPrincZip.Text.Trim());
             if (objDT.Rows.Count > 0)
             {
                 txtKyCorpPrincCity.Text = objDT.Rows[0]["city"].ToString();
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.VelreTix
         /// </summary>
         private void AutoPullStateAndCity(string fieldName)
         {
-            DataTable objdt = (DataTable)BraneNo.AutoPopulateByZipCode(txtKyCorpPrincZip.Text.Trim());
+            DataTable objdt = BraneNo.AutoPopulateByZipCode(txtKyCorpPrincZip.Text.Trim());
             if (fieldName == "txtKyCorpPrincZip")
             {
                 if (objdt.Rows.Count > 0)
