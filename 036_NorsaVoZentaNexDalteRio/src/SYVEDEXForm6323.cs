@@ -798,7 +798,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 // The open list is estimated directly below the combo, at (height - 2) px per
                 // item. For example a 22 px combo showing 8 items gives 20 * 8 = 160 px.
                 System.Drawing.Rectangle drawRect = new System.Drawing.Rectangle
-                ((int)0, combo.Height,
+                (0, combo.Height,
                 dropdownwidth, (combo.Height - 2) * combo.MaxDropDownItems);
 
                 if (drawRect.Contains(new System.Drawing.Rectangle(e.Location, new System.Drawing.Size(1, 1))))

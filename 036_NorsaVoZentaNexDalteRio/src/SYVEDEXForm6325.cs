@@ -46,7 +46,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
            
 
-            UltraButton btnAdd = (UltraButton)oFedConMenu.GenerateAddButton();
+            UltraButton btnAdd = oFedConMenu.GenerateAddButton();
             btnAdd.Click += new EventHandler(cmdAdd_Click);
             btnAdd.Name = "cmdAdd";
             // Buttons go 30 pixels right of their grid, 10 below its top, each next one 28 lower;
@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             btnAdd.TabIndex = dgvState.TabIndex + 1;
             gbxStateMain.Controls.Add(btnAdd);
 
-            UltraButton btnEdit = (UltraButton)oFedConMenu.GenerateEditButton();
+            UltraButton btnEdit = oFedConMenu.GenerateEditButton();
             btnEdit.Click += new EventHandler(cmdEdit_Click);
             btnEdit.Name = "cmdEdit";
             btnEdit.Location = new Point(dgvState.Width + 30, btnAdd.Location.Y + 28);
@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             btnEdit.TabIndex = btnAdd.TabIndex + 1;
             gbxStateMain.Controls.Add(btnEdit);
 
-            UltraButton btnDelete = (UltraButton)oFedConMenu.GenerateDeleteButton();
+            UltraButton btnDelete = oFedConMenu.GenerateDeleteButton();
             btnDelete.Click += new EventHandler(cmdDelete_Click);
             btnDelete.Name = "cmdDelete";
             btnDelete.Location = new Point(dgvState.Width + 30, btnEdit.Location.Y + 28);
@@ -73,7 +73,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             gbxStateMain.Controls.Add(btnDelete);
 
 
-            UltraButton btnAdd1 = (UltraButton)oFedConMenu.GenerateAddButton();
+            UltraButton btnAdd1 = oFedConMenu.GenerateAddButton();
             btnAdd1.Click += new EventHandler(cmdAddSecA_Click);
             btnAdd1.Name = "cmdAddSecA";
 			btnAdd1.Location = new Point(dgvStateSecA.Width + 30, dgvStateSecA.Location.Y + 10);
@@ -81,7 +81,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             btnAdd1.TabIndex = dgvStateSecA.TabIndex + 1;
             gbxStateMain.Controls.Add(btnAdd1);
 
-            UltraButton btnEdit1 = (UltraButton)oFedConMenu.GenerateEditButton();
+            UltraButton btnEdit1 = oFedConMenu.GenerateEditButton();
             btnEdit1.Click += new EventHandler(cmdEditSecA_Click);
             btnEdit1.Name = "cmdEditSecA";
 			btnEdit1.Location = new Point(dgvStateSecA.Width + 30, btnAdd1.Location.Y + 28);
@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             btnEdit1.TabIndex = btnAdd1.TabIndex + 1;
             gbxStateMain.Controls.Add(btnEdit1);
 
-            UltraButton btnDelete1 = (UltraButton)oFedConMenu.GenerateDeleteButton();
+            UltraButton btnDelete1 = oFedConMenu.GenerateDeleteButton();
             btnDelete1.Click += new EventHandler(cmdDeleteSecA_Click);
             btnDelete1.Name = "cmdDeleteSecA";
 			btnDelete1.Location = new Point(dgvStateSecA.Width + 30, btnEdit1.Location.Y + 28);

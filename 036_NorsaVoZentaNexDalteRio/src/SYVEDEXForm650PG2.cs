@@ -161,7 +161,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
         private void CalculateRefundMeter()
         {
-            ((Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
+            this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
         }
 
         #endregion

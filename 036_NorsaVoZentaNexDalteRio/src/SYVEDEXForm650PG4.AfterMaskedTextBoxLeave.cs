@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             // empty rather than a stored zero.
             UltraMaskedEdit lobjUltraMaskedEdit;
             lobjUltraMaskedEdit = ((UltraMaskedEdit)(sender));
-            lobjUltraMaskedEdit.BorderStyle = ((UIElementBorderStyle)(UIElementBorderStyle.Dashed));
+            lobjUltraMaskedEdit.BorderStyle = UIElementBorderStyle.Dashed;
             if (!lobjUltraMaskedEdit.ReadOnly)
             {
                 // Read-only fields keep their own back colour; only editable ones are reset to
@@ -65,7 +65,7 @@ namespace NorsaVo.ZentaNex.DalteRio
             // fields are skipped entirely and their back colour is never touched.
             UltraMaskedEdit lobjUltraMaskedEdit;
             lobjUltraMaskedEdit = ((UltraMaskedEdit)(sender));
-            lobjUltraMaskedEdit.BorderStyle = ((UIElementBorderStyle)(UIElementBorderStyle.Dashed));
+            lobjUltraMaskedEdit.BorderStyle = UIElementBorderStyle.Dashed;
             if (lobjUltraMaskedEdit.InputMask.IndexOf("double") != -1 && (!lobjUltraMaskedEdit.ReadOnly))
             {
                 if (lobjUltraMaskedEdit.Text.Trim() == "")
@@ -92,12 +92,12 @@ namespace NorsaVo.ZentaNex.DalteRio
         {
             UltraComboEditor lobjInfraEditor;
             lobjInfraEditor = ((UltraComboEditor)(sender));
-            ((TextEditorControlBase)(lobjInfraEditor)).BorderStyle = ((UIElementBorderStyle)(UIElementBorderStyle.Dashed));
+            ((TextEditorControlBase)(lobjInfraEditor)).BorderStyle = UIElementBorderStyle.Dashed;
             // While mblnIsBlockValidation is set, leaving a combo does not run ValidateInputs, so
             // code that moves focus in bulk can suppress per-field validation.
             if (mblnIsBlockValidation == false)
             {
-                ValidateInputs(((System.Windows.Forms.Control)(lobjInfraEditor)).Name);
+                ValidateInputs(lobjInfraEditor.Name);
             }
         }
 

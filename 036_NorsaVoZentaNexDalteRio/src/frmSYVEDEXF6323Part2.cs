@@ -44,18 +44,18 @@ namespace NorsaVo.ZentaNex.DalteRio
             JALVOTIXFedContextMenu objContextMenu = new JALVOTIXFedContextMenu();
             ContextMenuStrip objMenu = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = objMenu;
-            ((ContextMenuStrip)objMenu).Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
-            ((ContextMenuStrip)objMenu).Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            ((ContextMenuStrip)objMenu).Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
-            ((ContextMenuStrip)objMenu).Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            objMenu.Items["resetScreenToolStripMenuItem"].Click += new EventHandler(JALVOTIXResetScreen_ContextMenu);
+            objMenu.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+            objMenu.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            objMenu.Items["saveButtonToolStripMenuItem"].Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
 
             UltraButton objSaveButton = objContextMenu.GenerateSaveButton();
             objSaveButton.Name = "cmdSave";
             // The save button is anchored to the bottom-right of the group box, 15 pixels in from
             // each edge.
-            objSaveButton.Location = new System.Drawing.Point((int)((gbxStateMain.Width - (objSaveButton).Width) - 15), (int)((gbxStateMain.Height - (objSaveButton).Height) - 15));
+            objSaveButton.Location = new System.Drawing.Point((gbxStateMain.Width - (objSaveButton).Width) - 15, (gbxStateMain.Height - (objSaveButton).Height) - 15);
             // The save button is placed after the credit field in tab order.
-            objSaveButton.TabIndex = (int)(txtAk6323P2CdtPreClaim.TabIndex + 1);
+            objSaveButton.TabIndex = txtAk6323P2CdtPreClaim.TabIndex + 1;
             objSaveButton.Click += new EventHandler(cmdSave_Click);
             gbxStateMain.Controls.Add(objSaveButton);
 
@@ -697,7 +697,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
             Rectangle rec = new Rectangle(e.Location, new System.Drawing.Size(1, 1));
             // A wheel event over the combo itself leaves the focus where it is.
-            if (((Control)combo).ClientRectangle.Contains(rec) == true)
+            if (combo.ClientRectangle.Contains(rec) == true)
             {
                 bForceFocus = false;
             }
@@ -708,11 +708,11 @@ namespace NorsaVo.ZentaNex.DalteRio
                 // A DropDownListWidth of 0 means the list is as wide as the combo.
                 if (i_Width == 0)
                 {
-                    i_Width = ((Control)combo).Width;
+                    i_Width = combo.Width;
                 }
                 // This estimates the open list's area below the combo. With a height of 18 and 5
                 // items it is (18 - 2) * 5 = 80 pixels tall.
-                Rectangle recDrpDwn = new Rectangle(0, ((Control)combo).Height, i_Width, (((Control)combo).Height - 2) * combo.MaxDropDownItems);
+                Rectangle recDrpDwn = new Rectangle(0, combo.Height, i_Width, (combo.Height - 2) * combo.MaxDropDownItems);
 
                 if (recDrpDwn.Contains(rec) == true)
                 {

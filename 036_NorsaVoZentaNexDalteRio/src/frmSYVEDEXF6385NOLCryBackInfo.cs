@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.DalteRio
 
             // A wheel over the combo itself keeps focus on the combo, so the value can be
             // scrolled.
-            if (ultraCombo.ClientRectangle.Contains((Rectangle)(new Rectangle(e.Location, new Size(1, 1)))))
+            if (ultraCombo.ClientRectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
             {
                 blnCanSetFocus = false;
             }
@@ -439,7 +439,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                 }
                 Rectangle DropDownRec = new Rectangle(0, ultraCombo.Height, intDropDownWidth,
                                         ((ultraCombo.Height - 2) * ultraCombo.MaxDropDownItems));
-                if (DropDownRec.Contains((Rectangle)(new Rectangle(e.Location, new Size(1, 1)))))
+                if (DropDownRec.Contains(new Rectangle(e.Location, new Size(1, 1))))
                 {
                     blnCanSetFocus = false;
                 }
