@@ -460,7 +460,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
  												   + "schB_last_name from ar_estate_schB where ar_estate_schBID='" + mintRecordID + "'"); 
 					if(dtbAr.Rows.Count > 0)
 					{
-                        ((EditorButton)txtSchbDistElrevan.ButtonsRight[0]).Tag = "AR SCHEDULE B#Beneficiaries amount who received distributions:#ar_estate_schB#schB_dist_elrevan#" + mintRecordID;
+                        txtSchbDistElrevan.ButtonsRight[0].Tag = "AR SCHEDULE B#Beneficiaries amount who received distributions:#ar_estate_schB#schB_dist_elrevan#" + mintRecordID;
                         txtSchbDistElrevan.Text = BraneNo.InputFieldFmtAmount(dtbAr.Rows[0]["schB_dist_elrevan"].ToString());
                         lblSchbSsn.Text = dtbAr.Rows[0]["schB_ssn"].ToString();
                         lblSchbAddress.Text = dtbAr.Rows[0]["schB_address"].ToString();
@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
 			{
 				dtbErrMessage.Rows.Add("Please verify that the First name should not be empty.","C");
 				errproSTAR1041.SetError(txtSchbFirstName, dtbErrMessage.Rows[dtbErrMessage.Rows.Count-1]["ErrMessage"].ToString()) ;
-				txtSchbFirstName.BackColor = (Color)(BraneNo.JALVOTIXErrColor);
+				txtSchbFirstName.BackColor = BraneNo.JALVOTIXErrColor;
 				mblnErrFlag=true;
 			}
 			//*********************************************************
@@ -607,7 +607,7 @@ namespace NorsaVo.ZentaNex.VELREMEX
 				UltraMaskedEdit TempCntrl=(UltraMaskedEdit)sender;
 				// The tag parts come from the format set in LoadStoredValues. The record ID is
 				// taken from mintRecordID instead of the fifth part.
-				string[] gstrColTag=((EditorButton)TempCntrl.ButtonsRight[0]).Tag.ToString().Split('#');
+				string[] gstrColTag=TempCntrl.ButtonsRight[0].Tag.ToString().Split('#');
 				bool blnIsOfflineRec=false;
 				if(mintRecordID > 0)
 				{		
