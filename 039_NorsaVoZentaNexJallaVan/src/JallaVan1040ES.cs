@@ -1322,7 +1322,7 @@ namespace NorsaVo.ZentaNex.JallaVan
 				// Only a masked edit whose single right-hand button is keyed "SCRATCH" opens the
 				// scratch pad.
 				if ((inp.ButtonsRight.Count == 1
-							&& ((string)inp.ButtonsRight[0].Key == "SCRATCH")))
+							&& (inp.ButtonsRight[0].Key == "SCRATCH")))
 				{
 					// Current values are saved first so the scratch pad works from what is stored.
 					// Validation errors stop it from opening.

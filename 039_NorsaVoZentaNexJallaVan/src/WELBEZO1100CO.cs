@@ -883,7 +883,7 @@ namespace NorsaVo.ZentaNex.JallaVan
                         // The button Tag must have at least five '#'-separated parts, in this
                         // order: form, line name, table, column, indicator. Fewer parts would
                         // throw.
-                        string[] tmpString = ((Infragistics.Shared.SubObjectBase)txtBox.ButtonsRight[0]).Tag.ToString().Split('#');
+                        string[] tmpString = txtBox.ButtonsRight[0].Tag.ToString().Split('#');
                         formName = tmpString[0];
                         lineName = tmpString[1];
                         tableName = tmpString[2];

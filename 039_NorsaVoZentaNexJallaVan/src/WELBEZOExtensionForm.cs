@@ -756,7 +756,7 @@ namespace NorsaVo.ZentaNex.JallaVan
             txt.Appearance.BackColor = System.Drawing.Color.White;
             if (!mblnIsBlockValidation)
             {
-                ValidateInputs(((System.Windows.Forms.Control)(txt)).Name);
+                ValidateInputs(txt.Name);
             }
             if (txt.Name == "txtArExtRefZip")
             {
@@ -865,7 +865,7 @@ namespace NorsaVo.ZentaNex.JallaVan
             }
             if (!mblnIsBlockValidation)
             {
-                ValidateInputs(((System.Windows.Forms.Control)(txt)).Name);
+                ValidateInputs(txt.Name);
             }
         }
 
@@ -888,7 +888,7 @@ namespace NorsaVo.ZentaNex.JallaVan
             cmb.BorderStyle = UIElementBorderStyle.Solid;
             if (!mblnIsBlockValidation)
             {
-                ValidateInputs(((System.Windows.Forms.Control)(cmb)).Name);
+                ValidateInputs(cmb.Name);
             }
         }
         private void AutoPullStateAndCity()

@@ -434,7 +434,7 @@ namespace NorsaVo.ZentaNex.JallaVan
         {
             bool blnIsSetFocus = true;
             Infragistics.Win.UltraWinEditors.UltraComboEditor CurValue = ((Infragistics.Win.UltraWinEditors.UltraComboEditor)sender);
-            if (((System.Windows.Forms.Control)CurValue).ClientRectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
+            if (CurValue.ClientRectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
             {
                 blnIsSetFocus = false;
             }
@@ -443,9 +443,9 @@ namespace NorsaVo.ZentaNex.JallaVan
                 int DropDownWidth = CurValue.DropDownListWidth;
                 if (DropDownWidth == 0)
                 {
-                    DropDownWidth = ((System.Windows.Forms.Control)CurValue).Width;
+                    DropDownWidth = CurValue.Width;
                 }
-                Rectangle DropDownLocation = new Rectangle(0, ((System.Windows.Forms.Control)CurValue).Height, DropDownWidth, (((System.Windows.Forms.Control)CurValue).Height - 2) * CurValue.MaxDropDownItems);
+                Rectangle DropDownLocation = new Rectangle(0, CurValue.Height, DropDownWidth, (CurValue.Height - 2) * CurValue.MaxDropDownItems);
                 if (DropDownLocation.Contains(new Rectangle(e.Location, new Size(1, 1))))
                 {
                     blnIsSetFocus = false;
