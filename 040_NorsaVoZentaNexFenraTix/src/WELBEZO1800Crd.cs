@@ -539,7 +539,7 @@ namespace NorsaVo.ZentaNex.FenraTix
             DataTable dtARTable = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("insert into ar1800");
             if (dtARTable.Rows.Count > 0)
             {
-              mintRecordID = (int)NorsaVo.TalviRel.BraneNo.FormatInt(dtARTable.Rows[0]["ar1800ID"].ToString().Trim());
+              mintRecordID = NorsaVo.TalviRel.BraneNo.FormatInt(dtARTable.Rows[0]["ar1800ID"].ToString().Trim());
             }
             mstrAction = "EDIT";
           }

@@ -219,8 +219,8 @@ namespace NorsaVo.ZentaNex.FenraTix
             // Resets to "No", an amount of 0.00 and an empty reason. LoadStoredValues relies on
             // this so that fields with no stored row keep these defaults.
             this.rdoOptExtnInd.CheckedIndex = 1;
-            this.txtArExtnPayElrevan.Value = (Object)"0.00";
-            this.txtExtnReason.Value = (Object)"";
+            this.txtArExtnPayElrevan.Value = "0.00";
+            this.txtExtnReason.Value = "";
             ResetAllErrProMsgs();
         }
 

@@ -880,7 +880,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     else if (mstrAction == "EDIT")
                     {
                         //Get Ind 
-                        taggg = ((object)objumeBoxes.ButtonsRight[0].Tag).ToString(); 
+                        taggg = objumeBoxes.ButtonsRight[0].Tag.ToString(); 
                         // Each override button Tag is "form#caption#table#field#recordID"; index 2
                         // is the table name that the indicator query below reads from.
                         words = taggg.Split(Convert.ToChar('#'));

@@ -997,7 +997,7 @@ namespace NorsaVo.ZentaNex
                     {
                         strStateHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
                     }
-                    else if (((System.Windows.Forms.Control)this.ActiveControl.Parent).Tag.ToString().Trim() != "")
+                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     {
                         strStateHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -1034,7 +1034,7 @@ namespace NorsaVo.ZentaNex
                     {
                         strStateHelpKey = Convert.ToString(this.ActiveControl.Tag).Trim();
                     }
-                    else if (((System.Windows.Forms.Control)this.ActiveControl.Parent).Tag.ToString().Trim() != "")
+                    else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
                     {
                         strStateHelpKey = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     }
@@ -1068,12 +1068,12 @@ namespace NorsaVo.ZentaNex
                     // A zero amount is blanked when the field is entered so typing replaces it.
                     // The leave handler puts NullText " 0.00" back if the field is left empty or
                     // zero.
-                    if (((System.Windows.Forms.Control)objUltraMaskedEdit).Text.Trim() != "")
+                    if (objUltraMaskedEdit.Text.Trim() != "")
                     {
-                        double dblValue = System.Convert.ToDouble(((System.Windows.Forms.Control)objUltraMaskedEdit).Text);
+                        double dblValue = System.Convert.ToDouble(objUltraMaskedEdit.Text);
                         if (dblValue == 0.00)
                         {
-                            ((System.Windows.Forms.Control)objUltraMaskedEdit).Text = "";
+                            objUltraMaskedEdit.Text = "";
                         }
                     }
                 }
@@ -1089,12 +1089,12 @@ namespace NorsaVo.ZentaNex
                 {
                     if (objUltraMaskedEdit.ReadOnly == false)
                     {
-                        if (((System.Windows.Forms.Control)objUltraMaskedEdit).Text.Trim() != "")
+                        if (objUltraMaskedEdit.Text.Trim() != "")
                         {
-                            double dblValue = System.Convert.ToDouble(((System.Windows.Forms.Control)objUltraMaskedEdit).Text);
+                            double dblValue = System.Convert.ToDouble(objUltraMaskedEdit.Text);
                             if (dblValue == 0.00)
                             {
-                                ((System.Windows.Forms.Control)objUltraMaskedEdit).Text = "";
+                                objUltraMaskedEdit.Text = "";
                             }
                         }
                     }
@@ -1137,16 +1137,16 @@ namespace NorsaVo.ZentaNex
                 {
                     if (objUltraMaskedEdit.ReadOnly == false)
                     {
-                        if (((System.Windows.Forms.Control)objUltraMaskedEdit).Text.Trim() == "")
+                        if (objUltraMaskedEdit.Text.Trim() == "")
                         {
-                            ((System.Windows.Forms.Control)objUltraMaskedEdit).Text = objUltraMaskedEdit.NullText.Trim();
+                            objUltraMaskedEdit.Text = objUltraMaskedEdit.NullText.Trim();
                         }
-                        else if (((System.Windows.Forms.Control)objUltraMaskedEdit).Text.Trim() != "")
+                        else if (objUltraMaskedEdit.Text.Trim() != "")
                         {
-                            double dblValue = System.Convert.ToDouble(((System.Windows.Forms.Control)objUltraMaskedEdit).Text);
+                            double dblValue = System.Convert.ToDouble(objUltraMaskedEdit.Text);
                             if (dblValue == 0.00)
                             {
-                                ((System.Windows.Forms.Control)objUltraMaskedEdit).Text = objUltraMaskedEdit.NullText.Trim();
+                                objUltraMaskedEdit.Text = objUltraMaskedEdit.NullText.Trim();
                             }
                         }
                     }
@@ -1158,7 +1158,7 @@ namespace NorsaVo.ZentaNex
                     {
                         if (objUltraMaskedEdit.ReadOnly == false)
                         {
-                            ((System.Windows.Forms.Control)objUltraMaskedEdit).Text = BraneNo.FormatAmount(((System.Windows.Forms.Control)objUltraMaskedEdit).Text).ToString();
+                            objUltraMaskedEdit.Text = BraneNo.FormatAmount(objUltraMaskedEdit.Text).ToString();
                         }
                     }
                 }
@@ -1172,16 +1172,16 @@ namespace NorsaVo.ZentaNex
                 {
                     if (objUltraMaskedEdit.ReadOnly == false)
                     {
-                        if (((System.Windows.Forms.Control)objUltraMaskedEdit).Text.Trim() == "")
+                        if (objUltraMaskedEdit.Text.Trim() == "")
                         {
-                            ((System.Windows.Forms.Control)objUltraMaskedEdit).Text = objUltraMaskedEdit.NullText.Trim();
+                            objUltraMaskedEdit.Text = objUltraMaskedEdit.NullText.Trim();
                         }
-                        else if (((System.Windows.Forms.Control)objUltraMaskedEdit).Text.Trim() != "")
+                        else if (objUltraMaskedEdit.Text.Trim() != "")
                         {
-                            double dblValue = System.Convert.ToDouble(((System.Windows.Forms.Control)objUltraMaskedEdit).Text);
+                            double dblValue = System.Convert.ToDouble(objUltraMaskedEdit.Text);
                             if (dblValue == 0.00)
                             {
-                                ((System.Windows.Forms.Control)objUltraMaskedEdit).Text = objUltraMaskedEdit.NullText.Trim();
+                                objUltraMaskedEdit.Text = objUltraMaskedEdit.NullText.Trim();
                             }
                         }
                     }
@@ -1199,16 +1199,16 @@ namespace NorsaVo.ZentaNex
                 // AfterMaskedTextBoxLeave.
                 if (objUltraMaskedEdit.InputMask.IndexOf("double") != -1)
                 {
-                    if (((System.Windows.Forms.Control)objUltraMaskedEdit).Text.Trim() == "")
+                    if (objUltraMaskedEdit.Text.Trim() == "")
                     {
-                        ((System.Windows.Forms.Control)objUltraMaskedEdit).Text = objUltraMaskedEdit.NullText.Trim();
+                        objUltraMaskedEdit.Text = objUltraMaskedEdit.NullText.Trim();
                     }
-                    else if (((System.Windows.Forms.Control)objUltraMaskedEdit).Text.Trim() != "")
+                    else if (objUltraMaskedEdit.Text.Trim() != "")
                     {
-                        double dblValue = System.Convert.ToDouble(((System.Windows.Forms.Control)objUltraMaskedEdit).Text);
+                        double dblValue = System.Convert.ToDouble(objUltraMaskedEdit.Text);
                         if (dblValue == 0.00)
                         {
-                            ((System.Windows.Forms.Control)objUltraMaskedEdit).Text = objUltraMaskedEdit.NullText.Trim();
+                            objUltraMaskedEdit.Text = objUltraMaskedEdit.NullText.Trim();
                         }
                     }
                 }
@@ -1225,7 +1225,7 @@ namespace NorsaVo.ZentaNex
                     {
                         if (objUltraMaskedEdit.ReadOnly == false)
                         {
-                            ((System.Windows.Forms.Control)objUltraMaskedEdit).Text = BraneNo.FormatAmount(((System.Windows.Forms.Control)objUltraMaskedEdit).Text).ToString();
+                            objUltraMaskedEdit.Text = BraneNo.FormatAmount(objUltraMaskedEdit.Text).ToString();
                         }
                     }
                 }
