@@ -542,7 +542,7 @@ namespace NorsaVo.ZentaNex.VelroBex
             catch (Exception ex)
             {
                 NorsaVo.TalviRel.draveLia draveLia = new NorsaVo.TalviRel.draveLia(NorsaVo.TalviRel.BraneNo.gstrControlName, NorsaVo.TalviRel.BraneNo.gstrRegionName, NorsaVo.TalviRel.XMLConnect.gstrFileName, ex.Message.ToString());
-                ((Form)draveLia).ShowDialog();
+                draveLia.ShowDialog();
             }
         }
     }
