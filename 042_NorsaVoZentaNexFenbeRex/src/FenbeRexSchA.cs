@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.FenbeRex
                 string strOverrideTableName;
                 string strParentFieldId;
                 string strChildFieldId;
-                string[] strOverRide = ((object)((UltraMaskedEdit)sender).ButtonsRight[0].Tag).ToString().Split('#');
+                string[] strOverRide = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
                 strFieldText = strOverRide[0];
                 strOverrideTableName = strOverRide[1];
                 strChildFieldId = strOverRide[2];
