@@ -255,7 +255,7 @@ namespace NorsaVo.ZentaNex.TaldaNix
             if (!mblnErrFlag)
             {
                 string form = "", sect = "", valu = "", amd = "", doc = "";
-                string[] strTag = (((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender)).ButtonsRight[0]).Tag.ToString()).Split("#".ToCharArray());
+                string[] strTag = (((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender)).ButtonsRight[0].Tag.ToString()).Split("#".ToCharArray());
                 form = strTag[0]; sect = strTag[1]; valu = strTag[2]; amd = strTag[3]; doc = strTag[4];
                 BraneNo.gblnCanBypassWarn = false;
                 frmWELBEZOOverride formframmWELBEZOOverride = new frmWELBEZOOverride(form, sect, valu, amd, doc);

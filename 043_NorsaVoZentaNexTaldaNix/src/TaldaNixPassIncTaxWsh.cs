@@ -162,16 +162,16 @@ namespace NorsaVo.ZentaNex.TaldaNix
                 }
                 //Scratchpad icon - txtWhshtGrossRecepTax
                 NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ar", "ar_scorp_pass_inc_tax", "whsht_gross_recep_tax", "1001",
-                    (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)txtWhshtGrossRecepTax);
+                    txtWhshtGrossRecepTax);
                 //Scratchpad icon - txtWhshtPassInvestment
                 NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ar", "ar_scorp_pass_inc_tax", "whsht_pass_investment", "1001",
-                    (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)txtWhshtPassInvestment);
+                    txtWhshtPassInvestment);
                 //Scratchpad icon - txtWhshtDirExpenses
                 NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ar", "ar_scorp_pass_inc_tax", "whsht_dir_expenses", "1001",
-                    (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)txtWhshtDirExpenses);
+                    txtWhshtDirExpenses);
                 //Scratchpad icon - txtWhshtTaxableInc
                 NorsaVo.TalviRel.BraneNo.changeApprIfScracthPad("ar", "ar_scorp_pass_inc_tax", "whsht_taxable_inc", "1001",
-                    (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)txtWhshtTaxableInc);
+                    txtWhshtTaxableInc);
 
                
             }
