@@ -663,9 +663,9 @@ namespace NorsaVo.ZentaNex.EVVATRA
                 if (dtbl.Rows.Count > 0)
                 {
 
-                    ((SubObjectBase)(((EditorButtonControlBase)(this.txtCoSchbAmount)).ButtonsRight)[0]).Tag = "CO Schedule B, D#Share of federal distributable  net income#co_schABD#co_schB_Amount#" + mstrRecordID;
-                    ((SubObjectBase)(((EditorButtonControlBase)(this.txtCoSchdFiduAdj)).ButtonsRight)[0]).Tag = "CO Schedule B, D#Share of CO fiduciary Adjustment#co_schABD#co_schD_fidu_adj#" + mstrRecordID;
-                    ((SubObjectBase)(((EditorButtonControlBase)(this.txtCoSchdIncCo)).ButtonsRight)[0]).Tag = "CO Schedule B, D#Share of income reportable to CO#co_schABD#co_SCHD_inc_CO#" + mstrRecordID;
+                    (((EditorButtonControlBase)(this.txtCoSchbAmount)).ButtonsRight)[0].Tag = "CO Schedule B, D#Share of federal distributable  net income#co_schABD#co_schB_Amount#" + mstrRecordID;
+                    (((EditorButtonControlBase)(this.txtCoSchdFiduAdj)).ButtonsRight)[0].Tag = "CO Schedule B, D#Share of CO fiduciary Adjustment#co_schABD#co_schD_fidu_adj#" + mstrRecordID;
+                    (((EditorButtonControlBase)(this.txtCoSchdIncCo)).ButtonsRight)[0].Tag = "CO Schedule B, D#Share of income reportable to CO#co_schABD#co_SCHD_inc_CO#" + mstrRecordID;
                     txtF1041BenName.Text = dtbl.Rows[0]["co_schA_name"].ToString().Trim();
                     txtCoSchaAdd.Text = dtbl.Rows[0]["co_SCHD_SSN"].ToString();                    
                     txtCoSchbAmount.Text = BraneNo.InputFieldFmtAmount(dtbl.Rows[0]["co_schB_Amount"].ToString());
@@ -827,7 +827,7 @@ namespace NorsaVo.ZentaNex.EVVATRA
                 string strsFieldName = "";
                 string strsParentID = "";
                 UltraMaskedEdit objThis = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
-                string strThisControlTag = ((SubObjectBase)(((EditorButtonControlBase)(objThis)).ButtonsRight)[0]).Tag.ToString();
+                string strThisControlTag = (((EditorButtonControlBase)(objThis)).ButtonsRight)[0].Tag.ToString();
                 string[] strarrParam = strThisControlTag.Split('#');
                 strsThiscontrolFriendlyName = strarrParam[0];
                 strsThiscontrolName = strarrParam[1];
