@@ -365,7 +365,7 @@ namespace NorsaVo.ZentaNex.SYRELIX {
                 // Only a masked edit with exactly one right-side button is treated as an
                 // overridable line. Any other count leaves the context menu action doing nothing.
                 if (uMaskTxt.ButtonsRight.Count == 1) {
-                    ((System.Windows.Forms.Control)(uMaskTxt)).AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+                    uMaskTxt.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
                 }
             }
         }
