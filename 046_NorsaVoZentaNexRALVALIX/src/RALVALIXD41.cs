@@ -146,8 +146,8 @@ namespace NorsaVo.ZentaNex.RALVALIX
         /// </summary>
         private void InitializeScrtchTxtBxTags()
         {
-            ((Infragistics.Win.UltraWinEditors.EditorButton)(this.txtdc_est_tx_pymnts.ButtonsRight[0])).Tag = "D-41#" + BraneNo.TaxYear + " Estimated fiduciary income tax payments#dc_fidu_D41#dc_est_tx_pymnts#1001";
-            ((Infragistics.Win.UltraWinEditors.EditorButton)(this.txtdc_pymnt_orgi_ret.ButtonsRight[0])).Tag = "D-41#If this is an amended " + BraneNo.TaxYear + " return, payments made with original " + BraneNo.TaxYear + " D-41#dc_fidu_D41#dc_pymnt_orgi_ret#1001";
+            this.txtdc_est_tx_pymnts.ButtonsRight[0].Tag = "D-41#" + BraneNo.TaxYear + " Estimated fiduciary income tax payments#dc_fidu_D41#dc_est_tx_pymnts#1001";
+            this.txtdc_pymnt_orgi_ret.ButtonsRight[0].Tag = "D-41#If this is an amended " + BraneNo.TaxYear + " return, payments made with original " + BraneNo.TaxYear + " D-41#dc_fidu_D41#dc_pymnt_orgi_ret#1001";
         }
 
         #region "Redirection Control Logic"
@@ -188,7 +188,7 @@ namespace NorsaVo.ZentaNex.RALVALIX
                 string strADBInd = "";
 
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit mskSend = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
-                Infragistics.Win.UltraWinEditors.EditorButton btnSend = (Infragistics.Win.UltraWinEditors.EditorButton)mskSend.ButtonsRight[0];
+                Infragistics.Win.UltraWinEditors.EditorButton btnSend = mskSend.ButtonsRight[0];
                 // The tag must have at least five '#'-separated parts, or the indexing below
                 // throws. The parts are passed on in order; the local names do not match what each
                 // part holds. For example, "D-41#Interest#dc_fidu_D41#dc_intrst#1001" passes the
@@ -420,8 +420,8 @@ namespace NorsaVo.ZentaNex.RALVALIX
                         string strFieldValueLength = "";
                         string strADBInd = "";
 
-                        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit mskSend = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)mskTemp;
-                        Infragistics.Win.UltraWinEditors.EditorButton btnSend = (Infragistics.Win.UltraWinEditors.EditorButton)mskSend.ButtonsRight[0];
+                        Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit mskSend = mskTemp;
+                        Infragistics.Win.UltraWinEditors.EditorButton btnSend = mskSend.ButtonsRight[0];
                         string[] strAryOne = btnSend.Tag.ToString().Split('#');
                         strMasterFileName = strAryOne[0];
                         strTableName = strAryOne[1];
@@ -520,9 +520,9 @@ namespace NorsaVo.ZentaNex.RALVALIX
                     string strFieldName = "";
                     string strStateParntId = "";
 
-                    if (((Infragistics.Win.UltraWinEditors.EditorButton)(mskTemp.ButtonsRight[0])).Tag != null)
+                    if (mskTemp.ButtonsRight[0].Tag != null)
                     {
-                        string strTag = ((Infragistics.Win.UltraWinEditors.EditorButton)(mskTemp.ButtonsRight[0])).Tag.ToString();
+                        string strTag = mskTemp.ButtonsRight[0].Tag.ToString();
                         System.Data.DataTable dtNeedToBeCleared = new System.Data.DataTable("RecForDel");
                         dtNeedToBeCleared.Columns.Add("StOverrideID");
 
