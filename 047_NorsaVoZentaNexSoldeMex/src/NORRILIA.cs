@@ -1454,14 +1454,14 @@ public partial class NORRILIA : UserControl
                 this.splitFormsSummary.SplitterDistance = (mintRefMtrSplitDist + 196);
                 infoTT.ToolTipText = "Maximize Tax Summary";
                 cmdRefundMeterMinMax.Tag = "MAX";
-                this.cmdRefundMeterMinMax.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.max;
+                this.cmdRefundMeterMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.max;
             }
             else if (strBtnMinMax == "MAX")
             {
                 this.splitFormsSummary.SplitterDistance = (mintRefMtrSplitDist);
                 infoTT.ToolTipText = "Minimize Tax Summary";
                 cmdRefundMeterMinMax.Tag = "MIN";
-                this.cmdRefundMeterMinMax.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.min;
+                this.cmdRefundMeterMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.min;
             }
             this.ttmStateHdr.SetUltraToolTip(cmdRefundMeterMinMax, infoTT); 
         }
@@ -1487,14 +1487,14 @@ public partial class NORRILIA : UserControl
                 this.SplitInstructPreview.SplitterDistance = (mintFiledFormsSplitDist + 196);
                 infoTT.ToolTipText = "Maximize State Forms";
                 cmdShowPDFMinMax.Tag = "MAX";
-                this.cmdShowPDFMinMax.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.max;
+                this.cmdShowPDFMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.max;
             }
             else if (strBtnMinMax == "MAX")
             {
                 this.SplitInstructPreview.SplitterDistance = (mintFiledFormsSplitDist);
                 infoTT.ToolTipText = "Minimize State Forms";
                 cmdShowPDFMinMax.Tag = "MIN";
-                this.cmdShowPDFMinMax.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.min;
+                this.cmdShowPDFMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.min;
             }
             this.ttmStateHdr.SetUltraToolTip(cmdShowPDFMinMax, infoTT); 
         }
@@ -1851,15 +1851,15 @@ public partial class NORRILIA : UserControl
     {
         if (PribeNia.CurrentThemeColor != "DEFAULT")
         {
-            cmdSearchForm.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.go2;
-            cmdRefundMeterMinMax.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.min;
-            cmdFirst.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.first1;
-            cmdPrev.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.prev1;
-            cmdLast.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.last1;
-            cmdPanelSetup.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.ManagePanels;
-            cmdNext.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.next4;
-            cmdShowPDFMinMax.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.min;
-            cmdStateRelatedForms.Appearance.Image = (object)NorsaVo.TalviRel.PribeNia.pdf1;
+            cmdSearchForm.Appearance.Image = NorsaVo.TalviRel.PribeNia.go2;
+            cmdRefundMeterMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.min;
+            cmdFirst.Appearance.Image = NorsaVo.TalviRel.PribeNia.first1;
+            cmdPrev.Appearance.Image = NorsaVo.TalviRel.PribeNia.prev1;
+            cmdLast.Appearance.Image = NorsaVo.TalviRel.PribeNia.last1;
+            cmdPanelSetup.Appearance.Image = NorsaVo.TalviRel.PribeNia.ManagePanels;
+            cmdNext.Appearance.Image = NorsaVo.TalviRel.PribeNia.next4;
+            cmdShowPDFMinMax.Appearance.Image = NorsaVo.TalviRel.PribeNia.min;
+            cmdStateRelatedForms.Appearance.Image = NorsaVo.TalviRel.PribeNia.pdf1;
 
             txtSearchFormVal.BackColor = PribeNia.FromArgb_223_216_224;
             lblRefundOwe.BackColor = PribeNia.FromArgb_141_29_128;

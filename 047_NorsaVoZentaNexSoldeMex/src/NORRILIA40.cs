@@ -315,14 +315,14 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 lbl12.Enabled = true;
                 lbldc_fedel_benifit_pri.Enabled = true;
                 label23.Enabled = true;
-                ((Control)txtdc_fedel_benifit_pri).Enabled = true;
+                txtdc_fedel_benifit_pri.Enabled = true;
             }
             else
             {
                 lbl12.Enabled = false;
                 lbldc_fedel_benifit_pri.Enabled = false;
                 label23.Enabled = false;
-                ((Control)txtdc_fedel_benifit_pri).Enabled = false;
+                txtdc_fedel_benifit_pri.Enabled = false;
             }
         }
         void InitializeScrtchTxtBxTags()

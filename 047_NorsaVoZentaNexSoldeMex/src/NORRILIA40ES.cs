@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
             if (mblnisDropDownShowed == true)
             {
                 int intDropDownWidth = olttxt.DropDownListWidth;
-                if (intDropDownWidth == (int)0) intDropDownWidth = olttxt.Width;
+                if (intDropDownWidth == 0) intDropDownWidth = olttxt.Width;
                 // The list area is estimated as starting below the combo, with one item height
                 // (the combo height minus 2) per visible row. For a height of 18 and
                 // MaxDropDownItems of 5 that gives 80 pixels. A width of 0 falls back to the

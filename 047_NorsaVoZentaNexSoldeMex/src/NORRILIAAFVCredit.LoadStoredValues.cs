@@ -97,13 +97,13 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         // A scratch-pad button is identified by the key "SCRATCH" and a non-empty
                         // tag; without a tag there are no table, field and parent id values to
                         // pass on.
-                        if (((KeyedSubObjectBase)oCtlMaskEdit.ButtonsRight[0]).Key == "SCRATCH" && System.Convert.ToString(((SubObjectBase)oCtlMaskEdit.ButtonsRight[0]).Tag) != "")
+                        if (oCtlMaskEdit.ButtonsRight[0].Key == "SCRATCH" && System.Convert.ToString(oCtlMaskEdit.ButtonsRight[0].Tag) != "")
                         {
                             // The tag is a '#'-separated list in the order warning, tag, table
                             // name, field name, parent id, the same layout that
                             // OLTUndoOverride_ContextMenu reads, so indexes 2 to 4 are table,
                             // field and parent id.
-                            String[] strVals = ((SubObjectBase)oCtlMaskEdit.ButtonsRight[0]).Tag.ToString().Split(new char[] { '#' });
+                            String[] strVals = oCtlMaskEdit.ButtonsRight[0].Tag.ToString().Split(new char[] { '#' });
                             // With fewer than five parts the parent id at index 4 does not exist,
                             // and indexing it would throw.
                             if (strVals.Length > 4)
@@ -291,9 +291,9 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 if (oCtlMsk.ButtonsRight.Count == 1)
                 {
                     String strWarningDesc = "", strTag = "", strTableName = "", strField = "", strPrntId = "";
-                    if (((SubObjectBase)oCtlMsk.ButtonsRight[0]).Tag != null)
+                    if (oCtlMsk.ButtonsRight[0].Tag != null)
                     {
-                        String strCtlTag = ((SubObjectBase)oCtlMsk.ButtonsRight[0]).Tag.ToString();
+                        String strCtlTag = oCtlMsk.ButtonsRight[0].Tag.ToString();
                         DataTable oDtblTmpImgSts = new DataTable("RecForDel");
                         oDtblTmpImgSts.Columns.Add("StOverrideID");
                         // A tag without '#' leaves the list of rows to delete empty, so no

@@ -164,7 +164,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
         /// </summary>
         private void InitializeScrtchTxtBxTags()
         {
-            ((EditorButton)(txtdcExpPaidDcRes.ButtonsRight[0])).Tag = "DC D2441#Employment-related dependent care expenses paid in " + TalviRel.BraneNo.TaxYear + " while you were a DC resident#dc_d2441#dc_d2441_emp_exp_paid_dcres#1001";
+            txtdcExpPaidDcRes.ButtonsRight[0].Tag = "DC D2441#Employment-related dependent care expenses paid in " + TalviRel.BraneNo.TaxYear + " while you were a DC resident#dc_d2441#dc_d2441_emp_exp_paid_dcres#1001";
         }
         #endregion
 
@@ -708,7 +708,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                 string strParentID = "";
                 UltraMaskedEdit calledFrm = (UltraMaskedEdit)sender;
                 // Expects five '#' parts in the tag order set in InitializeScrtchTxtBxTags.
-                string[] arrEditPopUp = ((EditorButton)calledFrm.ButtonsRight[0]).Tag.ToString().Split(new char[] { '#' });
+                string[] arrEditPopUp = calledFrm.ButtonsRight[0].Tag.ToString().Split(new char[] { '#' });
                 strPDF = arrEditPopUp[0];
                 strLineDesc = arrEditPopUp[1];//Line Desc with Suffix and Number
                 strTableName = arrEditPopUp[2];
@@ -1223,10 +1223,10 @@ namespace NorsaVo.ZentaNex.SoldeMex
                     string strtableName = "";
                     string strfieldName = "";
                     string strParentID = "";
-                    if (((EditorButton)(masked.ButtonsRight[0])).Tag != null)
+                    if (masked.ButtonsRight[0].Tag != null)
                     {
 
-                        string strAllPDFPointers = ((EditorButton)(masked.ButtonsRight[0])).Tag.ToString();
+                        string strAllPDFPointers = masked.ButtonsRight[0].Tag.ToString();
 
                         DataTable dTblForDel = new DataTable("RecForDel");
                         dTblForDel.Columns.Add("StOverrideID");
@@ -1304,7 +1304,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                             string strTableName = "";
                             string strFieldName = "";
                             string strParentID = "";
-                            string[] arrScratchPadValue = ((EditorButton)(masked.ButtonsRight[0])).Tag.ToString().Split(new char[] { '#' });
+                            string[] arrScratchPadValue = masked.ButtonsRight[0].Tag.ToString().Split(new char[] { '#' });
                             strPDF = arrScratchPadValue[0];
                             strLineDesc = arrScratchPadValue[1];
                             strTableName = arrScratchPadValue[2];

@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 						// The button Tag must hold at least four '#'-separated parts (table,
 						// parent, child, field). Fewer parts throw IndexOutOfRangeException, and a
 						// null Tag throws on ToString.
-						string[] strBlankPlaceholder = (((object) objTextBox.ButtonsRight[0].Tag).ToString()).Split('#');
+						string[] strBlankPlaceholder = (objTextBox.ButtonsRight[0].Tag.ToString()).Split('#');
 						strTableName = strBlankPlaceholder[0];
 						strParentID = strBlankPlaceholder[1];
 						strChildID = strBlankPlaceholder[2];
@@ -85,7 +85,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 				string strFormNumber = "";
 				UltraMaskedEdit objTextBox = (UltraMaskedEdit) sender;
 				// This path also reads a fifth part, the form number, so the Tag needs five parts.
-				string[] strBlankPlaceholder = (((object) objTextBox.ButtonsRight[0].Tag).ToString()).Split('#');
+				string[] strBlankPlaceholder = (objTextBox.ButtonsRight[0].Tag.ToString()).Split('#');
 				strTableName = strBlankPlaceholder[0];
 				strParentID = strBlankPlaceholder[1];
 				strChildID = strBlankPlaceholder[2];
@@ -598,7 +598,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
 				{
 					if (objTextBox.ButtonsRight[0].Tag != null)
 					{
-						string strRecordDelete = ((object) objTextBox.ButtonsRight[0].Tag).ToString();
+						string strRecordDelete = objTextBox.ButtonsRight[0].Tag.ToString();
 						DataTable dtbDelete = new DataTable("RecForDel");
 						dtbDelete.Columns.Add("StOverrideID");
 

@@ -551,7 +551,7 @@ namespace NorsaVo.ZentaNex.SoldeMex
                         strScratchPadFieldName = arrQuerySchedule[3];
                         strScratchPadFieldRecId = arrQuerySchedule[4];
 
-                        frmZentaNexScratchPad OLTScrtchPad = new frmZentaNexScratchPad((String)"dc",
+                        frmZentaNexScratchPad OLTScrtchPad = new frmZentaNexScratchPad("dc",
                             strScratchPadDisplayDesc,
                             strTextboxName,
                             strScratchPadTable,
