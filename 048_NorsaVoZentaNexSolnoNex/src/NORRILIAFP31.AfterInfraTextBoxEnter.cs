@@ -243,21 +243,21 @@ namespace NorsaVo.ZentaNex.SolnoNex
 			// The column has no type, so it defaults to string and the Int32 entries are stored as
 			// text.
 			dtHelp.Columns.Add("FileName");
-			dtHelp.Rows.Add((Int32) 3801109);
-			dtHelp.Rows.Add((Int32) 3801110);
-			dtHelp.Rows.Add((Int32) 3801111);
-			dtHelp.Rows.Add((Int32) 3801112);
-			dtHelp.Rows.Add((Int32) 3801113);
-			dtHelp.Rows.Add((Int32) 3801114);
-			dtHelp.Rows.Add((Int32) 3801115);
-			dtHelp.Rows.Add((Int32) 3801116);
-			dtHelp.Rows.Add((Int32) 3801117);
-			dtHelp.Rows.Add((Int32) 3801118);
-			dtHelp.Rows.Add((Int32) 3801119);
-			dtHelp.Rows.Add((Int32) 3801120);
-			dtHelp.Rows.Add((Int32) 3801121);
-			dtHelp.Rows.Add((Int32) 3801122);
-			dtHelp.Rows.Add((Int32) 3801123);
+			dtHelp.Rows.Add(3801109);
+			dtHelp.Rows.Add(3801110);
+			dtHelp.Rows.Add(3801111);
+			dtHelp.Rows.Add(3801112);
+			dtHelp.Rows.Add(3801113);
+			dtHelp.Rows.Add(3801114);
+			dtHelp.Rows.Add(3801115);
+			dtHelp.Rows.Add(3801116);
+			dtHelp.Rows.Add(3801117);
+			dtHelp.Rows.Add(3801118);
+			dtHelp.Rows.Add(3801119);
+			dtHelp.Rows.Add(3801120);
+			dtHelp.Rows.Add(3801121);
+			dtHelp.Rows.Add(3801122);
+			dtHelp.Rows.Add(3801123);
 			return dtHelp;
 		}
 		private void JALVOTIXProcess_ContextMenu(object sender, System.EventArgs e)
@@ -326,7 +326,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 				string strSecondParentFieldVal;
 				// The button Tag must hold at least five '#'-separated parts: region, table,
 				// field, then two parent values. Fewer parts throws IndexOutOfRangeException.
-				string[] arrInfo = ((EditorButtonBase) ((UltraMaskedEdit)sender).ButtonsRight[0]).Tag.ToString().Split('#');
+				string[] arrInfo = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
 				strRegionName = arrInfo[0];
 				strTablename = arrInfo[1];
 				strFnameVal = arrInfo[2];
@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
 					string strTableName = "";
 					string strFieldName = "";
 					string strParentIDVal = "";
-					if (!(((SubObjectBase)maEdit.ButtonsRight[0]).Tag == null))
+					if (!(maEdit.ButtonsRight[0].Tag == null))
 					{
 						string strInfo = maEdit.ButtonsRight[0].Tag.ToString();
 						DataTable DtRecDel = new DataTable("RecForDel");

@@ -71,7 +71,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                         }
                         else
                         {
-                            ((UltraComboEditor)tplEntry.Item1).Value = strValue == "" ? null : (object)(tplEntry.Item1 == cboDcQhtcIniTaxincYy ? (object)BraneNo.FormatInt(strValue) : strValue);
+                            ((UltraComboEditor)tplEntry.Item1).Value = strValue == "" ? null : (tplEntry.Item1 == cboDcQhtcIniTaxincYy ? (object)BraneNo.FormatInt(strValue) : strValue);
                         }
                     }
                 }

@@ -324,7 +324,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
                     string strSTParentID = "";
                     // Only a tag containing '#' yields table, field and parent id. Without one
                     // nothing is queued for deletion and no prompt is shown.
-                    if ((object)activeControl.ButtonsRight[0].Tag != null)
+                    if (activeControl.ButtonsRight[0].Tag != null)
                     {
                         string strTag = activeControl.ButtonsRight[0].Tag.ToString();
 

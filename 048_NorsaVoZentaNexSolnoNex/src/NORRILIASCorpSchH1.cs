@@ -262,7 +262,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             tbox = (UltraMaskedEdit)sender;
             tbox.BorderStyle = UIElementBorderStyle.Rounded4;
 
-            if (tbox.InputMask.IndexOf("double") != -1 && ((UltraMaskedEdit)tbox).ReadOnly == false)
+            if (tbox.InputMask.IndexOf("double") != -1 && tbox.ReadOnly == false)
             {
                 tbox.Appearance.BackColor = Color.LightGoldenrodYellow;
                 tbox.SelectAll();
@@ -279,7 +279,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             UltraMaskedEdit tbox;
             tbox = (UltraMaskedEdit)sender;
             tbox.BorderStyle = UIElementBorderStyle.Solid;
-            if (((UltraMaskedEdit)tbox).ReadOnly == false)
+            if (tbox.ReadOnly == false)
             {
                 tbox.Appearance.BackColor = Color.White;
             }
@@ -336,7 +336,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             tbox.SelectAll();
             // Override boxes select their text on entry even when they are read-only. They are
             // blanked on zero only when they are editable.
-            if (tbox.InputMask.IndexOf("double") != -1 && ((UltraMaskedEdit)tbox).ReadOnly == false)
+            if (tbox.InputMask.IndexOf("double") != -1 && tbox.ReadOnly == false)
             {
                 if (tbox.Text.Trim() != "" && Convert.ToDouble(tbox.Text) == 0)
                 {
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.SolnoNex
             UltraMaskedEdit tbox;
             tbox = (UltraMaskedEdit)sender;
             tbox.BorderStyle = UIElementBorderStyle.Solid;
-            if (tbox.InputMask.IndexOf("double") != -1 && ((UltraMaskedEdit)tbox).ReadOnly == false)
+            if (tbox.InputMask.IndexOf("double") != -1 && tbox.ReadOnly == false)
             {
                 if (tbox.Text.Trim() == "")
                 {

@@ -713,13 +713,13 @@ namespace NorsaVo.ZentaNex.SolnoNex
 			#region explanation
 			if(strCheckName == "ALL" || strCheckName == "txtdc_dedtn_explantion")
 			{				
-				((UltraTextEditor)txtdc_dedtn_explantion).Appearance.BackColor = System.Drawing.Color.White;
+				txtdc_dedtn_explantion.Appearance.BackColor = System.Drawing.Color.White;
 				errproCALDELOR.SetError(txtdc_dedtn_explantion,"");
 				// An explanation that FixText reduces to empty counts as missing.
 				if(BraneNo.FixText(txtdc_dedtn_explantion.Text) == "")
 				{
 					errproCALDELOR.SetError(txtdc_dedtn_explantion,"Enter the explanation");
-					((UltraTextEditor)txtdc_dedtn_explantion).Appearance.BackColor = BraneNo.JALVOTIXErrColor;
+					txtdc_dedtn_explantion.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
 					blnErrFlag = true;
 				}
 			}
