@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.SolveLio {
             // While mblnIsBlockValidation is true, leaving a field does not validate it. Setting
             // that flag lets focus move during a save or reset without triggering field errors.
             if (!mblnIsBlockValidation) {
-                ValidateInputs(((Control)objMaskedTextBox).Name);
+                ValidateInputs(objMaskedTextBox.Name);
             }
         }
 
@@ -445,7 +445,7 @@ namespace NorsaVo.ZentaNex.SolveLio {
             objTextBox.BorderStyle = UIElementBorderStyle.Inset;
             objTextBox.Appearance.BackColor = Color.White;
             if (!mblnIsBlockValidation) {
-                ValidateInputs(((Control)objTextBox).Name);
+                ValidateInputs(objTextBox.Name);
             }
         }
 
@@ -475,7 +475,7 @@ namespace NorsaVo.ZentaNex.SolveLio {
 
             objCombo.BorderStyle = UIElementBorderStyle.Inset;
             if (!mblnIsBlockValidation) {
-                ValidateInputs(((Control)objCombo).Name);
+                ValidateInputs(objCombo.Name);
             }
         }
 

@@ -167,7 +167,7 @@ namespace NorsaVo.ZentaNex.SolveLio
         UltraMaskedEdit oActiveControl = (UltraMaskedEdit)(this.ActiveControl);
         if (oActiveControl.ButtonsRight.Count == 1)
         {
-          EditorButtonBase oEditorButton = ((UltraMaskedEdit)(oActiveControl)).ButtonsRight[0];
+          EditorButtonBase oEditorButton = oActiveControl.ButtonsRight[0];
           if (oEditorButton.Key == "SCRATCH")
           {
             VerifyAndSaveCustomerInfo();

@@ -283,7 +283,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 
                     if (txtActive.ButtonsRight[0].Tag != null)
                     {
-						string strSource = (((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit) txtActive).ButtonsRight[0].Tag).ToString();
+						string strSource = (txtActive.ButtonsRight[0].Tag).ToString();
 						#region Local Variable
 
 						DataTable dtbDelRecord = new DataTable("RecForDel");
@@ -366,7 +366,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 						string strRowID;
 						// This Tag uses the same five-part '#' layout, read here as table, field,
 						// form field name, table field and row id.
-						string[] strarrSource = (((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit) txtActive).ButtonsRight[0].Tag).ToString().Split('#');
+						string[] strarrSource = (txtActive.ButtonsRight[0].Tag).ToString().Split('#');
 						strTable = strarrSource[0];
 						strField = strarrSource[1];
 

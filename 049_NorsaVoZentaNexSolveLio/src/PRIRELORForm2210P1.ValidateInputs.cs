@@ -457,7 +457,7 @@ namespace NorsaVo.ZentaNex.SolveLio
             // ends the same way but is not an UltraMaskedEdit would fail on the cast below.
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                UltraMaskedEdit txt = (UltraMaskedEdit)(Control)this.ActiveControl;
+                UltraMaskedEdit txt = (UltraMaskedEdit)this.ActiveControl;
 
                 // Only fields with exactly one right-side button keyed "SCRATCH" take part, and
                 // any other field is ignored. The button's Tag must not be null, or the ToString()

@@ -184,7 +184,7 @@ namespace NorsaVo.ZentaNex.SolveLio
 			// Disable first and enable only for "P", so every other value leaves the part-year
 			// override section locked.
 			gbxDeResidencyOverride.Enabled = false;
-			if (((string) rdoResidentType.Value.ToString()) == "P")
+			if (rdoResidentType.Value.ToString() == "P")
 			{
 				gbxDeResidencyOverride.Enabled = true;
 			}
