@@ -732,7 +732,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                         // used: state, display text, table and field. The record key is taken from
                         // mstrRecordID rather than from the Tag, so the fifth value in the
                         // designer Tag is not used here.
-                        string[] strFwdParam = ((Infragistics.Shared.SubObjectBase)(activeCntrl.ButtonsRight[0])).Tag.ToString().Split('#');
+                        string[] strFwdParam = activeCntrl.ButtonsRight[0].Tag.ToString().Split('#');
 
                         strState = strFwdParam[0];
                         strTableName = strFwdParam[1];
@@ -787,7 +787,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 string strState = "", strControl = "", strTableName = "", strFieldName = "", strStatus = "";
                 // The override button Tag must hold at least five '#'-separated parts. The fifth
                 // part, not mstrRecordID, is passed as the status value.
-                string[] strFwdParam = ((Infragistics.Shared.SubObjectBase)(((UltraMaskedEdit)sender).ButtonsRight[0])).Tag.ToString().Split('#');
+                string[] strFwdParam = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
 
                 strState = strFwdParam[0];
                 strControl = strFwdParam[1];

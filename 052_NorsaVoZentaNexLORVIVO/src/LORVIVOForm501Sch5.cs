@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                             string strParentId = "";
                             // The button tag holds table#field#length#type. Fewer than four parts
                             // throws an index error.
-                            string[] strTagDetail = ((SubObjectBase)oTB.ButtonsRight[0]).Tag.ToString().Split('#');
+                            string[] strTagDetail = oTB.ButtonsRight[0].Tag.ToString().Split('#');
                             strTableName = strTagDetail[0];
                             strFieldName = strTagDetail[1];
                             strFieldLength = strTagDetail[2];
@@ -414,7 +414,7 @@ namespace NorsaVo.ZentaNex.LORVIVO
                 string strFieldType = "";
 
                 // Override tags hold five parts: table#field#fieldID#length#type.
-                string[] strTagDetail = ((SubObjectBase)((UltraMaskedEdit)sender).ButtonsRight[0]).Tag.ToString().Split('#');
+                string[] strTagDetail = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
                 strTableName = strTagDetail[0];
                 strFieldName = strTagDetail[1];
                 strFieldID = strTagDetail[2];
@@ -871,9 +871,9 @@ namespace NorsaVo.ZentaNex.LORVIVO
                     string strTableName = "", strParentId = "", strFieldName = "";
                     // Undo tags hold tableType#fieldType#table#field#parentID. A tag without '#'
                     // finds no records, so nothing is deleted.
-                    if (((SubObjectBase)oTB.ButtonsRight[0]).Tag != null)
+                    if (oTB.ButtonsRight[0].Tag != null)
                     {
-                        string strTagVal = ((SubObjectBase)oTB.ButtonsRight[0]).Tag.ToString();
+                        string strTagVal = oTB.ButtonsRight[0].Tag.ToString();
                         System.Data.DataTable dtRecsDel = new System.Data.DataTable("RecForDel");
                         dtRecsDel.Columns.Add("StOverrideID");
 
