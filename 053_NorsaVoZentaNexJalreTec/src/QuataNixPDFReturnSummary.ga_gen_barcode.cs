@@ -53,8 +53,8 @@ namespace NorsaVo.ZentaNex.JalreTec
             // earlier image on the next call.
             string strFileExt = "tmpimg~" + Action + pdfFormName + ".png";
             String openImagePath = mstrOutBarCodeName + strFileExt;
-            Int32 barcode_w = (Int32)TbarCode.CountModules;
-            Int32 barcode_h = (Int32)TbarCode.CountRows;           
+            Int32 barcode_w = TbarCode.CountModules;
+            Int32 barcode_h = TbarCode.CountRows;           
             Int32 LPI = 1010;
             Int32 DPI = 349;
             // The image is written to disk before load_image reads it back by path. Reordering

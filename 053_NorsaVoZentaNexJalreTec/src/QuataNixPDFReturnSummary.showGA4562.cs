@@ -940,7 +940,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 
 
             mobjPDF.end_page();
-            mobjPDF.close_pdi_page((int)mintPDFPage);
+            mobjPDF.close_pdi_page(mintPDFPage);
 
             //page-2
             try
@@ -1349,7 +1349,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             //Line31 End.
             mobjPDF.end_page();
 
-            mobjPDF.close_pdi_page((int)mintPDFPage);
+            mobjPDF.close_pdi_page(mintPDFPage);
             #endregion
 
             #region gADep3wksh
@@ -1601,7 +1601,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             mobjPDF.show_boxed(ga_ln44_Tot_amort_elrevan, 495, 340, 65, 12, "right", "");
 
             mobjPDF.end_page();
-            mobjPDF.close_pdi_page((int)mintPDFPage);
+            mobjPDF.close_pdi_page(mintPDFPage);
             // Closing the document ends the form file before a second PDF reuses mobjPDF below.
             // The form is registered only after it is closed.
             mobjPDF.close();
@@ -1667,7 +1667,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                         // The new page size is set by hand and has to match the template for
                         // place_pdi_page at scale 1.
                         mobjPDF.begin_page_ext(611.19, 791, "");
-                        mobjPDF.place_pdi_page((int)mintPDFPage, 0, 0, 1, 1);
+                        mobjPDF.place_pdi_page(mintPDFPage, 0, 0, 1, 1);
                         mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
                         // The header is drawn again at 10 points on each new page, and the font is
                         // then set back to 8 points for the rows.
@@ -1832,7 +1832,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                     pageHeight = pageHeight - 15;
                 }
                 mobjPDF.end_page();
-                mobjPDF.close_pdi_page((int)mintPDFPage);
+                mobjPDF.close_pdi_page(mintPDFPage);
                 mobjPDF.close();
                 // The worksheet goes on the statements list, not the forms list, under its own
                 // label.

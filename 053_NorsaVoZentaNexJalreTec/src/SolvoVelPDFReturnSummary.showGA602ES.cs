@@ -57,7 +57,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 string fontname = "OCRAStd";
                 int objOCRA_font = BraneNo.OLTgetPDFfont(mobjPDF, fontname,
                                                                                     "host", "embedding");
-                mobjPDF.setfont(objOCRA_font, (double)10.5);
+                mobjPDF.setfont(objOCRA_font, 10.5);
 
             }
             catch (Exception)
@@ -120,7 +120,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 // method starts, not the due date. The year is shown in four digits.
                 mobjPDF.show_xy(SetStmLineElrevan(strCurrentMonth, 2) + "-" + SetStmLineElrevan(strCurrentDay, 2) + "-" + strCurrentYear, 492.05, 85.3);
 
-                mobjPDF.setfont(mintPDFfont, (double)11.24);
+                mobjPDF.setfont(mintPDFfont, 11.24);
                 // The amount is right-aligned in 8 characters, then ".00" is appended, because
                 // payments are whole dollars: 1500 gets 4 leading spaces and shows "    1500.00".
                 // An amount over 8 digits makes the repeat count negative.
@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 					    // unlike the "host" request at the top of the page.
 					    int objOCRA_font = BraneNo.OLTgetPDFfont(mobjPDF,fontname,
 						    "unicode","embedding");
-					    mobjPDF.setfont(objOCRA_font, (double)11.3);
+					    mobjPDF.setfont(objOCRA_font, 11.3);
 						
 				    }
 				    catch (System.Exception) 
@@ -355,7 +355,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 string fontname = "OCRAStd";
                 int objOCRA_font = BraneNo.OLTgetPDFfont(mobjPDF, fontname,
                                                                                     "host", "embedding");
-                mobjPDF.setfont(objOCRA_font, (double)10.5);
+                mobjPDF.setfont(objOCRA_font, 10.5);
 
             }
             catch (Exception)
@@ -405,7 +405,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 }
                 mobjPDF.show_xy(SetStmLineElrevan(strCurrentMonth, 2) + "-" + SetStmLineElrevan(strCurrentDay, 2) + "-" + strCurrentYear, 492.05, 85.3);
 
-                mobjPDF.setfont(mintPDFfont, (double)11.24);
+                mobjPDF.setfont(mintPDFfont, 11.24);
                 mobjPDF.show_xy(StringRepeat(" ", 8 - ga_ccorp_es_2qtr_paymt.ToString().Length) + ga_ccorp_es_2qtr_paymt.ToString() + ".00", 463.1, 60.35);
 
 
@@ -437,7 +437,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                         string fontname = "OCRAStd";
 					    int objOCRA_font = BraneNo.OLTgetPDFfont(mobjPDF,fontname,
 						    "unicode","embedding");
-					    mobjPDF.setfont(objOCRA_font, (double)11.3);
+					    mobjPDF.setfont(objOCRA_font, 11.3);
 						
 				    }
 				    catch (System.Exception) 
@@ -586,7 +586,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 string fontname = "OCRAStd";
                 int objOCRA_font = BraneNo.OLTgetPDFfont(mobjPDF, fontname,
                                                                                     "host", "embedding");
-                mobjPDF.setfont(objOCRA_font, (double)10.5);
+                mobjPDF.setfont(objOCRA_font, 10.5);
 
             }
             catch (Exception)
@@ -637,7 +637,7 @@ namespace NorsaVo.ZentaNex.JalreTec
 
                 mobjPDF.show_xy(SetStmLineElrevan(strCurrentMonth, 2) + "-" + SetStmLineElrevan(strCurrentDay, 2) + "-" + strCurrentYear, 492.05, 85.3);
 
-                mobjPDF.setfont(mintPDFfont, (double)11.24);
+                mobjPDF.setfont(mintPDFfont, 11.24);
                 mobjPDF.show_xy(StringRepeat(" ", 8 - ga_ccorp_es_3qtr_paymt.ToString().Length) + ga_ccorp_es_3qtr_paymt.ToString() + ".00", 463.1, 60.35);
 
 
@@ -669,7 +669,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                         string fontname = "OCRAStd";
 					    int objOCRA_font = BraneNo.OLTgetPDFfont(mobjPDF,fontname,
 						    "unicode","embedding");
-					    mobjPDF.setfont(objOCRA_font, (double)11.3);
+					    mobjPDF.setfont(objOCRA_font, 11.3);
 						
 				    }
 				    catch (System.Exception) 
@@ -818,7 +818,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 string fontname = "OCRAStd";
                 int objOCRA_font = BraneNo.OLTgetPDFfont(mobjPDF, fontname,
                                                                                     "host", "embedding");
-                mobjPDF.setfont(objOCRA_font, (double)10.5);
+                mobjPDF.setfont(objOCRA_font, 10.5);
 
             }
             catch (Exception)
@@ -868,7 +868,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                 }
                 mobjPDF.show_xy(SetStmLineElrevan(strCurrentMonth, 2) + "-" + SetStmLineElrevan(strCurrentDay, 2) + "-" + strCurrentYear, 492.05, 85.3);
 
-                mobjPDF.setfont(mintPDFfont, (double)11.24);
+                mobjPDF.setfont(mintPDFfont, 11.24);
                 mobjPDF.show_xy(StringRepeat(" ", 8 - ga_ccorp_es_4qtr_paymt.ToString().Length) + ga_ccorp_es_4qtr_paymt.ToString() + ".00", 463.1, 60.35);
 
 
@@ -900,7 +900,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                         string fontname = "OCRAStd";
 					    int objOCRA_font = BraneNo.OLTgetPDFfont(mobjPDF,fontname,
 						    "unicode","embedding");
-					    mobjPDF.setfont(objOCRA_font, (double)11.3);
+					    mobjPDF.setfont(objOCRA_font, 11.3);
 						
 				    }
 				    catch (System.Exception) 

@@ -519,7 +519,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
-            mdblPDFfontSize = (double)12.00;
+            mdblPDFfontSize = 12.00;
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
             if (ga_pship_chgaddr_ind == "1")
@@ -561,7 +561,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
-            mdblPDFfontSize = (double)12.00;
+            mdblPDFfontSize = 12.00;
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
             if (ga_pship_chgaddr_ind == "1")
@@ -600,7 +600,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
-            mdblPDFfontSize = (double)12.00;
+            mdblPDFfontSize = 12.00;
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
             if (ga_pship_chgaddr_ind == "1")
@@ -639,7 +639,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             }
             FormatPDFPage();
             mstrPDFfontFace = "Courier";
-            mdblPDFfontSize = (double)12.00;
+            mdblPDFfontSize = 12.00;
             mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
             if (ga_pship_chgaddr_ind == "1")

@@ -28,7 +28,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             {
                 // If the page cannot be opened, the error is shown and filling continues, so later
                 // calls run without a valid page.
-                mintPDFPage = (int)mobjPDF.open_pdi_page(mintPDFpdi, 1, string.Empty);
+                mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, string.Empty);
             }
             catch (Exception PDFException)
             {
@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             CreatePDF();
             try
             {
-                mintPDFPage = (int)mobjPDF.open_pdi_page(mintPDFpdi, 1, string.Empty);
+                mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, string.Empty);
             }
             catch (Exception PDFException)
             {
@@ -655,7 +655,7 @@ namespace NorsaVo.ZentaNex.JalreTec
                             {
                                 // PDFlib returns -1 when the image cannot be loaded, and then
                                 // nothing is placed.
-                                int Retval = (int)mobjPDF.load_image(Ex, strsignfile, "");
+                                int Retval = mobjPDF.load_image(Ex, strsignfile, "");
                                 if (Retval != -1)
                                 {
                                     // "fitmethod meet" scales the signature to fit the 150x11 box
@@ -678,7 +678,7 @@ namespace NorsaVo.ZentaNex.JalreTec
             {
                 // Page 2 is imported and output without any added fields so the full declaration
                 // stays in the file.
-                mintPDFPage = (int)mobjPDF.open_pdi_page(mintPDFpdi, 2, string.Empty);
+                mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, string.Empty);
             }
             catch (Exception PDFException)
             {
