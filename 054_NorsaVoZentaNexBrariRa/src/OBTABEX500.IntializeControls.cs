@@ -56,7 +56,7 @@ namespace NorsaVo.ZentaNex.BrariRa
       }
       // The tag packs '#'-separated parts. The table, column and "1001" match the ones given to
       // changeApprIfScracthPad for ga_estimated_tax on 151.
-      this.txtGAEstimatedTax.ButtonsRight[0].Tag = (object) ("GA 500#Estimated Tax for " + BraneNo.TaxYear.ToString() + " and Form IT-560#ga_500#ga_estimated_tax#1001");
+      this.txtGAEstimatedTax.ButtonsRight[0].Tag = "GA 500#Estimated Tax for " + BraneNo.TaxYear.ToString() + " and Form IT-560#ga_500#ga_estimated_tax#1001";
       // The label is rewritten from its own current text, so its design-time text is the input.
       this.lblGAEstimatedTax.Text = BraneNo.JALVOTIXTaxYearLabel(this.lblGAEstimatedTax.Text);
       this.lblGAElrevanCreditNextyr.Text = BraneNo.JALVOTIXTaxYearLabel(this.lblGAElrevanCreditNextyr.Text);

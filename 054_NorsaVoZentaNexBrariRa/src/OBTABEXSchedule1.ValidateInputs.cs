@@ -360,7 +360,7 @@ namespace NorsaVo.ZentaNex.BrariRa
 				// Only a masked edit whose single right button has the key "SCRATCH" opens the
 				// scratch pad; other controls are ignored apart from the flag being set and
 				// cleared.
-				if (objTxtBox.ButtonsRight.Count == 1 && string.Compare((string) objTxtBox.ButtonsRight[0].Key, "SCRATCH") == 0)
+				if (objTxtBox.ButtonsRight.Count == 1 && string.Compare(objTxtBox.ButtonsRight[0].Key, "SCRATCH") == 0)
 				{
 					VerifyAndSaveCustomerInfo();
 

@@ -458,7 +458,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             if (mblnisDropDownShowed == true)
             {
                 // A DropDownListWidth of 0 falls back to the combo's own width.
-                int nMaxSel = (int)(objCbo.DropDownListWidth);
+                int nMaxSel = objCbo.DropDownListWidth;
                 if (nMaxSel == 0)
                 {
                     nMaxSel = objCbo.Width;

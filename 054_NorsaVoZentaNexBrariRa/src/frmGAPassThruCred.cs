@@ -111,7 +111,7 @@ namespace NorsaVo.ZentaNex.BrariRa
             UltraToolTipInfo uti = new UltraToolTipInfo("", ToolTipImage.Default, null, DefaultableBoolean.Default);
             uti.ToolTipText = BraneNo.JALVOTIXTaxYearLabel("Credit Generated In " + BraneNo.TaxYear.ToString() + "");
             ttmSTGA.SetUltraToolTip(this.txtGaNonIndcrCrdtGen, uti);
-            ((Infragistics.Win.UltraWinEditors.EditorButton)(this.txtGaNonIndcrCrdtGen.ButtonsRight[0])).Tag = "Schedule 2" + "#" + "Credit Generated In " + BraneNo.TaxYear.ToString() + "" + "#" + "ga_pass_thru_cdt_detail" + "#" + "ga_non_indcr_crdt_gen" + "#" + "1001";
+            this.txtGaNonIndcrCrdtGen.ButtonsRight[0].Tag = "Schedule 2" + "#" + "Credit Generated In " + BraneNo.TaxYear.ToString() + "" + "#" + "ga_pass_thru_cdt_detail" + "#" + "ga_non_indcr_crdt_gen" + "#" + "1001";
         }
         private void ClearInputScreen()
         {
@@ -477,7 +477,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                 UltraMaskedEdit txtCtrl = (UltraMaskedEdit)this.ActiveControl;
                 if (txtCtrl.ButtonsRight.Count == 1)
                 {
-                    if (((Infragistics.Win.UltraWinEditors.EditorButton)txtCtrl.ButtonsRight[0]).Key == "SCRATCH")
+                    if (txtCtrl.ButtonsRight[0].Key == "SCRATCH")
                     {
                         string strGenParentId = "";
                         string strGenRegionId = "";
@@ -488,7 +488,7 @@ namespace NorsaVo.ZentaNex.BrariRa
                         VerifyAndSaveCustomerInfo();
                         if (blnErrFlag == false)
                         {
-                            string[] strScratchArr = ((Infragistics.Win.UltraWinEditors.EditorButton)txtCtrl.ButtonsRight[0]).Tag.ToString().Split('#');
+                            string[] strScratchArr = txtCtrl.ButtonsRight[0].Tag.ToString().Split('#');
                             strGenParentId = strScratchArr[0];
                             strGenRegionId = strScratchArr[1];
                             strGenTabName = strScratchArr[2];
