@@ -217,8 +217,8 @@ namespace NorsaVo.ZentaNex.SolvoVel
         #region Clear Screen and Add new row to data table
         private void ClearInputScreen()
         {
-            txtGaPshipCrdtPryr.Text = (string)txtGaPshipCrdtPryr.NullText;
-            txtGaPshipCrdtSold.Text = (string)txtGaPshipCrdtSold.NullText;
+            txtGaPshipCrdtPryr.Text = txtGaPshipCrdtPryr.NullText;
+            txtGaPshipCrdtSold.Text = txtGaPshipCrdtSold.NullText;
             lblCreditDet.Text = "$0.00";
             this.cboGaPshipCredCode.SelectedIndex = -1;
             this.dgvGAPassThrCreditDetails.Rows.Clear();
