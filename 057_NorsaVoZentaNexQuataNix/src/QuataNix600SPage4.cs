@@ -497,7 +497,7 @@ namespace NorsaVo.ZentaNex.QuataNix
                 string strTableKey = "";
                 // The override button's Tag holds five '#'-separated fields: type, table, column,
                 // ID and key. A tag with fewer than five parts throws IndexOutOfRangeException.
-                string strOverrideData = ((Infragistics.Shared.SubObjectBase)(((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(sender)).ButtonsRight[0])).Tag.ToString();
+                string strOverrideData = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(sender)).ButtonsRight[0].Tag.ToString();
 
                 string[] myTagArray = strOverrideData.Split('#');
 

@@ -451,14 +451,14 @@ namespace NorsaVo.ZentaNex.QuataNix {
                         // The routing number must be exactly 9 characters after trimming. Only a
                         // 9-character value goes on to IsValidRTN and the retype comparison, so a
                         // wrong length produces a single RouteErr.
-                        if (((string)txtGAScorpRouNum.Text).Trim().Length != 9) {
+                        if (txtGAScorpRouNum.Text.Trim().Length != 9) {
                             dtErr.Rows.Add(new object[] { BraneNo.getErrorMessage("RouteErr"), "C" });
                             errproSTGA.SetError(txtGAScorpRouNum, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                             txtGAScorpRouNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
                             mblnErrFlag = true;
                         }
-                        else if (((string)txtGAScorpRouNum.Text).Trim().Length == 9) {
-                            if (BraneNo.IsValidRTN((string)txtGAScorpRouNum.Text) == false) {
+                        else if (txtGAScorpRouNum.Text.Trim().Length == 9) {
+                            if (BraneNo.IsValidRTN(txtGAScorpRouNum.Text) == false) {
                                 dtErr.Rows.Add(new object[] { BraneNo.getErrorMessage("RouteErr"), "C" });
                                 errproSTGA.SetError(txtGAScorpRouNum, dtErr.Rows[dtErr.Rows.Count - 1]["ErrMessage"].ToString());
                                 txtGAScorpRouNum.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
