@@ -21,7 +21,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
       if (BraneNo.gintSelfprepDesktopProductInd == 1 || num4 == 1)
       {
         this.rdoIDcontprep.Enabled = false;
-        this.rdoIDcontprep.Value = (object) "0";
+        this.rdoIDcontprep.Value = "0";
       }
       else
         this.rdoIDcontprep.Enabled = true;
@@ -184,7 +184,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
           this.txtIdPenealtyInterest.Text = BraneNo.InputFieldFmtAmount(this.dtResData.Rows[0]["id_penealty_interest"].ToString()).ToString().Trim();
           this.chkIdCheckbox.Checked = this.dtResData.Rows[0]["id_pencheck"].ToString() == "1";
           if (this.dtResData.Rows[0]["id_40cont_preparer"].ToString() != "")
-            this.rdoIDcontprep.Value = (object) this.dtResData.Rows[0]["id_40cont_preparer"].ToString();
+            this.rdoIDcontprep.Value = this.dtResData.Rows[0]["id_40cont_preparer"].ToString();
           this.txtIdWildlifeDonate.Text = BraneNo.InputFieldFmtAmount(this.dtResData.Rows[0]["id_wildlife_donate"].ToString()).ToString().Trim();
           this.txtIdFoodbankDonate.Text = BraneNo.InputFieldFmtAmount(this.dtResData.Rows[0]["id_foodbank_donate"].ToString()).ToString().Trim();
           this.txtIdScholarshipPrg.Text = BraneNo.InputFieldFmtAmount(this.dtResData.Rows[0]["id_scholarship_prg"].ToString()).ToString().Trim();

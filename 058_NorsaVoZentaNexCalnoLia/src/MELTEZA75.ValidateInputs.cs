@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 // The override button's Tag holds five '#'-separated parts: table name, field
                 // name, parent id, tags and old value. Fewer than five parts throws
                 // IndexOutOfRange here, and a null Tag throws before the split.
-                string[] strDecVal = ((object)((Infragistics.Shared.SubObjectBase)meSTOview.ButtonsRight[0]).Tag).ToString().Split('#');
+                string[] strDecVal = ((Infragistics.Shared.SubObjectBase)meSTOview.ButtonsRight[0]).Tag.ToString().Split('#');
                 strTN = strDecVal[0];
                 strFN = strDecVal[1];
                 strPID = strDecVal[2];
@@ -554,9 +554,9 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 if (Movergide.ButtonsRight.Count == 1)
                 {
                     string strTN = ""; string strFN = ""; string strPID = ""; string strTags = ""; string strOld = "";
-                    if (((Infragistics.Shared.SubObjectBase)Movergide.ButtonsRight[0]).Tag != null)
+                    if (Movergide.ButtonsRight[0].Tag != null)
                     {
-                        string strTagVal = ((object)((Infragistics.Shared.SubObjectBase)Movergide.ButtonsRight[0]).Tag).ToString();
+                        string strTagVal = ((Infragistics.Shared.SubObjectBase)Movergide.ButtonsRight[0]).Tag.ToString();
                         DataTable dtRec = new DataTable("RecForDel");
                         dtRec.Columns.Add("StOverrideID");
                         if (strTagVal.IndexOf('#') != -1)

@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             }
 
             //Loading Appropriate MaskEdit Controls Image when Scrath or Override Values are present
-            if (((KeyedSubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtIdCrOthStTax)).ButtonsRight[0]).Key == "SCRATCH")
+            if (((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtIdCrOthStTax)).ButtonsRight[0].Key == "SCRATCH")
             {
                 BraneNo.changeApprIfScracthPad("ID", "id_cr", "id_cr_oth_st_inc", mstrRecordID.ToString(), txtIdCrOthStInc);
                 BraneNo.changeApprIfScracthPad("ID", "id_cr", "id_cr_oth_st_tax", mstrRecordID.ToString(), txtIdCrOthStTax);
@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ourMaskControl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
-                if (ourMaskControl.ButtonsRight.Count == 1 && ((KeyedSubObjectBase)(ourMaskControl.ButtonsRight[0])).Key == "SCRATCH")
+                if (ourMaskControl.ButtonsRight.Count == 1 && ourMaskControl.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
                     if (!blnErrFlag) //if no error is pressent in the page
@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                         string ELSName = "";
                         string tableName = "";
                         string parent_id = "";
-                        string[] vals = ((KeyedSubObjectBase)(ourMaskControl.ButtonsRight[0])).Tag.ToString().Split(new Char[] { '#' });//Sending Key values from OVR button
+                        string[] vals = ourMaskControl.ButtonsRight[0].Tag.ToString().Split(new Char[] { '#' });//Sending Key values from OVR button
 
                         formName = vals[0];
                         sheetName = vals[1];
@@ -736,7 +736,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 string tableName = "";
                 string parent_id = "";
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ourMaskControl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
-                string[] vals = ((KeyedSubObjectBase)(ourMaskControl.ButtonsRight[0])).Tag.ToString().Split(new Char[] { '#' });//Sending Key values from OVR button
+                string[] vals = ourMaskControl.ButtonsRight[0].Tag.ToString().Split(new Char[] { '#' });//Sending Key values from OVR button
                 formName = vals[0];
                 sheetName = vals[1];
                 ELSName = vals[2];
