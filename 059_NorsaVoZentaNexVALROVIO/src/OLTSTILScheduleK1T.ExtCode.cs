@@ -125,7 +125,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 // or the indexing below throws. With the tag set at the end of IntializeControls,
                 // words[0] is "Form IL-K1T", words[2] is "IL_K1T_form" and words[3] is
                 // "IL_K1T_app_factor", and the fifth field is not read here.
-                String[] words = ((Infragistics.Win.UltraWinEditors.EditorButtonBase)oltTextBoxes.ButtonsRight[0]).Tag.ToString().Split('#');
+                String[] words = oltTextBoxes.ButtonsRight[0].Tag.ToString().Split('#');
                 strParagraphID = words[0];
                 strFactName = words[1];
                 strSectionID = words[2];
@@ -164,7 +164,7 @@ namespace NorsaVo.ZentaNex.VALROVIO
                 UltraMaskedEdit oltTextBoxes = (UltraMaskedEdit)sender;
                 // This uses the same four-field Tag layout as OverrideButtonClickTypeOne, but it
                 // opens the fact-level override form.
-                String[] words = ((Infragistics.Win.UltraWinEditors.EditorButtonBase)oltTextBoxes.ButtonsRight[0]).Tag.ToString().Split('#');
+                String[] words = oltTextBoxes.ButtonsRight[0].Tag.ToString().Split('#');
                 strParagraphID = words[0];
                 strFactName = words[1];
                 strSectionID = words[2];
