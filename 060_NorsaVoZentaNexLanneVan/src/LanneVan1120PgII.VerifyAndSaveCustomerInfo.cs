@@ -157,16 +157,16 @@ namespace NorsaVo.ZentaNex.LanneVan
 
         void IntializeControls()
         {
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtIl1120StateMunIntInc.ButtonsRight[0]).Tag = "IL 1120#State, municipal, and other interest income excluded from Line 1#il_corp_1120#il_1120_state_mun_int_inc#1001";
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtIl1120IncRepTax.ButtonsRight[0]).Tag = "IL 1120#Illinois income and replacement tax and surcharge deducted in arriving at Line 1#il_corp_1120#il_1120_inc_rep_tax#1001";
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtIl1120DisShareAdd.ButtonsRight[0]).Tag = "IL 1120#Distributive shares of additions#il_corp_1120#il_1120_dis_share_add#1001";
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtIl1120UsObli.ButtonsRight[0]).Tag = "IL 1120#Interest income from U.S. Treasury and other exempt federal obligations#il_corp_1120#il_1120_us_obli#1001";
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtIl1120ContCertainJob.ButtonsRight[0]).Tag = "IL 1120#Contributions to certain job training projects#il_corp_1120#il_1120_cont_certain_job#1001";
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtIl1120ForeignDivSub.ButtonsRight[0]).Tag = "IL 1120#Foreign Dividend subtraction#il_corp_1120#il_1120_Foreign_div_sub#1001";
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtIl1120DisShareSub.ButtonsRight[0]).Tag = "IL 1120#Distributive share of subtractions#il_corp_1120#il_1120_dis_share_sub#1001";
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtIl1120NonUniPart.ButtonsRight[0]).Tag = "IL 1120#Non-unitary partnership business income or loss included in Line 25#il_corp_1120#il_1120_non_uni_part#1001";
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtIl1120TotSalesInIl.ButtonsRight[0]).Tag = "IL 1120#Total sales inside Illinois#il_corp_1120#il_1120_tot_sales_in_il#1001";
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtIl1120NonUniPartIl.ButtonsRight[0]).Tag = "IL 1120#Non-unitary partnership business income or loss apportionable to Illinois#il_corp_1120#il_1120_non_uni_part_il#1001";
+            this.txtIl1120StateMunIntInc.ButtonsRight[0].Tag = "IL 1120#State, municipal, and other interest income excluded from Line 1#il_corp_1120#il_1120_state_mun_int_inc#1001";
+            this.txtIl1120IncRepTax.ButtonsRight[0].Tag = "IL 1120#Illinois income and replacement tax and surcharge deducted in arriving at Line 1#il_corp_1120#il_1120_inc_rep_tax#1001";
+            this.txtIl1120DisShareAdd.ButtonsRight[0].Tag = "IL 1120#Distributive shares of additions#il_corp_1120#il_1120_dis_share_add#1001";
+            this.txtIl1120UsObli.ButtonsRight[0].Tag = "IL 1120#Interest income from U.S. Treasury and other exempt federal obligations#il_corp_1120#il_1120_us_obli#1001";
+            this.txtIl1120ContCertainJob.ButtonsRight[0].Tag = "IL 1120#Contributions to certain job training projects#il_corp_1120#il_1120_cont_certain_job#1001";
+            this.txtIl1120ForeignDivSub.ButtonsRight[0].Tag = "IL 1120#Foreign Dividend subtraction#il_corp_1120#il_1120_Foreign_div_sub#1001";
+            this.txtIl1120DisShareSub.ButtonsRight[0].Tag = "IL 1120#Distributive share of subtractions#il_corp_1120#il_1120_dis_share_sub#1001";
+            this.txtIl1120NonUniPart.ButtonsRight[0].Tag = "IL 1120#Non-unitary partnership business income or loss included in Line 25#il_corp_1120#il_1120_non_uni_part#1001";
+            this.txtIl1120TotSalesInIl.ButtonsRight[0].Tag = "IL 1120#Total sales inside Illinois#il_corp_1120#il_1120_tot_sales_in_il#1001";
+            this.txtIl1120NonUniPartIl.ButtonsRight[0].Tag = "IL 1120#Non-unitary partnership business income or loss apportionable to Illinois#il_corp_1120#il_1120_non_uni_part_il#1001";
         }
         void LoadStoredValues()
         {
