@@ -341,7 +341,7 @@ namespace NorsaVo.ZentaNex.ValteRel
 				// schema, final amount column, worksheet name, control caption. IntializeControls
 				// builds these tags, so both places must change together; a tag with fewer than
 				// five parts throws IndexOutOfRangeException here.
-				string[] strArryTemp = ((SubObjectBase)objtxtSource.ButtonsRight[0]).Tag.ToString().Split('#');
+				string[] strArryTemp = objtxtSource.ButtonsRight[0].Tag.ToString().Split('#');
                 strOverRideName = strArryTemp[0];
                 strSchemaName = strArryTemp[1];
                 strFinalAmountCol = strArryTemp[2];
@@ -382,10 +382,10 @@ namespace NorsaVo.ZentaNex.ValteRel
 		/// </summary>
 		private void IntializeControls()
 		{
-            ((SubObjectBase)txtIl1120SStateInc.ButtonsRight[0]).Tag = "IL 1120ST#State, municipal, and other interest income excluded from Line 14#il_scorp_1120s#il_1120s_state_inc#1001";
-            ((SubObjectBase)txtIl1120SReplaceTax.ButtonsRight[0]).Tag = "IL 1120ST#Illinois replacement tax and surcharge deducted in arriving at Line 14#il_scorp_1120s#il_1120s_replace_tax#1001";
-            ((SubObjectBase)txtIl1120SDisShareAdd.ButtonsRight[0]).Tag = "IL 1120ST#Distributive share of additions#il_scorp_1120s#il_1120s_dis_share_add#1001";
-            ((SubObjectBase)txtIl1120SDisShareSub.ButtonsRight[0]).Tag = "IL 1120ST#Distributive share of subtractions#il_scorp_1120s#il_1120s_dis_share_sub#1001";
+            txtIl1120SStateInc.ButtonsRight[0].Tag = "IL 1120ST#State, municipal, and other interest income excluded from Line 14#il_scorp_1120s#il_1120s_state_inc#1001";
+            txtIl1120SReplaceTax.ButtonsRight[0].Tag = "IL 1120ST#Illinois replacement tax and surcharge deducted in arriving at Line 14#il_scorp_1120s#il_1120s_replace_tax#1001";
+            txtIl1120SDisShareAdd.ButtonsRight[0].Tag = "IL 1120ST#Distributive share of additions#il_scorp_1120s#il_1120s_dis_share_add#1001";
+            txtIl1120SDisShareSub.ButtonsRight[0].Tag = "IL 1120ST#Distributive share of subtractions#il_scorp_1120s#il_1120s_dis_share_sub#1001";
 		}
 
 		private void LoadStoredValues()
