@@ -301,7 +301,7 @@ namespace NorsaVo.ZentaNex.SelveNix {
                     dropDownWidth = drp.Width;
                 }
 
-                Rectangle dropRect = new Rectangle(0, drp.Height, (int)(dropDownWidth), (drp.Height - 2) * drp.MaxDropDownItems);
+                Rectangle dropRect = new Rectangle(0, drp.Height, dropDownWidth, (drp.Height - 2) * drp.MaxDropDownItems);
 
                 if (dropRect.Contains(new Rectangle(e.Location, new System.Drawing.Size(1, 1)))) {
                     setFocusFlag = false;

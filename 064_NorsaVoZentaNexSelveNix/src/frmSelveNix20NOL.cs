@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.SelveNix
             }
             if (!(mblnIsBlockValidation))
             {
-                ValidateInputs(((Control)txtBox).Name);
+                ValidateInputs(txtBox.Name);
             }
         }
         //SECTION Masked Textbox Leave Events End
@@ -236,7 +236,7 @@ namespace NorsaVo.ZentaNex.SelveNix
             txtBox.Appearance.BackColor = Color.White;
             if (!(mblnIsBlockValidation))
             {
-                ValidateInputs(((Control)txtBox).Name);
+                ValidateInputs(txtBox.Name);
             }
         }
         //SECTION Ultra Textbox Leave Events End
@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.SelveNix
             comboBox.BorderStyle = UIElementBorderStyle.Dashed;
             if (!(mblnIsBlockValidation))
             {
-                ValidateInputs(((Control)comboBox).Name);
+                ValidateInputs(comboBox.Name);
             }
         }
         //SECTION Infragistics Combo Leave Events End
