@@ -664,7 +664,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 // The double cast through object converts the active control to UltraMaskedEdit.
-                UltraWinMaskedEdit.UltraMaskedEdit txtActiveControl = (UltraWinMaskedEdit.UltraMaskedEdit)((object)this.ActiveControl);
+                UltraWinMaskedEdit.UltraMaskedEdit txtActiveControl = (UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
 
                 // Only if there is only one Edit button - that would be the drop down button - otherwise you don't need to execute this logic
                 if (txtActiveControl.ButtonsRight.Count == 1)
@@ -678,7 +678,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                UltraWinMaskedEdit.UltraMaskedEdit txtActiveControl = (UltraWinMaskedEdit.UltraMaskedEdit)((object)this.ActiveControl);
+                UltraWinMaskedEdit.UltraMaskedEdit txtActiveControl = (UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 if (txtActiveControl.ButtonsRight.Count == 1)
                 {
                     string strCalledFrom = "";
@@ -690,7 +690,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
                     // table, field and parent ID. Fewer parts throw an IndexOutOfRangeException.
                     if (txtActiveControl.ButtonsRight[0].Tag != null)
                     {
-                        string strCalltraceInfo = ((Object)txtActiveControl.ButtonsRight[0].Tag).ToString();
+                        string strCalltraceInfo = txtActiveControl.ButtonsRight[0].Tag.ToString();
                         DataTable dtRecForDel = new DataTable("RecForDel");
                         dtRecForDel.Columns.Add("StOverrideID");
                         if (strCalltraceInfo.IndexOf('#') != -1)

@@ -184,12 +184,12 @@ namespace NorsaVo.ZentaNex.DaldeRix
             // typing replaces it instead of being appended to 0.00.
             if (control.InputMask.IndexOf("double") != -1)
             {
-                if (((Control)control).Text.Trim() != "")
+                if (control.Text.Trim() != "")
                 {
-                    double elrevan = Convert.ToDouble(((Control)control).Text);
+                    double elrevan = Convert.ToDouble(control.Text);
                     if (elrevan == 0)
                     {
-                        ((Control)control).Text = "";
+                        control.Text = "";
                     }
                 }
             }
@@ -229,16 +229,16 @@ namespace NorsaVo.ZentaNex.DaldeRix
             // ("0.00"). This keeps the field from ever being left blank.
             if (control.InputMask.IndexOf("double") != -1)
             {
-                if (((Control)control).Text.Trim() == "")
+                if (control.Text.Trim() == "")
                 {
-                    ((Control)control).Text = control.NullText.Trim();
+                    control.Text = control.NullText.Trim();
                 }
-                else if (((Control)control).Text.Trim() != "")
+                else if (control.Text.Trim() != "")
                 {
-                    double elrevan = Convert.ToDouble(((Control)control).Text);
+                    double elrevan = Convert.ToDouble(control.Text);
                     if (elrevan == 0)
                     {
-                        ((Control)control).Text = control.NullText.Trim();
+                        control.Text = control.NullText.Trim();
                     }
                 }
             }
@@ -252,22 +252,22 @@ namespace NorsaVo.ZentaNex.DaldeRix
             control.Appearance.BackColor = Color.White;
             if (control.InputMask.IndexOf("double") != -1)
             {
-                if (((Control)control).Text.Trim() == "")
+                if (control.Text.Trim() == "")
                 {
-                    ((Control)control).Text = control.NullText.Trim();
+                    control.Text = control.NullText.Trim();
                 }
-                else if (((Control)control).Text.Trim() != "")
+                else if (control.Text.Trim() != "")
                 {
-                    double elrevan = Convert.ToDouble(((Control)control).Text);
+                    double elrevan = Convert.ToDouble(control.Text);
                     if (elrevan == 0)
                     {
-                        ((Control)control).Text = control.NullText.Trim();
+                        control.Text = control.NullText.Trim();
                     }
                 }
             }
             if (!mblnIsBlockValidation)
             {
-                ValidateInputs(((Control)control).Name);
+                ValidateInputs(control.Name);
             }
         }
 
@@ -372,7 +372,7 @@ namespace NorsaVo.ZentaNex.DaldeRix
             Infragistics.Win.UltraWinEditors.UltraComboEditor comboCtrl = (Infragistics.Win.UltraWinEditors.UltraComboEditor)sender;
 
             //Disable the Mouse Wheel function until click the Control once. 
-            if (((Control)comboCtrl).ClientRectangle.Contains(new Rectangle(e.Location, new System.Drawing.Size(1, 1))))
+            if (comboCtrl.ClientRectangle.Contains(new Rectangle(e.Location, new System.Drawing.Size(1, 1))))
             {
                 isProcessMouseWheel = false;
             }
@@ -381,11 +381,11 @@ namespace NorsaVo.ZentaNex.DaldeRix
             if (isProcessMouseWheel && mblnisDropDownShowed)
             {
                 int width = comboCtrl.DropDownListWidth;
-                if (width == 0) width = ((Control)comboCtrl).Width;
+                if (width == 0) width = comboCtrl.Width;
                 // The open list is taken to be the area below the combo, about (Height - 2) rows
                 // high per item. For example, a 15-pixel combo showing 5 items gives a list area
                 // of 13 * 5 = 65 pixels.
-                Rectangle ltArea = new Rectangle(0, ((Control)comboCtrl).Height, width, (((Control)comboCtrl).Height - 2) * comboCtrl.MaxDropDownItems);
+                Rectangle ltArea = new Rectangle(0, comboCtrl.Height, width, (comboCtrl.Height - 2) * comboCtrl.MaxDropDownItems);
                 if (ltArea.Contains(new Rectangle(e.Location, new System.Drawing.Size(1, 1))))
                 {
                     isProcessMouseWheel = false;
