@@ -392,7 +392,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 // The drop-down area is estimated as starting below the combo, with each item
                 // about (height - 2) pixels tall. With height 18 and 5 items, the area is 16 * 5 =
                 // 80 pixels.
-                Rectangle CboRecta = new Rectangle(0, cboCtrl.Height, CboWid, (CboHei - 2) * (int)cboCtrl.MaxDropDownItems);
+                Rectangle CboRecta = new Rectangle(0, cboCtrl.Height, CboWid, (CboHei - 2) * cboCtrl.MaxDropDownItems);
                 if (CboRecta.Contains(new Rectangle(e.Location, new Size(1, 1))))
                     blnCallSendKey = false;
             }

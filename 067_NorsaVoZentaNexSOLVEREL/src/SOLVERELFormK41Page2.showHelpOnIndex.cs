@@ -101,7 +101,7 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                 // The button tag must hold at least five '#'-separated parts in the order table,
                 // field, text box, value type, parent id; fewer parts throws
                 // IndexOutOfRangeException here, before the popup opens.
-                string[] spValues = ((Convert.ToString(((Infragistics.Win.UltraWinEditors.EditorButtonBase)(((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender).ButtonsRight[0])).Tag)).Split('#'));
+                string[] spValues = ((Convert.ToString(((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender).ButtonsRight[0].Tag)).Split('#'));
                 TableName = spValues[0].ToString();
                 FieldName = spValues[1].ToString();
                 TextBoxName = spValues[2].ToString();
@@ -294,9 +294,9 @@ namespace NorsaVo.ZentaNex.SOLVEREL
                     string TableName = "";
                     string FieldName = "";
                     string ParentID = "";
-                    if (((Infragistics.Win.UltraWinEditors.EditorButtonBase)(ctlInfraEditCol.ButtonsRight[0])).Tag != null)
+                    if (ctlInfraEditCol.ButtonsRight[0].Tag != null)
                     {
-                        string strTag = ((Convert.ToString(((Infragistics.Win.UltraWinEditors.EditorButtonBase)(ctlInfraEditCol.ButtonsRight[0])).Tag)));
+                        string strTag = ((Convert.ToString(ctlInfraEditCol.ButtonsRight[0].Tag)));
 
                         DataTable dt_RecordsToDelete = new DataTable("RecForDel");
                         dt_RecordsToDelete.Columns.Add("StOverrideID");
