@@ -136,13 +136,13 @@ namespace NorsaVo.ZentaNex.QuaroRen
         this.ksFedBusiCodeInd = 1;
         this.txtKsFedSchkBusiActCode.ReadOnly = true;
         this.txtKsFedSchkBusiActCode.Enabled = false;
-        ((Control) this.txtKsFedSchkBusiActCode).Text = this.schk_busi_activity_code.ToString();
+        this.txtKsFedSchkBusiActCode.Text = this.schk_busi_activity_code.ToString();
       }
       else
       {
         this.txtKsFedSchkBusiActCode.ReadOnly = false;
         this.txtKsFedSchkBusiActCode.Enabled = true;
-        ((Control) this.txtKsFedSchkBusiActCode).Text = "";
+        this.txtKsFedSchkBusiActCode.Text = "";
       }
       // Runs after ksFedBusiCodeInd is set, so a stored Kansas code cannot replace the Schedule K
       // code shown above.
@@ -219,10 +219,10 @@ namespace NorsaVo.ZentaNex.QuaroRen
       ultraMaskedEdit.Appearance.BackColor = Color.White;
       if (ultraMaskedEdit.InputMask.IndexOf("double") == -1)
         return;
-      if (((Control) ultraMaskedEdit).Text.Trim() == "")
-        ((Control) ultraMaskedEdit).Text = ultraMaskedEdit.NullText.Trim();
-      else if (((Control) ultraMaskedEdit).Text.Trim() != "" && Convert.ToDouble(((Control) ultraMaskedEdit).Text) == 0.0)
-        ((Control) ultraMaskedEdit).Text = ultraMaskedEdit.NullText.Trim();
+      if (ultraMaskedEdit.Text.Trim() == "")
+        ultraMaskedEdit.Text = ultraMaskedEdit.NullText.Trim();
+      else if (ultraMaskedEdit.Text.Trim() != "" && Convert.ToDouble(ultraMaskedEdit.Text) == 0.0)
+        ultraMaskedEdit.Text = ultraMaskedEdit.NullText.Trim();
     }
 
     /// <summary>
@@ -234,8 +234,8 @@ namespace NorsaVo.ZentaNex.QuaroRen
       UltraMaskedEdit ultraMaskedEdit = (UltraMaskedEdit) sender;
       ultraMaskedEdit.BorderStyle = (UIElementBorderStyle) 6;
       ultraMaskedEdit.SelectAll();
-      if (ultraMaskedEdit.InputMask.IndexOf("double") != -1 && !ultraMaskedEdit.ReadOnly && (((Control) ultraMaskedEdit).Text.Trim() != "" && Convert.ToDouble(((Control) ultraMaskedEdit).Text) == 0.0))
-        ((Control) ultraMaskedEdit).Text = "";
+      if (ultraMaskedEdit.InputMask.IndexOf("double") != -1 && !ultraMaskedEdit.ReadOnly && (ultraMaskedEdit.Text.Trim() != "" && Convert.ToDouble(ultraMaskedEdit.Text) == 0.0))
+        ultraMaskedEdit.Text = "";
       this.showHelpOnIndex();
     }
 
@@ -246,10 +246,10 @@ namespace NorsaVo.ZentaNex.QuaroRen
       // Read-only override fields and non-numeric masks are left as they are.
       if (ultraMaskedEdit.InputMask.IndexOf("double") == -1 || ultraMaskedEdit.ReadOnly)
         return;
-      if (((Control) ultraMaskedEdit).Text.Trim() == "")
-        ((Control) ultraMaskedEdit).Text = ultraMaskedEdit.NullText.Trim();
-      else if (((Control) ultraMaskedEdit).Text.Trim() != "" && Convert.ToDouble(((Control) ultraMaskedEdit).Text) == 0.0)
-        ((Control) ultraMaskedEdit).Text = ultraMaskedEdit.NullText.Trim();
+      if (ultraMaskedEdit.Text.Trim() == "")
+        ultraMaskedEdit.Text = ultraMaskedEdit.NullText.Trim();
+      else if (ultraMaskedEdit.Text.Trim() != "" && Convert.ToDouble(ultraMaskedEdit.Text) == 0.0)
+        ultraMaskedEdit.Text = ultraMaskedEdit.NullText.Trim();
     }
 
     private void AfterInfraTextBoxEnter(object sender, EventArgs e)
@@ -325,17 +325,17 @@ namespace NorsaVo.ZentaNex.QuaroRen
     {
       bool flag = true;
       UltraComboEditor ultraComboEditor = (UltraComboEditor) sender;
-      if (((Control) ultraComboEditor).ClientRectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
+      if (ultraComboEditor.ClientRectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
         flag = false;
       if (this.mblnisDropDownShowed)
       {
         // A DropDownListWidth of 0 means the list is as wide as the combo.
         int width = ultraComboEditor.DropDownListWidth;
         if (width == 0)
-          width = ((Control) ultraComboEditor).Width;
+          width = ultraComboEditor.Width;
         // The list height is estimated as (Height - 2) * MaxDropDownItems. For a 15-pixel combo
         // with 5 items that gives a 65-pixel area below the box.
-        if (new Rectangle(0, ((Control) ultraComboEditor).Height, width, (((Control) ultraComboEditor).Height - 2) * ultraComboEditor.MaxDropDownItems).Contains(new Rectangle(e.Location, new Size(1, 1))))
+        if (new Rectangle(0, ultraComboEditor.Height, width, (ultraComboEditor.Height - 2) * ultraComboEditor.MaxDropDownItems).Contains(new Rectangle(e.Location, new Size(1, 1))))
           flag = false;
       }
       if (!flag)
@@ -356,7 +356,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
     private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
     {
       talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this Form K-120S?", 2);
-      int num = (int) ((Form) talsaNorNew).ShowDialog();
+      int num = (int) talsaNorNew.ShowDialog();
       // The dialog reports the user's choice through the global gblnWarningConfirmInd, not through
       // its return value.
       if (!BraneNo.gblnWarningConfirmInd)
@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
         this.strQueryClause = this.strQueryClause + ",ks_fed_due_dd='" + this.cboKsFedDueDD.Value + "'";
         this.strQueryClause = this.strQueryClause + ",ks_fed_due_yy='" + this.cboKsFedDueYY.Value + "'";
         this.strQueryClause = this.strQueryClause + ",ks_addr_ind='" + (object) Convert.ToInt16(this.chkKsAddrInd.Checked) + "'";
-        this.strQueryClause = this.strQueryClause + ",ks_fed_consol_ein='" + ((Control) this.txtKsFedConsolEin).Text + "'";
+        this.strQueryClause = this.strQueryClause + ",ks_fed_consol_ein='" + this.txtKsFedConsolEin.Text + "'";
         this.strQueryClause = this.strQueryClause + ",ks_amen_corp_ret_ind=" + Convert.ToInt16(this.chkKsAmenCorpIncInd.Checked).ToString();
         // Reason flags are written only while the amended group is enabled. Otherwise the stored
         // reason values stay as they were.
@@ -422,14 +422,14 @@ namespace NorsaVo.ZentaNex.QuaroRen
           this.strQueryClause = this.strQueryClause + ",ks_amen_irs_adj_ind=" + Convert.ToInt16(this.chkKsAmenIrsAdjInd.Checked).ToString();
           this.strQueryClause = this.strQueryClause + ",ks_amen_fed_amd_ind=" + Convert.ToInt16(this.chkKsAmenFedAmdInd.Checked).ToString();
         }
-        this.strQueryClause = this.strQueryClause + ",ks_schk_busi_act_code='" + ((Control) this.txtKsFedSchkBusiActCode).Text + "'";
+        this.strQueryClause = this.strQueryClause + ",ks_schk_busi_act_code='" + this.txtKsFedSchkBusiActCode.Text + "'";
         XMLFormConnect.XMLQuery(this.strQueryClause);
       }
       catch (Exception ex)
       {
         // After a failure is reported, the control disposes itself instead of staying open in a
         // partly saved state.
-        int num = (int) ((Form) new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString())).ShowDialog();
+        int num = (int) (new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString())).ShowDialog();
         this.blnErrFlag = true;
         this.Dispose();
       }
@@ -576,7 +576,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
       }
       // Returns early unless the code box is editable, the check applies, and the code is blank,
       // "0" or above 999000. For example, "999001" is flagged, while "999000" passes.
-      if (this.ksFedBusiCodeInd != 0 || !(strCheckName == "ALL" || strCheckName == "txtKsFedSchkBusiActivityCode") || !(((Control) this.txtKsFedSchkBusiActCode).Text == "" || ((Control) this.txtKsFedSchkBusiActCode).Text == "0" || BraneNo.FormatAmount(((Control) this.txtKsFedSchkBusiActCode).Text) > 999000.0))
+      if (this.ksFedBusiCodeInd != 0 || !(strCheckName == "ALL" || strCheckName == "txtKsFedSchkBusiActivityCode") || !(this.txtKsFedSchkBusiActCode.Text == "" || this.txtKsFedSchkBusiActCode.Text == "0" || BraneNo.FormatAmount(this.txtKsFedSchkBusiActCode.Text) > 999000.0))
         return;
       this.errproSTKSSCorp.SetError((Control) this.txtKsFedSchkBusiActCode, "Please enter valid business activity code (NAICS)");
       this.txtKsFedSchkBusiActCode.Appearance.BackColor = BraneNo.JALVOTIXErrColor;
@@ -715,28 +715,28 @@ namespace NorsaVo.ZentaNex.QuaroRen
           return;
         // The income method is set before the qualified year because its ValueChanged handler
         // enables the year box, or disables and clears it.
-        this.cboKSIncomeMethod.Value = (object) this.dtResData.Rows[0]["ks_income_method"].ToString();
-        this.cboKsQualYear.Value = (object) this.dtResData.Rows[0]["ks_qual_year"].ToString();
+        this.cboKSIncomeMethod.Value = this.dtResData.Rows[0]["ks_income_method"].ToString();
+        this.cboKsQualYear.Value = this.dtResData.Rows[0]["ks_qual_year"].ToString();
         // Skipped when the Schedule K code is shown, so the locked value stays.
         if (this.ksFedBusiCodeInd == 0)
-          ((Control) this.txtKsFedSchkBusiActCode).Text = this.dtResData.Rows[0]["ks_schk_busi_act_code"].ToString();
-        this.cboKsBeganMM.Value = (object) this.dtResData.Rows[0]["ks_began_mm"].ToString();
-        this.cboKsBeganDD.Value = (object) this.dtResData.Rows[0]["ks_began_dd"].ToString();
-        this.cboKsBeganYY.Value = (object) this.dtResData.Rows[0]["ks_began_yy"].ToString();
-        this.cboKsEndMM.Value = (object) this.dtResData.Rows[0]["ks_end_mm"].ToString();
-        this.cboKsEndDD.Value = (object) this.dtResData.Rows[0]["ks_end_dd"].ToString();
-        this.cboKsEndYY.Value = (object) this.dtResData.Rows[0]["ks_end_yy"].ToString();
-        this.cboKsDomicleSt.Value = (object) this.dtResData.Rows[0]["ks_domicle_st"].ToString();
+          this.txtKsFedSchkBusiActCode.Text = this.dtResData.Rows[0]["ks_schk_busi_act_code"].ToString();
+        this.cboKsBeganMM.Value = this.dtResData.Rows[0]["ks_began_mm"].ToString();
+        this.cboKsBeganDD.Value = this.dtResData.Rows[0]["ks_began_dd"].ToString();
+        this.cboKsBeganYY.Value = this.dtResData.Rows[0]["ks_began_yy"].ToString();
+        this.cboKsEndMM.Value = this.dtResData.Rows[0]["ks_end_mm"].ToString();
+        this.cboKsEndDD.Value = this.dtResData.Rows[0]["ks_end_dd"].ToString();
+        this.cboKsEndYY.Value = this.dtResData.Rows[0]["ks_end_yy"].ToString();
+        this.cboKsDomicleSt.Value = this.dtResData.Rows[0]["ks_domicle_st"].ToString();
         // When the stored value is empty, the radio keeps its designer default, index 0
         // ("Separate").
         if (this.dtResData.Rows[0]["ks_fed_ret_ind"].ToString() != "")
-          this.rdoKsFedRetInd.Value = (object) this.dtResData.Rows[0]["ks_fed_ret_ind"].ToString();
+          this.rdoKsFedRetInd.Value = this.dtResData.Rows[0]["ks_fed_ret_ind"].ToString();
         this.chkKsCrdtSchInd.Checked = this.dtResData.Rows[0]["ks_crdt_sch_ind"].ToString() == "1";
-        this.cboKsFedDueMM.Value = (object) this.dtResData.Rows[0]["ks_fed_due_mm"].ToString();
-        this.cboKsFedDueDD.Value = (object) this.dtResData.Rows[0]["ks_fed_due_dd"].ToString();
-        this.cboKsFedDueYY.Value = (object) this.dtResData.Rows[0]["ks_fed_due_yy"].ToString();
+        this.cboKsFedDueMM.Value = this.dtResData.Rows[0]["ks_fed_due_mm"].ToString();
+        this.cboKsFedDueDD.Value = this.dtResData.Rows[0]["ks_fed_due_dd"].ToString();
+        this.cboKsFedDueYY.Value = this.dtResData.Rows[0]["ks_fed_due_yy"].ToString();
         this.chkKsAddrInd.Checked = this.dtResData.Rows[0]["ks_addr_ind"].ToString() == "1";
-        ((Control) this.txtKsFedConsolEin).Text = this.dtResData.Rows[0]["ks_fed_consol_ein"].ToString();
+        this.txtKsFedConsolEin.Text = this.dtResData.Rows[0]["ks_fed_consol_ein"].ToString();
         // Setting this checkbox raises CheckedChanged, which enables gbxAmended before the check
         // below reads it.
         this.chkKsAmenCorpIncInd.Checked = this.dtResData.Rows[0]["ks_amen_corp_ret_ind"].ToString() == "1";
@@ -749,7 +749,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
       }
       catch (Exception ex)
       {
-        int num = (int) ((Form) new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString())).ShowDialog();
+        int num = (int) (new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString())).ShowDialog();
         this.Dispose();
       }
     }
@@ -777,7 +777,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
       UltraMaskedEdit activeControl;
       if (!this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") || ((EditorButtonControlBase) (activeControl = (UltraMaskedEdit) this.ActiveControl)).ButtonsRight.Count != 1)
         return;
-      ((Control) activeControl).AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+      activeControl.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
     }
 
     /// <summary>
@@ -813,7 +813,7 @@ namespace NorsaVo.ZentaNex.QuaroRen
       if (table.Rows.Count <= 0)
         return;
       talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-      int num = (int) ((Form) talsaNorNew).ShowDialog();
+      int num = (int) talsaNorNew.ShowDialog();
       if (!BraneNo.gblnWarningConfirmInd)
         return;
       for (int index = 0; index < table.Rows.Count; ++index)
@@ -835,12 +835,12 @@ namespace NorsaVo.ZentaNex.QuaroRen
     {
       if (this.cboKSIncomeMethod.SelectedItem != null && this.cboKSIncomeMethod.SelectedItem.DataValue.ToString() == "6")
       {
-        ((Control) this.cboKsQualYear).Enabled = true;
+        this.cboKsQualYear.Enabled = true;
       }
       else
       {
-        ((Control) this.cboKsQualYear).Enabled = false;
-        ((Control) this.cboKsQualYear).Text = "";
+        this.cboKsQualYear.Enabled = false;
+        this.cboKsQualYear.Text = "";
       }
     }
 
