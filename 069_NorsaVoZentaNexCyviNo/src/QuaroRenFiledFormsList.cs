@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.CyviNo
                     {
                         // Only Panels and GroupBoxes are descended into. Inputs inside other
                         // containers, such as tab pages, are not cleared.
-                        ClearInputScreen((Control)cntrl);    //recurse into Panels or GroupBoxes
+                        ClearInputScreen(cntrl);    //recurse into Panels or GroupBoxes
                     }
 
                 }

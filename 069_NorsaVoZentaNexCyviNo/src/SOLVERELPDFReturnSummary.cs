@@ -2077,9 +2077,9 @@ namespace NorsaVo.ZentaNex.CyviNo
                 strAmountVal = "0";
             }
             int vntToValue = 0;
-            if ((string)(strAmountVal.Trim()) != "")
+            if (strAmountVal.Trim() != "")
             {
-                if (((string)(strAmountVal)).Length > 0)
+                if (strAmountVal.Length > 0)
                 {
                     vntToValue = Convert.ToInt32((strAmountVal));
                 }
@@ -2093,9 +2093,9 @@ namespace NorsaVo.ZentaNex.CyviNo
                 strAmountVal = "0";
             }
             double vntToValue = 0;
-            if ((string)(strAmountVal.Trim()) != "")
+            if (strAmountVal.Trim() != "")
             {
-                if (((string)(strAmountVal)).Length > 0)
+                if (strAmountVal.Length > 0)
                 {
                     vntToValue = Convert.ToDouble((strAmountVal));
                     vntToValue = JALVOTIXRound(vntToValue);
@@ -2114,9 +2114,9 @@ namespace NorsaVo.ZentaNex.CyviNo
             {
                 strAmountVal = "0";
             }
-            if ((string)(strAmountVal.Trim()) != "")
+            if (strAmountVal.Trim() != "")
             {
-                if (((string)(strAmountVal)).Length > 0)
+                if (strAmountVal.Length > 0)
                 {
                     vntToValue =Convert.ToDouble((strAmountVal));
                 }
@@ -2151,9 +2151,9 @@ namespace NorsaVo.ZentaNex.CyviNo
         private double FormatFloat(string strAmountVal, int Precision)
         {
             double vntToValue = 0;
-            if ((string)(strAmountVal.Trim()) != "")
+            if (strAmountVal.Trim() != "")
             {
-                if (((string)(strAmountVal)).Length > 0)
+                if (strAmountVal.Length > 0)
                 {
                     vntToValue = Convert.ToDouble((strAmountVal));
                     vntToValue = System.Math.Round(vntToValue, Precision);
