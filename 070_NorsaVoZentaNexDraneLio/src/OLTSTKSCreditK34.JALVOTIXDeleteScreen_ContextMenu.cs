@@ -95,7 +95,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 		{
 			mstrAction = "Add";
 			gbxKSState.Visible = true;
-			((System.Windows.Forms.Control)cmdK34Add).Enabled = false;
+			cmdK34Add.Enabled = false;
 			base.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
 			base.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
 			this.ResetAllValues();
@@ -110,7 +110,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				mstrAction = "Edit";
 				mstrRecordId = dgvKSK34.SelectedRows[0].Cells["KSK34id"].Value.ToString().Trim();
 				gbxKSState.Visible = true;
-				((System.Windows.Forms.Control)cmdK34Add).Enabled = false;
+				cmdK34Add.Enabled = false;
 				base.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
 				base.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
 				this.ResetAllValues();
@@ -131,7 +131,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 				mstrAction = "Edit";
 				mstrRecordId = dgvKSK34.SelectedRows[0].Cells["KSK34id"].Value.ToString().Trim();
 				gbxKSState.Visible = true;
-				((System.Windows.Forms.Control)cmdK34Add).Enabled = false;
+				cmdK34Add.Enabled = false;
 				base.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = true;
 				base.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
 				this.ResetAllValues();
@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 		private void cmdK34Delete_Click(object sender, EventArgs e)
 		{
 			gbxKSState.Visible = false;
-			((System.Windows.Forms.Control)cmdK34Add).Enabled = true;
+			cmdK34Add.Enabled = true;
 			if (dgvKSK34.SelectedRows.Count == 1)
 			{
 				talsaNorNew jalvoTixWarningNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete this record?", 2);
@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 		{
 			mstrAction = "";
 			gbxKSState.Visible = false;
-			((System.Windows.Forms.Control)cmdK34Add).Enabled = true;
+			cmdK34Add.Enabled = true;
 			base.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Enabled = false;
 			base.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = true;
 			this.ClearAllErrorFlags();
@@ -224,15 +224,15 @@ namespace NorsaVo.ZentaNex.DraneLio
 						text = dataTable.Rows[0]["ks_k34_county_no"].ToString();
 					}
 					string strQuery = "update ks_k34 set ";
-					strQuery = strQuery + " ks_k34_part_name='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34PartName).Text) + "'";
-					strQuery = strQuery + ",ks_k34_ein='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34Ein).Text) + "'";
-					strQuery = strQuery + ",ks_k34_A_leg_name='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34ALegName).Text) + "'";
-					strQuery = strQuery + ",ks_k34_A_ein='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34AEin).Text) + "'";
-					strQuery = strQuery + ",ks_k34_A_str_add='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34AStrAdd).Text) + "'";
-					strQuery = strQuery + ",ks_k34_A_city='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34ACity).Text) + "'";
+					strQuery = strQuery + " ks_k34_part_name='" + BraneNo.FixText(txtKsk34PartName.Text) + "'";
+					strQuery = strQuery + ",ks_k34_ein='" + BraneNo.FixText(txtKsk34Ein.Text) + "'";
+					strQuery = strQuery + ",ks_k34_A_leg_name='" + BraneNo.FixText(txtKsk34ALegName.Text) + "'";
+					strQuery = strQuery + ",ks_k34_A_ein='" + BraneNo.FixText(txtKsk34AEin.Text) + "'";
+					strQuery = strQuery + ",ks_k34_A_str_add='" + BraneNo.FixText(txtKsk34AStrAdd.Text) + "'";
+					strQuery = strQuery + ",ks_k34_A_city='" + BraneNo.FixText(txtKsk34ACity.Text) + "'";
 					strQuery = strQuery + ",ks_k34_A_cnty_name='" + cboKsk34ACntyName.SelectedItem + "'";
 					strQuery = strQuery + ",ks_k34_A_cnty_no='" + text + "'";
-					strQuery = strQuery + ",ks_k34_A_naics='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34ANaics).Text) + "'";
+					strQuery = strQuery + ",ks_k34_A_naics='" + BraneNo.FixText(txtKsk34ANaics.Text) + "'";
 					strQuery = strQuery + ",ks_k34_A_bus_day='" + cboKsk34ABusDay.SelectedItem + "'";
 					strQuery = strQuery + ",ks_k34_A_bus_mon='" + cboKsk34ABusMon.SelectedItem + "'";
 					strQuery = strQuery + ",ks_k34_A_bus_yr='" + cboKsk34ABusYear.SelectedItem + "'";
@@ -241,31 +241,31 @@ namespace NorsaVo.ZentaNex.DraneLio
 					strQuery = strQuery + ",ks_k34_A_invt_day='" + cboKsk34AInvtDay.SelectedItem + "'";
 					strQuery = strQuery + ",ks_k34_A_invt_mon='" + cboKsk34AInvtMon.SelectedItem + "'";
 					strQuery = strQuery + ",ks_k34_A_invt_yr='" + cboKsk34AInvtYr.SelectedItem + "'";
-					strQuery = strQuery + ",ks_k34_A_invt_desc='" + BraneNo.FixText(((System.Windows.Forms.Control)rtxtKsk34AInvtDesc).Text) + "'";
+					strQuery = strQuery + ",ks_k34_A_invt_desc='" + BraneNo.FixText(rtxtKsk34AInvtDesc.Text) + "'";
 					strQuery = strQuery + ",ks_k34_A_sic_ind='" + rdoKsk34ASicInd.Value + "'";
-					strQuery = strQuery + ",ks_k34_A_qul_invt_oth='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34AQulInvtOth).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_ret_no_emp='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BRetNoEmp).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_ret_emp_crd='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BRetEmpCrd).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_ret_invst='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BRetInvst).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_ret_crd_fct='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BRetCrdFct).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_ret_invst_crd='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BRetInvstCrd).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_ret_inc='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BRetInc).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_ret_tax='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BRetTax).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_ret_own_per='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BRetOwnPer).Text) + "'";
+					strQuery = strQuery + ",ks_k34_A_qul_invt_oth='" + BraneNo.FixText(txtKsk34AQulInvtOth.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_ret_no_emp='" + BraneNo.FixText(txtKsk34BRetNoEmp.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_ret_emp_crd='" + BraneNo.FixText(txtKsk34BRetEmpCrd.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_ret_invst='" + BraneNo.FixText(txtKsk34BRetInvst.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_ret_crd_fct='" + BraneNo.FixText(txtKsk34BRetCrdFct.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_ret_invst_crd='" + BraneNo.FixText(txtKsk34BRetInvstCrd.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_ret_inc='" + BraneNo.FixText(txtKsk34BRetInc.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_ret_tax='" + BraneNo.FixText(txtKsk34BRetTax.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_ret_own_per='" + BraneNo.FixText(txtKsk34BRetOwnPer.Text) + "'";
 					strQuery = strQuery + ",ks_k34_B_ret_defer_ind='" + Convert.ToInt16(chkKsk34BRetDeferInd.Checked) + "'";
 					strQuery = strQuery + ",ks_k34_B_defer_yr='" + ((Infragistics.Win.UltraWinEditors.TextEditorControlBase)cboKsk34BDeferYr).Value + "'";
-					strQuery = strQuery + ",ks_k34_A_8b='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34A8b).Text) + "'";
-					strQuery = strQuery + ",ks_k34_A_tot_emp='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsK34ATotEmp).Text) + "'";
-					strQuery = strQuery + ",ks_k34_A_tot_pay='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsK34ATotPay).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_man_no_emp='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BManNoEmp).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_man_emp_crd='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BManEmpCrd).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_man_invst='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BManInvst).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_man_crd_fct='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BManCrdFct).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_man_invst_crd='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BManInvstCrd).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_man_own_per='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34BManOwnPer).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_8b='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsk34B8b).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_tot_emp='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsK34BTotEmp).Text) + "'";
-					strQuery = strQuery + ",ks_k34_B_tot_pay='" + BraneNo.FixText(((System.Windows.Forms.Control)txtKsK34BTotPay).Text) + "'";
+					strQuery = strQuery + ",ks_k34_A_8b='" + BraneNo.FixText(txtKsk34A8b.Text) + "'";
+					strQuery = strQuery + ",ks_k34_A_tot_emp='" + BraneNo.FixText(txtKsK34ATotEmp.Text) + "'";
+					strQuery = strQuery + ",ks_k34_A_tot_pay='" + BraneNo.FixText(txtKsK34ATotPay.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_man_no_emp='" + BraneNo.FixText(txtKsk34BManNoEmp.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_man_emp_crd='" + BraneNo.FixText(txtKsk34BManEmpCrd.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_man_invst='" + BraneNo.FixText(txtKsk34BManInvst.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_man_crd_fct='" + BraneNo.FixText(txtKsk34BManCrdFct.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_man_invst_crd='" + BraneNo.FixText(txtKsk34BManInvstCrd.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_man_own_per='" + BraneNo.FixText(txtKsk34BManOwnPer.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_8b='" + BraneNo.FixText(txtKsk34B8b.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_tot_emp='" + BraneNo.FixText(txtKsK34BTotEmp.Text) + "'";
+					strQuery = strQuery + ",ks_k34_B_tot_pay='" + BraneNo.FixText(txtKsK34BTotPay.Text) + "'";
 					strQuery = strQuery + " where ks_k34ID='" + mstrRecordId + "'";
 					XMLFormConnect.XMLQuery(strQuery);
 					XMLFormConnect.XMLQuery("update ks_other_credits_ind set ks_bus_job_cdt_ind='1'");

@@ -594,7 +594,7 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // The editor button's Tag must hold at least five '#'-separated parts (PDF key,
                 // coordinates, grid index, category, row); fewer parts throws
                 // IndexOutOfRangeException here, and a null Tag throws on ToString.
-                string[] arrButtonInfo = (((Infragistics.Win.UltraWinEditors.EditorButton)((UltraMaskedEdit)sender).ButtonsRight[0]).Tag).ToString().Split('#');
+                string[] arrButtonInfo = (((UltraMaskedEdit)sender).ButtonsRight[0].Tag).ToString().Split('#');
 
                 strLinkPDFkey = arrButtonInfo[0];
                 strKeyCoordinates = arrButtonInfo[1];

@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.DraneLio
 						}
 						else if (txtTemp.ButtonsRight.Count > 0)
 						{
-							if (((Infragistics.Win.UltraWinEditors.EditorButtonBase)(txtTemp.ButtonsRight[0])).Key == "SCRATCH")
+							if (txtTemp.ButtonsRight[0].Key == "SCRATCH")
 							{
 								txtTemp.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
 								txtTemp.Leave += new System.EventHandler(AfterMaskedTextBoxLeave);

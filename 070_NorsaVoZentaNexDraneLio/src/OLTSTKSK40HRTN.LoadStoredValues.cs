@@ -115,12 +115,12 @@ namespace NorsaVo.ZentaNex.DraneLio
                 // Label, LinkLabel, text editors and combo editors are skipped by exact runtime
                 // type name, so a subclass of any of them is not skipped and falls through to the
                 // masked-edit test.
-                if (!(((System.String)(objControl.GetType()).ToString()).Equals("System.Windows.Forms.Label") || ((System.String)(objControl.GetType()).ToString()).Equals("System.Windows.Forms.LinkLabel") || ((System.String)(objControl.GetType()).ToString()).Equals("System.Windows.Forms.ErrorProvider") || ((System.String)(objControl.GetType()).ToString()).Equals("Infragistics.Win.UltraWinToolTip.UltraToolTipManager") || ((System.String)(objControl.GetType()).ToString()).Equals("Infragistics.Win.UltraWinEditors.UltraTextEditor") || ((System.String)(objControl.GetType()).ToString()).Equals("Infragistics.Win.UltraWinEditors.UltraComboEditor")))
+                if (!((objControl.GetType()).ToString().Equals("System.Windows.Forms.Label") || (objControl.GetType()).ToString().Equals("System.Windows.Forms.LinkLabel") || (objControl.GetType()).ToString().Equals("System.Windows.Forms.ErrorProvider") || (objControl.GetType()).ToString().Equals("Infragistics.Win.UltraWinToolTip.UltraToolTipManager") || (objControl.GetType()).ToString().Equals("Infragistics.Win.UltraWinEditors.UltraTextEditor") || (objControl.GetType()).ToString().Equals("Infragistics.Win.UltraWinEditors.UltraComboEditor")))
                 {
                     // Only a control whose runtime type is exactly UltraMaskedEdit is examined;
                     // the match is on the full type name string, so a derived masked editor is
                     // ignored.
-                    if (((System.String)(objControl.GetType()).ToString()).Equals("Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit"))
+                    if ((objControl.GetType()).ToString().Equals("Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit"))
                     {
                         UltraMaskedEdit ulTempCtrl = (UltraMaskedEdit)objControl;
                         // The worksheet link is read only from the first right-side button, and

@@ -39,7 +39,7 @@ namespace NorsaVo.ZentaNex.DraneLio
             UltraButton cmdSaveMenuButton = contextMenu.GenerateSaveButton();
             cmdSaveMenuButton.Location = new System.Drawing.Point(490, 178);
             cmdSaveMenuButton.TabIndex = (rdoKsUseSalesEffPrdInd.TabIndex + 1);
-            ((Infragistics.Win.Misc.UltraButton)cmdSaveMenuButton).Click += new EventHandler(cmdSave_Click);
+            cmdSaveMenuButton.Click += new EventHandler(cmdSave_Click);
             Controls.Add(cmdSaveMenuButton);
             FormClosing += new FormClosingEventHandler(frmSTKSUseSalesTax_FormClosing);
 
