@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 
 		private void CalculateRefundMeter() 
 		{
-			((Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
+			this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
 		}
 
 		private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
@@ -184,7 +184,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 				// The override button's Tag must hold at least five '#'-separated parts: region,
 				// form number, form key, override key and work program key. A shorter tag throws
 				// IndexOutOfRangeException when the parts are read.
-				string[] ButtonTag = ((UltraMaskedEdit)txtControl).ButtonsRight[0].Tag.ToString().Split(new char[]{'#'});
+				string[] ButtonTag = txtControl.ButtonsRight[0].Tag.ToString().Split(new char[]{'#'});
 
 				strRegionName = ButtonTag[0];
 				strFormNbr = ButtonTag[1];
@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 					// move of lblIntializeEvent.
 					BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#"+ strHelpFiles;
 
-					((Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).Controls["lblIntializeEvent"].Location = new Point(296, 23);
+					this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"].Location = new Point(296, 23);
 
 				}
 			}
@@ -406,12 +406,12 @@ namespace NorsaVo.ZentaNex.PelviLin
 				// MaxDropDownItems. For example, a 22-pixel control with 8 items gives 160.
 				int intCmbHeight = ultComboSender.DropDownListWidth;
 				if(intCmbHeight == 0)
-					intCmbHeight=((System.Windows.Forms.Control)ultComboSender).Width;
+					intCmbHeight=ultComboSender.Width;
 
 				Rectangle rectDropDown = new Rectangle(0, 
-					((System.Windows.Forms.Control)ultComboSender).Height, 
+					ultComboSender.Height, 
 					intCmbHeight, 
-					(((System.Windows.Forms.Control)ultComboSender).Height - 2) * ultComboSender.MaxDropDownItems) ;;
+					(ultComboSender.Height - 2) * ultComboSender.MaxDropDownItems) ;;
 
 				if(rectDropDown.Contains(new Rectangle(e.Location, new Size(1, 1))))
 				{
@@ -672,7 +672,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 		{
 			if(ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
-				UltraMaskedEdit txtControl = ((UltraMaskedEdit)(Control)this.ActiveControl);
+				UltraMaskedEdit txtControl = ((UltraMaskedEdit)this.ActiveControl);
 				// Only editors with a single right button keyed "SCRATCH" open the scratch pad.
 				if(txtControl.ButtonsRight.Count == 1 && txtControl.ButtonsRight[0].Key == "SCRATCH")
 				{
@@ -688,7 +688,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 						string strS1OvrKey = "";
 						string strWorkPrgmKey = "";
 
-						string[] ButtonTag = ((UltraMaskedEdit)txtControl).ButtonsRight[0].Tag.ToString().Split(new char[]{'#'});
+						string[] ButtonTag = txtControl.ButtonsRight[0].Tag.ToString().Split(new char[]{'#'});
 						strRegionName = ButtonTag[0];
 						strFormNbr = ButtonTag[1];
 						strS1FormKey = ButtonTag[2];
@@ -735,7 +735,7 @@ namespace NorsaVo.ZentaNex.PelviLin
 		{
 			if(ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
-				UltraMaskedEdit txtControl = ((UltraMaskedEdit)(Control)this.ActiveControl);
+				UltraMaskedEdit txtControl = ((UltraMaskedEdit)this.ActiveControl);
 				// This acts only on editors with exactly one right button.
 				if(txtControl.ButtonsRight.Count == 1 )
 				{
