@@ -63,15 +63,15 @@ namespace NorsaVo.ZentaNex.WeltaTo
             ContextMenuStrip LocuentCtxtMenu = objContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = LocuentCtxtMenu;
 
-            ((ContextMenuStrip)this.ContextMenuStrip).Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
-            ((ContextMenuStrip)this.ContextMenuStrip).Items["deleteScreenToolStripMenuItem"].Enabled = false;
-            ((ToolStripMenuItem)((ContextMenuStrip)this.ContextMenuStrip).Items["helpToolStripMenuItem"]).Click += new EventHandler(JALVOTIXHelp_ContextMenu);
-            ((ToolStripMenuItem)((ContextMenuStrip)this.ContextMenuStrip).Items["saveButtonToolStripMenuItem"]).Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
-            ((ToolStripMenuItem)((ContextMenuStrip)this.ContextMenuStrip).Items["addButtonToolStripMenuItem"]).Click += new EventHandler(JALVOTIXAddButton_ContextMenu);
-            ((ToolStripMenuItem)((ContextMenuStrip)this.ContextMenuStrip).Items["editButtonToolStripMenuItem"]).Click += new EventHandler(JALVOTIXEditButton_ContextMenu);
+            this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
+            this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["helpToolStripMenuItem"]).Click += new EventHandler(JALVOTIXHelp_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"]).Click += new EventHandler(JALVOTIXSaveButton_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["addButtonToolStripMenuItem"]).Click += new EventHandler(JALVOTIXAddButton_ContextMenu);
+            ((ToolStripMenuItem)this.ContextMenuStrip.Items["editButtonToolStripMenuItem"]).Click += new EventHandler(JALVOTIXEditButton_ContextMenu);
 
             // Button Creation Part of Code Begins Here
-            Infragistics.Win.Misc.UltraButton cmdTPAdd = (Infragistics.Win.Misc.UltraButton)objContextMenu.GenerateAddButton();
+            Infragistics.Win.Misc.UltraButton cmdTPAdd = objContextMenu.GenerateAddButton();
             cmdTPAdd.Click += new System.EventHandler(cmdTPAdd_Click);
             cmdTPAdd.Name = "cmdTPAdd";
             // The three grid buttons sit 10 px below the grid. The grid must already be laid out
@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             cmdTPAdd.TabIndex = this.dgvConsignerInfo.TabIndex + 1;
             gbxStateMain.Controls.Add((Control)cmdTPAdd);
 
-            Infragistics.Win.Misc.UltraButton cmdTPEdit = (Infragistics.Win.Misc.UltraButton)objContextMenu.GenerateEditButton();
+            Infragistics.Win.Misc.UltraButton cmdTPEdit = objContextMenu.GenerateEditButton();
             cmdTPEdit.Click += new System.EventHandler(cmdTPEdit_Click);
             cmdTPEdit.Name = "cmdTPEdit";
             cmdTPEdit.Location = new Point(452, (dgvConsignerInfo.Location.Y + dgvConsignerInfo.Height) + 10);
@@ -90,7 +90,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             cmdTPEdit.TabIndex = cmdTPAdd.TabIndex + 1;
             gbxStateMain.Controls.Add((Control)cmdTPEdit);
 
-            Infragistics.Win.Misc.UltraButton cmdTPDelete = (Infragistics.Win.Misc.UltraButton)objContextMenu.GenerateDeleteButton();
+            Infragistics.Win.Misc.UltraButton cmdTPDelete = objContextMenu.GenerateDeleteButton();
             cmdTPDelete.Click += new System.EventHandler(cmdTPDelete_Click);
             cmdTPDelete.Name = "cmdTPDelete";
             cmdTPDelete.Location = new Point(517, (dgvConsignerInfo.Location.Y + dgvConsignerInfo.Height) + 10);
@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
             cmdTPDelete.TabIndex = cmdTPEdit.TabIndex + 1;
             gbxStateMain.Controls.Add((Control)cmdTPDelete);
 
-            Infragistics.Win.Misc.UltraButton cmdSave = (Infragistics.Win.Misc.UltraButton)objContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdSave = objContextMenu.GenerateSaveButton();
             cmdSave.Click += new System.EventHandler(cmdSave_Click);
             cmdSave.Name = "cmdSave";
             // Save is placed 15 px in from the bottom-right corner of the group box. With the box
@@ -115,25 +115,25 @@ namespace NorsaVo.ZentaNex.WeltaTo
             LoadStoredValues();
 
             // Enter and Left events for capturing border building process
-            ((Control)this.txtKyConsignBussName).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((Control)this.txtKyConsignBussName).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((Control)this.txtKyConsignBussName).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            this.txtKyConsignBussName.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            this.txtKyConsignBussName.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            this.txtKyConsignBussName.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)this.txtKyConsignProLocNum).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((Control)this.txtKyConsignProLocNum).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((Control)this.txtKyConsignProLocNum).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            this.txtKyConsignProLocNum.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            this.txtKyConsignProLocNum.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            this.txtKyConsignProLocNum.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)this.txtKyConsignProLocStreet).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((Control)this.txtKyConsignProLocStreet).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((Control)this.txtKyConsignProLocStreet).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            this.txtKyConsignProLocStreet.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            this.txtKyConsignProLocStreet.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            this.txtKyConsignProLocStreet.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)this.txtKyConsignProLocCity).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((Control)this.txtKyConsignProLocCity).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((Control)this.txtKyConsignProLocCity).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            this.txtKyConsignProLocCity.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            this.txtKyConsignProLocCity.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            this.txtKyConsignProLocCity.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)this.cboKyConsignCounty).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((Control)this.cboKyConsignCounty).Leave += new System.EventHandler(AfterInfraComboLeave);
-            ((Control)this.cboKyConsignCounty).MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            this.cboKyConsignCounty.Enter += new System.EventHandler(AfterInfraComboEnter);
+            this.cboKyConsignCounty.Leave += new System.EventHandler(AfterInfraComboLeave);
+            this.cboKyConsignCounty.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboKyConsignCounty.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             this.cboKyConsignCounty.AfterDropDown += new EventHandler(ComboAfterDropDown);
 

@@ -60,30 +60,30 @@ namespace NorsaVo.ZentaNex.WeltaTo
             if (!gbxFormOverrideMsg.Visible)
             {
 
-                ((EditorButton)txtKyAdjGrossIncAOld.ButtonsRight[0]).Tag = "KY 740-X#Kentucky Adjusted Gross Income Column A, Spouse#amended_ky#ky_adj_gross_inc_a_old#1001";
-                ((EditorButton)txtKyAdjGrossIncBOld.ButtonsRight[0]).Tag = "KY 740-X#Kentucky Adjusted Gross Income Column B, Yourself (or Joint)#amended_ky#ky_adj_gross_inc_b_old#1001";
+                txtKyAdjGrossIncAOld.ButtonsRight[0].Tag = "KY 740-X#Kentucky Adjusted Gross Income Column A, Spouse#amended_ky#ky_adj_gross_inc_a_old#1001";
+                txtKyAdjGrossIncBOld.ButtonsRight[0].Tag = "KY 740-X#Kentucky Adjusted Gross Income Column B, Yourself (or Joint)#amended_ky#ky_adj_gross_inc_b_old#1001";
 
-                ((EditorButton)txtKyItemizeDedAOld.ButtonsRight[0]).Tag = "KY 740-X#Itemized Deductions / Standard Deduction Column A, Spouse#amended_ky#ky_itemize_ded_a_old#1001";
-                ((EditorButton)txtKyItemizeDedBOld.ButtonsRight[0]).Tag = "KY 740-X#Itemized Deductions / Standard Deduction Column B, Yourself (or Joint)#amended_ky#ky_itemize_ded_b_old#1001";
-                ((EditorButton)txtKyTotalTaxAOld.ButtonsRight[0]).Tag = "KY 740-X#Enter tax from Form 740 Column A, Spouse#amended_ky#ky_total_tax_a_old#1001";
-                ((EditorButton)txtKyTotalTaxBOld.ButtonsRight[0]).Tag = "KY 740-X#Enter tax from Form 740 Column B, Yourself (or Joint)#amended_ky#ky_total_tax_b_old#1001";
-                ((EditorButton)txtKyBuisnessCreditAOld.ButtonsRight[0]).Tag = "KY 740-X#Business Incentive Credits Column A, Spouse#amended_ky#ky_buisness_credit_a_old#1001";
-                ((EditorButton)txtKyBuisnessCreditBOld.ButtonsRight[0]).Tag = "KY 740-X#Business Incentive Credits Column B, Yourself (or Joint)#amended_ky#ky_buisness_credit_b_old#1001";
-                ((EditorButton)txtKyPersonalCreditAOld.ButtonsRight[0]).Tag = "KY 740-X#Personal Tax Credits Column A, Spouse#amended_ky#ky_personal_credit_a_old#1001";
-                ((EditorButton)txtKyPersonalCreditBOld.ButtonsRight[0]).Tag = "KY 740-X#Personal Tax Credits Column B, Yourself (or Joint)#amended_ky#ky_personal_credit_b_old#1001";
-                ((EditorButton)txtKyFamilyCreditOld.ButtonsRight[0]).Tag = "KY 740-X#Family Size Tax Credit#amended_ky#ky_family_credit_old#1001";
-                ((EditorButton)txtKyEducationCreditOld.ButtonsRight[0]).Tag = "KY 740-X#Education Tuition Tax Credit#amended_ky#ky_education_credit_old#1001";
-                ((EditorButton)txtKyChildDepCareCdtOld.ButtonsRight[0]).Tag = "KY 740-X#Child and Dependent Care Credit#amended_ky#ky_child_dep_care_cdt_old#1001";
-                ((EditorButton)txtKy740HomeTaxCdtOld.ButtonsRight[0]).Tag = "KY 740-X#New Home Tax Credit#amended_ky#ky_740_home_tax_cdt_old#1001";
-                ((EditorButton)txtKyUseTaxOld.ButtonsRight[0]).Tag = "KY 740-X#Kentucky Use Tax#amended_ky#ky_use_tax_old#1001";
-                ((EditorButton)txtKyIncTaxWithheldOld.ButtonsRight[0]).Tag = "KY 740-X#Kentucky Income Tax Withheld#amended_ky#ky_inc_tax_withheld_old#1001";
-                ((EditorButton)txtKy2002EstiPaymentOld.ButtonsRight[0]).Tag = "KY 740-X#Kentucky Estimated Tax Payments#amended_ky#ky_2002_esti_payment_old#1001";
-                ((EditorButton)txtKyRefCorpCreditOld.ButtonsRight[0]).Tag = "KY 740-X#Refundable Kentucky Corporation Tax Credit (KRS 141.420(3)(c))#amended_ky#ky_ref_corp_credit_old#1001";
-                ((EditorButton)txtKyRefundRehabCredOld.ButtonsRight[0]).Tag = "KY 740-X#Refundable Certified Rehabilitation Credit (KRS 141.382(1)(b))#amended_ky#ky_refund_rehab_cred_old#1001";
-                ((EditorButton)txtKyFilmIndutCredOld.ButtonsRight[0]).Tag = "KY 740-X#Film Industry Tax Credit (KRS 141.383)#amended_ky#ky_film_indut_cred_old#1001";
-                ((EditorButton)txtKyAmdElrevanPaid.ButtonsRight[0]).Tag = "KY 740-X#Amount paid with original return, plus additional payments made after it was filed#amended_ky#ky_amd_elrevan_paid#1001";
-                ((EditorButton)txtKyAmdOverpaidOld.ButtonsRight[0]).Tag = "KY 740-X#Overpayment, if any, shown on original return, Form 740 or Form 740-EZ#amended_ky#ky_amd_overpaid_old#1001";
-                ((EditorButton)txtKyComputeInterest.ButtonsRight[0]).Tag = "KY 740-X#Compute interest on the amount due from the due date until paid#amended_ky#ky_compute_interest#1001";
+                txtKyItemizeDedAOld.ButtonsRight[0].Tag = "KY 740-X#Itemized Deductions / Standard Deduction Column A, Spouse#amended_ky#ky_itemize_ded_a_old#1001";
+                txtKyItemizeDedBOld.ButtonsRight[0].Tag = "KY 740-X#Itemized Deductions / Standard Deduction Column B, Yourself (or Joint)#amended_ky#ky_itemize_ded_b_old#1001";
+                txtKyTotalTaxAOld.ButtonsRight[0].Tag = "KY 740-X#Enter tax from Form 740 Column A, Spouse#amended_ky#ky_total_tax_a_old#1001";
+                txtKyTotalTaxBOld.ButtonsRight[0].Tag = "KY 740-X#Enter tax from Form 740 Column B, Yourself (or Joint)#amended_ky#ky_total_tax_b_old#1001";
+                txtKyBuisnessCreditAOld.ButtonsRight[0].Tag = "KY 740-X#Business Incentive Credits Column A, Spouse#amended_ky#ky_buisness_credit_a_old#1001";
+                txtKyBuisnessCreditBOld.ButtonsRight[0].Tag = "KY 740-X#Business Incentive Credits Column B, Yourself (or Joint)#amended_ky#ky_buisness_credit_b_old#1001";
+                txtKyPersonalCreditAOld.ButtonsRight[0].Tag = "KY 740-X#Personal Tax Credits Column A, Spouse#amended_ky#ky_personal_credit_a_old#1001";
+                txtKyPersonalCreditBOld.ButtonsRight[0].Tag = "KY 740-X#Personal Tax Credits Column B, Yourself (or Joint)#amended_ky#ky_personal_credit_b_old#1001";
+                txtKyFamilyCreditOld.ButtonsRight[0].Tag = "KY 740-X#Family Size Tax Credit#amended_ky#ky_family_credit_old#1001";
+                txtKyEducationCreditOld.ButtonsRight[0].Tag = "KY 740-X#Education Tuition Tax Credit#amended_ky#ky_education_credit_old#1001";
+                txtKyChildDepCareCdtOld.ButtonsRight[0].Tag = "KY 740-X#Child and Dependent Care Credit#amended_ky#ky_child_dep_care_cdt_old#1001";
+                txtKy740HomeTaxCdtOld.ButtonsRight[0].Tag = "KY 740-X#New Home Tax Credit#amended_ky#ky_740_home_tax_cdt_old#1001";
+                txtKyUseTaxOld.ButtonsRight[0].Tag = "KY 740-X#Kentucky Use Tax#amended_ky#ky_use_tax_old#1001";
+                txtKyIncTaxWithheldOld.ButtonsRight[0].Tag = "KY 740-X#Kentucky Income Tax Withheld#amended_ky#ky_inc_tax_withheld_old#1001";
+                txtKy2002EstiPaymentOld.ButtonsRight[0].Tag = "KY 740-X#Kentucky Estimated Tax Payments#amended_ky#ky_2002_esti_payment_old#1001";
+                txtKyRefCorpCreditOld.ButtonsRight[0].Tag = "KY 740-X#Refundable Kentucky Corporation Tax Credit (KRS 141.420(3)(c))#amended_ky#ky_ref_corp_credit_old#1001";
+                txtKyRefundRehabCredOld.ButtonsRight[0].Tag = "KY 740-X#Refundable Certified Rehabilitation Credit (KRS 141.382(1)(b))#amended_ky#ky_refund_rehab_cred_old#1001";
+                txtKyFilmIndutCredOld.ButtonsRight[0].Tag = "KY 740-X#Film Industry Tax Credit (KRS 141.383)#amended_ky#ky_film_indut_cred_old#1001";
+                txtKyAmdElrevanPaid.ButtonsRight[0].Tag = "KY 740-X#Amount paid with original return, plus additional payments made after it was filed#amended_ky#ky_amd_elrevan_paid#1001";
+                txtKyAmdOverpaidOld.ButtonsRight[0].Tag = "KY 740-X#Overpayment, if any, shown on original return, Form 740 or Form 740-EZ#amended_ky#ky_amd_overpaid_old#1001";
+                txtKyComputeInterest.ButtonsRight[0].Tag = "KY 740-X#Compute interest on the amount due from the due date until paid#amended_ky#ky_compute_interest#1001";
 
                  // The original filing-status option is enabled only when auth_access gives
                  // OtherSiteAmdInd equal to 1. No row, or any other value, leaves

@@ -453,7 +453,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 				
 				if(c1.ButtonsRight.Count==1)
 				{
-					if( ((Infragistics.Win.UltraWinEditors.EditorButton)(c1.ButtonsRight[0])).Key == "SCRATCH")
+					if( c1.ButtonsRight[0].Key == "SCRATCH")
 					{
 						// The screen is saved first so the scratch pad works on current stored
 						// values. After a failed save (mblnErrFlag) the pad is not opened.
@@ -465,7 +465,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
 							string strTableName="";
 							string strFieldName="";
 							string strRecordId="";
-							string[] arrFindTags=(((Infragistics.Win.UltraWinEditors.EditorButton)(c1.ButtonsRight[0])).Tag).ToString().Split('#');
+							string[] arrFindTags=(c1.ButtonsRight[0].Tag).ToString().Split('#');
 
 							strFormName=arrFindTags[0];
 							strRegName=arrFindTags[1];

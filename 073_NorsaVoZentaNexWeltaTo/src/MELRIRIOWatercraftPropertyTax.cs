@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.WeltaTo
                         // The scratch button's Tag must hold at least five '#'-separated parts:
                         // number, name, WF number, form number, section. Fewer parts throw on the
                         // index.
-                        string[] strValues = ((Infragistics.Shared.SubObjectBase)(jalvotixUltraMaskedEdit.ButtonsRight[0])).Tag.ToString().Split('#');
+                        string[] strValues = jalvotixUltraMaskedEdit.ButtonsRight[0].Tag.ToString().Split('#');
                         strTemplateNo = strValues[0];
                         strTemplateName = strValues[1];
                         strTemplateNoWF = strValues[2];
