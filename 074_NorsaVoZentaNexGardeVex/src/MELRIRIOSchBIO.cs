@@ -152,7 +152,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             // To locate button in Proper location
             int intAddYLocation = dgvKYBioCrd.Location.X + dgvKYBioCrd.Width +10;
             int intControlHeight = dgvKYBioCrd.Height - this.Controls["gbxSchBio"].Controls["cmdschbioAdd"].Height - this.Controls["gbxSchBio"].Controls["cmdschbioEdit"].Height - this.Controls["gbxSchBio"].Controls["cmdschbioDelete"].Height;
-            int sameSpaceB = (int)(intControlHeight / 4);
+            int sameSpaceB = intControlHeight / 4;
             intControlHeight = dgvKYBioCrd.Location.Y;
             intControlHeight = intControlHeight + sameSpaceB;
             this.Controls["gbxSchBio"].Controls["cmdschbioAdd"].Location = new Point(intAddYLocation, intControlHeight);

@@ -78,7 +78,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             // While mblnIsBlockValidation is set, leaving a field does not validate it.
             if (!mblnIsBlockValidation)
             {
-                ValidateInputs(((Control)txtInput).Name);
+                ValidateInputs(txtInput.Name);
             }
         }
         private void AfterInfraTextBoxLeaveVerify(System.Object sender, System.EventArgs e)
@@ -89,7 +89,7 @@ namespace NorsaVo.ZentaNex.GardeVex
             txtInput.Appearance.BackColor = Color.White;
             if (!mblnIsBlockValidation)
             {
-                ValidateInputs(((Control)txtInput).Name);
+                ValidateInputs(txtInput.Name);
             }
         }
         private void AfterMaskedTextBoxLeave(System.Object sender, System.EventArgs e)

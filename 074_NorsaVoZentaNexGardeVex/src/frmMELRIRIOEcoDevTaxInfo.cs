@@ -103,8 +103,8 @@ namespace NorsaVo.ZentaNex.GardeVex
                 this.lblKyProjNum.Location = new Point(321, 85);
                 if (this.TypeOfProject == "KBI")
                 {
-                    this.txtKyObdavioOvRLLETCrd.ButtonsRight[0].Tag = (object)("KY Obdavio#LLET Credit Claimed#ky_scorp_ecodevtcs#ky_obdavio_LLET_crd#" + this.mstrRecordID);
-                    this.txtKyObdavioOvRCorporationCrd.ButtonsRight[0].Tag = (object)("KY Obdavio#Corporation Credit Claimed#ky_scorp_ecodevtcs#ky_obdavio_corporation_crd#" + this.mstrRecordID);
+                    this.txtKyObdavioOvRLLETCrd.ButtonsRight[0].Tag = "KY Obdavio#LLET Credit Claimed#ky_scorp_ecodevtcs#ky_obdavio_LLET_crd#" + this.mstrRecordID;
+                    this.txtKyObdavioOvRCorporationCrd.ButtonsRight[0].Tag = "KY Obdavio#Corporation Credit Claimed#ky_scorp_ecodevtcs#ky_obdavio_corporation_crd#" + this.mstrRecordID;
                 }
             }
             this.LoadStoredValues();
@@ -615,7 +615,7 @@ namespace NorsaVo.ZentaNex.GardeVex
                     this.dtResData = XMLFormConnect.XMLQuery(this.strQueryClause);
                     if (this.dtResData.Rows.Count > 0)
                     {
-                        this.cboKyObdavioTypeProject.Value = (object)this.dtResData.Rows[0]["ky_obdavio_type_project"].ToString();
+                        this.cboKyObdavioTypeProject.Value = this.dtResData.Rows[0]["ky_obdavio_type_project"].ToString();
                         this.txtKyObdavioLocationProject.Text = this.dtResData.Rows[0]["ky_obdavio_location_project"].ToString();
                         this.txtKyObdavioProjectNumber.Text = this.dtResData.Rows[0]["ky_obdavio_project_number"].ToString();
                         this.txtKyObdavioAllowableCrd.Text = this.dtResData.Rows[0]["ky_obdavio_allowable_crd"].ToString();
@@ -664,8 +664,8 @@ namespace NorsaVo.ZentaNex.GardeVex
         {
             if (!(PribeNia.CurrentThemeColor != "DEFAULT"))
                 return;
-            this.txtKyObdavioOvRLLETCrd.ButtonsRight[0].Appearance.Image = (object)PribeNia.ow;
-            this.txtKyObdavioOvRCorporationCrd.ButtonsRight[0].Appearance.Image = (object)PribeNia.ow;
+            this.txtKyObdavioOvRLLETCrd.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+            this.txtKyObdavioOvRCorporationCrd.ButtonsRight[0].Appearance.Image = PribeNia.ow;
             this.lblMainHead.BackColor = PribeNia.FromArgb_223_216_224;
             this.lblMainHead.ForeColor = PribeNia.FromArgb_88_18_80;
             this.label8.BackColor = PribeNia.FromArgb_245_244_247;

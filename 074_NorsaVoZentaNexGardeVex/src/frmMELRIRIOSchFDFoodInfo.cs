@@ -464,13 +464,13 @@ namespace NorsaVo.ZentaNex.GardeVex
             this.ResetAllErrProMsgs();
             if (strCheckName == "ALL" || strCheckName == "txtKyFoodName")
             {
-                ((UltraTextEditor)(txtKyFoodName)).Appearance.BackColor = Color.White;
+                txtKyFoodName.Appearance.BackColor = Color.White;
                 errproSTKY.SetError(txtKyFoodName, "");
                 if (txtKyFoodName.Text.Trim() == "")
                 {
                     dt.Rows.Add("Please enter Food Description Name", "C");
                     errproSTKY.SetError(txtKyFoodName, "Please enter Food Description Name");
-                    ((UltraTextEditor)(txtKyFoodName)).Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                    txtKyFoodName.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                     mblnErrFlag = true;
                 }
             }
@@ -490,9 +490,9 @@ namespace NorsaVo.ZentaNex.GardeVex
                     {
                         dt.Rows.Add(TalviRel.BraneNo.getErrorMessage("DateErr"), "C");
                         errproSTKY.SetError(cbokyFoodyear, dt.Rows[dt.Rows.Count - 1]["ErrMessage"].ToString());
-                        ((UltraComboEditor)(cbokyFoodday)).Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
-                        ((UltraComboEditor)(cbokyFoodmonth)).Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
-                        ((UltraComboEditor)(cbokyFoodyear)).Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                        cbokyFoodday.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                        cbokyFoodmonth.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
+                        cbokyFoodyear.Appearance.BackColor = TalviRel.BraneNo.JALVOTIXErrColor;
                         mblnErrFlag = true;
                     }
                 }
