@@ -121,7 +121,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                 string strOvrElrevanFields = "";
 
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit oRef = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
-                string[] sArrStringTags = ((Infragistics.Win.UltraWinEditors.EditorButton)oRef.ButtonsRight[0]).Tag.ToString().Split('#');
+                string[] sArrStringTags = oRef.ButtonsRight[0].Tag.ToString().Split('#');
                 strFormCode = sArrStringTags[0];
                 strFormName = sArrStringTags[1];
                 strFieldName = sArrStringTags[2];
@@ -901,7 +901,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 
                 if (oRef.ButtonsRight.Count == 1)
                 {
-                    if (((Infragistics.Win.UltraWinEditors.EditorButton)oRef.ButtonsRight[0]).Key == "SCRATCH")
+                    if (oRef.ButtonsRight[0].Key == "SCRATCH")
                     {
 
                         VerifyAndSaveCustomerInfo();
@@ -915,7 +915,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                             string strOvrElrevanFields = "";
 
 
-                            string[] sArrStringTags = ((Infragistics.Win.UltraWinEditors.EditorButton)oRef.ButtonsRight[0]).Tag.ToString().Split('#');
+                            string[] sArrStringTags = oRef.ButtonsRight[0].Tag.ToString().Split('#');
                             strFormCode = sArrStringTags[0];
                             strFormName = sArrStringTags[1];
                             strFieldName = sArrStringTags[2];

@@ -62,7 +62,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 				var mskControlName = (UltraMaskedEdit)sender;
 				// The button tag must split on '#' into at least five parts: form, screen, table,
 				// field and parent id.
-				string[] arrCtrInfo = ((Infragistics.Shared.SubObjectBase)mskControlName.ButtonsRight[0]).Tag.ToString().Split('#');
+				string[] arrCtrInfo = mskControlName.ButtonsRight[0].Tag.ToString().Split('#');
 				strFormName = arrCtrInfo[0].ToString();
 				strScreenName = arrCtrInfo[1].ToString();
 				strTableName = arrCtrInfo[2].ToString();
@@ -518,7 +518,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 							string strTableName;
 							string strFieldName;
 							string strParentId;
-							string[] arrCtrInfo = ((Infragistics.Shared.SubObjectBase)mskControlName.ButtonsRight[0]).Tag.ToString().Split('#');
+							string[] arrCtrInfo = mskControlName.ButtonsRight[0].Tag.ToString().Split('#');
 							strFormName = arrCtrInfo[0].ToString();
 							strScreenName = arrCtrInfo[1].ToString();
 							strTableName = arrCtrInfo[2].ToString();

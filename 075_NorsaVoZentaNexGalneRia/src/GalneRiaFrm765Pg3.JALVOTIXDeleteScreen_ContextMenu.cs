@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                 string strCustomMessage = "";
 
                 UltraMaskedEdit txtControl = (UltraMaskedEdit)sender;
-                string[] arrButtonstrTags = ((System.Object)(txtControl.ButtonsRight[0].Tag)).ToString().Split('#');
+                string[] arrButtonstrTags = txtControl.ButtonsRight[0].Tag.ToString().Split('#');
                 strTbl = arrButtonstrTags[0];
                 strFld = arrButtonstrTags[1];
                 strElement = arrButtonstrTags[2];

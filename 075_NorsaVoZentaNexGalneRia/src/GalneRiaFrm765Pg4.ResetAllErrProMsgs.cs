@@ -389,7 +389,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 			{
 				string strOvrFrmName="",strOvrTblName="",strOvrKeyfield="",strOvrKeyValue="",strOvrFldVal="";
 				UltraMaskedEdit txtCtrl = (UltraMaskedEdit)sender;
-				string[] editorTag = (((Infragistics.Shared.SubObjectBase)((UltraMaskedEdit)sender).ButtonsRight[0]).Tag).ToString().Split('#');
+				string[] editorTag = (((UltraMaskedEdit)sender).ButtonsRight[0].Tag).ToString().Split('#');
 				strOvrFrmName= editorTag[0];
 				strOvrTblName = editorTag[1];
 				strOvrKeyfield = editorTag[2];

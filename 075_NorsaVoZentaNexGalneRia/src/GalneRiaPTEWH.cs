@@ -492,7 +492,7 @@ namespace NorsaVo.ZentaNex.GalneRia
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (this.GetScrollState((int)System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState((int)System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
+            if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateHScrollVisible) || this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
             {
                 if (keyData == (Keys.Next))
                 {
@@ -794,7 +794,7 @@ namespace NorsaVo.ZentaNex.GalneRia
                     }
                     else
                     {
-                        if (this.GetScrollState((int)System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible) == true && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == (Keys.Next))
                             {
