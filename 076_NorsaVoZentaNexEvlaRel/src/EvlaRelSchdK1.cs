@@ -800,9 +800,9 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					if(dt.Rows.Count > 0)
 					{
 
-			( (Infragistics.Win.UltraWinEditors.EditorButton)txtLaPshipOrdinIncScdk.ButtonsRight[0]).Tag="LA Schedule K1#Ordinary income (Loss)#la_pship_schd_k1#la_pship_ordin_inc_scdK#"+this.mintRecordID;
-						( (Infragistics.Win.UltraWinEditors.EditorButton)txtLaPshipPymntPartnScdk.ButtonsRight[0]).Tag="LA Schedule K1#Payments to partners#la_pship_schd_k1#la_pship_pymnt_partn_scdK#"+this.mintRecordID;
-						( (Infragistics.Win.UltraWinEditors.EditorButton)txtLaPshipCapiAssetsScdk.ButtonsRight[0]).Tag="LA Schedule K1#Net gain from sale of capital assets#la_pship_schd_k1#la_pship_capi_assets_scdK#"+this.mintRecordID;
+			txtLaPshipOrdinIncScdk.ButtonsRight[0].Tag="LA Schedule K1#Ordinary income (Loss)#la_pship_schd_k1#la_pship_ordin_inc_scdK#"+this.mintRecordID;
+						txtLaPshipPymntPartnScdk.ButtonsRight[0].Tag="LA Schedule K1#Payments to partners#la_pship_schd_k1#la_pship_pymnt_partn_scdK#"+this.mintRecordID;
+						txtLaPshipCapiAssetsScdk.ButtonsRight[0].Tag="LA Schedule K1#Net gain from sale of capital assets#la_pship_schd_k1#la_pship_capi_assets_scdK#"+this.mintRecordID;
 						this.chkNRHolder.Checked=dt.Rows[0]["la_pship_nr_share_ind"].ToString().Trim()=="1"?true:false;
 						this.txtLaPshipOrdinIncScdk.Text = BraneNo.InputFieldFmtAmount(dt.Rows[0]["la_pship_ordin_inc_scdK"].ToString().Trim()).ToString();
 						this.txtLaPshipPymntPartnScdk.Text = BraneNo.InputFieldFmtAmount(dt.Rows[0]["la_pship_pymnt_partn_scdK"].ToString().Trim()).ToString();
@@ -873,7 +873,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					(Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
 				// The Tag is set only in LoadStoredValues once a row is found, so this needs a
 				// loaded record. Parts are passed to the override form in Tag order.
-				strTableKey=((EditorButton)objUltraMaskedEdit.ButtonsRight[0]).Tag.ToString();
+				strTableKey=objUltraMaskedEdit.ButtonsRight[0].Tag.ToString();
 				string[] arrSplit=strTableKey.Split(new Char[]{'#'});
 				strDisplayText=arrSplit[0];
 				strTableName=arrSplit[1];
@@ -997,7 +997,7 @@ namespace NorsaVo.ZentaNex.EvlaRel
 					string strTableKey = "";
 					if(objUltraMaskedEdit.ButtonsRight[0].Tag != null)
 					{
-						strTableKey = ((EditorButton)objUltraMaskedEdit.ButtonsRight[0]).Tag.ToString();
+						strTableKey = objUltraMaskedEdit.ButtonsRight[0].Tag.ToString();
 						DataTable dtRecords = new DataTable("RecForDel");
 						dtRecords.Columns.Add("StOverrideID");
 						if(strTableKey.IndexOf('#') != -1) 

@@ -94,21 +94,21 @@ namespace NorsaVo.ZentaNex.EvlaRel
             Infragistics.Win.Misc.UltraButton cmdSave = ObjContextFed.GenerateSaveButton();
             cmdSave.Name = "cmdSave";
             // Places the save button in the group box's bottom-right corner with a 15 px margin.
-            cmdSave.Location = new System.Drawing.Point(((Control)gbxStateMain).Width - cmdSave.Width - 15, ((Control)gbxStateMain).Height - cmdSave.Height - 15);
+            cmdSave.Location = new System.Drawing.Point(gbxStateMain.Width - cmdSave.Width - 15, gbxStateMain.Height - cmdSave.Height - 15);
             // Puts the save button after the income-type option set in the tab order.
             cmdSave.TabIndex = rdoLASchdCType.TabIndex + 1;
             cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
             gbxStateMain.Controls.Add(cmdSave);
 
-            ((Control)txtLAPshipExplan).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((Control)txtLAPshipExplan).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((Control)txtLAPshipExplan).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtLAPshipExplan.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            txtLAPshipExplan.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            txtLAPshipExplan.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
             //masked text boxes
-            ((Control)txtIncTaxElrevan).Enter+=new System.EventHandler(this.AfterMaskedTextBoxEnter);
-            ((Control)txtIncTaxElrevan).Leave+=new System.EventHandler(this.AfterMaskedTextBoxLeaveVerify);
-            ((Control)txtIncTaxElrevan).KeyDown+=new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-            ((Control)txtIncTaxElrevan).DoubleClick += new System.EventHandler(fnScratchPadValue);
+            txtIncTaxElrevan.Enter+=new System.EventHandler(this.AfterMaskedTextBoxEnter);
+            txtIncTaxElrevan.Leave+=new System.EventHandler(this.AfterMaskedTextBoxLeaveVerify);
+            txtIncTaxElrevan.KeyDown+=new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            txtIncTaxElrevan.DoubleClick += new System.EventHandler(fnScratchPadValue);
 
             // The same handler runs for the Escape button's Dispose and for a normal close. That
             // is why it checks blnIsSaveClicked.
