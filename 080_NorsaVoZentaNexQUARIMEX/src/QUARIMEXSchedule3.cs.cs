@@ -331,7 +331,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                         // indexing below throws. For example, txtIncTaxedbyJurisd's Tag gives "ME
                         // Schedule3" at index 0, "me_1041_sch3" at index 2,
                         // "me_sch3_juri_taxed_inc" at index 3 and "1001" at index 4.
-                        string[] strOverRide = ((System.Object)(txtTemp.ButtonsRight[0].Tag)).ToString().Split('#');
+                        string[] strOverRide = txtTemp.ButtonsRight[0].Tag.ToString().Split('#');
                         strControl = strOverRide[0];
                         strTable = strOverRide[1];
                         strField = strOverRide[2];
@@ -456,7 +456,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                 string strKey = "";
                 string strKeyValue = "";
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit ME = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
-                string[] strOverRide = ((System.Object)(ME.ButtonsRight[0].Tag)).ToString().Split('#');
+                string[] strOverRide = ME.ButtonsRight[0].Tag.ToString().Split('#');
                 strControl = strOverRide[0];
                 strTable = strOverRide[1];
                 strField = strOverRide[2];
@@ -507,7 +507,7 @@ namespace NorsaVo.ZentaNex.QUARIMEX
                     // With no Tag there is nothing to look up, so the method returns before
                     // anything is queried.
                     if (txtTemp.ButtonsRight[0].Tag == null) return;
-                    string strTag = ((System.Object)(txtTemp.ButtonsRight[0].Tag)).ToString();
+                    string strTag = txtTemp.ButtonsRight[0].Tag.ToString();
                     DataTable RecDelTb = new DataTable("RecForDel");
                     RecDelTb.Columns.Add("StOverrideID");
                     if (strTag.IndexOf('#') != -1)
