@@ -298,10 +298,10 @@ namespace NorsaVo.ZentaNex.NorraNor
         private void InitializeScrtchTxtBxTags()
         {
 
-            ((UltraMaskedEdit)this.txtTaxPaidColA).ButtonsRight[0].Tag = "ME#April 15," + BraneNo.TaxYear + " Estimated tax paid#me_ccorp_2220#me_ccorp_tax_colA#1001";
-            ((UltraMaskedEdit)this.txtTaxPaidColB).ButtonsRight[0].Tag = "ME#June 15," + BraneNo.TaxYear + " Estimated tax paid#me_ccorp_2220#me_ccorp_tax_colB#1001";
-            ((UltraMaskedEdit)this.txtTaxPaidColC).ButtonsRight[0].Tag = "ME#Sept 15," + BraneNo.TaxYear + " Estimated tax paid#me_ccorp_2220#me_ccorp_tax_colC#1001";
-            ((UltraMaskedEdit)this.txtTaxPaidColD).ButtonsRight[0].Tag = "ME#Dec 15," + BraneNo.TaxYear + " Estimated tax paid#me_ccorp_2220#me_ccorp_tax_colD#1001";
+            this.txtTaxPaidColA.ButtonsRight[0].Tag = "ME#April 15," + BraneNo.TaxYear + " Estimated tax paid#me_ccorp_2220#me_ccorp_tax_colA#1001";
+            this.txtTaxPaidColB.ButtonsRight[0].Tag = "ME#June 15," + BraneNo.TaxYear + " Estimated tax paid#me_ccorp_2220#me_ccorp_tax_colB#1001";
+            this.txtTaxPaidColC.ButtonsRight[0].Tag = "ME#Sept 15," + BraneNo.TaxYear + " Estimated tax paid#me_ccorp_2220#me_ccorp_tax_colC#1001";
+            this.txtTaxPaidColD.ButtonsRight[0].Tag = "ME#Dec 15," + BraneNo.TaxYear + " Estimated tax paid#me_ccorp_2220#me_ccorp_tax_colD#1001";
             
         }
 
@@ -428,7 +428,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                         // Same positional layout as the override tag. InitializeScrtchTxtBxTags
                         // builds these as "ME#<label>#me_ccorp_2220#me_ccorp_tax_colX#1001", so a
                         // label containing '#' would shift every later field.
-                        strTagDetls = (((UltraMaskedEdit)maskedtxbox).ButtonsRight[0].Tag).ToString().Split('#');
+                        strTagDetls = (maskedtxbox.ButtonsRight[0].Tag).ToString().Split('#');
 
                         strTag = strTagDetls[0];
                         strTableNm = strTagDetls[1];

@@ -585,7 +585,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             // the wrong control or null.
             Control myControl = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent;
 
-            Control foundControl22GridEvent = (Control)myControl.Controls["lblRefundMeterEvent"];
+            Control foundControl22GridEvent = myControl.Controls["lblRefundMeterEvent"];
             // Nothing is passed to the host here. Moving the host's "lblRefundMeterEvent" label to
             // this point is the only signal this screen sends so the refund meter is recalculated.
             foundControl22GridEvent.Location = new Point(400, 23);
@@ -659,7 +659,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     NorsaVo.TalviRel.BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + oLTSTHelpTag;
                     // This uses the same seven-level parent assumption as CalculateRefundMeter.
                     Control myControl = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent;
-                    Control foundControlinitEvent = (Control)myControl.Controls["lblIntializeEvent"];
+                    Control foundControlinitEvent = myControl.Controls["lblIntializeEvent"];
                     // Moving "lblIntializeEvent" is the host's cue to read gstrPRONextUserCtrlName
                     // and show help.
                     foundControlinitEvent.Location = new Point(296, 23);

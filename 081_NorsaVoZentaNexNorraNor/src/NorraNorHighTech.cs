@@ -305,7 +305,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                             string ScratchErrCode = "";
                             string ScratchparentId = "";
 
-                            string[] strTagText = ((UltraMaskedEdit)ActiveMaskedControl).ButtonsRight[0].Tag.ToString().Split(new char[] { '#' });
+                            string[] strTagText = ActiveMaskedControl.ButtonsRight[0].Tag.ToString().Split(new char[] { '#' });
                             ScratchTableName = strTagText[0];
                             ScratchFieldName = strTagText[1];
                             ScratchField = strTagText[2];
@@ -796,7 +796,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                             {
                                 if (Convert.ToString(TempMblMask.ButtonsRight[0].Tag, System.Globalization.CultureInfo.CurrentCulture) != "")
                                 {
-                                    string[] strSTScratchPadData = ((UltraMaskedEdit)TempMblMask).ButtonsRight[0].Tag.ToString().Split(new char[] { '#' });
+                                    string[] strSTScratchPadData = TempMblMask.ButtonsRight[0].Tag.ToString().Split(new char[] { '#' });
                                     // The guard skips Tags with fewer than five parts, because
                                     // index 4 is read.
                                     if (strSTScratchPadData.Length > 4)

@@ -433,7 +433,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                         string strAccount = "";
                         string strControlName = "";
 
-                        string[] strTokens = (((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)txts).ButtonsRight[0].Tag).ToString().Split(new Char[] { '#' });
+                        string[] strTokens = (txts.ButtonsRight[0].Tag).ToString().Split(new Char[] { '#' });
 
                         strTableName = strTokens[0];
                         strFieldName = strTokens[1];

@@ -142,7 +142,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Enabled = false;
             ContextMenuStrip.Items["helpToolStripMenuItem"].Click += new EventHandler(JALVOTIXHelp_ContextMenu);
 
-            Infragistics.Win.Misc.UltraButton cmdME1120Save = (Infragistics.Win.Misc.UltraButton)JALVOTIXContextMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton cmdME1120Save = JALVOTIXContextMenu.GenerateSaveButton();
             gbxME100Inputs.Controls.Add(cmdME1120Save);
             cmdME1120Save.Name = "cmdME1120Save";
             // Places the save button 15 pixels in from the group box's bottom-right corner. With a

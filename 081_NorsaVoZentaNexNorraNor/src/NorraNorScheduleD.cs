@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 if (PassedMaskedCtrl.ButtonsRight.Count == 1)
                 {
                     //clicking the button this way fire's override else part doesnt manage to fire it
-                    ((UltraMaskedEdit)PassedMaskedCtrl).AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+                    PassedMaskedCtrl.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
                 }
             }
         }

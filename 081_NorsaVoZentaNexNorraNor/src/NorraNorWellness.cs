@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                         string StrFieldName = "";
                         string StrApplNm = "";
                         string StrParentId = "";
-                        string[] StrScOverRideArr = ((UltraMaskedEdit)txtJALVOTIX).ButtonsRight[0].Tag.ToString().Split('#');
+                        string[] StrScOverRideArr = txtJALVOTIX.ButtonsRight[0].Tag.ToString().Split('#');
                         StrRegOrWiz = StrScOverRideArr[0];
                         StrTableName = StrScOverRideArr[1];
                         StrFieldName = StrScOverRideArr[2];

@@ -233,7 +233,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                 }
                 else
                 {
-                    if (((Control)this.ActiveControl).Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                    if (this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                     { blnIsOverRidenMask = true; }
                 }
                 if (blnIsOverRidenMask)
@@ -252,7 +252,7 @@ namespace NorsaVo.ZentaNex.NorraNor
                     }
                     else
                     {
-                        if (GetScrollState(ScrollStateHScrollVisible) && ((Control)this.ActiveControl).Parent.GetType().Name.EndsWith("UltraTextEditor"))
+                        if (GetScrollState(ScrollStateHScrollVisible) && this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
                         {
                             if (e.KeyCode == Keys.Next)
                             {
@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             cmbEventSender.BorderStyle = UIElementBorderStyle.Solid;
             cmbEventSender.Appearance.BackColor = System.Drawing.Color.White;
             if (!mblnIsBlockValidation)
-                ValidateInputs(((Control)cmbEventSender).Name);
+                ValidateInputs(cmbEventSender.Name);
         }
         #endregion
 
@@ -369,7 +369,7 @@ namespace NorsaVo.ZentaNex.NorraNor
             UltraComboEditor cmbEventSender = (UltraComboEditor)sender;
             cmbEventSender.BorderStyle = UIElementBorderStyle.Solid;
             if (!mblnIsBlockValidation)
-                ValidateInputs(((Control)cmbEventSender).Name);
+                ValidateInputs(cmbEventSender.Name);
         }
         #endregion
 
@@ -536,19 +536,19 @@ namespace NorsaVo.ZentaNex.NorraNor
             // The help keys come from the active control's Tag. When the control has no Name, the
             // parent's Tag is used instead, which covers the inner box that an Infragistics editor
             // hosts.
-            if (this.ActiveControl.Tag != null || ((Control)this.ActiveControl).Parent.Tag != null)
+            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                     if (this.ActiveControl.Name != "")
                         onIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                    else if (Convert.ToString(((Control)this.ActiveControl).Parent.Tag).Trim() != "")
-                        onIndex = Convert.ToString(((Control)this.ActiveControl).Parent.Tag).Trim();
+                    else if (Convert.ToString(this.ActiveControl.Parent.Tag).Trim() != "")
+                        onIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                     if (onIndex != "")
                     {
                         // Help is triggered by setting a global key and moving a marker label on
                         // the seventh ancestor. This works only when the form is hosted at exactly
                         // that depth.
                         BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + onIndex;
-                        ((System.Windows.Forms.Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).Controls["lblIntializeEvent"].Location = new System.Drawing.Point(296, 23);
+                        this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"].Location = new System.Drawing.Point(296, 23);
                     }
             }
         }
@@ -618,10 +618,10 @@ namespace NorsaVo.ZentaNex.NorraNor
         private void JALVOTIXHelp_ContextMenu(object sender, System.EventArgs e)
         {
             string onIndex = "";
-            if (this.ActiveControl.Tag != null || ((Control)this.ActiveControl).Parent.Tag != null)
+            if (this.ActiveControl.Tag != null || this.ActiveControl.Parent.Tag != null)
             {
                 if (this.ActiveControl.Name != "") onIndex = Convert.ToString(this.ActiveControl.Tag).Trim();
-                else if (((Control)this.ActiveControl).Parent.Tag.ToString().Trim() != "") onIndex = Convert.ToString(((Control)this.ActiveControl).Parent.Tag).Trim();
+                else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "") onIndex = Convert.ToString(this.ActiveControl.Parent.Tag).Trim();
                 if (onIndex != "")
                 {
                     DataTable dtSaveCallHelpdistinct = new DataTable();
@@ -677,7 +677,7 @@ namespace NorsaVo.ZentaNex.NorraNor
         #region CalculateMeterEvent
         private void CalculateRefundMeter()
         {           
-            ((System.Windows.Forms.Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
+            this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
         }
         private double FormatAmount(string strAmountVal)
         {
