@@ -157,25 +157,25 @@ namespace NorsaVo.ZentaNex.SolneRo
             cmdSubEdit = jalvoTixFedContextMenu.GenerateEditButton();
             cmdSubEdit.Click += cmdSubEdit_Click;
             cmdSubEdit.Name = "cmdSubEdit";
-            ((Control)cmdSubEdit).Location = new Point(532, 300);
-            ((Control)cmdSubEdit).Size = new Size(55, 20);
-            ((Control)cmdSubEdit).TabIndex = dgvMESchdeuleSOLRENEX.TabIndex + 1;
+            cmdSubEdit.Location = new Point(532, 300);
+            cmdSubEdit.Size = new Size(55, 20);
+            cmdSubEdit.TabIndex = dgvMESchdeuleSOLRENEX.TabIndex + 1;
             Controls.Add(cmdSubEdit);
             UltraButton buttonBase = new UltraButton();
             buttonBase = jalvoTixFedContextMenu.GenerateSaveButton();
             buttonBase.Click += cmdSave_Click;
-            ((Control)buttonBase).Location = new Point(((Control)gbxME100Inputs).Width - ((Control)buttonBase).Width - 15, ((Control)gbxME100Inputs).Height - ((Control)buttonBase).Height - 15);
-            ((Control)buttonBase).TabIndex = ((Control)txtMESchSolrenexIncLoss).TabIndex + 1;
+            buttonBase.Location = new Point(gbxME100Inputs.Width - buttonBase.Width - 15, gbxME100Inputs.Height - buttonBase.Height - 15);
+            buttonBase.TabIndex = txtMESchSolrenexIncLoss.TabIndex + 1;
             gbxME100Inputs.Controls.Add(buttonBase);
             ReloadMESchSOLRENEXSummary();
-            foreach (Control control in ((Control)gbxME100Inputs).Controls)
+            foreach (Control control in gbxME100Inputs.Controls)
             {
                 if (control.GetType().ToString().Equals("Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit") || control.GetType().ToString().Equals("Infragistics.Win.UltraWinEditors.UltraTextEditor"))
                 {
                     control.KeyDown += ChangeTabNavOnKeyUpDown;
                 }
             }
-            foreach (Control control2 in ((Control)gbxME100Inputs).Controls)
+            foreach (Control control2 in gbxME100Inputs.Controls)
             {
                 // Labels and tooltip or error components take no focus, so no handlers are
                 // attached to them.
@@ -246,17 +246,17 @@ namespace NorsaVo.ZentaNex.SolneRo
         {
             if (((CheckBox)sender).Name == "chkBusinessIndA")
             {
-                if (((CheckBox)chkBusinessIndA).Checked)
+                if (chkBusinessIndA.Checked)
                 {
-                    ((Control)txtMESchSolrenexSourceInc).Enabled = true;
-                    ((Control)txtMESchSolrenexSourceDed).Enabled = true;
-                    ((Control)txtMESchSolrenexIncLoss).Enabled = true;
+                    txtMESchSolrenexSourceInc.Enabled = true;
+                    txtMESchSolrenexSourceDed.Enabled = true;
+                    txtMESchSolrenexIncLoss.Enabled = true;
                 }
                 else
                 {
-                    ((Control)txtMESchSolrenexSourceInc).Enabled = false;
-                    ((Control)txtMESchSolrenexSourceDed).Enabled = false;
-                    ((Control)txtMESchSolrenexIncLoss).Enabled = false;
+                    txtMESchSolrenexSourceInc.Enabled = false;
+                    txtMESchSolrenexSourceDed.Enabled = false;
+                    txtMESchSolrenexIncLoss.Enabled = false;
                 }
             }
         }
@@ -285,9 +285,9 @@ namespace NorsaVo.ZentaNex.SolneRo
             {
                 ultraMaskedEdit.Appearance.BackColor = Color.LightGoldenrodYellow;
                 ultraMaskedEdit.SelectAll();
-                if (((Control)ultraMaskedEdit).Text.Trim() != "" && Convert.ToDouble(((Control)ultraMaskedEdit).Text) == 0.0)
+                if (ultraMaskedEdit.Text.Trim() != "" && Convert.ToDouble(ultraMaskedEdit.Text) == 0.0)
                 {
-                    ((Control)ultraMaskedEdit).Text = "";
+                    ultraMaskedEdit.Text = "";
                 }
             }
             showHelpOnIndex();
@@ -308,13 +308,13 @@ namespace NorsaVo.ZentaNex.SolneRo
             // On leaving a numeric field, an empty or zero value goes back to the field's
             // NullText. The designer sets that to " 0.00", so every amount shows a value when not
             // being edited.
-            if (((Control)ultraMaskedEdit).Text.Trim() == "")
+            if (ultraMaskedEdit.Text.Trim() == "")
             {
-                ((Control)ultraMaskedEdit).Text = ((UltraMaskedEdit)sender).NullText.Trim();
+                ultraMaskedEdit.Text = ((UltraMaskedEdit)sender).NullText.Trim();
             }
-            else if (((Control)ultraMaskedEdit).Text.Trim() != "" && Convert.ToDouble(((Control)ultraMaskedEdit).Text) == 0.0)
+            else if (ultraMaskedEdit.Text.Trim() != "" && Convert.ToDouble(ultraMaskedEdit.Text) == 0.0)
             {
-                ((Control)ultraMaskedEdit).Text = ((UltraMaskedEdit)sender).NullText.Trim();
+                ultraMaskedEdit.Text = ((UltraMaskedEdit)sender).NullText.Trim();
             }
         }
 
@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.SolneRo
             {
                 flag = true;
             }
-            else if (((Control)ActiveControl.Parent).GetType().Name.EndsWith("UltraTextEditor"))
+            else if (ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor"))
             {
                 flag = true;
             }
@@ -355,9 +355,9 @@ namespace NorsaVo.ZentaNex.SolneRo
             // Override-button fields get the same zero-clearing as plain numeric fields, but only
             // when not read-only. Their background colour is left alone so the override styling
             // remains visible.
-            if (ultraMaskedEdit.InputMask.IndexOf("double") != -1 && !ultraMaskedEdit.ReadOnly && ((Control)ultraMaskedEdit).Text.Trim() != "" && Convert.ToDouble(((Control)ultraMaskedEdit).Text) == 0.0)
+            if (ultraMaskedEdit.InputMask.IndexOf("double") != -1 && !ultraMaskedEdit.ReadOnly && ultraMaskedEdit.Text.Trim() != "" && Convert.ToDouble(ultraMaskedEdit.Text) == 0.0)
             {
-                ((Control)ultraMaskedEdit).Text = "";
+                ultraMaskedEdit.Text = "";
             }
             showHelpOnIndex();
         }
@@ -368,13 +368,13 @@ namespace NorsaVo.ZentaNex.SolneRo
             ultraMaskedEdit.BorderStyle = UIElementBorderStyle.Solid;
             if (ultraMaskedEdit.InputMask.IndexOf("double") != -1 && !ultraMaskedEdit.ReadOnly)
             {
-                if (((Control)ultraMaskedEdit).Text.Trim() == "")
+                if (ultraMaskedEdit.Text.Trim() == "")
                 {
-                    ((Control)ultraMaskedEdit).Text = ((UltraMaskedEdit)sender).NullText.Trim();
+                    ultraMaskedEdit.Text = ((UltraMaskedEdit)sender).NullText.Trim();
                 }
-                else if (((Control)ultraMaskedEdit).Text.Trim() != "" && Convert.ToDouble(((Control)ultraMaskedEdit).Text) == 0.0)
+                else if (ultraMaskedEdit.Text.Trim() != "" && Convert.ToDouble(ultraMaskedEdit.Text) == 0.0)
                 {
-                    ((Control)ultraMaskedEdit).Text = ((UltraMaskedEdit)sender).NullText.Trim();
+                    ultraMaskedEdit.Text = ((UltraMaskedEdit)sender).NullText.Trim();
                 }
             }
         }
@@ -410,7 +410,7 @@ namespace NorsaVo.ZentaNex.SolneRo
                     text4 = array[3];
                     text5 = array[4];
                     frmZentaNexScratchPad frmZentaNexScratchPad = new frmZentaNexScratchPad("me", text, text2, text3, text4, text5);
-                    ((Form)frmZentaNexScratchPad).ShowDialog();
+                    frmZentaNexScratchPad.ShowDialog();
                     // Recalculation and a reload run only when the scratch pad reports that a
                     // calculation is needed.
                     if (frmZentaNexScratchPad.gblnNeedToCallCalculation)
@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.SolneRo
             // The wheel is allowed to reach the combo only while the pointer is over the combo
             // itself or over its open list. Anywhere else, focus moves to the header label so
             // scrolling the page does not change the value.
-            if (((Control)ultraComboEditor).ClientRectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
+            if (ultraComboEditor.ClientRectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
             {
                 flag = false;
             }
@@ -459,12 +459,12 @@ namespace NorsaVo.ZentaNex.SolneRo
                 int num = ultraComboEditor.DropDownListWidth;
                 if (num == 0)
                 {
-                    num = ((Control)ultraComboEditor).Width;
+                    num = ultraComboEditor.Width;
                 }
                 // This estimates the open list area just below the combo. For example, Height 20
                 // and MaxDropDownItems 8 give a height of (20 - 2) * 8 = 144 pixels. A
                 // DropDownListWidth of 0 means the list uses the combo's own width.
-                Rectangle rectangle = new Rectangle(0, ((Control)ultraComboEditor).Height, num, (((Control)ultraComboEditor).Height - 2) * ultraComboEditor.MaxDropDownItems);
+                Rectangle rectangle = new Rectangle(0, ultraComboEditor.Height, num, (ultraComboEditor.Height - 2) * ultraComboEditor.MaxDropDownItems);
                 if (rectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
                 {
                     flag = false;
@@ -472,7 +472,7 @@ namespace NorsaVo.ZentaNex.SolneRo
             }
             if (flag)
             {
-                ((Control)lblMainHead1).Focus();
+                lblMainHead1.Focus();
             }
         }
 
@@ -512,15 +512,15 @@ namespace NorsaVo.ZentaNex.SolneRo
                         // catch below then shows the error report and disposes this control.
                         decimal num = Convert.ToDecimal(strID);
                         strQueryClause = "update me_scorp_sch_SOLRENEX set";
-                        strQueryClause = strQueryClause + " me_f1120_share_percent='" + ((Control)txtF1120SharePercent).Text + "'";
-                        strQueryClause = strQueryClause + ",me_solrenex_source_income='" + ((Control)txtMESchSolrenexSourceInc).Text + "'";
-                        strQueryClause = strQueryClause + ",me_solrenex_source_deduction='" + ((Control)txtMESchSolrenexSourceDed).Text + "'";
-                        strQueryClause = strQueryClause + ",me_solrenex_maine_income_amount='" + ((Control)txtMESchSolrenexIncLoss).Text + "'";
+                        strQueryClause = strQueryClause + " me_f1120_share_percent='" + txtF1120SharePercent.Text + "'";
+                        strQueryClause = strQueryClause + ",me_solrenex_source_income='" + txtMESchSolrenexSourceInc.Text + "'";
+                        strQueryClause = strQueryClause + ",me_solrenex_source_deduction='" + txtMESchSolrenexSourceDed.Text + "'";
+                        strQueryClause = strQueryClause + ",me_solrenex_maine_income_amount='" + txtMESchSolrenexIncLoss.Text + "'";
                         // The three indicators are stored as '1' or '0', the same values
                         // LoadStoredValues reads back.
-                        strQueryClause += ((CheckBox)chkBusinessIndA).Checked ? ",me_scorp_resi_ind='1'" : ",me_scorp_resi_ind='0'";
-                        strQueryClause += ((CheckBox)chkBusinessIndB).Checked ? ",me_scorp_nonresi_ind='1'" : ",me_scorp_nonresi_ind='0'";
-                        strQueryClause += ((CheckBox)chkBusinessIndC).Checked ? ",me_scorp_composite='1'" : ",me_scorp_composite='0'";
+                        strQueryClause += chkBusinessIndA.Checked ? ",me_scorp_resi_ind='1'" : ",me_scorp_resi_ind='0'";
+                        strQueryClause += chkBusinessIndB.Checked ? ",me_scorp_nonresi_ind='1'" : ",me_scorp_nonresi_ind='0'";
+                        strQueryClause += chkBusinessIndC.Checked ? ",me_scorp_composite='1'" : ",me_scorp_composite='0'";
                         strQueryClause = strQueryClause + " where me_scorp_sch_SOLRENEXID='" + num + "'";
                         XMLFormConnect.XMLQuery(strQueryClause);
                         CalculateRefundMeter();
@@ -534,7 +534,7 @@ namespace NorsaVo.ZentaNex.SolneRo
                 catch (Exception ex)
                 {
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex.Message.ToString());
-                    ((Form)draveLia).ShowDialog();
+                    draveLia.ShowDialog();
                     mblnErrFlag = true;
                     // After any failure the whole control is disposed. Its Disposed handler then
                     // writes the in-memory data to file.
@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.SolneRo
             {
                 if (!(ActiveControl.Name != ""))
                 {
-                    if (((Control)ActiveControl.Parent).Tag.ToString().Trim() != "")
+                    if (ActiveControl.Parent.Tag.ToString().Trim() != "")
                     {
                         text = Convert.ToString(ActiveControl.Parent.Tag).Trim();
                     }
@@ -624,7 +624,7 @@ namespace NorsaVo.ZentaNex.SolneRo
             string text2 = Convert.ToString(Convert.ToDecimal(strID));
             BraneNo.gblnCanBypassWarn = false;
             frmRALVILIXOverride frmRALVILIXOverride = new frmRALVILIXOverride(ProdType, UserControlName, FieldName, serviceCode, text2);
-            ((Form)frmRALVILIXOverride).ShowDialog();
+            frmRALVILIXOverride.ShowDialog();
             // The host recalculates unless the override form set the bypass flag. The flag is then
             // cleared so the next dialog starts from false.
             if (!BraneNo.gblnCanBypassWarn)
@@ -663,15 +663,15 @@ namespace NorsaVo.ZentaNex.SolneRo
                     dtResData = XMLFormConnect.XMLQuery(strQueryClause);
                     if (dtResData.Rows.Count > 0)
                     {
-                        ((Control)txtF1120ShareIn).Text = dtResData.Rows[0]["me_f1120_share_in"].ToString();
-                        ((Control)txtF1120ShareName).Text = dtResData.Rows[0]["me_f1120_share_name"].ToString();
-                        ((Control)txtF1120ShareAdd1).Text = dtResData.Rows[0]["me_f1120_share_add1"].ToString();
-                        ((Control)txtF1120ShareCity).Text = dtResData.Rows[0]["me_f1120_share_city"].ToString();
-                        ((Control)txtF1120ShareZip).Text = dtResData.Rows[0]["me_f1120_share_zip"].ToString();
-                        ((Control)txtF1120SharePercent).Text = dtResData.Rows[0]["me_f1120_share_percent"].ToString();
-                        ((Control)txtMESchSolrenexSourceInc).Text = dtResData.Rows[0]["me_solrenex_source_income"].ToString();
-                        ((Control)txtMESchSolrenexSourceDed).Text = dtResData.Rows[0]["me_solrenex_source_deduction"].ToString();
-                        ((Control)txtMESchSolrenexIncLoss).Text = dtResData.Rows[0]["me_solrenex_maine_income_amount"].ToString();
+                        txtF1120ShareIn.Text = dtResData.Rows[0]["me_f1120_share_in"].ToString();
+                        txtF1120ShareName.Text = dtResData.Rows[0]["me_f1120_share_name"].ToString();
+                        txtF1120ShareAdd1.Text = dtResData.Rows[0]["me_f1120_share_add1"].ToString();
+                        txtF1120ShareCity.Text = dtResData.Rows[0]["me_f1120_share_city"].ToString();
+                        txtF1120ShareZip.Text = dtResData.Rows[0]["me_f1120_share_zip"].ToString();
+                        txtF1120SharePercent.Text = dtResData.Rows[0]["me_f1120_share_percent"].ToString();
+                        txtMESchSolrenexSourceInc.Text = dtResData.Rows[0]["me_solrenex_source_income"].ToString();
+                        txtMESchSolrenexSourceDed.Text = dtResData.Rows[0]["me_solrenex_source_deduction"].ToString();
+                        txtMESchSolrenexIncLoss.Text = dtResData.Rows[0]["me_solrenex_maine_income_amount"].ToString();
                         // An identifier indicator of 1 selects option 0, SSN. Any other stored
                         // value selects option 1, EIN.
                         if (BraneNo.FormatInt(dtResData.Rows[0]["me_f1120_ssn_ein_ind"].ToString()) == 1)
@@ -682,34 +682,34 @@ namespace NorsaVo.ZentaNex.SolneRo
                         {
                             rdoSchK1EINSSNInd.CheckedIndex = 1;
                         }
-                        ((Control)txtState).Text = dtResData.Rows[0]["me_f1120_share_state"].ToString();
+                        txtState.Text = dtResData.Rows[0]["me_f1120_share_state"].ToString();
                         string text = BraneNo.FixText(dtResData.Rows[0]["me_scorp_resi_ind"].ToString());
                         // An empty resident indicator counts as checked. This matches the designer
                         // default of Checked = true for chkBusinessIndA, so a row never saved with
                         // this field still opens with the amount fields enabled.
                         if (text == "1" || text == "")
                         {
-                            ((CheckBox)chkBusinessIndA).Checked = true;
+                            chkBusinessIndA.Checked = true;
                         }
                         else
                         {
-                            ((CheckBox)chkBusinessIndA).Checked = false;
+                            chkBusinessIndA.Checked = false;
                         }
-                        ((CheckBox)chkBusinessIndB).Checked = (dtResData.Rows[0]["me_scorp_nonresi_ind"].ToString() == "1") ? true : false;
-                        ((CheckBox)chkBusinessIndC).Checked = (dtResData.Rows[0]["me_scorp_composite"].ToString() == "1") ? true : false;
+                        chkBusinessIndB.Checked = (dtResData.Rows[0]["me_scorp_nonresi_ind"].ToString() == "1") ? true : false;
+                        chkBusinessIndC.Checked = (dtResData.Rows[0]["me_scorp_composite"].ToString() == "1") ? true : false;
                         // The three amount fields are editable only for a full-year nonresident
                         // individual, estate or trust (indicator A).
-                        if (((CheckBox)chkBusinessIndA).Checked)
+                        if (chkBusinessIndA.Checked)
                         {
-                            ((Control)txtMESchSolrenexSourceInc).Enabled = true;
-                            ((Control)txtMESchSolrenexSourceDed).Enabled = true;
-                            ((Control)txtMESchSolrenexIncLoss).Enabled = true;
+                            txtMESchSolrenexSourceInc.Enabled = true;
+                            txtMESchSolrenexSourceDed.Enabled = true;
+                            txtMESchSolrenexIncLoss.Enabled = true;
                         }
                         else
                         {
-                            ((Control)txtMESchSolrenexSourceInc).Enabled = false;
-                            ((Control)txtMESchSolrenexSourceDed).Enabled = false;
-                            ((Control)txtMESchSolrenexIncLoss).Enabled = false;
+                            txtMESchSolrenexSourceInc.Enabled = false;
+                            txtMESchSolrenexSourceDed.Enabled = false;
+                            txtMESchSolrenexIncLoss.Enabled = false;
                         }
                     }
                     chk_Checked_Business_Ind(new CheckBox(), new EventArgs());
@@ -722,14 +722,14 @@ namespace NorsaVo.ZentaNex.SolneRo
                 catch (Exception ex)
                 {
                     draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, ex.Message.ToString());
-                    ((Form)draveLia).ShowDialog();
+                    draveLia.ShowDialog();
                     Dispose();
                 }
             }
             catch (Exception ex2)
             {
                 draveLia draveLia2 = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, XMLConnect.gstrFileName, ex2.Message.ToString());
-                ((Form)draveLia2).ShowDialog();
+                draveLia2.ShowDialog();
                 Dispose();
             }
         }
@@ -780,7 +780,7 @@ namespace NorsaVo.ZentaNex.SolneRo
                         dataTable.Rows.Add(text);
                     }
                     frmHelpShow frmHelpShow = new frmHelpShow("ME", dataTable);
-                    ((Form)frmHelpShow).ShowDialog();
+                    frmHelpShow.ShowDialog();
                 }
             }
         }
@@ -794,7 +794,7 @@ namespace NorsaVo.ZentaNex.SolneRo
         private void JALVOTIXDeleteScreen_ContextMenu(object sender, EventArgs e)
         {
             talsaNorNew talsaNorNew = new talsaNorNew("JALVOTIX Confirmation", "Are you sure you want to delete Maine State C Corp Schedule B information?", 2);
-            ((Form)talsaNorNew).ShowDialog();
+            talsaNorNew.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 // The delete removes every shareholder row in the table, together with all
@@ -815,7 +815,7 @@ namespace NorsaVo.ZentaNex.SolneRo
                 UltraMaskedEdit ultraMaskedEdit = (UltraMaskedEdit)ActiveControl;
                 if (((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight.Count == 1)
                 {
-                    ((Control)ultraMaskedEdit).AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+                    ultraMaskedEdit.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
                 }
             }
         }
@@ -858,7 +858,7 @@ namespace NorsaVo.ZentaNex.SolneRo
                 return;
             }
             talsaNorNew talsaNorNew = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-            ((Form)talsaNorNew).ShowDialog();
+            talsaNorNew.ShowDialog();
             if (BraneNo.gblnWarningConfirmInd)
             {
                 // Only the override rows are removed. The field's value is then re-read from
@@ -928,7 +928,7 @@ namespace NorsaVo.ZentaNex.SolneRo
             catch (Exception ex)
             {
                 draveLia draveLia = new draveLia(BraneNo.gstrControlName, BraneNo.gstrRegionName, gstrFileName, ex.Message.ToString());
-                ((Form)draveLia).ShowDialog();
+                draveLia.ShowDialog();
                 Dispose();
             }
         }
