@@ -241,27 +241,27 @@ namespace NorsaVo.ZentaNex.PELTEREL
                 objStringBuilder.Append("mi_es_ext_payment,mi_es_overpay_pryr_crd,mi_es_interest,mi_es_penalty,mi_es_estimated_tax");
                 objStringBuilder.Append(" from mi_form_1041");
                
-                DataTable tempTable_4 = (DataTable)XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
+                DataTable tempTable_4 = XMLFormConnect.XMLQuery(Convert.ToString(objStringBuilder));
                 if (tempTable_4.Rows.Count > 0)
                 {
-                    txtMiCcFedTaxincFidu.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_fed_taxinc_fidu"].ToString().Trim());
-                    txtMiCcFedTaxincEsbt.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_fed_taxinc_esbt"].ToString().Trim());
-                    txtMiCcMiNetAdjust.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_mi_net_adjust"].ToString().Trim());
-                    txtMiCcCapGainloss.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_cap_gainloss"].ToString().Trim());
-                    txtMiCcTaxableInc.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_taxable_inc"].ToString().Trim());
-                    txtMiEsHistPresCrd.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_hist_pres_crd"].ToString().Trim());  
+                    txtMiCcFedTaxincFidu.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_fed_taxinc_fidu"].ToString().Trim());
+                    txtMiCcFedTaxincEsbt.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_fed_taxinc_esbt"].ToString().Trim());
+                    txtMiCcMiNetAdjust.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_mi_net_adjust"].ToString().Trim());
+                    txtMiCcCapGainloss.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_cap_gainloss"].ToString().Trim());
+                    txtMiCcTaxableInc.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_taxable_inc"].ToString().Trim());
+                    txtMiEsHistPresCrd.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_hist_pres_crd"].ToString().Trim());  
 
-                    txtMiCcOutstcrdElrevan.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_outstcrd_elrevan"].ToString().Trim());
-                    txtMiCcHisPrevElrevan.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_his_prev_elrevan"].ToString().Trim());
-                    txtMiCcOutstcrdCrd.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_outstcrd_crd"].ToString().Trim());
-                    txtMiCcHisPrevCrd.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_his_prev_crd"].ToString().Trim());
-                    txtMiSmallBusInvCrd.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_small_bus_inv_crd"].ToString().Trim());
-                    txtMiCcIncTaxWithhld.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_inc_tax_withhld"].ToString().Trim());
-                    txtMiCcExtPayment.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_ext_payment"].ToString().Trim());
-                    txtMiCcOverpayPryrCrd.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_overpay_pryr_crd"].ToString().Trim());
-                    txtMiCcInterest.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_interest"].ToString().Trim());
-                    txtMiCcPenalty.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_penalty"].ToString().Trim());
-                    txtMiCcEstimatedTax.Text = BraneNo.InputFieldFmtAmount(((DataTable)tempTable_4).Rows[0]["mi_es_estimated_tax"].ToString().Trim());
+                    txtMiCcOutstcrdElrevan.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_outstcrd_elrevan"].ToString().Trim());
+                    txtMiCcHisPrevElrevan.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_his_prev_elrevan"].ToString().Trim());
+                    txtMiCcOutstcrdCrd.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_outstcrd_crd"].ToString().Trim());
+                    txtMiCcHisPrevCrd.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_his_prev_crd"].ToString().Trim());
+                    txtMiSmallBusInvCrd.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_small_bus_inv_crd"].ToString().Trim());
+                    txtMiCcIncTaxWithhld.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_inc_tax_withhld"].ToString().Trim());
+                    txtMiCcExtPayment.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_ext_payment"].ToString().Trim());
+                    txtMiCcOverpayPryrCrd.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_overpay_pryr_crd"].ToString().Trim());
+                    txtMiCcInterest.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_interest"].ToString().Trim());
+                    txtMiCcPenalty.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_penalty"].ToString().Trim());
+                    txtMiCcEstimatedTax.Text = BraneNo.InputFieldFmtAmount(tempTable_4.Rows[0]["mi_es_estimated_tax"].ToString().Trim());
                 }
             }
             catch (Exception ex)

@@ -288,7 +288,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
 						ctrlname = "";
 						replacestr = "";
 						lblname = "";
-						ctrl = (Control)c;
+						ctrl = c;
 						// Each txt control is paired by name with a label: txtX maps to lblX. A
 						// field with no matching label gets no tooltip from here.
 						if (ctrl.Name.StartsWith("txt"))

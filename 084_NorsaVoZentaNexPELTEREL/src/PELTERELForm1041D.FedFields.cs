@@ -59,7 +59,7 @@ namespace NorsaVo.ZentaNex.PELTEREL
             BraneNo.gstrRegionName = "OLTSTMIRetrive";
             try
             {
-                DataTable tempTable = (DataTable)XMLFormConnect.XMLQuery("select * from mi_form_1041d");
+                DataTable tempTable = XMLFormConnect.XMLQuery("select * from mi_form_1041d");
                 if (tempTable.Rows.Count > 0)
                 {
                     foreach (UltraMaskedEdit c in fed)
