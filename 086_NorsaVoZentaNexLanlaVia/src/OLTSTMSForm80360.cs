@@ -165,7 +165,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         private void AfterInfraTextBoxEnter(object sender, EventArgs e)
         {
             Infragistics.Win.UltraWinEditors.UltraTextEditor jalvotixTextEdit = (Infragistics.Win.UltraWinEditors.UltraTextEditor)sender;
-            jalvotixTextEdit.BorderStyle = (Infragistics.Win.UIElementBorderStyle)Infragistics.Win.UIElementBorderStyle.Inset;
+            jalvotixTextEdit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             jalvotixTextEdit.Appearance.BackColor = Color.LightGoldenrodYellow;
             showHelpOnIndex();
         }
@@ -185,7 +185,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         private void AfterMaskedTextBoxLeaveVerify(object sender, EventArgs e)
         {
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit jalvotixMaskEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
-            jalvotixMaskEdit.BorderStyle = (Infragistics.Win.UIElementBorderStyle)Infragistics.Win.UIElementBorderStyle.Dotted;
+            jalvotixMaskEdit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             jalvotixMaskEdit.Appearance.BackColor = Color.White;
             if (jalvotixMaskEdit.InputMask.IndexOf("double") != -1)
             {
@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         private void AfterInfraTextBoxLeave(object sender, EventArgs e)
         {
             Infragistics.Win.UltraWinEditors.UltraTextEditor jalvotixTextEdit = (Infragistics.Win.UltraWinEditors.UltraTextEditor)sender;
-            jalvotixTextEdit.BorderStyle = (Infragistics.Win.UIElementBorderStyle)Infragistics.Win.UIElementBorderStyle.Dotted;
+            jalvotixTextEdit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             jalvotixTextEdit.Appearance.BackColor = Color.White;
 
         }
@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         private void AfterInfraTextBoxLeaveVerify(object sender, EventArgs e)
         {
             Infragistics.Win.UltraWinEditors.UltraTextEditor jalvotixTextEdit = (Infragistics.Win.UltraWinEditors.UltraTextEditor)sender;
-            jalvotixTextEdit.BorderStyle = (Infragistics.Win.UIElementBorderStyle)Infragistics.Win.UIElementBorderStyle.Dotted;
+            jalvotixTextEdit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             jalvotixTextEdit.Appearance.BackColor = Color.White;
             if (!mblnIsBlockValidation)
             {
@@ -285,7 +285,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         private void AfterMaskedOverRideTextBoxEnter(object sender, EventArgs e)
         {
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit jalvotixMaskEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
-            jalvotixMaskEdit.BorderStyle = (Infragistics.Win.UIElementBorderStyle)Infragistics.Win.UIElementBorderStyle.Inset;
+            jalvotixMaskEdit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             jalvotixMaskEdit.SelectAll();
             if (jalvotixMaskEdit.InputMask.IndexOf("double") != -1 && !jalvotixMaskEdit.ReadOnly)
             {
@@ -304,7 +304,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         {
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit jalvotixMaskEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
 
-            jalvotixMaskEdit.BorderStyle = (Infragistics.Win.UIElementBorderStyle)Infragistics.Win.UIElementBorderStyle.Dotted;
+            jalvotixMaskEdit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             if (jalvotixMaskEdit.InputMask.IndexOf("double") != -1 && !jalvotixMaskEdit.ReadOnly)
             {
                 if (jalvotixMaskEdit.Text.Trim() == "")
@@ -329,7 +329,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         private void AfterMaskedTextBoxEnter(object sender, EventArgs e)
         {
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit jalvotixMaskEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
-            jalvotixMaskEdit.BorderStyle = (Infragistics.Win.UIElementBorderStyle)Infragistics.Win.UIElementBorderStyle.Inset;
+            jalvotixMaskEdit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             jalvotixMaskEdit.SelectAll();
             // Read-only boxes keep their own back colour, so they still look different from
             // editable ones.
@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
         private void AfterMaskedTextBoxLeave(object sender, EventArgs e)
         {
             Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit jalvotixMaskEdit = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
-            jalvotixMaskEdit.BorderStyle = (Infragistics.Win.UIElementBorderStyle)Infragistics.Win.UIElementBorderStyle.Dotted;
+            jalvotixMaskEdit.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             if (!jalvotixMaskEdit.ReadOnly) jalvotixMaskEdit.Appearance.BackColor = System.Drawing.Color.White;
             if (jalvotixMaskEdit.InputMask.IndexOf("double") != -1)
             {

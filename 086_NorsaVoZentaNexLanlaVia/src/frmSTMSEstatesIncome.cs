@@ -150,11 +150,11 @@ namespace NorsaVo.ZentaNex.LanlaVia
 			txtBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
 			txtBox.Appearance.BackColor = System.Drawing.Color.White;
 
-			if (!(((UltraMaskedEdit)txtBox).InputMask.IndexOf("double") == -1))
+			if (!(txtBox.InputMask.IndexOf("double") == -1))
 			{
 			    if (txtBox.Text.Trim() == "")
 			    {
-				txtBox.Text = ((UltraMaskedEdit)txtBox).NullText.Trim();
+				txtBox.Text = txtBox.NullText.Trim();
 
 			    }
 			    else if (txtBox.Text.Trim() != "")
@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 				double dblTxt = Convert.ToDouble(txtBox.Text);
 				if (dblTxt == 0)
 				{
-				    txtBox.Text = ((UltraMaskedEdit)txtBox).NullText.Trim();
+				    txtBox.Text = txtBox.NullText.Trim();
 				}
 			    }
 
@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 				txtBox.Appearance.BackColor = System.Drawing.Color.LightGoldenrodYellow;
 			}
 
-			if (!(((UltraMaskedEdit)txtBox).InputMask.IndexOf("double") == -1))
+			if (!(txtBox.InputMask.IndexOf("double") == -1))
 			{
 				//input mask type double
 				if (txtBox.Text.Trim() != "")
@@ -277,12 +277,12 @@ namespace NorsaVo.ZentaNex.LanlaVia
 			if (!(txtBox.ReadOnly))
 				txtBox.Appearance.BackColor = System.Drawing.Color.White;
 
-			if (!(((UltraMaskedEdit)txtBox).InputMask.IndexOf("double") == -1))
+			if (!(txtBox.InputMask.IndexOf("double") == -1))
 			{
 				//input mask type double
 				if (txtBox.Text.Trim() == "")
 				{
-					txtBox.Text = ((UltraMaskedEdit)txtBox).NullText.Trim();
+					txtBox.Text = txtBox.NullText.Trim();
 
 				}
 				else if (txtBox.Text.Trim() != "")
@@ -292,7 +292,7 @@ namespace NorsaVo.ZentaNex.LanlaVia
 					double.TryParse(txtBox.Text, out dblTxt);
 					if (dblTxt == 0)
 					{
-						txtBox.Text = ((UltraMaskedEdit)txtBox).NullText.Trim();
+						txtBox.Text = txtBox.NullText.Trim();
 					}
 				}
 			}
@@ -521,9 +521,9 @@ namespace NorsaVo.ZentaNex.LanlaVia
 
 		private void ClearInputScreen()
 		{
-			this.txtName.Text = ((UltraTextEditor)txtName).NullText;
-			this.txtFEIN.Text= ((UltraMaskedEdit)txtFEIN).NullText;
-			this.txtIncome.Text= ((UltraMaskedEdit)txtIncome).NullText;
+			this.txtName.Text = txtName.NullText;
+			this.txtFEIN.Text= txtFEIN.NullText;
+			this.txtIncome.Text= txtIncome.NullText;
 			this.rdoIncomeInd.CheckedIndex = 0;
 			ResetAllErrProMsgs();
 		}
