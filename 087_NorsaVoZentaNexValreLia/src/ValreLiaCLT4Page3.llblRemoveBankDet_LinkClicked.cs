@@ -253,7 +253,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                 UltraMaskedEdit textbox = (UltraMaskedEdit)this.ActiveControl;
                 if (textbox.ButtonsRight.Count == 1)
                 {
-                    if (((Infragistics.Shared.KeyedSubObjectBase)(textbox.ButtonsRight[0])).Key == "SCRATCH")
+                    if (textbox.ButtonsRight[0].Key == "SCRATCH")
                     {
                         // The page is validated and saved before the scratch pad opens, so the
                         // worksheet reads the current amounts. A validation error keeps it from

@@ -639,7 +639,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             bool blnDonotClear = true;
             Infragistics.Win.UltraWinEditors.UltraComboEditor cmbBox = (Infragistics.Win.UltraWinEditors.UltraComboEditor)sender;
 
-            Rectangle R = (Rectangle)cmbBox.ClientRectangle;
+            Rectangle R = cmbBox.ClientRectangle;
             if (R.Contains(new System.Drawing.Rectangle(e.Location, new Size(1, 1))))
             {
                 blnDonotClear = false;

@@ -447,7 +447,7 @@ namespace NorsaVo.ZentaNex.ValreLia
 			int iChar = 0;
 			foreach (char c in p)
 			{
-				iChar = Convert.ToInt32((char)c);
+				iChar = Convert.ToInt32(c);
 				if ((iChar > 47 && iChar < 58) || (iChar > 96 && iChar < 123) || (iChar == 47) || (iChar == 32))
 				{
 					strRetVal = strRetVal + c.ToString();

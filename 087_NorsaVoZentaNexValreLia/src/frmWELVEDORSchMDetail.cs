@@ -88,14 +88,14 @@ namespace NorsaVo.ZentaNex.ValreLia
             contextMenuStrip.Items["scratchPadToolStripMenuItem"].Enabled = false;
             UltraButton ultraButton1 = jalvotixFedContextMenu.GenerateSaveButton();
             this.pnlSchMDetails.Controls.Add((Control)ultraButton1);
-            ((Control)ultraButton1).Name = "cmdSave";
-            ((Control)ultraButton1).TabIndex = ((Control)this.cboMtSchMDetailsEntType).TabIndex + 1;
-            ((Control)ultraButton1).Click += new EventHandler(this.cmdSave_Click);
+            ultraButton1.Name = "cmdSave";
+            ultraButton1.TabIndex = this.cboMtSchMDetailsEntType.TabIndex + 1;
+            ultraButton1.Click += new EventHandler(this.cmdSave_Click);
             UltraButton ultraButton2 = jalvotixFedContextMenu.GenerateCancelButton();
             this.pnlSchMDetails.Controls.Add((Control)ultraButton2);
-            ((Control)ultraButton2).Name = "cmdCancel";
-            ((Control)ultraButton2).TabIndex = ((Control)this.cboMtSchMDetailsEntType).TabIndex + 2;
-            ((Control)ultraButton2).Click += new EventHandler(this.EscapeKeyPress);
+            ultraButton2.Name = "cmdCancel";
+            ultraButton2.TabIndex = this.cboMtSchMDetailsEntType.TabIndex + 2;
+            ultraButton2.Click += new EventHandler(this.EscapeKeyPress);
             ZenneRaFunctions.SaveCancelLocation(this.pnlSchMDetails, ultraButton1, ultraButton2, "H");
             foreach (Control control in this.pnlSchMDetails.Controls)
             {
@@ -106,24 +106,24 @@ namespace NorsaVo.ZentaNex.ValreLia
                         UltraMaskedEdit ultraMaskedEdit = (UltraMaskedEdit)control;
                         if (((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight.Count == 0)
                         {
-                            ((Control)ultraMaskedEdit).Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
-                            ((Control)ultraMaskedEdit).Leave += new EventHandler(this.AfterMaskedTextBoxLeaveVerify);
-                            ((Control)ultraMaskedEdit).KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+                            ultraMaskedEdit.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
+                            ultraMaskedEdit.Leave += new EventHandler(this.AfterMaskedTextBoxLeaveVerify);
+                            ultraMaskedEdit.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
                         }
                         else if (((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight.Count > 0)
                         {
-                            if ((string)((KeyedSubObjectBase)((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0]).Key == "SCRATCH")
+                            if (((KeyedSubObjectBase)((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0]).Key == "SCRATCH")
                             {
-                                ((Control)ultraMaskedEdit).Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
-                                ((Control)ultraMaskedEdit).Leave += new EventHandler(this.AfterMaskedTextBoxLeaveVerify);
-                                ((Control)ultraMaskedEdit).KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
-                                ((Control)ultraMaskedEdit).DoubleClick += new EventHandler(this.fnScratchPadValue);
+                                ultraMaskedEdit.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
+                                ultraMaskedEdit.Leave += new EventHandler(this.AfterMaskedTextBoxLeaveVerify);
+                                ultraMaskedEdit.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+                                ultraMaskedEdit.DoubleClick += new EventHandler(this.fnScratchPadValue);
                             }
                             else
                             {
-                                ((Control)ultraMaskedEdit).Enter += new EventHandler(this.AfterMaskedOverRideTextBoxEnter);
-                                ((Control)ultraMaskedEdit).Leave += new EventHandler(this.AfterMaskedOverRideTextBoxLeave);
-                                ((Control)ultraMaskedEdit).KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+                                ultraMaskedEdit.Enter += new EventHandler(this.AfterMaskedOverRideTextBoxEnter);
+                                ultraMaskedEdit.Leave += new EventHandler(this.AfterMaskedOverRideTextBoxLeave);
+                                ultraMaskedEdit.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
                             }
                         }
                     }
@@ -291,7 +291,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                     this.txtMtSchMDetailsOwnPer.Text = dataTable.Rows[0]["mt_schm_affilent_ownper"].ToString();
                     this.chkMtSchMDetailsUniFilInd.Checked = dataTable.Rows[0]["mt_schm_affilent_filind"].ToString() == "1";
                     this.chkMtSchMDetailsBusiInd.Checked = dataTable.Rows[0]["mt_schm_affilent_busiind"].ToString() == "1";
-                    this.cboMtSchMDetailsEntType.Value = (object)dataTable.Rows[0]["mt_schm_affilent_enttype"].ToString();
+                    this.cboMtSchMDetailsEntType.Value = dataTable.Rows[0]["mt_schm_affilent_enttype"].ToString();
                 }
             }
             catch (Exception ex)
@@ -311,9 +311,9 @@ namespace NorsaVo.ZentaNex.ValreLia
             ultraMaskedEdit.SelectAll();
             if (!ultraMaskedEdit.ReadOnly)
                 ultraMaskedEdit.Appearance.BackColor = Color.LightGoldenrodYellow;
-            if (ultraMaskedEdit.InputMask.IndexOf("double") == -1 || !(((Control)ultraMaskedEdit).Text.Trim() != "") || Convert.ToDouble(((Control)ultraMaskedEdit).Text) != 0.0)
+            if (ultraMaskedEdit.InputMask.IndexOf("double") == -1 || !(ultraMaskedEdit.Text.Trim() != "") || Convert.ToDouble(ultraMaskedEdit.Text) != 0.0)
                 return;
-            ((Control)ultraMaskedEdit).Text = "";
+            ultraMaskedEdit.Text = "";
         }
 
         private void AfterMaskedTextBoxLeave(object sender, EventArgs e)
@@ -323,15 +323,15 @@ namespace NorsaVo.ZentaNex.ValreLia
             ultraMaskedEdit.Appearance.BackColor = Color.White;
             if (ultraMaskedEdit.InputMask.IndexOf("double") == -1)
                 return;
-            if (((Control)ultraMaskedEdit).Text.Trim() == "")
+            if (ultraMaskedEdit.Text.Trim() == "")
             {
-                ((Control)ultraMaskedEdit).Text = ultraMaskedEdit.NullText.Trim();
+                ultraMaskedEdit.Text = ultraMaskedEdit.NullText.Trim();
             }
             else
             {
-                if (!(((Control)ultraMaskedEdit).Text.Trim() != "") || Convert.ToDouble(((Control)ultraMaskedEdit).Text) != 0.0)
+                if (!(ultraMaskedEdit.Text.Trim() != "") || Convert.ToDouble(ultraMaskedEdit.Text) != 0.0)
                     return;
-                ((Control)ultraMaskedEdit).Text = ultraMaskedEdit.NullText.Trim();
+                ultraMaskedEdit.Text = ultraMaskedEdit.NullText.Trim();
             }
         }
 
@@ -343,16 +343,16 @@ namespace NorsaVo.ZentaNex.ValreLia
                 ultraMaskedEdit.Appearance.BackColor = Color.White;
             if (ultraMaskedEdit.InputMask.IndexOf("double") != -1)
             {
-                if (((Control)ultraMaskedEdit).Text.Trim() == "")
-                    ((Control)ultraMaskedEdit).Text = ultraMaskedEdit.NullText.Trim();
-                else if (((Control)ultraMaskedEdit).Text.Trim() != "" && Convert.ToDouble(((Control)ultraMaskedEdit).Text) == 0.0)
-                    ((Control)ultraMaskedEdit).Text = ultraMaskedEdit.NullText.Trim();
+                if (ultraMaskedEdit.Text.Trim() == "")
+                    ultraMaskedEdit.Text = ultraMaskedEdit.NullText.Trim();
+                else if (ultraMaskedEdit.Text.Trim() != "" && Convert.ToDouble(ultraMaskedEdit.Text) == 0.0)
+                    ultraMaskedEdit.Text = ultraMaskedEdit.NullText.Trim();
             }
             if (!this.mblnIsBlockValidation)
-                this.ValidateInputs(((Control)ultraMaskedEdit).Name);
+                this.ValidateInputs(ultraMaskedEdit.Name);
             if (!BraneNo.gblnRoundtoNextDigit || ultraMaskedEdit.InputMask.IndexOf("double") == -1 || ultraMaskedEdit.ReadOnly)
                 return;
-            ((Control)ultraMaskedEdit).Text = BraneNo.FormatAmount(((Control)ultraMaskedEdit).Text).ToString();
+            ultraMaskedEdit.Text = BraneNo.FormatAmount(ultraMaskedEdit.Text).ToString();
         }
 
         private void AfterMaskedOverRideTextBoxEnter(object sender, EventArgs e)
@@ -360,9 +360,9 @@ namespace NorsaVo.ZentaNex.ValreLia
             UltraMaskedEdit ultraMaskedEdit = (UltraMaskedEdit)sender;
             ultraMaskedEdit.BorderStyle = (UIElementBorderStyle)6;
             ultraMaskedEdit.SelectAll();
-            if (ultraMaskedEdit.InputMask.IndexOf("double") == -1 || ultraMaskedEdit.ReadOnly || !(((Control)ultraMaskedEdit).Text.Trim() != "") || Convert.ToDouble(((Control)ultraMaskedEdit).Text) != 0.0)
+            if (ultraMaskedEdit.InputMask.IndexOf("double") == -1 || ultraMaskedEdit.ReadOnly || !(ultraMaskedEdit.Text.Trim() != "") || Convert.ToDouble(ultraMaskedEdit.Text) != 0.0)
                 return;
-            ((Control)ultraMaskedEdit).Text = "";
+            ultraMaskedEdit.Text = "";
         }
 
         private void AfterMaskedOverRideTextBoxLeave(object sender, EventArgs e)
@@ -371,15 +371,15 @@ namespace NorsaVo.ZentaNex.ValreLia
             ultraMaskedEdit.BorderStyle = (UIElementBorderStyle)3;
             if (ultraMaskedEdit.InputMask.IndexOf("double") == -1 || ultraMaskedEdit.ReadOnly)
                 return;
-            if (((Control)ultraMaskedEdit).Text.Trim() == "")
+            if (ultraMaskedEdit.Text.Trim() == "")
             {
-                ((Control)ultraMaskedEdit).Text = ultraMaskedEdit.NullText.Trim();
+                ultraMaskedEdit.Text = ultraMaskedEdit.NullText.Trim();
             }
             else
             {
-                if (!(((Control)ultraMaskedEdit).Text.Trim() != "") || Convert.ToDouble(((Control)ultraMaskedEdit).Text) != 0.0)
+                if (!(ultraMaskedEdit.Text.Trim() != "") || Convert.ToDouble(ultraMaskedEdit.Text) != 0.0)
                     return;
-                ((Control)ultraMaskedEdit).Text = ultraMaskedEdit.NullText.Trim();
+                ultraMaskedEdit.Text = ultraMaskedEdit.NullText.Trim();
             }
         }
 
@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             ((TextEditorControlBase)ultraTextEditor).Appearance.BackColor = Color.White;
             if (this.mblnIsBlockValidation)
                 return;
-            this.ValidateInputs(((Control)ultraTextEditor).Name);
+            this.ValidateInputs(ultraTextEditor.Name);
         }
 
         private void fnScratchPadValue(object sender, EventArgs e)
@@ -412,12 +412,12 @@ namespace NorsaVo.ZentaNex.ValreLia
             if (!this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
                 return;
             UltraMaskedEdit activeControl = (UltraMaskedEdit)this.ActiveControl;
-            if (((EditorButtonControlBase)activeControl).ButtonsRight.Count != 1 || (string)((KeyedSubObjectBase)((EditorButtonControlBase)activeControl).ButtonsRight[0]).Key != "SCRATCH")
+            if (((EditorButtonControlBase)activeControl).ButtonsRight.Count != 1 || ((KeyedSubObjectBase)((EditorButtonControlBase)activeControl).ButtonsRight[0]).Key != "SCRATCH")
                 return;
             this.VerifyAndSaveCustomerInfo();
             if (this.blnErrFlag)
                 return;
-            string[] strArray = ((SubObjectBase)((EditorButtonControlBase)activeControl).ButtonsRight[0]).Tag.ToString().Split('#');
+            string[] strArray = ((EditorButtonControlBase)activeControl).ButtonsRight[0].Tag.ToString().Split('#');
             string strTableName = strArray[0];
             string str1 = strArray[1];
             string str2 = strArray[2];
@@ -479,14 +479,14 @@ namespace NorsaVo.ZentaNex.ValreLia
             bool flag = true;
             UltraComboEditor ultraComboEditor = (UltraComboEditor)sender;
             Rectangle rectangle = new Rectangle(e.Location, new Size(1, 1));
-            if (((Control)ultraComboEditor).ClientRectangle.Contains(rectangle))
+            if (ultraComboEditor.ClientRectangle.Contains(rectangle))
                 flag = false;
             if (this.mblnisDropDownShowed)
             {
                 int width = ultraComboEditor.DropDownListWidth;
                 if (width == 0)
-                    width = ((Control)ultraComboEditor).Width;
-                if (new Rectangle(0, ((Control)ultraComboEditor).Height, width, (((Control)ultraComboEditor).Height - 2) * ultraComboEditor.MaxDropDownItems).Contains(rectangle))
+                    width = ultraComboEditor.Width;
+                if (new Rectangle(0, ultraComboEditor.Height, width, (ultraComboEditor.Height - 2) * ultraComboEditor.MaxDropDownItems).Contains(rectangle))
                     flag = false;
             }
             if (!flag)
