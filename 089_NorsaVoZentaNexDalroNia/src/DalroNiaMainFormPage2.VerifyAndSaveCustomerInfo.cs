@@ -321,7 +321,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 					// parent chain must keep that depth.
 					BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strHelpName;
 					
-					((Control) this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).Controls["lblIntializeEvent"].Location = new Point(296,
+					this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"].Location = new Point(296,
 					                                                                                                                    23);
 				}
 			}
@@ -415,7 +415,7 @@ namespace NorsaVo.ZentaNex.DalroNia
 		/// </summary>
 		private void CalculateRefundMeter()
 		{
-			((Control) this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).Controls["lblRefundMeterEvent"].Location =
+			this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location =
 				new Point(400, 23);
 		}
 		#endregion

@@ -652,7 +652,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                 string strOverRiddenFieldPrepType = "";
                 // The tag is split on '#'. Its first four segments are passed to the dialog, in
                 // order, as table, field, amount and preparer type.
-                string[] strArrScratchRowTag = ((object)((UltraMaskedEdit)(sender)).ButtonsRight[0].Tag).ToString().Split(new char[] { '#' });
+                string[] strArrScratchRowTag = ((UltraMaskedEdit)(sender)).ButtonsRight[0].Tag.ToString().Split(new char[] { '#' });
                 strOverRiddenTable = strArrScratchRowTag[0];
                 strOverRiddenField = strArrScratchRowTag[1];
                 strOverRiddenFieldAmount = strArrScratchRowTag[2];
@@ -1115,7 +1115,7 @@ namespace NorsaVo.ZentaNex.DalroNia
                     string strksid = "";
                     if (txt.ButtonsRight[0].Tag != null)
                     {
-                        string strCalcAdditinalKeys = ((object)(((UltraMaskedEdit)(this.ActiveControl)).ButtonsRight[0].Tag)).ToString();
+                        string strCalcAdditinalKeys = ((UltraMaskedEdit)(this.ActiveControl)).ButtonsRight[0].Tag.ToString();
                         DataTable dtCalcForDel = new DataTable("RecForDel");
                         dtCalcForDel.Columns.Add("StOverrideID");
                         if (strCalcAdditinalKeys.IndexOf('#') != -1)
