@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 UltraMaskedEdit txtTemp = (UltraMaskedEdit)this.ActiveControl;
                 // Requires exactly one right-side button keyed "SCRATCH". Each of the four amount
                 // editors has one.
-                if (txtTemp.ButtonsRight.Count == 1 && ((KeyedSubObjectBase)txtTemp.ButtonsRight[0]).Key == "SCRATCH")
+                if (txtTemp.ButtonsRight.Count == 1 && txtTemp.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // Saves first so the worksheet starts from the amounts on screen. A validation
                     // error stops the pad from opening.
@@ -381,7 +381,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
                         // The button tag is split on '#', and fields 0 to 3 are used here. The
                         // designer tags carry five fields, so the last one is not read on this
                         // path. A tag with fewer than four fields throws IndexOutOfRangeException.
-                        string[] arrOfTag = ((SubObjectBase)txtTemp.ButtonsRight[0]).Tag.ToString().Split('#');
+                        string[] arrOfTag = txtTemp.ButtonsRight[0].Tag.ToString().Split('#');
                         StrApp = arrOfTag[0];
                         StrFieldName = arrOfTag[1];
                         StrTableName = arrOfTag[2];
@@ -943,9 +943,9 @@ namespace NorsaVo.ZentaNex.MelmeDex
                 UltraMaskedEdit txtTemp = (UltraMaskedEdit)this.ActiveControl;
                 if (txtTemp.ButtonsRight.Count == 1)
                 {
-                    if (((KeyedSubObjectBase)txtTemp.ButtonsRight[0]).Tag != null)
+                    if (txtTemp.ButtonsRight[0].Tag != null)
                     {
-                        string strFieldId = ((KeyedSubObjectBase)txtTemp.ButtonsRight[0]).Tag.ToString();
+                        string strFieldId = txtTemp.ButtonsRight[0].Tag.ToString();
                         DataTable dtRecDel = new DataTable("RecForDel");
                         dtRecDel.Columns.Add("StOverrideID");
 

@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
 
 		private void CalculateRefundMeter()
 		{
-			Control CalculateRefundMeter = (Control)(this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"]);
+			Control CalculateRefundMeter = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
 			CalculateRefundMeter.Location = new Point(400,23);
 		}	
 
@@ -249,7 +249,7 @@ namespace NorsaVo.ZentaNex.MelmeDex
 				{
 					BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strFileMatch;
 
-					Control IntPassword = (Control)(this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"]);
+					Control IntPassword = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
 					IntPassword.Location = new Point(296,23);
 				}
 			}
