@@ -60,7 +60,7 @@ namespace NorsaVo.ZentaNex.CalriRo
             strBulderQuery += "ne_schd1_enplrec,";
             strBulderQuery += "ne_schd1_enplancon";
             strBulderQuery += " from ne_schd1";
-            DataTable dtRetrieveNESchd = (DataTable)XMLFormConnect.XMLQuery(strBulderQuery);
+            DataTable dtRetrieveNESchd = XMLFormConnect.XMLQuery(strBulderQuery);
             if (dtRetrieveNESchd.Rows.Count > 0)
             {
                 dblnetotincexempfedadj = BraneNo.FormatAmount(dtRetrieveNESchd.Rows[0]["ne_tot_int_inc_exemp_fed_adj"].ToString());
@@ -114,21 +114,21 @@ namespace NorsaVo.ZentaNex.CalriRo
                 strnetaxrailretbrdtype1 = dtRetrieveNESchd.Rows[0]["ne_tax_rail_ret_brd_type1"].ToString();
             }
             BraneNo.gstrRegionName = "NE_Cal Sch1 1040N_Ret";
-            DataTable dt1040N = (DataTable)XMLFormConnect.XMLQuery("select ne_finan_tx_crd from ne_1040N");
+            DataTable dt1040N = XMLFormConnect.XMLQuery("select ne_finan_tx_crd from ne_1040N");
             if (dt1040N.Rows.Count > 0)
             {
                 dblnefinantxcrd = BraneNo.FormatAmount(dt1040N.Rows[0]["ne_finan_tx_crd"].ToString());
             }
             BraneNo.gstrRegionName = "NE_Cal Sch1 int1099_Ret";
             string strqueryint1099 = "select int_on_USSav from int1099";
-            dtRetrieveNESchd = (DataTable)XMLFormConnect.XMLQuery(strqueryint1099);
+            dtRetrieveNESchd = XMLFormConnect.XMLQuery(strqueryint1099);
             for (int l = 0; l < dtRetrieveNESchd.Rows.Count; l++)
             {
                 dblintonUSSav = BraneNo.FormatAmount(dtRetrieveNESchd.Rows[l]["int_on_USSav"].ToString());
                 dblintonUSSavtot = dblintonUSSavtot + BraneNo.JALVOTIXRound(dblintonUSSav);
             }
             string strqueryrrb1099r = "select vest_dual_ben,supp_ann from rrb1099_r";
-            dtRetrieveNESchd = (DataTable)XMLFormConnect.XMLQuery(strqueryrrb1099r);
+            dtRetrieveNESchd = XMLFormConnect.XMLQuery(strqueryrrb1099r);
             for (int l = 0; l < dtRetrieveNESchd.Rows.Count; l++)
             {
                 dblvestdualbentot = dblvestdualbentot + BraneNo.FormatAmount(dtRetrieveNESchd.Rows[l]["vest_dual_ben"].ToString());
@@ -136,12 +136,12 @@ namespace NorsaVo.ZentaNex.CalriRo
             }
             BraneNo.gstrRegionName = "NE_Cal Sch1 PartI IncFedAGI Cal";
             strQueryClause = "select ne_sch_tax_exmpt_incID,ne_sch_tax_inc_ein from ne_sch_tax_exmpt_inc where ne_sch_tax_manual_ind ='0'";
-            DataTable dtRetrieve = (DataTable)XMLFormConnect.XMLQuery(strQueryClause);
+            DataTable dtRetrieve = XMLFormConnect.XMLQuery(strQueryClause);
             for (int j = 0; j < dtRetrieve.Rows.Count; j++)
             {
                 string strid = dtRetrieve.Rows[j]["ne_sch_tax_exmpt_incID"].ToString();
                 strtaxexmptEIN = dtRetrieve.Rows[j]["ne_sch_tax_inc_ein"].ToString();
-                DataTable dtRet = (DataTable)XMLFormConnect.XMLQuery("select int1099ID from int1099 where payerin='" + strtaxexmptEIN + "'");
+                DataTable dtRet = XMLFormConnect.XMLQuery("select int1099ID from int1099 where payerin='" + strtaxexmptEIN + "'");
                 if (dtRet.Rows.Count == 0)
                 {
                     XMLFormConnect.XMLQuery("delete from ne_sch_tax_exmpt_inc where ne_sch_tax_inc_ein='" + strtaxexmptEIN + "'");
@@ -149,12 +149,12 @@ namespace NorsaVo.ZentaNex.CalriRo
                 }
             }
             strQueryClause = "select ne_sch_partB_exemptID,ne_sch_partB_ein from ne_sch_partB_exempt where ne_sch_partB_manual_ind ='0'";
-            dtRetrieve = (DataTable)XMLFormConnect.XMLQuery(strQueryClause);
+            dtRetrieve = XMLFormConnect.XMLQuery(strQueryClause);
             for (int j = 0; j < dtRetrieve.Rows.Count; j++)
             {
                 string strid = dtRetrieve.Rows[j]["ne_sch_partB_exemptID"].ToString();
                 strIntrstEIN = dtRetrieve.Rows[j]["ne_sch_partB_ein"].ToString();
-                DataTable dtRet = (DataTable)XMLFormConnect.XMLQuery("select int1099ID from int1099 where payerin='" + strIntrstEIN + "'");
+                DataTable dtRet = XMLFormConnect.XMLQuery("select int1099ID from int1099 where payerin='" + strIntrstEIN + "'");
                 if (dtRet.Rows.Count == 0)
                 {
                     XMLFormConnect.XMLQuery("delete from ne_sch_partB_exempt where ne_sch_partB_ein='" + strIntrstEIN + "'");
@@ -166,7 +166,7 @@ namespace NorsaVo.ZentaNex.CalriRo
             objQueryClause = new StringBuilder();
             objQueryClause.Append("select int1099ID,payerin,payername,tax_exempt_1099int,int_on_USSav from int1099");
 
-            dtRetrieveNESchd = (DataTable)XMLFormConnect.XMLQuery(objQueryClause.ToString());
+            dtRetrieveNESchd = XMLFormConnect.XMLQuery(objQueryClause.ToString());
             if (dtRetrieveNESchd.Rows.Count > 0)
             {
                 for (int l = 0; l < dtRetrieveNESchd.Rows.Count; l++)
@@ -186,10 +186,10 @@ namespace NorsaVo.ZentaNex.CalriRo
                     if (dbltaxexmptamnt > 0)
                     {
                         strQueryClause = "select ne_sch_tax_exmpt_incID,ne_sch_tax_manual_ind from ne_sch_tax_exmpt_inc where ne_sch_tax_inc_ein='" + strtaxexmptIn + "'";
-                        DataTable dtRetrieve1 = (DataTable)XMLFormConnect.XMLQuery(strQueryClause);
+                        DataTable dtRetrieve1 = XMLFormConnect.XMLQuery(strQueryClause);
                         if (dtRetrieve1.Rows.Count == 0)
                         {
-                            dtRetrieve1 = (DataTable)XMLFormConnect.XMLQuery("insert into ne_sch_tax_exmpt_inc where ne_sch_tax_inc_ein='" + strtaxexmptIn + "' & ne_sch_tax_manual_ind='0'");
+                            dtRetrieve1 = XMLFormConnect.XMLQuery("insert into ne_sch_tax_exmpt_inc where ne_sch_tax_inc_ein='" + strtaxexmptIn + "' & ne_sch_tax_manual_ind='0'");
                             if (dtRetrieve1.Rows.Count > 0)
                             {
                                 intID = BraneNo.FormatInt(dtRetrieve1.Rows[0]["ne_sch_tax_exmpt_incID"].ToString());
@@ -210,7 +210,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                     else
                     {
                         strQueryClause = "select ne_sch_tax_exmpt_incID,ne_sch_tax_inc_ein from ne_sch_tax_exmpt_inc where ne_sch_tax_inc_ein='" + strtaxexmptIn + "'";
-                        DataTable dtRetrieve11 = (DataTable)XMLFormConnect.XMLQuery(strQueryClause);
+                        DataTable dtRetrieve11 = XMLFormConnect.XMLQuery(strQueryClause);
                         if (dtRetrieve11.Rows.Count > 0)
                         {
                             intStaxexmpt_DelID = BraneNo.FormatInt(dtRetrieve11.Rows[0]["ne_sch_tax_exmpt_incID"].ToString());
@@ -221,10 +221,10 @@ namespace NorsaVo.ZentaNex.CalriRo
                     if (dblexmptamnt > 0)
                     {
                         strQueryClause = "select ne_sch_partB_exemptID,ne_sch_partB_manual_ind from ne_sch_partB_exempt where ne_sch_partB_ein='" + strtaxexmptIn + "'";
-                        DataTable dtRetrieve2 = (DataTable)XMLFormConnect.XMLQuery(strQueryClause);
+                        DataTable dtRetrieve2 = XMLFormConnect.XMLQuery(strQueryClause);
                         if (dtRetrieve2.Rows.Count == 0)
                         {
-                            dtRetrieve2 = (DataTable)XMLFormConnect.XMLQuery("insert into ne_sch_partB_exempt where ne_sch_partB_ein='" + strtaxexmptIn + "' & ne_sch_partB_manual_ind='0'");
+                            dtRetrieve2 = XMLFormConnect.XMLQuery("insert into ne_sch_partB_exempt where ne_sch_partB_ein='" + strtaxexmptIn + "' & ne_sch_partB_manual_ind='0'");
                             if (dtRetrieve2.Rows.Count > 0)
                             {
                                 intexmtpB = BraneNo.FormatInt(dtRetrieve2.Rows[0]["ne_sch_partB_exemptID"].ToString());
@@ -244,7 +244,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                     }
                     else
                     {
-                        DataTable dtRetrieve12 = (DataTable)XMLFormConnect.XMLQuery("select ne_sch_partB_exemptID,ne_sch_partB_ein from ne_sch_partB_exempt where ne_sch_partB_ein='" + strtaxexmptIn + "'");
+                        DataTable dtRetrieve12 = XMLFormConnect.XMLQuery("select ne_sch_partB_exemptID,ne_sch_partB_ein from ne_sch_partB_exempt where ne_sch_partB_ein='" + strtaxexmptIn + "'");
                         if (dtRetrieve12.Rows.Count > 0)
                         {
                             intStaxexmpt_Del1ID = BraneNo.FormatInt(dtRetrieve12.Rows[0]["ne_sch_partB_exemptID"].ToString());
@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.CalriRo
 
             }
             double dblTaxExmptIncTot = 0.00;
-            DataTable dtTaxExmptInc = (DataTable)XMLFormConnect.XMLQuery("select ne_sch_tax_inc_elrevan from ne_sch_tax_exmpt_inc");
+            DataTable dtTaxExmptInc = XMLFormConnect.XMLQuery("select ne_sch_tax_inc_elrevan from ne_sch_tax_exmpt_inc");
             if (dtTaxExmptInc.Rows.Count > 0)
             {
                 for (int n = 0; n < dtTaxExmptInc.Rows.Count; n++)
@@ -265,7 +265,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 }
             }
             double dblPartBExmptTot = 0.00;
-            DataTable dtPartBExmpt = (DataTable)XMLFormConnect.XMLQuery("select ne_sch_partB_elrevan from ne_sch_partB_exempt");
+            DataTable dtPartBExmpt = XMLFormConnect.XMLQuery("select ne_sch_partB_elrevan from ne_sch_partB_exempt");
             if (dtPartBExmpt.Rows.Count > 0)
             {
                 for (int n = 0; n < dtPartBExmpt.Rows.Count; n++)
@@ -274,7 +274,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 }
             }
             double dblContributionTot = 0.00;
-            DataTable dtContribution = (DataTable)XMLFormConnect.XMLQuery("select ne_sch_cont_elrevan from ne_sch1_contribution");
+            DataTable dtContribution = XMLFormConnect.XMLQuery("select ne_sch_cont_elrevan from ne_sch1_contribution");
             if (dtContribution.Rows.Count > 0)
             {
                 for (int n = 0; n < dtContribution.Rows.Count; n++)
@@ -284,7 +284,7 @@ namespace NorsaVo.ZentaNex.CalriRo
             }
             dblnetotintincexempfed = BraneNo.JALVOTIXRound(dblTaxExmptIncTot);
             double dblExmptIncomeTot = 0.00;
-            DataTable dtExmptIncome = (DataTable)XMLFormConnect.XMLQuery("select ne_sch_exmpt_elrevan from ne_sch_exmpt_income");
+            DataTable dtExmptIncome = XMLFormConnect.XMLQuery("select ne_sch_exmpt_elrevan from ne_sch_exmpt_income");
             if (dtExmptIncome.Rows.Count > 0)
             {
                 for (int n = 0; n < dtExmptIncome.Rows.Count; n++)
@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.CalriRo
             string strQueryClause8 = string.Empty;
 
             strQueryClause8 = "select ne_sch_fund_incomeID,ne_sch_fund_elrevan,ne_sch_fund_perc from ne_sch_fund_income";
-            DataTable dtRetrieveFundSum = (DataTable)XMLFormConnect.XMLQuery(strQueryClause8);
+            DataTable dtRetrieveFundSum = XMLFormConnect.XMLQuery(strQueryClause8);
             if (dtRetrieveFundSum.Rows.Count > 0)
             {
                 for (int m = 0; m < dtRetrieveFundSum.Rows.Count; m++)
@@ -345,7 +345,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                 dblnetaxrailretbrdtot = 0;
 
             string strestimatedtax = "select ne_fed_adj_gross_inc from ne_1040N";
-            DataTable dtestimatedtax = (DataTable)XMLFormConnect.XMLQuery(strestimatedtax);
+            DataTable dtestimatedtax = XMLFormConnect.XMLQuery(strestimatedtax);
             if (dtestimatedtax.Rows.Count > 0)
             {
                 dblne_fed_adj_gross_inc = BraneNo.FormatAmount(dtestimatedtax.Rows[0]["ne_fed_adj_gross_inc"].ToString());
