@@ -224,7 +224,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
 	{
 		    //Script for Assigning Tag value for scratchpad button for each master scractchpad field
             //FORMAT:FormName#Generic Field Name for lbl Control#table_name#column_name#line_no
-            ((EditorButton)txtNmExtPayElrevan.ButtonsRight[0]).Tag = "NMPIT-EXT#" + lblNmExtPayElrevan.Text.Replace(".", "") + "#nm_corp_extension#nm_ext_pay_elrevan#1001";
+            txtNmExtPayElrevan.ButtonsRight[0].Tag = "NMPIT-EXT#" + lblNmExtPayElrevan.Text.Replace(".", "") + "#nm_corp_extension#nm_ext_pay_elrevan#1001";
 	}
 
     //Function to assign Active Back colour to Textboxes,Combodropdown etc 

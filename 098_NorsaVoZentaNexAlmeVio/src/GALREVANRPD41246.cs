@@ -383,7 +383,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtBoxMasked = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
                 // The scratchpad opens only for editors whose single right button has the
                 // "SCRATCH" key added in the constructor.
-                if (txtBoxMasked.ButtonsRight.Count == 1 && ((Infragistics.Win.UltraWinEditors.EditorButton)txtBoxMasked.ButtonsRight[0]).Key == "SCRATCH")
+                if (txtBoxMasked.ButtonsRight.Count == 1 && txtBoxMasked.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // The header is saved before the scratchpad opens so that a scratchpad entry
                     // always has a parent record ID. The scratchpad is skipped when validation
@@ -398,7 +398,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                         // The button Tag must hold at least four '#'-separated parts: region,
                         // header, long description and main caption. Fewer parts throw an index
                         // error.
-                        string[] arrStrToken = ((Infragistics.Win.UltraWinEditors.EditorButton)txtBoxMasked.ButtonsRight[0]).Tag.ToString().Split(new Char[] { '#' });
+                        string[] arrStrToken = txtBoxMasked.ButtonsRight[0].Tag.ToString().Split(new Char[] { '#' });
                         strScratchRegionCaption = arrStrToken[0];
                         strScratchHeaerCaption = arrStrToken[1];
                         strScratchLongDescription = arrStrToken[2];
@@ -429,7 +429,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit txtMasked = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)sender;
                 // The override Tag must hold at least five '#'-separated parts. The first part is
                 // the context menu name.
-                string[] arrStrToken = ((Infragistics.Win.UltraWinEditors.EditorButton)txtMasked.ButtonsRight[0]).Tag.ToString().Split(new Char[] { '#' });
+                string[] arrStrToken = txtMasked.ButtonsRight[0].Tag.ToString().Split(new Char[] { '#' });
                 strOverrideContextMenuStripName = arrStrToken[0];
                 strOverrideRegionCaption = arrStrToken[1];
                 strOverrideHeaerCaption = arrStrToken[2];

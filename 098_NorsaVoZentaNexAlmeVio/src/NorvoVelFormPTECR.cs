@@ -496,8 +496,8 @@ namespace NorsaVo.ZentaNex.AlmeVio
             // open list. Without this, wheeling over the form would change the selected value.
             bool bln = true;
             UltraComboEditor objCombo = (UltraComboEditor)sender;
-            Rectangle objComboRect = (Rectangle)(objCombo.ClientRectangle);
-            Rectangle objpointerRect = new Rectangle((Point)(e.Location), new Size(1, 1));
+            Rectangle objComboRect = objCombo.ClientRectangle;
+            Rectangle objpointerRect = new Rectangle(e.Location, new Size(1, 1));
             if (objComboRect.Contains(objpointerRect))
             {bln = false;}
             if (mblnisDropDownShowed)
@@ -505,11 +505,11 @@ namespace NorsaVo.ZentaNex.AlmeVio
                 int intDropDownWidth = objCombo.DropDownListWidth;
                 // A list width of 0 means the list matches the combo's width.
                 if (intDropDownWidth == 0)
-                    intDropDownWidth = (int)objCombo.Width;
+                    intDropDownWidth = objCombo.Width;
                 // This estimates the open list's area below the combo. For a 22-pixel combo with 8
                 // items, that is 20 x 8 = 160 pixels tall.
-                Rectangle objDropDownRect = new Rectangle(0, (int)objCombo.Height, intDropDownWidth, ((((int)objCombo.Height) - 2) * objCombo.MaxDropDownItems));
-                Rectangle objpointerRect2 = new Rectangle((Point)(e.Location), new Size(1, 1));
+                Rectangle objDropDownRect = new Rectangle(0, objCombo.Height, intDropDownWidth, ((objCombo.Height - 2) * objCombo.MaxDropDownItems));
+                Rectangle objpointerRect2 = new Rectangle(e.Location, new Size(1, 1));
                 if (objDropDownRect.Contains(objpointerRect2))
                 {bln = false;}
             }

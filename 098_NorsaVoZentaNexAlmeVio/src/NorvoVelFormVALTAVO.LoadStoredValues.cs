@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                     string strParentID = "";
                     if (umeControl.ButtonsRight[0].Tag != null)
                     {
-                        string strQuery = ((object)umeControl.ButtonsRight[0].Tag).ToString();
+                        string strQuery = umeControl.ButtonsRight[0].Tag.ToString();
                         DataTable dtbRecDel = new DataTable("RecForDel");
                         dtbRecDel.Columns.Add("StOverrideID");
                         // The button Tag must hold at least five '#'-separated parts: result id,

@@ -40,12 +40,12 @@ namespace NorsaVo.ZentaNex.AlmeVio
           this.txtNmValtavoANmGrsRece.Text = BraneNo.InputFieldFmtAmount(this.dtResData.Rows[0]["nm_ptea_nm_grs_rece"].ToString().Trim()).ToString();
           // Combo values are set from the raw stored text without trimming, so they must match the
           // list items exactly.
-          this.cboNmValtavoAElecEndingMon.Value = (object)this.dtResData.Rows[0]["nm_ptea_elec_ending_mon"].ToString();
-          this.cboNmValtavoAElecEndingDay.Value = (object)this.dtResData.Rows[0]["nm_ptea_elec_ending_day"].ToString();
-          this.cboNmValtavoAElecEndingYear.Value = (object)this.dtResData.Rows[0]["nm_ptea_elec_ending_year"].ToString();
-          this.cboNmValtavoAElecMadeMon.Value = (object)this.dtResData.Rows[0]["nm_ptea_elec_made_mon"].ToString();
-          this.cboNmValtavoAElecMadeDay.Value = (object)this.dtResData.Rows[0]["nm_ptea_elec_made_day"].ToString();
-          this.cboNmValtavoAElecMadeYear.Value = (object)this.dtResData.Rows[0]["nm_ptea_elec_made_year"].ToString();
+          this.cboNmValtavoAElecEndingMon.Value = this.dtResData.Rows[0]["nm_ptea_elec_ending_mon"].ToString();
+          this.cboNmValtavoAElecEndingDay.Value = this.dtResData.Rows[0]["nm_ptea_elec_ending_day"].ToString();
+          this.cboNmValtavoAElecEndingYear.Value = this.dtResData.Rows[0]["nm_ptea_elec_ending_year"].ToString();
+          this.cboNmValtavoAElecMadeMon.Value = this.dtResData.Rows[0]["nm_ptea_elec_made_mon"].ToString();
+          this.cboNmValtavoAElecMadeDay.Value = this.dtResData.Rows[0]["nm_ptea_elec_made_day"].ToString();
+          this.cboNmValtavoAElecMadeYear.Value = this.dtResData.Rows[0]["nm_ptea_elec_made_year"].ToString();
           // Indicators are stored as "1" for checked. Any other value, including an empty one,
           // leaves the box unchecked.
           this.chkNmPteaManufactInd.Checked = this.dtResData.Rows[0]["nm_ptea_manufact_ind"].ToString().Trim() == "1";

@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.AlmeVio {
                             SendKeys.Send("+{Tab}");
                         }
                     }
-                    else if (this.GetScrollState((int)ScrollableControl.ScrollStateVScrollVisible) &&
+                    else if (this.GetScrollState(ScrollableControl.ScrollStateVScrollVisible) &&
                         this.ActiveControl.Parent.GetType().Name.EndsWith("UltraTextEditor")) {
                         if (e.KeyCode == Keys.Next) {
                             this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, -this.AutoScrollPosition.Y + 50);

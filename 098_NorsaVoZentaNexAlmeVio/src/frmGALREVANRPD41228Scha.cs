@@ -64,7 +64,7 @@ namespace NorsaVo.ZentaNex.AlmeVio
                             if (maskedEditbox.AccessibleDescription == "SCRATCHPAD")
                             {
                                 EditorButton Scratchpad = new EditorButton();
-                                Scratchpad.Appearance.Image = (System.Object)(NorvoVelResource.scratchpad);
+                                Scratchpad.Appearance.Image = NorvoVelResource.scratchpad;
                                 Scratchpad.ButtonStyle = global::Infragistics.Win.UIElementButtonStyle.WindowsVistaButton;
                                 Scratchpad.Key = "SCRATCH";
                                 maskedEditbox.ButtonsRight.Add(Scratchpad);
