@@ -98,11 +98,11 @@ namespace NorsaVo.ZentaNex.MINOLIX
 			label8.Text = "Yonkers income tax liability for " + NorsaVo.TalviRel.BraneNo.TaxYear;
 			label11.Text = "Sales and use tax due for " + NorsaVo.TalviRel.BraneNo.TaxYear;
 			label15.Text = "Total " + NorsaVo.TalviRel.BraneNo.TaxYear + " income tax already paid";
-			((Infragistics.Win.UltraWinEditors.EditorButton)txtNy370NysIncLia.ButtonsRight[0]).Tag = "NY 370PF#New York State income tax liability for " + NorsaVo.TalviRel.BraneNo.TaxYear + "#ny_it_370pf#ny_370_nys_inc_lia#1001";
-			((Infragistics.Win.UltraWinEditors.EditorButton)txtNy370NycIncLia.ButtonsRight[0]).Tag = "NY 370PF#New York City income tax liability for " + NorsaVo.TalviRel.BraneNo.TaxYear + "#ny_it_370pf#ny_370_nyc_inc_lia#1001";
-			((Infragistics.Win.UltraWinEditors.EditorButton)txtNy370YonIncLia.ButtonsRight[0]).Tag = "NY 370PF#Yonkers income tax liability for " + NorsaVo.TalviRel.BraneNo.TaxYear + "#ny_it_370pf#ny_370_yon_inc_lia#1001";
-			((Infragistics.Win.UltraWinEditors.EditorButton)txtNy370SalTaxDue.ButtonsRight[0]).Tag = "NY 370PF#Sales and use tax due for " + NorsaVo.TalviRel.BraneNo.TaxYear + "#ny_it_370pf#ny_370_sal_tax_due#1001";
-			((Infragistics.Win.UltraWinEditors.EditorButton)txtNy370TotIncTax.ButtonsRight[0]).Tag = "NY 370PF#Total " + NorsaVo.TalviRel.BraneNo.TaxYear + " income tax already paid#ny_it_370pf#ny_370_tot_inc_tax#1001";
+			txtNy370NysIncLia.ButtonsRight[0].Tag = "NY 370PF#New York State income tax liability for " + NorsaVo.TalviRel.BraneNo.TaxYear + "#ny_it_370pf#ny_370_nys_inc_lia#1001";
+			txtNy370NycIncLia.ButtonsRight[0].Tag = "NY 370PF#New York City income tax liability for " + NorsaVo.TalviRel.BraneNo.TaxYear + "#ny_it_370pf#ny_370_nyc_inc_lia#1001";
+			txtNy370YonIncLia.ButtonsRight[0].Tag = "NY 370PF#Yonkers income tax liability for " + NorsaVo.TalviRel.BraneNo.TaxYear + "#ny_it_370pf#ny_370_yon_inc_lia#1001";
+			txtNy370SalTaxDue.ButtonsRight[0].Tag = "NY 370PF#Sales and use tax due for " + NorsaVo.TalviRel.BraneNo.TaxYear + "#ny_it_370pf#ny_370_sal_tax_due#1001";
+			txtNy370TotIncTax.ButtonsRight[0].Tag = "NY 370PF#Total " + NorsaVo.TalviRel.BraneNo.TaxYear + " income tax already paid#ny_it_370pf#ny_370_tot_inc_tax#1001";
 			cboDay.Items.Clear();
 			cboMonth.Items.Clear();
 			cboYear.Items.Clear();
@@ -200,7 +200,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 						{
 							// A visible SCRATCH button marks a field the user can type in. It gets
 							// the normal focus handlers, and a double-click opens the scratch pad.
-							if (((Infragistics.Win.UltraWinEditors.EditorButton)txtDemo.ButtonsRight[0]).Key == "SCRATCH" && txtDemo.ButtonsRight[0].Visible == true)
+							if (txtDemo.ButtonsRight[0].Key == "SCRATCH" && txtDemo.ButtonsRight[0].Visible == true)
 							{
 								gbxCtlCtrl.Enter += new System.EventHandler(AfterMaskedTextBoxEnter);
 								gbxCtlCtrl.Leave += new System.EventHandler(AfterMaskedTextBoxLeave);
@@ -401,7 +401,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 				oneMaskedTxt = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
 				if ((oneMaskedTxt.ButtonsRight.Count == 1))
 				{
-					if (((Infragistics.Win.UltraWinEditors.EditorButton)oneMaskedTxt.ButtonsRight[0]).Key == "SCRATCH")
+					if (oneMaskedTxt.ButtonsRight[0].Key == "SCRATCH")
 					{
 						// The screen is saved before the scratch pad opens, and the pad opens only
 						// when validation passes. It therefore works against what is stored, not
@@ -413,7 +413,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
 							// for example "NY IT 370-PF#Total
 							// payment#ny_it_370pf#ny_it370pf_totpymt#1001". Fewer than five parts
 							// would make the indexing below throw.
-							string[] strArrTag = ((Infragistics.Win.UltraWinEditors.EditorButton)oneMaskedTxt.ButtonsRight[0]).Tag.ToString().Split('#');
+							string[] strArrTag = oneMaskedTxt.ButtonsRight[0].Tag.ToString().Split('#');
 							strTableName = strArrTag[0];
 							strFieldName = strArrTag[1];
 							strFormCode = strArrTag[2];
@@ -1272,9 +1272,9 @@ namespace NorsaVo.ZentaNex.MINOLIX
 				oneMaskedTxt = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
 				if (oneMaskedTxt.ButtonsRight.Count == 1)
 				{
-					if (((Infragistics.Win.UltraWinEditors.EditorButton)oneMaskedTxt.ButtonsRight[0]).Tag != null)
+					if (oneMaskedTxt.ButtonsRight[0].Tag != null)
 					{
-						string strTag = ((Infragistics.Win.UltraWinEditors.EditorButton)oneMaskedTxt.ButtonsRight[0]).Tag.ToString();
+						string strTag = oneMaskedTxt.ButtonsRight[0].Tag.ToString();
 						DataTable dtblForDel = new DataTable("RecForDel");
 						dtblForDel.Columns.Add("StOverrideID");
 						if ((strTag.IndexOf('#') != -1))

@@ -169,7 +169,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
                 UltraMaskedEdit masketdit = (UltraMaskedEdit)ActiveControl;
                 if (masketdit.ButtonsRight.Count == 1)
                 {
-                    if (((EditorButton)masketdit.ButtonsRight[0]).Key == "SCRATCH")
+                    if (masketdit.ButtonsRight[0].Key == "SCRATCH")
                     {
                         // Entries are saved first so the scratch pad works from current values. On
                         // a validation error nothing opens.

@@ -424,7 +424,7 @@ namespace NorsaVo.ZentaNex.MINOLIX
             // Up and Down act as Shift+Tab and Tab only inside Infragistics text and masked
             // editors, or a mask control hosted in an UltraTextEditor. Other controls keep their
             // normal arrow-key behaviour.
-            if (((Control)this.ActiveControl).GetType().Name.EndsWith("UltraMaskedEdit") || ((Control)this.ActiveControl).GetType().Name.EndsWith("UltraTextEditor"))
+            if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit") || this.ActiveControl.GetType().Name.EndsWith("UltraTextEditor"))
             {
                 blnValidMaskTypeAccess = true;
             }
