@@ -29,7 +29,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             chkNyQuaNymEmeTecInd.CheckedChanged +=new EventHandler(chkNyQuaNymEmeTecInd_CheckedChanged);
             chkNyEliQuaManuInd.CheckedChanged +=new EventHandler(chkNyEliQuaManuInd_CheckedChanged);
             JALVOTIXFedContextMenu oMenu = new JALVOTIXFedContextMenu();
-            ContextMenuStrip l = (ContextMenuStrip)oMenu.GenerateContextMenu();
+            ContextMenuStrip l = oMenu.GenerateContextMenu();
             this.ContextMenuStrip = l;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
             this.ContextMenuStrip.Items["deleteScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDeleteScreen_ContextMenu);
@@ -38,7 +38,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click+=new EventHandler(JALVOTIXUndoOverride_ContextMenu);
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click+=new EventHandler(JALVOTIXSaveButton_ContextMenu);
             this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click+=new EventHandler(JALVOTIXScratchpad_ContextMenu);
-            Infragistics.Win.Misc.UltraButton b =(Infragistics.Win.Misc.UltraButton)oMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton b =oMenu.GenerateSaveButton();
             b.Click +=new EventHandler(cmdSave_Click);
             b.Name="cmdSave";
             // The save button goes in the bottom-right corner of the group box with a 15-pixel

@@ -317,7 +317,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 //#28146
-                UltraMaskedEdit txtMaskedEditBox = ((UltraMaskedEdit)((object)this.ActiveControl));
+                UltraMaskedEdit txtMaskedEditBox = ((UltraMaskedEdit)this.ActiveControl);
                 if (txtMaskedEditBox.ButtonsRight.Count == 1)
                 {
                     txtMaskedEditBox.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
@@ -330,7 +330,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             {
                 //28146 - Get StOverrideID of the selected column based on tag value and parent id
                 //and remove the entry from override table and reload all entries on the form
-                UltraMaskedEdit txtMaskedEditBox = ((UltraMaskedEdit)((object)this.ActiveControl));
+                UltraMaskedEdit txtMaskedEditBox = ((UltraMaskedEdit)this.ActiveControl);
                 if (txtMaskedEditBox.ButtonsRight.Count == 1)
                 {
                     string strTableName = "";

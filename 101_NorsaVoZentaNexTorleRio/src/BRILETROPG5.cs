@@ -981,9 +981,9 @@ public partial class BRILETROPG5 : System.Windows.Forms.UserControl
                 if (txtMsktxtBox.ButtonsRight.Count == 1)
                 {
                     string strType = "", strTableName = "", strFieldName = "", strParentIdName = "", strParentId = "";
-                    if (((UltraMaskedEdit)(txtMsktxtBox)).ButtonsRight[0].Tag != null)
+                    if (txtMsktxtBox.ButtonsRight[0].Tag != null)
                     {
-                        string strdisplay = ((UltraMaskedEdit)(txtMsktxtBox)).ButtonsRight[0].Tag.ToString();
+                        string strdisplay = txtMsktxtBox.ButtonsRight[0].Tag.ToString();
                         DataTable dtDelKeys = new DataTable("RecForDel");
                         dtDelKeys.Columns.Add("StOverrideID");
                         if (strdisplay.IndexOf('#') != -1)

@@ -216,9 +216,9 @@ namespace NorsaVo.ZentaNex.TorleRio
 					string strTableName="";	
 					string strFieldName="";	
 					string strParentID="";
-					if(((EditorButton)ctrl.ButtonsRight[0]).Tag!=null)
+					if(ctrl.ButtonsRight[0].Tag!=null)
 					{
-						string strTagValue = ((object)((EditorButton)ctrl.ButtonsRight[0]).Tag).ToString();
+						string strTagValue = ((EditorButton)ctrl.ButtonsRight[0]).Tag.ToString();
 						DataTable dtRecDel=new DataTable("RecForDel");
 						dtRecDel.Columns.Add("StOverrideID");
 						if(strTagValue.IndexOf('#')!=-1)

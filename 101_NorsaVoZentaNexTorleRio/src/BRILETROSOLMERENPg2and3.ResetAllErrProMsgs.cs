@@ -219,7 +219,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         string[] strFileNames = uid.Split('#');
                         for (int strCntr = 0; strCntr < strFileNames.Length; strCntr++)
                         {
-                            dtblFileNames.Rows.Add(new string[] { (string)strFileNames[strCntr] });
+                            dtblFileNames.Rows.Add(new string[] { strFileNames[strCntr] });
                         }
                     }
                     else

@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                         // KeyedSubObjectBase because that is the type that exposes Key. A field
                         // whose button is keyed "SCRATCH" opens the scratch pad on double-click.
                         // Any other key makes it an override field.
-                        if (((KeyedSubObjectBase)maskedBox.ButtonsRight[0]).Key == "SCRATCH")
+                        if (maskedBox.ButtonsRight[0].Key == "SCRATCH")
                         {
                             ctlControl.Enter += new EventHandler(AfterMaskedTextBoxEnter);
                             ctlControl.Leave += new EventHandler(AfterMaskedTextBoxLeave);

@@ -170,76 +170,76 @@ public partial class SYRONOCT47 : System.Windows.Forms.UserControl
         #endregion
 
         #region Set Tag for Scratch button
-        ((UltraMaskedEdit)txtNyTotAcreQualAgprop).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNyTotAcreQualAgprop.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
             lblNyTotAcreQualAgprop.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_tot_acre_qual_agprop#" +  // ny refund meter name
            "1001"; // form name
 
-        ((UltraMaskedEdit)txtNyShaAcreQualAgprop).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNyShaAcreQualAgprop.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
             lblNyShaAcreQualAgprop.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_sha_acre_qual_agprop#" +  // ny refund meter name
            "1001"; // form name
 
-        ((UltraMaskedEdit)txtNyBaseAcreageElrevan).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNyBaseAcreageElrevan.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
             lblNyBaseAcreageElrevan.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_base_acreage_elrevan#" +  // ny refund meter name
            "1001"; // form name
 
-        ((UltraMaskedEdit)txtNyElgSchTaxPaid).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNyElgSchTaxPaid.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
             lblNyElgSchTaxPaid.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_elg_sch_tax_paid#" +  // ny refund meter name
            "1001"; // form name
 
-        ((UltraMaskedEdit)txtNySharSchTaxPaid).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNySharSchTaxPaid.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
             lblNySharSchTaxPaid.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_shar_sch_tax_paid#" +  // ny refund meter name
            "1001"; // form name
 
-        ((UltraMaskedEdit)txtNyRecapFarmerCdt).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNyRecapFarmerCdt.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
             lblNyRecapFarmerCdt.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_recap_farmer_cdt#" +  // ny refund meter name
            "1001"; // form name
 
 
-        ((UltraMaskedEdit)txtNyCdtAvailRecap).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNyCdtAvailRecap.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
             lblNyCdtAvailRecap.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_cdt_avail_recap#" +  // ny refund meter name
            "1001"; // form name
 
-        ((UltraMaskedEdit)txtNyElrevanFrmCt33A).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNyElrevanFrmCt33A.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
             lblNyElrevanFrmCt33A.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_elrevan_frm_ct3_3a#" +  // ny refund meter name
            "1001"; // form name
 
-        ((UltraMaskedEdit)txtNyOthCdtB4Tax).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNyOthCdtB4Tax.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
          lblNyOthCdtB4Tax.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_oth_cdt_b4_tax#" +  // ny refund meter name
            "1001"; // form name
 
 
-        ((UltraMaskedEdit)txtNyCt47MinTaxLimit).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNyCt47MinTaxLimit.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
             lblNyCt47MinTaxLimit.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_ct47_min_tax_limit#" +  // ny refund meter name
            "1001"; // form name
 
 
-        ((UltraMaskedEdit)txtNyUnusdCdtRefunded).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNyUnusdCdtRefunded.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
             lblNyUnusdCdtRefunded.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_unusd_cdt_refunded#" +  // ny refund meter name
            "1001"; // form name
 
-        ((UltraMaskedEdit)txtNyUnusdCdtOvrpay).ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
+        txtNyUnusdCdtOvrpay.ButtonsRight[0].Tag = "NY CT-47" + "#" + // state name in short
             lblNyUnusdCdtOvrpay.Text.ToString().Replace(".", "") + "#" + // form caption 
            "ny_ct47#" +  // dll name
            "ny_unusd_cdt_ovrpay#" +  // ny refund meter name
@@ -281,9 +281,9 @@ public partial class SYRONOCT47 : System.Windows.Forms.UserControl
         // highlight and zero-blanking handlers are in place on every editor.
         asignEnterLeave(this);
 
-        ((UltraMaskedEdit)txtNyRecapFarmerCdt).EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
-        ((UltraMaskedEdit)txtNyElrevanFrmCt33A).EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
-        ((UltraMaskedEdit)txtNyCt47MinTaxLimit).EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
+        txtNyRecapFarmerCdt.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
+        txtNyElrevanFrmCt33A.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
+        txtNyCt47MinTaxLimit.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(OverrideButtonClickTypeOne);
 
         this.Disposed += new EventHandler(SYRONOCT47_Disposed);
         llbl217WrkA.LinkClicked += new LinkLabelLinkClickedEventHandler(llbl217WrkA_LinkClicked);

@@ -82,7 +82,7 @@ namespace NorsaVo.ZentaNex.TorleRio
             // most likely years sit at the top. For example, a TaxYear of 2023 gives 2024, 2023
             // and so on down to 2000, which is 25 entries after the blank one. The "0#" format
             // only pads values below 10, so years stay as four plain digits.
-            for (int i = (int)BraneNo.TaxYear + 1; i >= 2000; i--)
+            for (int i = BraneNo.TaxYear + 1; i >= 2000; i--)
             {
                 cboFrinsYear.Items.Add(i.ToString("0#"));
                 cboSeinsYear.Items.Add(i.ToString("0#"));

@@ -803,11 +803,11 @@ namespace NorsaVo.ZentaNex.TorleRio
 			{
 				if (this.ActiveControl.Name != "")
 				{
-					ctrlTag = (string)this.ActiveControl.Tag.ToString().Trim();
+					ctrlTag = this.ActiveControl.Tag.ToString().Trim();
 				}
 				else if (this.ActiveControl.Parent.Tag.ToString().Trim() != "")
 				{
-					ctrlTag = (string)this.ActiveControl.Parent.Tag.ToString().Trim();
+					ctrlTag = this.ActiveControl.Parent.Tag.ToString().Trim();
 				}
 
 				if (ctrlTag != "")
