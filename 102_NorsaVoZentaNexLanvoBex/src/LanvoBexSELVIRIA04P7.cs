@@ -400,8 +400,8 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				System.Data.DataTable oDataTable = XMLFormConnect.XMLQuery(strSql);
 				if (oDataTable.Rows.Count > 0)
 				{
-					rdoNy204BookRecIncInd.Value = (object)Convert.ToString(BraneNo.FormatInt(oDataTable.Rows[0]["ny_204_book_rec_inc_ind"].ToString().Trim()));
-					rdoNy204AnotherPshipInd.Value = (object)Convert.ToString(BraneNo.FormatInt(oDataTable.Rows[0]["ny_204_another_pship_ind"].ToString().Trim()));
+					rdoNy204BookRecIncInd.Value = Convert.ToString(BraneNo.FormatInt(oDataTable.Rows[0]["ny_204_book_rec_inc_ind"].ToString().Trim()));
+					rdoNy204AnotherPshipInd.Value = Convert.ToString(BraneNo.FormatInt(oDataTable.Rows[0]["ny_204_another_pship_ind"].ToString().Trim()));
 					txtNy204SrcGrossInc.Text = Convert.ToString(BraneNo.InputFieldFmtAmount(oDataTable.Rows[0]["ny_204_src_gross_inc"].ToString().Trim()));
 					txtNy204NetEarnMctdElrevan.Text = oDataTable.Rows[0]["ny_204_net_earn_mctd_elrevan"].ToString().Trim();
 					txtNy204RealPropOwna.Text = Convert.ToString(BraneNo.InputFieldFmtAmount(oDataTable.Rows[0]["ny_204_real_prop_owna"].ToString().Trim()));
@@ -416,9 +416,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
 					txtNy204GrossincPercA.Text = Convert.ToString(BraneNo.InputFieldFmtAmount(oDataTable.Rows[0]["ny_204_grossinc_perc_a"].ToString().Trim()));
 					txtNy204PayrollPercB.Text = Convert.ToString(BraneNo.InputFieldFmtAmount(oDataTable.Rows[0]["ny_204_payroll_perc_b"].ToString().Trim()));
 					txtNy204GrossincPercB.Text = Convert.ToString(BraneNo.InputFieldFmtAmount(oDataTable.Rows[0]["ny_204_grossinc_perc_b"].ToString().Trim()));
-					rdoNy204PartIrcEleInd.Value = (object)Convert.ToString(BraneNo.FormatInt(oDataTable.Rows[0]["ny_204_part_irc_ele_ind"].ToString().Trim()));
+					rdoNy204PartIrcEleInd.Value = Convert.ToString(BraneNo.FormatInt(oDataTable.Rows[0]["ny_204_part_irc_ele_ind"].ToString().Trim()));
 					txtNy204TaxIdGrpRet.Text = oDataTable.Rows[0]["ny_204_tax_id_grp_ret"].ToString().Trim();
-					rdoNy204ParBriInd.Value = (object)Convert.ToString(BraneNo.FormatInt(oDataTable.Rows[0]["ny_204_par_bri_ind"].ToString().Trim()));
+					rdoNy204ParBriInd.Value = Convert.ToString(BraneNo.FormatInt(oDataTable.Rows[0]["ny_204_par_bri_ind"].ToString().Trim()));
 					txtNy204TotRecSalGood.Text = Convert.ToString(BraneNo.InputFieldFmtAmount(oDataTable.Rows[0]["ny_204_tot_rec_sal_good"].ToString().Trim()));
 					txtNy204AdjBasQuaMan.Text = Convert.ToString(BraneNo.InputFieldFmtAmount(oDataTable.Rows[0]["ny_204_adj_bas_qua_man"].ToString().Trim()));
 				}

@@ -104,7 +104,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                         string stFieldName = "";
                         string stFieldID = "";
                         string stScratchPadCategory = "";
-                        string[] lststrScratchkeys = ((SubObjectBase)jalvotixMETextbox.ButtonsRight[0]).Tag.ToString().Split('#');
+                        string[] lststrScratchkeys = jalvotixMETextbox.ButtonsRight[0].Tag.ToString().Split('#');
                         stTableOrFormName = lststrScratchkeys[0];
                         stScratchPadform = lststrScratchkeys[1];
                         stFieldName = lststrScratchkeys[2];

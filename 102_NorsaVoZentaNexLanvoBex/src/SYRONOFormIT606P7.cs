@@ -484,7 +484,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
         {
             // The refund meter label sits on the control seven parents up. Moving this screen into
             // a different container depth breaks this lookup.
-            Control clsCntrl = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent;
+            Control clsCntrl = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent;
             clsCntrl.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
         }
         #endregion Functions

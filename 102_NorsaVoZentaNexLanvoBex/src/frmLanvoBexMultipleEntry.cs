@@ -1264,7 +1264,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     // saving with no state keeps any earlier stored value.
                                     if (cboState.Text != "")
                                     {
-                                        strQueryClause = strQueryClause + ",ny_204_alloc_sch_state='" + ((object)cboState.Value).ToString() + "'";
+                                        strQueryClause = strQueryClause + ",ny_204_alloc_sch_state='" + cboState.Value.ToString() + "'";
                                     }
                                     strQueryClause = strQueryClause + " where ny_204_alloc_schID='" + mstrRecordID + "'";
                                     NorsaVo.TalviRel.XMLFormConnect.XMLQuery(strQueryClause);
@@ -1290,7 +1290,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     // - " is 8 characters, so Substring(8) gives the explanation
                                     // that is looked up in the reference table.
                                     DataTable dtCode = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select other_add_id from ref_ny_pship_additions_stny where" +
-                                        " other_add_expln='" + ((object)cboDescription1.Value).ToString().Substring(8) + "'");
+                                        " other_add_expln='" + cboDescription1.Value.ToString().Substring(8) + "'");
                                     if (dtCode.Rows.Count == 0)
                                     {
                                         // If nothing matched, the id is taken to be one character
@@ -1299,7 +1299,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                         // covered; a longer id finds no row and the update below
                                         // is skipped.
                                         dtCode = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select other_add_id from ref_ny_pship_additions_stny where" +
-                                        " other_add_expln='" + ((object)cboDescription1.Value).ToString().Substring(9) + "'");
+                                        " other_add_expln='" + cboDescription1.Value.ToString().Substring(9) + "'");
                                     }
                                     if (dtCode.Rows.Count > 0)
                                     {
@@ -1335,13 +1335,13 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     // This uses the same 8-then-9 offset lookup as the additions
                                     // case, but against the subtractions reference table.
                                     DataTable dtCode = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select other_add_id from ref_ny_pship_subtractions_stny where" +
-                                        " other_add_expln='" + ((object)cboDescription1.Value).ToString().Substring(8) + "'");
+                                        " other_add_expln='" + cboDescription1.Value.ToString().Substring(8) + "'");
                                     if (dtCode.Rows.Count == 0)
                                     {
                                         // This is the fallback for six-character ids: six
                                         // characters plus " - " gives an offset of 9.
                                         dtCode = NorsaVo.TalviRel.XMLFormConnect.XMLQuery("select other_add_id from ref_ny_pship_subtractions_stny where" +
-                                        " other_add_expln='" + ((object)cboDescription1.Value).ToString().Substring(9) + "'");
+                                        " other_add_expln='" + cboDescription1.Value.ToString().Substring(9) + "'");
                                     }
                                     if (dtCode.Rows.Count > 0)
                                     {
@@ -1352,7 +1352,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                     // ES-509 is added to the list by hand and is not in the
                                     // subtractions reference table. It is detected by its first
                                     // six characters instead of by the explanation lookup.
-                                    if (((object)cboDescription1.Value).ToString().Substring(0, 6) == "ES-509")
+                                    if (cboDescription1.Value.ToString().Substring(0, 6) == "ES-509")
                                     {
                                         strQueryClause = strQueryClause + " ny_buss_2041_add_sub_code=ES-509";
                                         strQueryClause = strQueryClause + ",ny_buss_2041_add_sub_elrevan='" + txtElrevan1.Text + "'";
@@ -1567,7 +1567,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 // This runs only when a state is chosen and the zip code is
                                 // numeric. It rejects a zip code that does not belong to the
                                 // selected state.
-                                if (cboState.SelectedIndex != -1 && cboState.SelectedIndex != 0 && (NorsaVo.TalviRel.BraneNo.IsNumeric(this.txtZip.Text) == 1) && (NorsaVo.TalviRel.BraneNo.IsValidZip(((object)cboState.Value).ToString(), this.txtZip.Text) == 0))
+                                if (cboState.SelectedIndex != -1 && cboState.SelectedIndex != 0 && (NorsaVo.TalviRel.BraneNo.IsNumeric(this.txtZip.Text) == 1) && (NorsaVo.TalviRel.BraneNo.IsValidZip(cboState.Value.ToString(), this.txtZip.Text) == 0))
                                 {
                                     this.errproSTNY.SetError(this.txtZip, NorsaVo.TalviRel.BraneNo.getErrorMessage("ziperr"));
                                     this.txtZip.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1608,9 +1608,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 // duplicate when the fifth character of the selected value is the
                                 // space before " - ". Without that check, "EA-9" would also match
                                 // the first four characters of "EA-90 - …".
-                                if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString().Length == 4 && ((object)cboDescription1.Value).ToString().Substring(4, 1) == " ")
+                                if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString().Length == 4 && cboDescription1.Value.ToString().Substring(4, 1) == " ")
                                 {
-                                    if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 4))
+                                    if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString() == cboDescription1.Value.ToString().Substring(0, 4))
                                     {
                                         this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
                                         this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1619,7 +1619,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 }
                                 else if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString().Length == 5)
                                 {
-                                    if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 5))
+                                    if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString() == cboDescription1.Value.ToString().Substring(0, 5))
                                     {
                                         this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
                                         this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1628,7 +1628,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 }
                                 else if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString().Length == 6)
                                 {
-                                    if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 6))
+                                    if (dtOthrAdd.Rows[intCounter]["ny_pship_number"].ToString() == cboDescription1.Value.ToString().Substring(0, 6))
                                     {
                                         this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
                                         this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1650,9 +1650,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 // This uses the same length-based prefix match as the additions
                                 // check, so a four-character code cannot falsely match a longer
                                 // code that starts the same way.
-                                if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString().Length == 4 && ((object)cboDescription1.Value).ToString().Substring(4, 1) == " ")
+                                if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString().Length == 4 && cboDescription1.Value.ToString().Substring(4, 1) == " ")
                                 {
-                                    if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 4))
+                                    if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString() == cboDescription1.Value.ToString().Substring(0, 4))
                                     {
                                         this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
                                         this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1661,7 +1661,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 }
                                 else if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString().Length == 5)
                                 {
-                                    if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 5))
+                                    if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString() == cboDescription1.Value.ToString().Substring(0, 5))
                                     {
                                         this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
                                         this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1670,7 +1670,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 }
                                 else if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString().Length == 6)
                                 {
-                                    if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 6))
+                                    if (dtOthrSub.Rows[intCounter]["ny_pship_number"].ToString() == cboDescription1.Value.ToString().Substring(0, 6))
                                     {
                                         this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
                                         this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1737,9 +1737,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             {
                                 // The 2041 additions table is checked with the same four- or
                                 // five-character prefix rule as the partnership additions.
-                                if (dtOthrAdd.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString().Length == 4 && ((object)cboDescription1.Value).ToString().Substring(4, 1) == " ")
+                                if (dtOthrAdd.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString().Length == 4 && cboDescription1.Value.ToString().Substring(4, 1) == " ")
                                 {
-                                    if (dtOthrAdd.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 4))
+                                    if (dtOthrAdd.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString() == cboDescription1.Value.ToString().Substring(0, 4))
                                     {
                                         this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
                                         this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1748,7 +1748,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 }
                                 else if (dtOthrAdd.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString().Length == 5)
                                 {
-                                    if (dtOthrAdd.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 5))
+                                    if (dtOthrAdd.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString() == cboDescription1.Value.ToString().Substring(0, 5))
                                     {
                                         this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
                                         this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1769,9 +1769,9 @@ namespace NorsaVo.ZentaNex.LanvoBex
                             {
                                 // The 2041 subtractions are matched with the same four- or
                                 // five-character prefix rule.
-                                if (dtOthrSub.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString().Length == 4 && ((object)cboDescription1.Value).ToString().Substring(4, 1) == " ")
+                                if (dtOthrSub.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString().Length == 4 && cboDescription1.Value.ToString().Substring(4, 1) == " ")
                                 {
-                                    if (dtOthrSub.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 4))
+                                    if (dtOthrSub.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString() == cboDescription1.Value.ToString().Substring(0, 4))
                                     {
                                         this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
                                         this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;
@@ -1780,7 +1780,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
                                 }
                                 else if (dtOthrSub.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString().Length == 5)
                                 {
-                                    if (dtOthrSub.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString() == ((object)cboDescription1.Value).ToString().Substring(0, 5))
+                                    if (dtOthrSub.Rows[intCounter]["ny_buss_2041_add_sub_code"].ToString() == cboDescription1.Value.ToString().Substring(0, 5))
                                     {
                                         this.errproSTNY.SetError(this.cboDescription1, "You have selected this option already");
                                         this.cboDescription1.Appearance.BackColor = NorsaVo.TalviRel.BraneNo.JALVOTIXErrColor;

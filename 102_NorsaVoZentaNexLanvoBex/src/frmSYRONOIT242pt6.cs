@@ -87,19 +87,19 @@ namespace NorsaVo.ZentaNex.LanvoBex
 
             //following combobox event handling added as customized
 
-            ((System.Windows.Forms.Control)this.cboVALVIREL242Pt6State).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)this.cboVALVIREL242Pt6State).Leave += new System.EventHandler(AfterInfraComboLeave);
+            this.cboVALVIREL242Pt6State.Enter += new System.EventHandler(AfterInfraComboEnter);
+            this.cboVALVIREL242Pt6State.Leave += new System.EventHandler(AfterInfraComboLeave);
             this.cboVALVIREL242Pt6State.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             this.cboVALVIREL242Pt6State.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            ((System.Windows.Forms.Control)this.cboVALVIREL242Pt6State).MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
+            this.cboVALVIREL242Pt6State.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ComboMouseWheel);
 
             //following TextBoxControl event handling added as customized
-            ((System.Windows.Forms.Control)this.txtVALVIREL242Pt6City).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((System.Windows.Forms.Control)this.txtVALVIREL242Pt6City).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((System.Windows.Forms.Control)this.txtVALVIREL242Pt6City).KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+            this.txtVALVIREL242Pt6City.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            this.txtVALVIREL242Pt6City.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            this.txtVALVIREL242Pt6City.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
 
-            ((System.Windows.Forms.Control)this.txtVALVIREL242Pt6Zip).Leave += new System.EventHandler(AfterInfraTextBoxLeaveVerify);
-            ((System.Windows.Forms.Control)this.txtVALVIREL242Pt6Zip).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            this.txtVALVIREL242Pt6Zip.Leave += new System.EventHandler(AfterInfraTextBoxLeaveVerify);
+            this.txtVALVIREL242Pt6Zip.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
 
            
 

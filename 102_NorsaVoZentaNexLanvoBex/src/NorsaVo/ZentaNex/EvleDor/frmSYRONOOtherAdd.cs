@@ -608,7 +608,7 @@ namespace NorsaVo.ZentaNex.EvleDor
                         if (Ny_Other_Add_Desc.Length == 2)
                         {
                             ny_Other_Add_id = Ny_Other_Add_Desc[0];
-                            ny_other_add_desc = (string)Ny_Other_Add_Desc[1]; ;
+                            ny_other_add_desc = Ny_Other_Add_Desc[1]; ;
                         }
 
                         NorsaVo.TalviRel.XMLFormConnect.XMLQuery("update ny_other_add set " +
