@@ -248,12 +248,12 @@ namespace NorsaVo.ZentaNex.FenraZo
                 InfraTempTextBox.Appearance.BackColor = System.Drawing.Color.LightGoldenrodYellow;
                 InfraTempTextBox.SelectAll();
 
-                if (((System.Windows.Forms.Control)InfraTempTextBox).Text.Trim() != "")
+                if (InfraTempTextBox.Text.Trim() != "")
                 {
-                    double strvalue = Convert.ToDouble(((System.Windows.Forms.Control)InfraTempTextBox).Text);
+                    double strvalue = Convert.ToDouble(InfraTempTextBox.Text);
                     if (strvalue == 0)
                     {
-                        ((System.Windows.Forms.Control)InfraTempTextBox).Text = "";
+                        InfraTempTextBox.Text = "";
                     }
                 }
             }
@@ -269,16 +269,16 @@ namespace NorsaVo.ZentaNex.FenraZo
 
             if (InfraTempTextBox.InputMask.IndexOf("double") != -1)
             {
-                if (((System.Windows.Forms.Control)InfraTempTextBox).Text.Trim() == "")
+                if (InfraTempTextBox.Text.Trim() == "")
                 {
-                    ((System.Windows.Forms.Control)InfraTempTextBox).Text = InfraTempTextBox.NullText.Trim();
+                    InfraTempTextBox.Text = InfraTempTextBox.NullText.Trim();
                 }
-                else if (((System.Windows.Forms.Control)InfraTempTextBox).Text.Trim() != "")
+                else if (InfraTempTextBox.Text.Trim() != "")
                 {
-                    double strvalue = Convert.ToDouble(((System.Windows.Forms.Control)InfraTempTextBox).Text);
+                    double strvalue = Convert.ToDouble(InfraTempTextBox.Text);
                     if (strvalue == 0)
                     {
-                        ((System.Windows.Forms.Control)InfraTempTextBox).Text = InfraTempTextBox.NullText.Trim();
+                        InfraTempTextBox.Text = InfraTempTextBox.NullText.Trim();
                     }
                 }
             }
@@ -330,12 +330,12 @@ namespace NorsaVo.ZentaNex.FenraZo
 
             if (InfraTempTextBox.InputMask.IndexOf("double") != -1 && !InfraTempTextBox.ReadOnly)
             {
-                if (((System.Windows.Forms.Control)InfraTempTextBox).Text.Trim() != "")
+                if (InfraTempTextBox.Text.Trim() != "")
                 {
-                    double strvalue = Convert.ToDouble(((System.Windows.Forms.Control)InfraTempTextBox).Text);
+                    double strvalue = Convert.ToDouble(InfraTempTextBox.Text);
                     if (strvalue == 0)
                     {
-                        ((System.Windows.Forms.Control)InfraTempTextBox).Text = "";
+                        InfraTempTextBox.Text = "";
                     }
                 }
             }
@@ -349,16 +349,16 @@ namespace NorsaVo.ZentaNex.FenraZo
 
             if (InfraTempTextBox.InputMask.IndexOf("double") != -1 && !InfraTempTextBox.ReadOnly)
             {
-                if (((System.Windows.Forms.Control)InfraTempTextBox).Text.Trim() == "")
+                if (InfraTempTextBox.Text.Trim() == "")
                 {
-                    ((System.Windows.Forms.Control)InfraTempTextBox).Text = InfraTempTextBox.NullText.Trim();
+                    InfraTempTextBox.Text = InfraTempTextBox.NullText.Trim();
                 }
-                else if (((System.Windows.Forms.Control)InfraTempTextBox).Text.Trim() != "")
+                else if (InfraTempTextBox.Text.Trim() != "")
                 {
-                    double strvalue = Convert.ToDouble(((System.Windows.Forms.Control)InfraTempTextBox).Text);
+                    double strvalue = Convert.ToDouble(InfraTempTextBox.Text);
                     if (strvalue == 0)
                     {
-                        ((System.Windows.Forms.Control)InfraTempTextBox).Text = InfraTempTextBox.NullText.Trim();
+                        InfraTempTextBox.Text = InfraTempTextBox.NullText.Trim();
                     }
                 }
             }

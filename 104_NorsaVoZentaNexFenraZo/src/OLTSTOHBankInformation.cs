@@ -126,10 +126,10 @@ namespace NorsaVo.ZentaNex.FenraZo
             // offer reuse of the federal details.
             FedHavingDDInfo = ZentaNexCommonCode.fnFederalBankInfoExists();
             BraneNo.gstrControlName = this.Name;
-            ContextMenuStrip cms = (ContextMenuStrip)objJALVOTIXFedContextMenu.GenerateContextMenu();
+            ContextMenuStrip cms = objJALVOTIXFedContextMenu.GenerateContextMenu();
             this.ContextMenuStrip = cms;
                 
-            cmdSave = (Infragistics.Win.Misc.UltraButton)objJALVOTIXFedContextMenu.GenerateSaveButton();
+            cmdSave = objJALVOTIXFedContextMenu.GenerateSaveButton();
             
             lblRemoveBankDet.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblRemoveBankDet_LinkClicked);
             lblsingleRemoveBankDet.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblsingleRemoveBankDet_LinkClicked);
@@ -913,19 +913,19 @@ namespace NorsaVo.ZentaNex.FenraZo
             cmdEdit.Dispose();
             cmdDelete.Dispose();
             //add
-            cmdAdd = (Infragistics.Win.Misc.UltraButton)objJALVOTIXFedContextMenu.GenerateAddButton();
+            cmdAdd = objJALVOTIXFedContextMenu.GenerateAddButton();
             cmdAdd.Click += new EventHandler(cmdAdd_Click);
             cmdAdd.Location = new Point(dgvOHMulBank.Location.X + dgvOHMulBank.Width + 10, dgvOHMulBank.Location.Y);
             cmdAdd.TabIndex = dgvOHMulBank.TabIndex + 1;
             gbxMulBankInfo.Controls.Add(cmdAdd);
             //edit
-            cmdEdit = (Infragistics.Win.Misc.UltraButton)objJALVOTIXFedContextMenu.GenerateEditButton();
+            cmdEdit = objJALVOTIXFedContextMenu.GenerateEditButton();
             cmdEdit.Click += new EventHandler(cmdEdit_Click);
             cmdEdit.Location = new Point(cmdAdd.Location.X, cmdAdd.Location.Y + cmdAdd.Height + 10);
             cmdEdit.TabIndex = dgvOHMulBank.TabIndex + 2;
             gbxMulBankInfo.Controls.Add(cmdEdit);
             //delete
-            cmdDelete = (Infragistics.Win.Misc.UltraButton)objJALVOTIXFedContextMenu.GenerateDeleteButton();
+            cmdDelete = objJALVOTIXFedContextMenu.GenerateDeleteButton();
             cmdDelete.Click += new EventHandler(cmdDelete_Click);
             cmdDelete.Location = new Point(cmdEdit.Location.X, cmdEdit.Location.Y + cmdEdit.Height + 10);
             cmdDelete.TabIndex = dgvOHMulBank.TabIndex + 3;

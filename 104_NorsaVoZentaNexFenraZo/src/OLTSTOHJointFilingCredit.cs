@@ -1456,7 +1456,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 UltraMaskedEdit ubTextBox = (UltraMaskedEdit)this.ActiveControl;
                 if (ubTextBox.ButtonsRight.Count == 1)
                 {
-                    ((System.Windows.Forms.Control)ubTextBox).AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+                    ubTextBox.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
                 }
             }
         }

@@ -328,20 +328,20 @@ namespace NorsaVo.ZentaNex.FenraZo
             // Focus is set on Load, when the control is shown, not while it is being built.
             this.Load += new System.EventHandler(this.SetPageFocus);
 
-            ((Control)txtPartYrNonResiIncDed).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((Control)txtOhSd100IntPenalty_latepaid).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtPartYrNonResiIncDed.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtOhSd100IntPenalty_latepaid.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
 
-            ((Control)txtSchDistCredCarryover).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((Control)txtSchdistESpayment).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((Control)txtSchdistExpayment).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtSchDistCredCarryover.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtSchdistESpayment.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtSchdistExpayment.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
 
-            ((Control)txtOhSd100EarnIncWkshB).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((Control)txtOhSd100EarnIncWkshC).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((Control)txtOhSd100IntPenalty).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((Control)txtOhEsElrevan1qtr).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((Control)txtOhEsElrevan2qtr).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((Control)txtOhEsElrevan3qtr).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
-            ((Control)txtOhEsElrevan4qtr).DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtOhSd100EarnIncWkshB.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtOhSd100EarnIncWkshC.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtOhSd100IntPenalty.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtOhEsElrevan1qtr.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtOhEsElrevan2qtr.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtOhEsElrevan3qtr.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
+            txtOhEsElrevan4qtr.DoubleClick += new System.EventHandler(this.fnScratchPadValue);
         }
 
         private bool mblnisDropDownShowed = false;

@@ -62,28 +62,28 @@ namespace NorsaVo.ZentaNex.FenraZo
                         // handler does not recolor the background.
                         if (maskedCtrl.ButtonsRight.Count == 0)
                         {
-                            ((Control)sctrl).Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
-                            ((Control)sctrl).Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
+                            sctrl.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
+                            sctrl.Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
                         }
                         else if (maskedCtrl.ButtonsRight.Count > 0)
                         {
                             if (maskedCtrl.ButtonsRight[0].Key == "SCRATCH")
                             {
-                                ((Control)sctrl).Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
-                                ((Control)sctrl).Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
+                                sctrl.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
+                                sctrl.Leave += new EventHandler(this.AfterMaskedTextBoxLeave);
                             }
                             else
                             {
-                                ((Control)sctrl).Enter += new EventHandler(this.AfterMaskedOverRideTextBoxEnter);
-                                ((Control)sctrl).Leave += new EventHandler(this.AfterMaskedOverRideTextBoxLeave);
+                                sctrl.Enter += new EventHandler(this.AfterMaskedOverRideTextBoxEnter);
+                                sctrl.Leave += new EventHandler(this.AfterMaskedOverRideTextBoxLeave);
                             }
                         }
                     }
                     else if (sctrl.GetType().ToString().Equals("Infragistics.Win.UltraWinEditors.UltraTextEditor"))
                     {
-                        ((Control)sctrl).Enter += new EventHandler(this.AfterInfraTextBoxEnter);
-                        ((Control)sctrl).Leave += new EventHandler(this.AfterInfraTextBoxLeave);
-                        ((Control)sctrl).KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
+                        sctrl.Enter += new EventHandler(this.AfterInfraTextBoxEnter);
+                        sctrl.Leave += new EventHandler(this.AfterInfraTextBoxLeave);
+                        sctrl.KeyDown += new KeyEventHandler(this.ChangeTabNavOnKeyUpDown);
                     }
                 }
             }

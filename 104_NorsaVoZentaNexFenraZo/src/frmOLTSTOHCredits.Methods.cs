@@ -555,7 +555,7 @@ namespace NorsaVo.ZentaNex.FenraZo
                 UltraMaskedEdit mskeApplyTo = (UltraMaskedEdit)(this.ActiveControl);
                 if ((mskeApplyTo.ButtonsRight.Count == 1))
                 {
-                    if ((((String)(mskeApplyTo.ButtonsRight[0].Key)) == "SCRATCH"))
+                    if ((mskeApplyTo.ButtonsRight[0].Key == "SCRATCH"))
                     {
                         VerifyAndSaveCustomerInfo();
 
