@@ -378,7 +378,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 
 		private void tvwAllForms_KeyDown(object sender, KeyEventArgs e)
 		{
-			if ((Keys)e.KeyCode == Keys.Enter)
+			if (e.KeyCode == Keys.Enter)
 			{
 				LoadControlOnNodeSelect();
 			}
@@ -417,7 +417,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 
 		private void dgvShowPDFSummary_KeyDown(System.Object Sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if ((Keys)e.KeyCode == Keys.Enter)
+			if (e.KeyCode == Keys.Enter)
 			{
 				if (dgvShowPDFSummary.CurrentCell != null && dgvShowPDFSummary.CurrentCell.RowIndex != -1)
 				{
@@ -2044,14 +2044,14 @@ namespace NorsaVo.ZentaNex.TalroBex
 				UltraToolTipInfo objToolTipInfo = new UltraToolTipInfo();
 				if (strWhat2Do == "MIN")
                 {
-                    splitFormsSummary.SplitterDistance = (Int32)(mintRefMtrSplitDist + 156);
+                    splitFormsSummary.SplitterDistance = mintRefMtrSplitDist + 156;
                     objToolTipInfo.ToolTipText = "Maximize " + "Tax Summary";
                     cmdRefundMeterMinMax.Tag = "MAX";
                     cmdRefundMeterMinMax.Appearance.Image = PribeNia.max;
                 }
                 else if (strWhat2Do == "MAX")
                 {
-                    splitFormsSummary.SplitterDistance = (Int32)(mintRefMtrSplitDist);
+                    splitFormsSummary.SplitterDistance = mintRefMtrSplitDist;
                     objToolTipInfo.ToolTipText = "Minimize " + "Tax Summary";
                     cmdRefundMeterMinMax.Tag = "MIN";
                     cmdRefundMeterMinMax.Appearance.Image = PribeNia.min;
@@ -2075,14 +2075,14 @@ namespace NorsaVo.ZentaNex.TalroBex
 				UltraToolTipInfo objToolTipInfo = new UltraToolTipInfo();
 				if (strWhat2Do == "MIN")
 				{
-					SplitInstructPreview.SplitterDistance = (Int32)(mintFiledFormsSplitDist + 166);
+					SplitInstructPreview.SplitterDistance = mintFiledFormsSplitDist + 166;
 					objToolTipInfo.ToolTipText = "Maximize " + "State Forms";
 					cmdShowPDFMinMax.Tag = "MAX";
 					cmdShowPDFMinMax.Appearance.Image = PribeNia.max;
 				}
 				else if (strWhat2Do == "MAX")
 				{
-					SplitInstructPreview.SplitterDistance = (Int32)(mintFiledFormsSplitDist);
+					SplitInstructPreview.SplitterDistance = mintFiledFormsSplitDist;
 					objToolTipInfo.ToolTipText = "Minimize " + "State Forms";
 					cmdShowPDFMinMax.Tag = "MIN";
 					cmdShowPDFMinMax.Appearance.Image = PribeNia.min;

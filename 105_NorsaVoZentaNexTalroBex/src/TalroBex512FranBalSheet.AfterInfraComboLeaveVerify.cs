@@ -30,7 +30,7 @@ namespace NorsaVo.ZentaNex.TalroBex
 			UltraMaskedEdit val = (UltraMaskedEdit)sender;
 			val.BorderStyle = UIElementBorderStyle.Raised;
 			val.SelectAll();
-			if ((val.InputMask.IndexOf("double") != -1) && !val.ReadOnly && ((Control)val).Text.Trim() != "" && Convert.ToDouble(((Control)val).Text) == 0.0)
+			if ((val.InputMask.IndexOf("double") != -1) && !val.ReadOnly && val.Text.Trim() != "" && Convert.ToDouble(val.Text) == 0.0)
 			{
 				((Control)(object)val).Text = "";
 			}
@@ -44,11 +44,11 @@ namespace NorsaVo.ZentaNex.TalroBex
 			// Blank and zero both revert to NullText on leave, so they display alike.
 			if ((val.InputMask.IndexOf("double") != -1) && !val.ReadOnly)
 			{
-				if (((Control)val).Text.Trim() == "")
+				if (val.Text.Trim() == "")
 				{
 					((Control)(object)val).Text = val.NullText.Trim();
 				}
-				else if (((Control)val).Text.Trim() != "" && Convert.ToDouble(((Control)val).Text) == 0.0)
+				else if (val.Text.Trim() != "" && Convert.ToDouble(val.Text) == 0.0)
 				{
 					((Control)(object)val).Text = val.NullText.Trim();
 				}
@@ -163,8 +163,8 @@ namespace NorsaVo.ZentaNex.TalroBex
 			if (dataTable.Rows.Count > 0)
 			{
 				talsaNorNew val2 = new talsaNorNew("Delete Confirmation", "Are you sure you want to cancel the override entry for this line.?", 2);
-				((Form)val2).ShowDialog();
-				((Form)val2).Dispose();
+				val2.ShowDialog();
+				val2.Dispose();
 				// The dialog reports the answer through this shared flag, not a return value.
 				if (BraneNo.gblnWarningConfirmInd)
 				{
