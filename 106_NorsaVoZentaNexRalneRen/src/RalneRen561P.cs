@@ -60,19 +60,19 @@ namespace NorsaVo.ZentaNex.RalneRen
             //Button Generation And their Locations
             //Main Incs
 
-            cmdMainAdd = (Infragistics.Win.Misc.UltraButton)cmnuJalvotix.GenerateAddButton();
+            cmdMainAdd = cmnuJalvotix.GenerateAddButton();
             this.cmdMainAdd.Location = new System.Drawing.Point(534, 66);
             this.cmdMainAdd.Name = "cmdMainAdd";
             this.cmdMainAdd.Click += new EventHandler(cmdMainAdd_Click);
             this.cmdMainAdd.TabIndex = dgvCapGainSummary.TabIndex + 1;
             this.Controls.Add(cmdMainAdd);
-            cmdMainEdit = (Infragistics.Win.Misc.UltraButton)cmnuJalvotix.GenerateEditButton();
+            cmdMainEdit = cmnuJalvotix.GenerateEditButton();
             this.cmdMainEdit.Name = "cmdMainEdit";
             this.cmdMainEdit.Click += new EventHandler(cmdMainEdit_Click);
             this.cmdMainEdit.Location = new System.Drawing.Point(534, 97);
             this.cmdMainEdit.TabIndex = dgvCapGainSummary.TabIndex + 2;
             this.Controls.Add(cmdMainEdit);
-            cmdMainDelete = (Infragistics.Win.Misc.UltraButton)cmnuJalvotix.GenerateDeleteButton();
+            cmdMainDelete = cmnuJalvotix.GenerateDeleteButton();
             this.cmdMainDelete.Name = "cmdMainDelete";
             this.cmdMainDelete.Click += new EventHandler(cmdMainDelete_Click);
             this.cmdMainDelete.Location = new System.Drawing.Point(534, 128);
@@ -80,19 +80,19 @@ namespace NorsaVo.ZentaNex.RalneRen
             this.Controls.Add(cmdMainDelete);
 
             // Properties
-            cmdPropertyAdd = (Infragistics.Win.Misc.UltraButton)cmnuJalvotix.GenerateAddButton();
+            cmdPropertyAdd = cmnuJalvotix.GenerateAddButton();
             this.cmdPropertyAdd.Name = "cmdPropertyAdd";
             this.cmdPropertyAdd.Click += new EventHandler(cmdPropertyAdd_Click);
             this.cmdPropertyAdd.TabIndex = dgvCapGainPropertySummary.TabIndex + 1;
             this.cmdPropertyAdd.Location = new System.Drawing.Point(515, 181);
             this.gbxInputs.Controls.Add(cmdPropertyAdd);
-            this.cmdPropertyEdit = (Infragistics.Win.Misc.UltraButton)cmnuJalvotix.GenerateEditButton();
+            this.cmdPropertyEdit = cmnuJalvotix.GenerateEditButton();
             this.cmdPropertyEdit.Name = "cmdPropertyEdit";
             this.cmdPropertyEdit.Click += new EventHandler(cmdPropertyEdit_Click);
             this.cmdPropertyEdit.TabIndex = dgvCapGainPropertySummary.TabIndex + 2;
             this.cmdPropertyEdit.Location = new System.Drawing.Point(515, 211);
             this.gbxInputs.Controls.Add(cmdPropertyEdit);
-            this.cmdPropertyDelete = (Infragistics.Win.Misc.UltraButton)cmnuJalvotix.GenerateDeleteButton();
+            this.cmdPropertyDelete = cmnuJalvotix.GenerateDeleteButton();
             this.cmdPropertyDelete.Name = "cmdPropertyDelete";
             this.cmdPropertyDelete.Click += new EventHandler(cmdPropertyDelete_Click);
             this.cmdPropertyDelete.TabIndex = dgvCapGainPropertySummary.TabIndex + 3;
@@ -100,13 +100,13 @@ namespace NorsaVo.ZentaNex.RalneRen
             this.gbxInputs.Controls.Add(cmdPropertyDelete);
 
             // Save And Cancel
-            cmdSave = (Infragistics.Win.Misc.UltraButton)cmnuJalvotix.GenerateSaveButton();
+            cmdSave = cmnuJalvotix.GenerateSaveButton();
             this.cmdSave.Name = "cmdSave";
             this.cmdSave.Click += new EventHandler(cmdSave_Click);
             this.cmdSave.TabIndex = txtOkStNetCapgn.TabIndex + 1;
             this.cmdSave.Location = new System.Drawing.Point(422, 425);
             this.gbxInputs.Controls.Add(cmdSave);
-            cmdCancel = (Infragistics.Win.Misc.UltraButton)cmnuJalvotix.GenerateCancelButton();
+            cmdCancel = cmnuJalvotix.GenerateCancelButton();
             this.cmdCancel.Name = "cmdCancel";
             this.cmdCancel.Click += new EventHandler(cmdCancel_Click);
             this.cmdCancel.TabIndex = txtOkStNetCapgn.TabIndex + 2;
