@@ -17,7 +17,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
         /// </summary>
         private void CalculateRefundMeter()
         {
-            ((Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"]).Location = new Point(400, 23);
+            this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
         }
 
         private void OverrideButtonClickTypeOne(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
@@ -137,7 +137,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
                     // The key is stored before the label moves, so it is already in place when the
                     // ancestor reacts to the move.
                     NorsaVo.TalviRel.BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strHelpKey;
-                    ((Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"]).Location = new Point(296, 23);
+                    this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"].Location = new Point(296, 23);
                 }
             }
         }

@@ -460,8 +460,8 @@ namespace NorsaVo.ZentaNex.NORDENOR
                 txtMtbControl.SelectAll();
 
                 // clear box if fed withholding is $0.00 - to enter to blank values
-                if (((Control)txtMtbControl).Text.Trim() != "" && Convert.ToDouble(((Control)txtMtbControl).Text) == 0)
-                    ((Control)txtMtbControl).Text = "";
+                if (txtMtbControl.Text.Trim() != "" && Convert.ToDouble(txtMtbControl.Text) == 0)
+                    txtMtbControl.Text = "";
             }
             // call help method - szCC 16.105
             showHelpOnIndex();
@@ -481,8 +481,8 @@ namespace NorsaVo.ZentaNex.NORDENOR
             if (txtMtbControl.InputMask.IndexOf("double") != -1 && txtMtbControl.ReadOnly == false)
             {
                 // clear box if fed withholding is $0.00 - to enter to blank values
-                if (((Control)txtMtbControl).Text.Trim() != "" && Convert.ToDouble(((Control)txtMtbControl).Text) == 0)
-                    ((Control)txtMtbControl).Text = "";
+                if (txtMtbControl.Text.Trim() != "" && Convert.ToDouble(txtMtbControl.Text) == 0)
+                    txtMtbControl.Text = "";
             }
             // call help method - szCC 16.105
             showHelpOnIndex();
@@ -535,12 +535,12 @@ namespace NorsaVo.ZentaNex.NORDENOR
             // it is not read only and set background color
             if (txtMtbControl.InputMask.IndexOf("double") != -1)
             {
-                if (((Control)txtMtbControl).Text.Trim() == "")
-                    ((Control)txtMtbControl).Text = txtMtbControl.NullText.Trim();
+                if (txtMtbControl.Text.Trim() == "")
+                    txtMtbControl.Text = txtMtbControl.NullText.Trim();
                 else
                 {
-                    if (((Control)txtMtbControl).Text.Trim() != "" && Convert.ToDouble(((Control)txtMtbControl).Text) == 0)
-                        ((Control)txtMtbControl).Text = txtMtbControl.NullText.Trim();
+                    if (txtMtbControl.Text.Trim() != "" && Convert.ToDouble(txtMtbControl.Text) == 0)
+                        txtMtbControl.Text = txtMtbControl.NullText.Trim();
                 }
             }
         }
@@ -556,12 +556,12 @@ namespace NorsaVo.ZentaNex.NORDENOR
             // it is not read only and set background color
             if (txtMtbControl.InputMask.IndexOf("double") != -1 && txtMtbControl.ReadOnly == false)
             {
-                if (((Control)txtMtbControl).Text.Trim() == "")
-                    ((Control)txtMtbControl).Text = txtMtbControl.NullText.Trim();
+                if (txtMtbControl.Text.Trim() == "")
+                    txtMtbControl.Text = txtMtbControl.NullText.Trim();
                 else
                 {
-                    if (((Control)txtMtbControl).Text.Trim() != "" && Convert.ToDouble(((Control)txtMtbControl).Text) == 0)
-                        ((Control)txtMtbControl).Text = txtMtbControl.NullText.Trim();
+                    if (txtMtbControl.Text.Trim() != "" && Convert.ToDouble(txtMtbControl.Text) == 0)
+                        txtMtbControl.Text = txtMtbControl.NullText.Trim();
                 }
             }
         }
@@ -577,15 +577,15 @@ namespace NorsaVo.ZentaNex.NORDENOR
 
             if (txtMtbControl.InputMask.IndexOf("double") != -1)
             {
-                if (((Control)txtMtbControl).Text.Trim() == "")
-                    ((Control)txtMtbControl).Text = txtMtbControl.NullText.Trim();
-                else if (((Control)txtMtbControl).Text.Trim() != "" && Convert.ToDouble(((Control)txtMtbControl).Text) == 0)
-                    ((Control)txtMtbControl).Text = txtMtbControl.NullText.Trim();
+                if (txtMtbControl.Text.Trim() == "")
+                    txtMtbControl.Text = txtMtbControl.NullText.Trim();
+                else if (txtMtbControl.Text.Trim() != "" && Convert.ToDouble(txtMtbControl.Text) == 0)
+                    txtMtbControl.Text = txtMtbControl.NullText.Trim();
             }
 
             // call validate according to the name of the originator
             if (!mblnIsBlockValidation)
-                ValidateInputs(((Control)txtMtbControl).Name);
+                ValidateInputs(txtMtbControl.Name);
 
         }
         #endregion
@@ -610,7 +610,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
 
             // call validate according to the name of the originator
             if (!mblnIsBlockValidation)
-                ValidateInputs(((Control)txtMtbControl).Name);
+                ValidateInputs(txtMtbControl.Name);
         }
         #endregion
 
@@ -651,7 +651,7 @@ namespace NorsaVo.ZentaNex.NORDENOR
 
             // call validate according to the name of the originator
             if (!mblnIsBlockValidation)
-                ValidateInputs(((Control)txtMtbControl).Name);
+                ValidateInputs(txtMtbControl.Name);
         }
         #endregion
         #endregion
