@@ -332,7 +332,7 @@ namespace NorsaVo.ZentaNex.LorriTor
                 // the dialog is shown.
                 mblnIsBlockValidation = false;
                 valvaNix myfrmErrorMessage = new valvaNix("OR", "Form 20/20-I General Information", dttErrStack);
-                ((Form)myfrmErrorMessage).ShowDialog();
+                myfrmErrorMessage.ShowDialog();
                 // If the user chooses to continue despite the errors, the marks are removed from
                 // the page. mblnErrFlag still stays set.
                 if (myfrmErrorMessage.mblnContinueWithErrors)
