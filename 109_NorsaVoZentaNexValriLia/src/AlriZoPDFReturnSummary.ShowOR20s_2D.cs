@@ -73,67 +73,67 @@ namespace NorsaVo.ZentaNex.ValriLia
             // Item L
             string strShrholdNum = "";
 
-            double dtotasset = (double)0.00;
+            double dtotasset = 0.00;
 
 
             // Page 2
 
-            double dOregonSales = (double)0.00;
-            double dgainonsalebuilt = (double)0.00;
-            double dGainUnitedStates = (double)0.00;
+            double dOregonSales = 0.00;
+            double dgainonsalebuilt = 0.00;
+            double dGainUnitedStates = 0.00;
 
-            double daddamt = (double)0.00;
-            double dsubtamt = (double)0.00;
+            double daddamt = 0.00;
+            double dsubtamt = 0.00;
 
-            double dincome = (double)0.00;
-            double dnetloss = (double)0.00;
+            double dincome = 0.00;
+            double dnetloss = 0.00;
 
-            double dtxincome = (double)0.00;
-            double dtxamt = (double)0.00;
+            double dtxincome = 0.00;
+            double dtxamt = 0.00;
 
 
-            double dtaxAdjust = (double)0.00;
-            double dTotPaytrue = (double)0.00;
-            double dTotElrevanCrd = (double)0.00;
+            double dtaxAdjust = 0.00;
+            double dTotPaytrue = 0.00;
+            double dTotElrevanCrd = 0.00;
 
-            double dElrevanAfterCrd = (double)0.00;
-            double dLifoRecCamt = (double)0.00;
-            double dNetAmtcrd = (double)0.00;
-            double dTaxa = (double)0.00;
-            double dTaxb = (double)0.00;
-            double dTaxDue = (double)0.00;
-            double dOverpay = (double)0.00;
-            double dpenalty = (double)0.00;
-            double dInttTxOverPay = (double)0.00;
-            double dUnderpaytax = (double)0.00;
-            double dtotPenalty = (double)0.00;
-            double dToDue = (double)0.00;
-            double dElrevanRefund = (double)0.00;
-            double dCopyRespamt = (double)0.00;
-            double dNetRefund = (double)0.00;
-            double dInterofgovt = (double)0.00;
-            double dGainCapAssets = (double)0.00;
-            double dOtherElrevanAmd = (double)0.00;
+            double dElrevanAfterCrd = 0.00;
+            double dLifoRecCamt = 0.00;
+            double dNetAmtcrd = 0.00;
+            double dTaxa = 0.00;
+            double dTaxb = 0.00;
+            double dTaxDue = 0.00;
+            double dOverpay = 0.00;
+            double dpenalty = 0.00;
+            double dInttTxOverPay = 0.00;
+            double dUnderpaytax = 0.00;
+            double dtotPenalty = 0.00;
+            double dToDue = 0.00;
+            double dElrevanRefund = 0.00;
+            double dCopyRespamt = 0.00;
+            double dNetRefund = 0.00;
+            double dInterofgovt = 0.00;
+            double dGainCapAssets = 0.00;
+            double dOtherElrevanAmd = 0.00;
 
-            double dTotAddamt = (double)0.00;
+            double dTotAddamt = 0.00;
 
-            double dAmtfulTxGovOb = (double)0.00;
+            double dAmtfulTxGovOb = 0.00;
 
-            double dSaleProp = (double)0.00;
-            double dIntelCapAsset = (double)0.00;
+            double dSaleProp = 0.00;
+            double dIntelCapAsset = 0.00;
 
-            double dOtherElrevanSubp = (double)0.00;
-            double dTotalSubamt = (double)0.00;
-            double dTotIncome = (double)0.00;
-            double dTotIntGovtbndIncome = (double)0.00;
+            double dOtherElrevanSubp = 0.00;
+            double dTotalSubamt = 0.00;
+            double dTotIncome = 0.00;
+            double dTotIntGovtbndIncome = 0.00;
 
-            double dTotCapGainNetIncome = (double)0.00;
-            double dTotNetGainnetIncome = (double)0.00;
-            double dTotCapNetLoss = (double)0.00;
-            double dDedABLoss = (double)0.00;
+            double dTotCapGainNetIncome = 0.00;
+            double dTotNetGainnetIncome = 0.00;
+            double dTotCapNetLoss = 0.00;
+            double dDedABLoss = 0.00;
 
-            double dBrchLoss = (double)0.00;
-            double dEstTax = (double)0.00;
+            double dBrchLoss = 0.00;
+            double dEstTax = 0.00;
 
             // Question 1
             int iExcise = 0;

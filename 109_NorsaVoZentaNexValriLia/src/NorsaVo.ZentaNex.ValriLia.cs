@@ -374,8 +374,8 @@ namespace NorsaVo.ZentaNex.ValriLia
 			string imgFullPath = mstrOutBarCodeName+barCodeImgCap;
 
 			/*Draw to an image file*/
-			int countModules = (int)oBC.CountModules;
-			int countRows = (int)oBC.CountRows;
+			int countModules = oBC.CountModules;
+			int countRows = oBC.CountRows;
 			// Both divisions are integer divisions, so the 0.5 added before the cast is dropped
 			// and the width is just countModules / countRows. For example, 170 modules over 6 rows
 			// gives 28, which becomes 84 after tripling, and 6 rows give a height of 30, which

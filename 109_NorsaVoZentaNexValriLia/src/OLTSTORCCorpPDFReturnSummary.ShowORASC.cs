@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.ValriLia
               {
                   // If the page fails to open, the error is shown and the schedule is not
                   // produced.
-                  mintPDFPage = (int)mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
+                  mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 1, "");
               } 
               catch (Exception objExc) 
               {
@@ -115,7 +115,7 @@ namespace NorsaVo.ZentaNex.ValriLia
             mdblPDFfontSize = 10.0;
 
             // Load fonts
-            mintPDFfont = (int)mobjPDF.load_font(mstrPDFfontFace, "host", "");
+            mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
             mobjPDF.setfont(mintPDFfont, (float)mdblPDFfontSize);
             #endregion
 
@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
             try
             {
-                mintPDFPage = (int)mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
+                mintPDFPage = mobjPDF.open_pdi_page(mintPDFpdi, 2, "");
             }
             catch (Exception objExc)
             {
@@ -423,7 +423,7 @@ namespace NorsaVo.ZentaNex.ValriLia
 
 
             // Load fonts
-            mintPDFfont = (int)mobjPDF.load_font(mstrPDFfontFace, "host", "");
+            mintPDFfont = mobjPDF.load_font(mstrPDFfontFace, "host", "");
 
             mobjPDF.setfont(mintPDFfont, (float)mdblPDFfontSize);
 

@@ -308,8 +308,8 @@ namespace NorsaVo.ZentaNex.ValriLia
             // same pair write to the same file in Returns\barcodes.
             string strImageName = "tmpimg~" + Action + pdfFormName + ".png";
             string strImagePath = mstrOutBarCodeName + strImageName;
-            int intModules = (int)objBarCode.CountModules;
-            int intRows = (int)objBarCode.CountRows;
+            int intModules = objBarCode.CountModules;
+            int intRows = objBarCode.CountRows;
             // Integer division runs before the 0.5 is added, so the width is modules/rows
             // truncated: 340 modules in 10 rows give 34, tripled to 102 pixels. The height is 5
             // per row, so 10 rows give 50, doubled to 100.
