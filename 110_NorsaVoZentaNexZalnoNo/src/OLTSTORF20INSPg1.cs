@@ -146,99 +146,99 @@ namespace NorsaVo.ZentaNex.ZalnoNo
             // LOAD STORED VALUES - START
             LoadStoredValues();
             // ADD ENTER/LEAVE EVENTS FOR CONTROLS - START
-            ((Control)cboF20IncorpSt).Enter += new EventHandler(AfterInfraComboEnter);
-            ((Control)cboF20IncorpSt).Leave += new EventHandler(AfterInfraComboLeave);
-            ((Control)cboF20IncorpSt).MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboF20IncorpSt.Enter += new EventHandler(AfterInfraComboEnter);
+            cboF20IncorpSt.Leave += new EventHandler(AfterInfraComboLeave);
+            cboF20IncorpSt.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             // These handlers are attached only after the stored values are loaded, so loading does
             // not go through them.
             cboF20IncorpSt.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboF20IncorpSt.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            ((Control)cboF20DomicileSt).Enter += new EventHandler(AfterInfraComboEnter);
-            ((Control)cboF20DomicileSt).Leave += new EventHandler(AfterInfraComboLeave);
-            ((Control)cboF20DomicileSt).MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboF20DomicileSt.Enter += new EventHandler(AfterInfraComboEnter);
+            cboF20DomicileSt.Leave += new EventHandler(AfterInfraComboLeave);
+            cboF20DomicileSt.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboF20DomicileSt.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboF20DomicileSt.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            ((Control)cboF20MonthBegan).Enter += new EventHandler(AfterInfraComboEnter);
-            ((Control)cboF20MonthBegan).Leave += new EventHandler(AfterInfraComboLeave);
-            ((Control)cboF20MonthBegan).MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboF20MonthBegan.Enter += new EventHandler(AfterInfraComboEnter);
+            cboF20MonthBegan.Leave += new EventHandler(AfterInfraComboLeave);
+            cboF20MonthBegan.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboF20MonthBegan.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboF20MonthBegan.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            ((Control)cboF20DayBegan).Enter += new EventHandler(AfterInfraComboEnter);
-            ((Control)cboF20DayBegan).Leave += new EventHandler(AfterInfraComboLeave);
-            ((Control)cboF20DayBegan).MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboF20DayBegan.Enter += new EventHandler(AfterInfraComboEnter);
+            cboF20DayBegan.Leave += new EventHandler(AfterInfraComboLeave);
+            cboF20DayBegan.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboF20DayBegan.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboF20DayBegan.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            ((Control)cboF20YearBegan).Enter += new EventHandler(AfterInfraComboEnter);
-            ((Control)cboF20YearBegan).Leave += new EventHandler(AfterInfraComboLeave);
-            ((Control)cboF20YearBegan).MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboF20YearBegan.Enter += new EventHandler(AfterInfraComboEnter);
+            cboF20YearBegan.Leave += new EventHandler(AfterInfraComboLeave);
+            cboF20YearBegan.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             cboF20YearBegan.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             cboF20YearBegan.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            ((Control)txtF20PreviousName).Enter += new EventHandler(AfterInfraTextBoxEnter);
-            ((Control)txtF20PreviousName).Leave += new EventHandler(AfterInfraTextBoxLeave);
-            ((Control)txtF20PreviousName).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtF20PreviousName.Enter += new EventHandler(AfterInfraTextBoxEnter);
+            txtF20PreviousName.Leave += new EventHandler(AfterInfraTextBoxLeave);
+            txtF20PreviousName.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)txtF20PreviousFein).Enter += new EventHandler(AfterMaskedTextBoxEnter);
-            ((Control)txtF20PreviousFein).Leave += new EventHandler(AfterMaskedTextBoxLeave);
-            ((Control)txtF20PreviousFein).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtF20PreviousFein.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+            txtF20PreviousFein.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+            txtF20PreviousFein.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)txtF20PreviousBin).Enter += new EventHandler(AfterMaskedTextBoxEnter);
-            ((Control)txtF20PreviousBin).Leave += new EventHandler(AfterMaskedTextBoxLeave);
-            ((Control)txtF20PreviousBin).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtF20PreviousBin.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+            txtF20PreviousBin.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+            txtF20PreviousBin.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)txtF20MergedName).Enter += new EventHandler(AfterInfraTextBoxEnter);
-            ((Control)txtF20MergedName).Leave += new EventHandler(AfterInfraTextBoxLeave);
-            ((Control)txtF20MergedName).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtF20MergedName.Enter += new EventHandler(AfterInfraTextBoxEnter);
+            txtF20MergedName.Leave += new EventHandler(AfterInfraTextBoxLeave);
+            txtF20MergedName.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)txtF20MergedFein).Enter += new EventHandler(AfterMaskedTextBoxEnter);
-            ((Control)txtF20MergedFein).Leave += new EventHandler(AfterMaskedTextBoxLeave);
-            ((Control)txtF20MergedFein).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtF20MergedFein.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+            txtF20MergedFein.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+            txtF20MergedFein.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)txtF20MergedBin).Enter += new EventHandler(AfterMaskedTextBoxEnter);
-            ((Control)txtF20MergedBin).Leave += new EventHandler(AfterMaskedTextBoxLeave);
-            ((Control)txtF20MergedBin).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtF20MergedBin.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+            txtF20MergedBin.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+            txtF20MergedBin.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)txtF20SchapOrSales).Enter += new EventHandler(AfterMaskedTextBoxEnter);
-            ((Control)txtF20SchapOrSales).Leave += new EventHandler(AfterMaskedTextBoxLeave);
-            ((Control)txtF20SchapOrSales).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtF20SchapOrSales.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+            txtF20SchapOrSales.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+            txtF20SchapOrSales.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)txtF20OrBin).Enter += new EventHandler(AfterMaskedTextBoxEnter);
-            ((Control)txtF20OrBin).Leave += new EventHandler(AfterMaskedTextBoxLeave);
-            ((Control)txtF20OrBin).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtF20OrBin.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+            txtF20OrBin.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+            txtF20OrBin.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)txtF20OrWebAddr).Leave += new EventHandler(AfterInfraTextBoxLeave);
-            ((Control)txtF20OrWebAddr).Enter += new EventHandler(AfterInfraTextBoxEnter);
-            ((Control)txtF20OrWebAddr).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtF20OrWebAddr.Leave += new EventHandler(AfterInfraTextBoxLeave);
+            txtF20OrWebAddr.Enter += new EventHandler(AfterInfraTextBoxEnter);
+            txtF20OrWebAddr.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)txtF20OrContact).Leave += new EventHandler(AfterInfraTextBoxLeave);
-            ((Control)txtF20OrContact).Enter += new EventHandler(AfterInfraTextBoxEnter);
-            ((Control)txtF20OrContact).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtF20OrContact.Leave += new EventHandler(AfterInfraTextBoxLeave);
+            txtF20OrContact.Enter += new EventHandler(AfterInfraTextBoxEnter);
+            txtF20OrContact.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
             
-            ((Control)txtF20NoOfCorp).Enter += new EventHandler(AfterMaskedTextBoxEnter);
-            ((Control)txtF20NoOfCorp).Leave += new EventHandler(AfterMaskedTextBoxLeave);
-            ((Control)txtF20NoOfCorp).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtF20NoOfCorp.Enter += new EventHandler(AfterMaskedTextBoxEnter);
+            txtF20NoOfCorp.Leave += new EventHandler(AfterMaskedTextBoxLeave);
+            txtF20NoOfCorp.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((System.Windows.Forms.Control)this.txtF20FedWaiversExpire).Enter += new System.EventHandler(this.AfterWinTextBoxEnter);
-            ((System.Windows.Forms.Control)this.txtF20FedWaiversExpire).Leave += new System.EventHandler(this.AfterWinTextBoxLeave);
+            this.txtF20FedWaiversExpire.Enter += new System.EventHandler(this.AfterWinTextBoxEnter);
+            this.txtF20FedWaiversExpire.Leave += new System.EventHandler(this.AfterWinTextBoxLeave);
             // Plain WinForms text boxes use the Win handlers rather than the Infragistics ones
             // used above.
             txtF20FedWaiversExpire.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((System.Windows.Forms.Control)this.txtF20AmdFedRet).Enter += new System.EventHandler(this.AfterWinTextBoxEnter);
-            ((System.Windows.Forms.Control)this.txtF20AmdFedRet).Leave += new System.EventHandler(this.AfterWinTextBoxLeave);
+            this.txtF20AmdFedRet.Enter += new System.EventHandler(this.AfterWinTextBoxEnter);
+            this.txtF20AmdFedRet.Leave += new System.EventHandler(this.AfterWinTextBoxLeave);
             txtF20AmdFedRet.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)this.txtF20OfficerName).Leave += new EventHandler(this.AfterInfraTextBoxLeave);
-            ((Control)this.txtF20OfficerName).Enter += new EventHandler(this.AfterInfraTextBoxEnter);
-            ((Control)txtF20OfficerName).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            this.txtF20OfficerName.Leave += new EventHandler(this.AfterInfraTextBoxLeave);
+            this.txtF20OfficerName.Enter += new EventHandler(this.AfterInfraTextBoxEnter);
+            txtF20OfficerName.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
-            ((Control)this.txtF20OfficerTitle).Leave += new EventHandler(this.AfterInfraTextBoxLeave);
-            ((Control)this.txtF20OfficerTitle).Enter += new EventHandler(this.AfterInfraTextBoxEnter);
-            ((Control)txtF20OfficerTitle).KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            this.txtF20OfficerTitle.Leave += new EventHandler(this.AfterInfraTextBoxLeave);
+            this.txtF20OfficerTitle.Enter += new EventHandler(this.AfterInfraTextBoxEnter);
+            txtF20OfficerTitle.KeyDown += new KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
             // ADD ENTER/LEAVE EVENTS FOR CONTROLS - END
             this.Click += new EventHandler(SetPageFocus);

@@ -638,9 +638,9 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                     // row in ADD mode, yet cmdSave_Click still saves the file and closes the form.
                     // LoadStoredValues makes these same three codes read-only, so a stored line
                     // with one of them cannot be changed here.
-                    if (((Infragistics.Win.UltraWinEditors.UltraComboEditor)cboORCode).Value.ToString() != "353" &&
-                        ((Infragistics.Win.UltraWinEditors.UltraComboEditor)cboORCode).Value.ToString() != "174" &&
-                        ((Infragistics.Win.UltraWinEditors.UltraComboEditor)cboORCode).Value.ToString() != "370")
+                    if (cboORCode.Value.ToString() != "353" &&
+                        cboORCode.Value.ToString() != "174" &&
+                        cboORCode.Value.ToString() != "370")
                     {
                         if (mstrAction.ToUpper() == "ADD")
                         {
@@ -663,7 +663,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         // Values are joined into the statement inside single quotes as they stand.
                         // The combo Value is written as-is, so a blank selection would store an
                         // empty code, but ValidateInputs blocks that before this point is reached.
-                        strQueryClause = strQueryClause + GTableNameCode + " ='" + ((Infragistics.Win.UltraWinEditors.UltraComboEditor)this.cboORCode).Value + "'";
+                        strQueryClause = strQueryClause + GTableNameCode + " ='" + this.cboORCode.Value + "'";
                         // txtORElrevan.Text is the raw masked text, since DataMode is Raw. An
                         // untouched amount box holds the NullText " 0.00", because the Leave
                         // handler puts that text back whenever the box is blank or zero.
@@ -676,7 +676,7 @@ namespace NorsaVo.ZentaNex.ZalnoNo
 
                         if (GFormType == "OROTHADD" || GFormType == "OROTHSUB")
                         {
-                            strQueryClause = strQueryClause + ", " + GTableNameCC + " ='" + ((Infragistics.Win.UltraWinEditors.UltraComboEditor)this.cboORCountryCode).Value + "'";
+                            strQueryClause = strQueryClause + ", " + GTableNameCC + " ='" + this.cboORCountryCode.Value + "'";
                         }
 
                         // Every update is keyed on the id column. An empty mstrRecordID gives the
@@ -771,8 +771,8 @@ namespace NorsaVo.ZentaNex.ZalnoNo
                         // disable the country combo. This keeps a line that
                         // VerifyAndSaveCustomerInfo never rewrites from showing edits that would
                         // be silently dropped.
-                        if (((Infragistics.Win.UltraWinEditors.UltraComboEditor)cboORCode).Value.ToString() != "174"
-                        && ((Infragistics.Win.UltraWinEditors.UltraComboEditor)cboORCode).Value.ToString() != "353" && ((Infragistics.Win.UltraWinEditors.UltraComboEditor)cboORCode).Value.ToString() != "370")
+                        if (cboORCode.Value.ToString() != "174"
+                        && cboORCode.Value.ToString() != "353" && cboORCode.Value.ToString() != "370")
                         {
                             cboORCountryCode.Enabled = true;
                             if (GFormType == "OROTHADD" || GFormType == "OROTHSUB")
