@@ -96,7 +96,7 @@ namespace NorsaVo.ZentaNex.SydaRa
             // is built.
             BraneNo.gstrControlName = this.Name;
             JALVOTIXFedContextMenu jalvotixConMenu = new JALVOTIXFedContextMenu();
-            ContextMenuStrip jalvotixFedContextMenu1 = (ContextMenuStrip)jalvotixConMenu.GenerateContextMenu();
+            ContextMenuStrip jalvotixFedContextMenu1 = jalvotixConMenu.GenerateContextMenu();
             this.ContextMenuStrip = jalvotixFedContextMenu1;
             this.ContextMenuStrip.Items["resetScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXResetScreen_ContextMenu);
             // This screen cannot be deleted from the context menu. Reset, help, override and save
@@ -106,7 +106,7 @@ namespace NorsaVo.ZentaNex.SydaRa
             this.ContextMenuStrip.Items["doOverrideToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXDoOveride_ContextMenu);
             this.ContextMenuStrip.Items["undoOverrideScreenToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXUndoOverride_ContextMenu);
             this.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].Click += new System.EventHandler(JALVOTIXSaveButton_ContextMenu);
-            Infragistics.Win.Misc.UltraButton jalvotixSaveButton = (Infragistics.Win.Misc.UltraButton)jalvotixConMenu.GenerateSaveButton();
+            Infragistics.Win.Misc.UltraButton jalvotixSaveButton = jalvotixConMenu.GenerateSaveButton();
             jalvotixSaveButton.Click += new System.EventHandler(cmdSave_Click);
             jalvotixSaveButton.Name = "cmdSave";
             // The save button is pinned to the group box's lower right corner with a 15 pixel
@@ -124,48 +124,48 @@ namespace NorsaVo.ZentaNex.SydaRa
             // wheel handlers below are attached, so loading values does not fire those handlers.
             LoadStoredValues();
             //Two way Enter-Leave events for all Combobox control.
-            ((System.Windows.Forms.Control)cboOrDateBussActMonth).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)cboOrDateBussActMonth).Leave += new System.EventHandler(AfterInfraComboLeave);
-            ((System.Windows.Forms.Control)cboOrDateBussActMonth).MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboOrDateBussActMonth.Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboOrDateBussActMonth.Leave += new System.EventHandler(AfterInfraComboLeave);
+            cboOrDateBussActMonth.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboOrDateBussActMonth.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             this.cboOrDateBussActMonth.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            ((System.Windows.Forms.Control)cboDateBussActDay).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)cboDateBussActDay).Leave += new System.EventHandler(AfterInfraComboLeave);
-            ((System.Windows.Forms.Control)cboDateBussActDay).MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboDateBussActDay.Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboDateBussActDay.Leave += new System.EventHandler(AfterInfraComboLeave);
+            cboDateBussActDay.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboDateBussActDay.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             this.cboDateBussActDay.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            ((System.Windows.Forms.Control)cboOrDateBussActYear).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)cboOrDateBussActYear).Leave += new System.EventHandler(AfterInfraComboLeave);
-            ((System.Windows.Forms.Control)cboOrDateBussActYear).MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboOrDateBussActYear.Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboOrDateBussActYear.Leave += new System.EventHandler(AfterInfraComboLeave);
+            cboOrDateBussActYear.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboOrDateBussActYear.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             this.cboOrDateBussActYear.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            ((System.Windows.Forms.Control)txtOrPshipAdd).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((System.Windows.Forms.Control)txtOrPshipAdd).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((System.Windows.Forms.Control)txtOrPshipAdd).KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            ((System.Windows.Forms.Control)txtOrPshipCity).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((System.Windows.Forms.Control)txtOrPshipCity).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((System.Windows.Forms.Control)txtOrPshipCity).KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            ((System.Windows.Forms.Control)txtOrGenPartName).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((System.Windows.Forms.Control)txtOrGenPartName).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((System.Windows.Forms.Control)txtOrGenPartName).KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            ((System.Windows.Forms.Control)txtOrPshipChgName).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((System.Windows.Forms.Control)txtOrPshipChgName).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((System.Windows.Forms.Control)txtOrPshipChgName).KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
-            ((System.Windows.Forms.Control)txtOrGenPartTitle).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((System.Windows.Forms.Control)txtOrGenPartTitle).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((System.Windows.Forms.Control)txtOrGenPartTitle).KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtOrPshipAdd.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            txtOrPshipAdd.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            txtOrPshipAdd.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtOrPshipCity.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            txtOrPshipCity.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            txtOrPshipCity.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtOrGenPartName.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            txtOrGenPartName.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            txtOrGenPartName.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtOrPshipChgName.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            txtOrPshipChgName.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            txtOrPshipChgName.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtOrGenPartTitle.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            txtOrGenPartTitle.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            txtOrGenPartTitle.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
 
 
-            ((System.Windows.Forms.Control)cboOrPshipSt).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)cboOrPshipSt).Leave += new System.EventHandler(AfterInfraComboLeave);
-            ((System.Windows.Forms.Control)cboOrPshipSt).MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboOrPshipSt.Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboOrPshipSt.Leave += new System.EventHandler(AfterInfraComboLeave);
+            cboOrPshipSt.MouseWheel += new MouseEventHandler(ComboMouseWheel);
             this.cboOrPshipSt.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             this.cboOrPshipSt.AfterDropDown += new EventHandler(ComboAfterDropDown);
 
-            ((System.Windows.Forms.Control)txtOrPshipZip).Enter += new System.EventHandler(AfterInfraTextBoxEnter);
-            ((System.Windows.Forms.Control)txtOrPshipZip).Leave += new System.EventHandler(AfterInfraTextBoxLeave);
-            ((System.Windows.Forms.Control)txtOrPshipZip).KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
+            txtOrPshipZip.Enter += new System.EventHandler(AfterInfraTextBoxEnter);
+            txtOrPshipZip.Leave += new System.EventHandler(AfterInfraTextBoxLeave);
+            txtOrPshipZip.KeyDown += new System.Windows.Forms.KeyEventHandler(ChangeTabNavOnKeyUpDown);
             //Two way Enter-Leave events for all Combobox control.
             cboTaxEndYear.AfterDropDown += new EventHandler(ComboAfterDropDown);
             cboTaxEndDate.AfterDropDown += new EventHandler(ComboAfterDropDown);
@@ -173,18 +173,18 @@ namespace NorsaVo.ZentaNex.SydaRa
             cboTaxBeginYear.AfterDropDown += new EventHandler(ComboAfterDropDown);
             cboTaxBeginDate.AfterDropDown += new EventHandler(ComboAfterDropDown);
             cboTaxBeginMonth.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            ((System.Windows.Forms.Control)cboTaxEndYear).MouseWheel += new MouseEventHandler(ComboMouseWheel);
-            ((System.Windows.Forms.Control)cboTaxEndDate).MouseWheel += new MouseEventHandler(ComboMouseWheel);
-            ((System.Windows.Forms.Control)cboTaxEndMonth).MouseWheel += new MouseEventHandler(ComboMouseWheel);
-            ((System.Windows.Forms.Control)cboTaxBeginYear).MouseWheel += new MouseEventHandler(ComboMouseWheel);
-            ((System.Windows.Forms.Control)cboTaxBeginDate).MouseWheel += new MouseEventHandler(ComboMouseWheel);
-            ((System.Windows.Forms.Control)cboTaxBeginMonth).MouseWheel += new MouseEventHandler(ComboMouseWheel);
-            ((System.Windows.Forms.Control)cboTaxEndYear).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)cboTaxEndDate).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)cboTaxEndMonth).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)cboTaxBeginYear).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)cboTaxBeginDate).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)cboTaxBeginMonth).Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboTaxEndYear.MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboTaxEndDate.MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboTaxEndMonth.MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboTaxBeginYear.MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboTaxBeginDate.MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboTaxBeginMonth.MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboTaxEndYear.Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboTaxEndDate.Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboTaxEndMonth.Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboTaxBeginYear.Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboTaxBeginDate.Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboTaxBeginMonth.Enter += new System.EventHandler(AfterInfraComboEnter);
             // Two handlers sit on this one line. Both end-date combos get AfterCloseUp here.
             this.cboTaxEndYear.AfterCloseUp += new EventHandler(ComboAfterCloseUp); this.cboTaxEndDate.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
             this.cboTaxEndMonth.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
@@ -195,12 +195,12 @@ namespace NorsaVo.ZentaNex.SydaRa
             cboOrPshipExtYear.AfterDropDown += new EventHandler(ComboAfterDropDown);
             cboOrPshipExtDate.AfterDropDown += new EventHandler(ComboAfterDropDown);
             cboOrPshipExtMonth.AfterDropDown += new EventHandler(ComboAfterDropDown);
-            ((System.Windows.Forms.Control)cboOrPshipExtYear).MouseWheel += new MouseEventHandler(ComboMouseWheel);
-            ((System.Windows.Forms.Control)cboOrPshipExtDate).MouseWheel += new MouseEventHandler(ComboMouseWheel);
-            ((System.Windows.Forms.Control)cboOrPshipExtMonth).MouseWheel += new MouseEventHandler(ComboMouseWheel);
-            ((System.Windows.Forms.Control)cboOrPshipExtMonth).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)cboOrPshipExtDate).Enter += new System.EventHandler(AfterInfraComboEnter);
-            ((System.Windows.Forms.Control)cboOrPshipExtYear).Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboOrPshipExtYear.MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboOrPshipExtDate.MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboOrPshipExtMonth.MouseWheel += new MouseEventHandler(ComboMouseWheel);
+            cboOrPshipExtMonth.Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboOrPshipExtDate.Enter += new System.EventHandler(AfterInfraComboEnter);
+            cboOrPshipExtYear.Enter += new System.EventHandler(AfterInfraComboEnter);
             // Two handlers sit on this one line. Both the extension month and day combos get
             // AfterCloseUp here.
             this.cboOrPshipExtMonth.AfterCloseUp += new EventHandler(ComboAfterCloseUp); this.cboOrPshipExtDate.AfterCloseUp += new EventHandler(ComboAfterCloseUp);
