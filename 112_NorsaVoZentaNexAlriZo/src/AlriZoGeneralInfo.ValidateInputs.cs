@@ -44,7 +44,7 @@ namespace NorsaVo.ZentaNex.AlriZo
                 this.errproSTORSCorp.SetError(this.txtOrScorpMergedFein, "");
                 // Rejects text that IsNumeric gives 0 for, or that is longer than 9 characters. A
                 // numeric value shorter than 9, such as "12345", passes here.
-                if (BraneNo.IsNumeric(((Control)this.txtOrScorpMergedFein).Text) == 0 || ((Control)this.txtOrScorpMergedFein).Text.ToString().Length > 9)
+                if (BraneNo.IsNumeric(this.txtOrScorpMergedFein.Text) == 0 || this.txtOrScorpMergedFein.Text.ToString().Length > 9)
                 {
                     dtbError.Rows.Add(new object[] { "BIN, You have entered is wrong", "C" });
                     this.errproSTORSCorp.SetError(this.txtOrScorpMergedFein, dtbError.Rows[dtbError.Rows.Count - 1]["ErrMessage"].ToString());
@@ -61,23 +61,23 @@ namespace NorsaVo.ZentaNex.AlriZo
                     int y = 0;
                     // The business start date is checked only when all three parts have text. A
                     // start date left wholly empty is accepted.
-                    if (((Control)cboOrScorpDateBussActDay).Text != "" && ((Control)cboOrScorpDateBussActMonth).Text != "" && ((Control)cboOrScorpDateBussActYear).Text != "")
+                    if (cboOrScorpDateBussActDay.Text != "" && cboOrScorpDateBussActMonth.Text != "" && cboOrScorpDateBussActYear.Text != "")
                     {
 
                         // A part whose text matches no list item keeps 0, so IsValidDate gets a 0
                         // for it.
                         if (cboOrScorpDateBussActDay.SelectedIndex != -1)
                         {
-                            i = BraneNo.FormatInt(((object)((TextEditorControlBase)cboOrScorpDateBussActDay).Value).ToString());
+                            i = BraneNo.FormatInt(((TextEditorControlBase)cboOrScorpDateBussActDay).Value.ToString());
                         }
                         if (cboOrScorpDateBussActMonth.SelectedIndex != -1)
                         {
-                            intMonth = BraneNo.FormatInt(((object)((TextEditorControlBase)cboOrScorpDateBussActMonth).Value).ToString());
+                            intMonth = BraneNo.FormatInt(((TextEditorControlBase)cboOrScorpDateBussActMonth).Value.ToString());
                         }
 
                         if (cboOrScorpDateBussActYear.SelectedIndex != -1)
                         {
-                            y = BraneNo.FormatInt(((object)((TextEditorControlBase)cboOrScorpDateBussActYear).Value).ToString());
+                            y = BraneNo.FormatInt(((TextEditorControlBase)cboOrScorpDateBussActYear).Value.ToString());
                         }
 
                         // A result of 0 from IsValidDate means the date is invalid. The message
@@ -165,16 +165,16 @@ namespace NorsaVo.ZentaNex.AlriZo
                     int y = 0;
                     if (cboTaxBeginDate.SelectedIndex != -1)
                     {
-                        i = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxBeginDate).Value).ToString());
+                        i = BraneNo.FormatInt(((TextEditorControlBase)cboTaxBeginDate).Value.ToString());
                     }
                     if (cboTaxBeginMonth.SelectedIndex != -1)
                     {
-                        intMonth = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxBeginMonth).Value).ToString());
+                        intMonth = BraneNo.FormatInt(((TextEditorControlBase)cboTaxBeginMonth).Value.ToString());
                     }
 
                     if (cboTaxBeginYear.SelectedIndex != -1)
                     {
-                        y = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxBeginYear).Value).ToString());
+                        y = BraneNo.FormatInt(((TextEditorControlBase)cboTaxBeginYear).Value.ToString());
                     }
 
                     if (BraneNo.IsValidDate(y, intMonth, i) == 0)
@@ -244,16 +244,16 @@ namespace NorsaVo.ZentaNex.AlriZo
                     int y = 0;
                     if (cboTaxEndDate.SelectedIndex != -1)
                     {
-                        i = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxEndDate).Value).ToString());
+                        i = BraneNo.FormatInt(((TextEditorControlBase)cboTaxEndDate).Value.ToString());
                     }
                     if (cboTaxEndMonth.SelectedIndex != -1)
                     {
-                        intMonth = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxEndMonth).Value).ToString());
+                        intMonth = BraneNo.FormatInt(((TextEditorControlBase)cboTaxEndMonth).Value.ToString());
                     }
 
                     if (cboTaxEndYear.SelectedIndex != -1)
                     {
-                        y = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxEndYear).Value).ToString());
+                        y = BraneNo.FormatInt(((TextEditorControlBase)cboTaxEndYear).Value.ToString());
                     }
 
                     if (BraneNo.IsValidDate(y, intMonth, i) == 0)
@@ -290,29 +290,29 @@ namespace NorsaVo.ZentaNex.AlriZo
                     int intEndYear = 0;
                     if (cboTaxBeginDate.SelectedIndex != -1)
                     {
-                        intBegDay = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxBeginDate).Value).ToString());
+                        intBegDay = BraneNo.FormatInt(((TextEditorControlBase)cboTaxBeginDate).Value.ToString());
                     }
                     if (cboTaxBeginMonth.SelectedIndex != -1)
                     {
-                        intBegMonth = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxBeginMonth).Value).ToString());
+                        intBegMonth = BraneNo.FormatInt(((TextEditorControlBase)cboTaxBeginMonth).Value.ToString());
                     }
 
                     if (cboTaxBeginYear.SelectedIndex != -1)
                     {
-                        y = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxBeginYear).Value).ToString());
+                        y = BraneNo.FormatInt(((TextEditorControlBase)cboTaxBeginYear).Value.ToString());
                     }
                     if (cboTaxEndDate.SelectedIndex != -1)
                     {
-                        intEndDay = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxEndDate).Value).ToString());
+                        intEndDay = BraneNo.FormatInt(((TextEditorControlBase)cboTaxEndDate).Value.ToString());
                     }
                     if (cboTaxEndMonth.SelectedIndex != -1)
                     {
-                        intEndMonth = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxEndMonth).Value).ToString());
+                        intEndMonth = BraneNo.FormatInt(((TextEditorControlBase)cboTaxEndMonth).Value.ToString());
                     }
 
                     if (cboTaxEndYear.SelectedIndex != -1)
                     {
-                        intEndYear = BraneNo.FormatInt(((object)((TextEditorControlBase)cboTaxEndYear).Value).ToString());
+                        intEndYear = BraneNo.FormatInt(((TextEditorControlBase)cboTaxEndYear).Value.ToString());
                     }
                     // NumofDays takes month, day, year for the start and then the end. Any result
                     // of zero or less is reported on the end year and colours the end fields.
