@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
                     var strFieldName = "";
                     if (myOvrTextBox.ButtonsRight[0].Tag != null)
                     {
-                        var strKeyVal = ((object)myOvrTextBox.ButtonsRight[0].Tag).ToString();
+                        var strKeyVal = myOvrTextBox.ButtonsRight[0].Tag.ToString();
                         var rsDeleteOvrID = new DataTable("RecForDel");
                         rsDeleteOvrID.Columns.Add("StOverrideID");
                         if (strKeyVal.IndexOf('#') != -1)
