@@ -91,7 +91,7 @@ namespace NorsaVo.ZentaNex.NorriMex
                         {
                             // Only the first right button's key is checked. Any key other than
                             // "SCRATCH" is treated as an override field.
-                            if ((string)objCtrlMasked.ButtonsRight[0].Key == "SCRATCH") //scratch pad control
+                            if (objCtrlMasked.ButtonsRight[0].Key == "SCRATCH") //scratch pad control
                             {
                                 objCtrl.Enter += new EventHandler(AfterMaskedTextBoxEnter);
                                 objCtrl.Leave += new EventHandler(AfterMaskedTextBoxLeave);
@@ -264,7 +264,7 @@ namespace NorsaVo.ZentaNex.NorriMex
             if ((this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit")))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit objUltraMe = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
-                if (objUltraMe.ButtonsRight.Count == 1 && (string)objUltraMe.ButtonsRight[0].Key == "SCRATCH")
+                if (objUltraMe.ButtonsRight.Count == 1 && objUltraMe.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // The lines are saved first so the scratch pad reads current values. A
                     // validation error keeps the dialog closed.
