@@ -519,7 +519,7 @@ namespace NorsaVo.ZentaNex.ValraRix
             }
             //code added for retrieving previously stored values end
             // code added  adding color  to override based on the overide flag
-            BraneNo.changeApprIfOverride("ri", "ri_elrevan", "ri_fed_elrevan", "1001", (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)txtRiFedElrevan);
+            BraneNo.changeApprIfOverride("ri", "ri_elrevan", "ri_fed_elrevan", "1001", txtRiFedElrevan);
             
             strQueryClause = "";
             strQueryClause = "select elrevan from ind_tax_credit";
@@ -629,7 +629,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
         {
            // The menu save goes through the same path as the button, including the meter refresh.
-           this.cmdSave_Click(sender, (System.EventArgs)e);
+           this.cmdSave_Click(sender, e);
         }
         /// <summary>
         /// Empty, null or "NaN" input counts as 0. The result is rounded to a whole number using

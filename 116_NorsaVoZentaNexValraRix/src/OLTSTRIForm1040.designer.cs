@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                 {
                     if (objctl.ButtonsRight[0].Tag != null)
                     {
-                        string buttonVal = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(objctl)).ButtonsRight[0].Tag.ToString();
+                        string buttonVal = objctl.ButtonsRight[0].Tag.ToString();
                         DataTable dtRecForDel = new DataTable("RecForDel");
                         dtRecForDel.Columns.Add("StOverrideID");
                         if (buttonVal.IndexOf('#') != -1)

@@ -1470,7 +1470,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                UltraMaskedEdit edt = (UltraMaskedEdit)((object)this.ActiveControl);
+                UltraMaskedEdit edt = (UltraMaskedEdit)this.ActiveControl;
                 if (edt.ButtonsRight.Count == 1)
                 {
                     // With exactly one right-hand button, the accessibility path is used to press
@@ -1485,7 +1485,7 @@ namespace NorsaVo.ZentaNex.ValraRix
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                UltraMaskedEdit edt = (UltraMaskedEdit)((object)this.ActiveControl);
+                UltraMaskedEdit edt = (UltraMaskedEdit)this.ActiveControl;
                 if (edt.ButtonsRight.Count == 1)
                 {
                     string strTagValue = "";

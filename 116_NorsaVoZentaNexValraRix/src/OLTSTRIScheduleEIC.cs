@@ -524,9 +524,9 @@ namespace NorsaVo.ZentaNex.ValraRix
                 if (actctrl.ButtonsRight.Count == 1) //only needed to show for the amount elements that are visible for input.
                 {
                     string strTablename = "", strFieldname = "", strParentid = "";
-                    if (((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)actctrl).ButtonsRight[0].Tag != null)
+                    if (actctrl.ButtonsRight[0].Tag != null)
                     {
-                        string strValue = ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)actctrl).ButtonsRight[0].Tag.ToString();
+                        string strValue = actctrl.ButtonsRight[0].Tag.ToString();
                         System.Data.DataTable dtblOverCheck = new System.Data.DataTable("RecForDel");
                         dtblOverCheck.Columns.Add("StOverrideID");
                         if (strValue.IndexOf('#') != -1)

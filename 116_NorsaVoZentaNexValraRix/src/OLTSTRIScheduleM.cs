@@ -450,7 +450,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     string strParentID = "";
                     if (ctrlMsk.ButtonsRight[0].Tag != null)
                     {
-                        string strOverRIDE = (((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)(ctrlMsk)).ButtonsRight[0].Tag).ToString();
+                        string strOverRIDE = (ctrlMsk.ButtonsRight[0].Tag).ToString();
                         System.Data.DataTable dtOverRIDE = new DataTable("RecForDel");
                         dtOverRIDE.Columns.Add("StOverrideID");
                         // A Tag without '#' queues nothing, so no confirmation is shown.

@@ -281,7 +281,7 @@ namespace NorsaVo.ZentaNex.ValraRix
                     {
                         string strFieldName = "", strFieldDispName = "", strTableName = "", strTableFilterField = "", RecordId = "";
 
-                        string[] fieldParam = ((object)ActvTxtbox.ButtonsRight[0].Tag).ToString().Split('#');
+                        string[] fieldParam = ActvTxtbox.ButtonsRight[0].Tag.ToString().Split('#');
                         strFieldName = fieldParam[0];
                         strFieldDispName = fieldParam[1];
                         strTableName = fieldParam[2];
