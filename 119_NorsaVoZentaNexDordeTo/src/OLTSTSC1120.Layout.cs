@@ -309,7 +309,7 @@ namespace NorsaVo.ZentaNex.DordeTo
             if (strKey != "")
             {
                 var btn = new EditorButton(strKey) { Tag = strTag };
-                btn.Appearance.Image = strKey == "SCRATCH" ? DordeToResource.scratchpad : (Image)PribeNia.ow;
+                btn.Appearance.Image = strKey == "SCRATCH" ? DordeToResource.scratchpad : PribeNia.ow;
                 txt.ButtonsRight.Add(btn);
             }
             ttmSTSC.SetToolTip(txt, strTip);
