@@ -337,7 +337,7 @@ namespace NorsaVo.ZentaNex.SydeTec
             //Methods for Focus and LostFocus
             private void AfterMaskedTextBoxEnter(object sender, System.EventArgs e)
             {
-                UltraMaskedEdit omtxtBx = (UltraMaskedEdit)(object)sender;
+                UltraMaskedEdit omtxtBx = (UltraMaskedEdit)sender;
                 omtxtBx.BorderStyle = Infragistics.Win.UIElementBorderStyle.Raised;
                 if (omtxtBx.InputMask.IndexOf("double") != -1 && !omtxtBx.ReadOnly)
                 {
@@ -351,7 +351,7 @@ namespace NorsaVo.ZentaNex.SydeTec
             }
             private void AfterMaskedOverRideTextBoxEnter(object sender, System.EventArgs e)
             {
-                UltraMaskedEdit omtxtBx = (UltraMaskedEdit)(object)sender;
+                UltraMaskedEdit omtxtBx = (UltraMaskedEdit)sender;
                 omtxtBx.BorderStyle = Infragistics.Win.UIElementBorderStyle.Raised;
                     omtxtBx.SelectAll();
                     // The override field is usually read-only, so it is selected but its zero is
@@ -380,7 +380,7 @@ namespace NorsaVo.ZentaNex.SydeTec
             }
             private void AfterMaskedTextBoxLeave(object sender, System.EventArgs e)
             {
-                UltraMaskedEdit omtxtBx = (UltraMaskedEdit)(object)sender;
+                UltraMaskedEdit omtxtBx = (UltraMaskedEdit)sender;
                 if (!omtxtBx.ReadOnly) { omtxtBx.Appearance.BackColor = System.Drawing.Color.White; }
                 omtxtBx.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
                 if (omtxtBx.InputMask.IndexOf("double") != -1)
@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.SydeTec
             }
             private void AfterMaskedOverRideTextBoxLeave(object sender, System.EventArgs e)
             {
-                UltraMaskedEdit omtxtBx = (UltraMaskedEdit)(object)sender;
+                UltraMaskedEdit omtxtBx = (UltraMaskedEdit)sender;
                 omtxtBx.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
                 if (omtxtBx.InputMask.IndexOf("double") != -1 && !omtxtBx.ReadOnly)
                 {
@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.SydeTec
             }
             private void AfterMaskedTextBoxLeaveVerify(object sender, System.EventArgs e)
             {
-                UltraMaskedEdit omtxtBx = (UltraMaskedEdit)(object)sender;
+                UltraMaskedEdit omtxtBx = (UltraMaskedEdit)sender;
                 if (!omtxtBx.ReadOnly) { omtxtBx.Appearance.BackColor = System.Drawing.Color.White; }
                 omtxtBx.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
                 if (omtxtBx.InputMask.IndexOf("double") != -1)
@@ -501,7 +501,7 @@ namespace NorsaVo.ZentaNex.SydeTec
             private void ComboMouseWheel(object sender, MouseEventArgs e)
             {
                 bool blnMouseMoveFlag = true;
-                Infragistics.Win.UltraWinEditors.UltraComboEditor cmbControl = (Infragistics.Win.UltraWinEditors.UltraComboEditor)(object)sender;
+                Infragistics.Win.UltraWinEditors.UltraComboEditor cmbControl = (Infragistics.Win.UltraWinEditors.UltraComboEditor)sender;
                 if (cmbControl.ClientRectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
                 { blnMouseMoveFlag = false; }
                 if (this.mblnisDropDownShowed)

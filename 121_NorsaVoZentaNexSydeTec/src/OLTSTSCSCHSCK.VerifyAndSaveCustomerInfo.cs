@@ -174,7 +174,7 @@ namespace NorsaVo.ZentaNex.SydeTec
                         string strFederalFieldName = "";
                         string strFederalParentRecId = "";
                         string strFederalChildRecId = "";
-                        string[] strSplitValues = ((UltraMaskedEdit)(txtActiveControl)).ButtonsRight[0].Tag.ToString().Split('#');
+                        string[] strSplitValues = txtActiveControl.ButtonsRight[0].Tag.ToString().Split('#');
 
                         strFederalParentTable = strSplitValues[0];
                         strFederalChildTable = strSplitValues[1];
