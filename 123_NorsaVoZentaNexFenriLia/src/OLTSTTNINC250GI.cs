@@ -339,7 +339,7 @@ namespace NorsaVo.ZentaNex.FenriLia
         /// <param name="e">e</param>
         private void AfterInfraComboLeave(object sender, EventArgs e)
         {
-            UltraComboEditor objTempCombo = (UltraComboEditor)(UltraComboEditor)sender;
+            UltraComboEditor objTempCombo = (UltraComboEditor)sender;
             objTempCombo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
         }
 
@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.FenriLia
         /// <param name="e">e</param>
         private void AfterInfraComboLeaveVerify(object sender, EventArgs e)
         {
-            UltraComboEditor objTempCombo = (UltraComboEditor)(UltraComboEditor)sender;
+            UltraComboEditor objTempCombo = (UltraComboEditor)sender;
             objTempCombo.BorderStyle = Infragistics.Win.UIElementBorderStyle.Inset;
             if (!mblnIsBlockValidation)
             {

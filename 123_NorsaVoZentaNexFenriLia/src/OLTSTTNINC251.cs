@@ -804,7 +804,7 @@ namespace NorsaVo.ZentaNex.FenriLia
             // Otherwise the designer values stay.
             if (PribeNia.CurrentThemeColor != "DEFAULT")
             {
-                txtTnInc251DivIntTaxinc.ButtonsRight[0].Appearance.Image = ((System.Drawing.Image)(PribeNia.ow));
+                txtTnInc251DivIntTaxinc.ButtonsRight[0].Appearance.Image = PribeNia.ow;
                 this.txtTnInc251DivIntTaxinc.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;
                 this.txtTnInc251DivIntTaxinc.MaskLiteralsAppearance.BorderColor = PribeNia.FromArgb_103_113_156;
                 this.label99.BackColor = PribeNia.FromArgb_245_244_247;
