@@ -707,9 +707,9 @@ namespace NorsaVo.ZentaNex.QuateTro
             txtTnfrmIENTotAppramt.ButtonsRight.Add(btnScratchTxtTnfrmIENTotAppramt);
 
 
-            ((SubObjectBase)txtTnIENForenationded.ButtonsRight[0]).Tag = ("FAE170 FormIEN#Foreign nation deduction#tn_corp_formIEN#tn_corp_formIEN_fgn_nation_ded#1001");
-            ((SubObjectBase)txtTnfrmIENregpayDed.ButtonsRight[0]).Tag = ("FAE170 FormIEN#Total non affilicate deduction#tn_corp_formIEN#tn_corp_frmIEN_reg_payded#1001");
-            ((SubObjectBase)txtTnfrmIENTotAppramt.ButtonsRight[0]).Tag = ("FAE170 FormIEN#Total Not Required to Register or Pay deduction#tn_corp_formIEN#tn_ien_tot_appramt#1001");
+            txtTnIENForenationded.ButtonsRight[0].Tag = ("FAE170 FormIEN#Foreign nation deduction#tn_corp_formIEN#tn_corp_formIEN_fgn_nation_ded#1001");
+            txtTnfrmIENregpayDed.ButtonsRight[0].Tag = ("FAE170 FormIEN#Total non affilicate deduction#tn_corp_formIEN#tn_corp_frmIEN_reg_payded#1001");
+            txtTnfrmIENTotAppramt.ButtonsRight[0].Tag = ("FAE170 FormIEN#Total Not Required to Register or Pay deduction#tn_corp_formIEN#tn_ien_tot_appramt#1001");
 
             UltraToolTipInfo htnIENForenationded = new UltraToolTipInfo("Enter Foreign nation deduction ", ToolTipImage.Default, null, DefaultableBoolean.Default);
             ttmState.SetUltraToolTip(txtTnIENForenationded, htnIENForenationded);

@@ -51,13 +51,13 @@ namespace NorsaVo.ZentaNex.QuateTro
             this.ContextMenuStrip.Items["scratchPadToolStripMenuItem"].Click += new EventHandler(JALVOTIXScratchpad_ContextMenu);
 
             UltraButton cmdSave = objContextMenu.GenerateSaveButton();
-            ((Control)cmdSave).Click += new EventHandler(this.cmdSave_Click);
-            ((Control)cmdSave).Name = "cmdSave";
+            cmdSave.Click += new EventHandler(this.cmdSave_Click);
+            cmdSave.Name = "cmdSave";
             // Sizes the group box to end 70 px below the last amount field. Example: 325 + 15 + 70
             // = 410.
-            this.gbxStateMain.Height = ((Control)this.txtTnSchj4PortCuryrLoss).Location.Y + ((Control)this.txtTnSchj4PortCuryrLoss).Size.Height + 70;
-            ((Control)cmdSave).Location = new System.Drawing.Point(gbxStateMain.Width - ((Control)cmdSave).Width - 15, this.gbxStateMain.Height - ((Control)cmdSave).Height - 15);
-            ((Control)cmdSave).TabIndex = ((Control)this.txtTnSchj4PortCuryrLoss).TabIndex + 1;
+            this.gbxStateMain.Height = this.txtTnSchj4PortCuryrLoss.Location.Y + this.txtTnSchj4PortCuryrLoss.Size.Height + 70;
+            cmdSave.Location = new System.Drawing.Point(gbxStateMain.Width - cmdSave.Width - 15, this.gbxStateMain.Height - cmdSave.Height - 15);
+            cmdSave.TabIndex = this.txtTnSchj4PortCuryrLoss.TabIndex + 1;
             this.gbxStateMain.Controls.Add((Control)cmdSave);
 
             // Text editors validate on Leave. Masked amount fields only normalise their zero
@@ -134,12 +134,12 @@ namespace NorsaVo.ZentaNex.QuateTro
             ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4PortCuryrLoss)).ButtonsRight.Add(editB5);
 
 
-            ((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4TaxinclossBefnold)).ButtonsRight[0]).Tag = "FAE-170-SCHDULE J-4#Federal Form 1120 - Line 28 (Taxable income or loss before net operating loss deduction and special deductions)#tn_corp_schJ4#tn_schj4_taxincloss_befNOLD#1001";
-            ((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4DemosticDeduct)).ButtonsRight[0]).Tag = "FAE170 SCHEDULE J-4#Any deduction for domestic production activities under the provisions of IRC Section 199#tn_corp_schJ4#tn_schj4_demostic_deduct#1001";
-            ((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4ContributPryr)).ButtonsRight[0]).Tag = "FAE170 SCHEDULE J-4#Contribution carryover from prior period(s)#tn_corp_schJ4#tn_schj4_contribut_pryr#1001";
-            ((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4CapgainOffset)).ButtonsRight[0]).Tag = "FAE170 SCHEDULE J-4#Capital gains offset by capital loss carryover or carryback#tn_corp_schJ4#tn_schj4_capgain_offset#1001";
-            ((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4ContriExcess)).ButtonsRight[0]).Tag = "FAE170 SCHEDULE J-4#Contributions in excess of amount allowed by federal government#tn_corp_schJ4#tn_schj4_contri_excess#1001";
-            ((Infragistics.Shared.SubObjectBase)((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4PortCuryrLoss)).ButtonsRight[0]).Tag = "FAE170 SCHEDULE J-4#Portion of current year’s capital loss not included in federal taxable income#tn_corp_schJ4#tn_schj4_port_curyr_loss#1001";
+            ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4TaxinclossBefnold)).ButtonsRight[0].Tag = "FAE-170-SCHDULE J-4#Federal Form 1120 - Line 28 (Taxable income or loss before net operating loss deduction and special deductions)#tn_corp_schJ4#tn_schj4_taxincloss_befNOLD#1001";
+            ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4DemosticDeduct)).ButtonsRight[0].Tag = "FAE170 SCHEDULE J-4#Any deduction for domestic production activities under the provisions of IRC Section 199#tn_corp_schJ4#tn_schj4_demostic_deduct#1001";
+            ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4ContributPryr)).ButtonsRight[0].Tag = "FAE170 SCHEDULE J-4#Contribution carryover from prior period(s)#tn_corp_schJ4#tn_schj4_contribut_pryr#1001";
+            ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4CapgainOffset)).ButtonsRight[0].Tag = "FAE170 SCHEDULE J-4#Capital gains offset by capital loss carryover or carryback#tn_corp_schJ4#tn_schj4_capgain_offset#1001";
+            ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4ContriExcess)).ButtonsRight[0].Tag = "FAE170 SCHEDULE J-4#Contributions in excess of amount allowed by federal government#tn_corp_schJ4#tn_schj4_contri_excess#1001";
+            ((Infragistics.Win.UltraWinEditors.EditorButtonControlBase)(this.txtTnSchj4PortCuryrLoss)).ButtonsRight[0].Tag = "FAE170 SCHEDULE J-4#Portion of current year’s capital loss not included in federal taxable income#tn_corp_schJ4#tn_schj4_port_curyr_loss#1001";
 
 
             UltraToolTipInfo toolTip1 = new UltraToolTipInfo("Enter Federal Form 1120 - Line 28 (Taxable income or loss before net operating loss deduction and special deductions)", ToolTipImage.Default, null, Infragistics.Win.DefaultableBoolean.Default);
@@ -502,7 +502,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                 if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
                 {
                     UltraMaskedEdit txtSender = (UltraMaskedEdit)this.ActiveControl;
-                    if (txtSender.ButtonsRight.Count == 1 && (((Infragistics.Win.UltraWinEditors.EditorButton)(txtSender.ButtonsRight[0])).Key == "SCRATCH"))
+                    if (txtSender.ButtonsRight.Count == 1 && (txtSender.ButtonsRight[0].Key == "SCRATCH"))
                     {
                         // Saves the screen first so the scratch pad works on current values. A
                         // validation error stops here without opening the pad.
@@ -515,7 +515,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                             string strUpdateField = "";
                             string strParentID = ""; ;
 
-                            string[] strSplitFields = ((Infragistics.Shared.SubObjectBase)(txtSender.ButtonsRight[0])).Tag.ToString().Split('#');
+                            string[] strSplitFields = txtSender.ButtonsRight[0].Tag.ToString().Split('#');
                             strFieldID = strSplitFields[0];
                             strTablename = strSplitFields[1];
                             strFormname = strSplitFields[2];
@@ -720,7 +720,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     string strUpdateField = "";
                     string strParentID = ""; ;
 
-                    string[] strSplitFields = ((Infragistics.Shared.SubObjectBase)(((UltraMaskedEdit)sender).ButtonsRight[0])).Tag.ToString().Split('#');
+                    string[] strSplitFields = ((UltraMaskedEdit)sender).ButtonsRight[0].Tag.ToString().Split('#');
                     strFieldID = strSplitFields[0];
                     strTablename = strSplitFields[1];
                     strFormname = strSplitFields[2];
@@ -924,7 +924,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                         string strParentId = "";
                         // The Tag's parts are read by position here as well; their order must
                         // match the Tag format set in IntializeControls.
-                        string strOverrideQuery = ((object)txtSender.ButtonsRight[0].Tag).ToString();
+                        string strOverrideQuery = txtSender.ButtonsRight[0].Tag.ToString();
                         DataTable dtOverrideDetails = new DataTable("RecForDel");
                         dtOverrideDetails.Columns.Add("StOverrideID");
 

@@ -402,7 +402,7 @@ namespace NorsaVo.ZentaNex
 								string strCntrId = "";
 								string strNewValue = "";
 								string strOldValue = "";
-								string strTagedValue = (string) (objUltraMaskedEdit.ButtonsRight[0].Tag.ToString());
+								string strTagedValue = objUltraMaskedEdit.ButtonsRight[0].Tag.ToString();
 								// The tag must hold at least five '#'-separated parts, passed on
 								// in order. Fewer parts throw an IndexOutOfRangeException.
 								string[] strsplittedvalues = strTagedValue.Split('#');
@@ -591,7 +591,7 @@ namespace NorsaVo.ZentaNex
 					string strNewValue = "";
 					string strOldValue = "";
 					UltraMaskedEdit objUltraMaskedEdit = (UltraMaskedEdit) sender;
-					string strTagedValue = (string) (objUltraMaskedEdit.ButtonsRight[0].Tag.ToString());
+					string strTagedValue = objUltraMaskedEdit.ButtonsRight[0].Tag.ToString();
 					string[] strsplittedvalues = strTagedValue.Split('#');
 					strTableName = strsplittedvalues[0];
 					strFieldName = strsplittedvalues[1];
@@ -890,7 +890,7 @@ namespace NorsaVo.ZentaNex
 					UltraMaskedEdit oMaskedEdit = (UltraMaskedEdit) this.ActiveControl;
 					if (oMaskedEdit.ButtonsRight.Count == 1)
 					{
-						((System.Windows.Forms.Control) this.ActiveControl).AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
+						this.ActiveControl.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
 					}
 				}
 			}
@@ -910,7 +910,7 @@ namespace NorsaVo.ZentaNex
 						string strFieldName = "";
 						if (oMaskedEdit.ButtonsRight[0].Tag != null)
 						{
-							string strTagedValue = (string) (oMaskedEdit.ButtonsRight[0].Tag.ToString());
+							string strTagedValue = oMaskedEdit.ButtonsRight[0].Tag.ToString();
 							System.Data.DataTable objDTblRecToDel = new System.Data.DataTable("RecForDel");
 							objDTblRecToDel.Columns.Add("StOverrideID");
 							if (strTagedValue.IndexOf('#') != - 1)
