@@ -311,7 +311,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
         private void CalculateRefundMeter()
         {
             //Recall refund calculation
-            Control calcuateRefundControl = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
+            Control calcuateRefundControl = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
             calcuateRefundControl.Location = new Point(400, 23);
         }
 
@@ -373,7 +373,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
                     // This uses the same seven-parent signalling as the refund meter. The host
                     // reads gstrPRONextUserCtrlName, set just above, when lblIntializeEvent moves
                     // to (296, 23). So the string must be assigned before the move.
-                    Control uxIndidicator = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
+                    Control uxIndidicator = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
                     uxIndidicator.Location = new Point(296, 23);
                 }
             }

@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.DaldaZo
 
             ApplyTheme();
 
-            this.Icon = (System.Drawing.Icon)Functions.PribeNia.ShowIcon;
+            this.Icon = Functions.PribeNia.ShowIcon;
             Functions.BraneNo.gstrControlName = this.Name;
 
             mblnIsBlockValidation = true;
