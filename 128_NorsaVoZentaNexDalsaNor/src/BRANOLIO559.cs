@@ -663,7 +663,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
 			ultraComboEditor.BorderStyle = UIElementBorderStyle.RoundedSolid;
 			if (!this.mblnIsBlockValidation)
 			{
-				this.ValidateInputs(((Control)ultraComboEditor).Name);
+				this.ValidateInputs(ultraComboEditor.Name);
 			}
 		}
 		private void AfterMaskedOverRideTextBoxEnter(object sender, EventArgs e)

@@ -766,7 +766,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
             // sit at that depth or the cast or the lookup will throw. Moving the hidden label
             // lblRefundMeterEvent to a new position is the signal the host reacts to by
             // recomputing the refund meter, so only the move matters, not the point.
-            var objParent = (Control)Parent.Parent.Parent.Parent.Parent.Parent.Parent;
+            var objParent = Parent.Parent.Parent.Parent.Parent.Parent.Parent;
             objParent.Controls["lblRefundMeterEvent"].Location = new Point(400, 23);
         }
 
@@ -789,7 +789,7 @@ namespace NorsaVo.ZentaNex.DalsaNor
                     // This is the same seven-level walk to the host as in CalculateRefundMeter.
                     // Here lblIntializeEvent is moved, and the host reads gstrPRONextUserCtrlName
                     // to find out what to show.
-                    var objparent = (Control)Parent.Parent.Parent.Parent.Parent.Parent.Parent;
+                    var objparent = Parent.Parent.Parent.Parent.Parent.Parent.Parent;
                     objparent.Controls["lblIntializeEvent"].Location = new Point(296, 23);
                 }
             }
