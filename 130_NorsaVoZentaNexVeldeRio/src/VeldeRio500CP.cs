@@ -583,7 +583,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                UltraMaskedEdit txtSender = (UltraMaskedEdit)((UltraMaskedEdit)(this.ActiveControl));
+                UltraMaskedEdit txtSender = (UltraMaskedEdit)(this.ActiveControl);
                 // The scratch pad opens only for an editor whose single right-hand button is keyed
                 // "SCRATCH".
                 if ((txtSender.ButtonsRight.Count == 1) && (txtSender.ButtonsRight[0].Key == "SCRATCH"))
@@ -733,7 +733,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                UltraMaskedEdit txtSender = (UltraMaskedEdit)((UltraMaskedEdit)(this.ActiveControl));
+                UltraMaskedEdit txtSender = (UltraMaskedEdit)(this.ActiveControl);
                 if (txtSender.ButtonsRight.Count == 1)
                 {
                     // Reaches the editor's right-hand button through the accessibility tree (child
@@ -747,7 +747,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                UltraMaskedEdit txtSender = (UltraMaskedEdit)((UltraMaskedEdit)(this.ActiveControl));
+                UltraMaskedEdit txtSender = (UltraMaskedEdit)(this.ActiveControl);
                 if (txtSender.ButtonsRight.Count == 1)
                 {
                     String strTblName = "";

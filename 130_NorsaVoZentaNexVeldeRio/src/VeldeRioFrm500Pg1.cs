@@ -75,11 +75,11 @@ namespace NorsaVo.ZentaNex.VeldeRio
             int intHeight = dgvVAFedNOL.Height - otbnadd.Height - otbnedit.Height - otbndelete.Height;
             int intHeightDif = intHeight/4;
             intHeight = dgvVAFedNOL.Location.Y;
-            intHeight = (int)(intHeight + intHeightDif);
+            intHeight = intHeight + intHeightDif;
             otbnadd.Location = new System.Drawing.Point(intxPos, intHeight);
-            intHeight = (int)(intHeight + otbnadd.Height + intHeightDif);
+            intHeight = intHeight + otbnadd.Height + intHeightDif;
             otbnedit.Location = new System.Drawing.Point(intxPos, intHeight);
-            intHeight = (int)(intHeight + otbnedit.Height + intHeightDif);
+            intHeight = intHeight + otbnedit.Height + intHeightDif;
             otbndelete.Location = new System.Drawing.Point(intxPos, intHeight);
 
             IntializeControls();
@@ -953,7 +953,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                UltraMaskedEdit otxt = (UltraMaskedEdit)((Control)this.ActiveControl);
+                UltraMaskedEdit otxt = (UltraMaskedEdit)this.ActiveControl;
                 if (otxt.ButtonsRight.Count == 1 && otxt.ButtonsRight[0].Key == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
@@ -1034,7 +1034,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                UltraMaskedEdit otxt = (UltraMaskedEdit)((Control)this.ActiveControl);
+                UltraMaskedEdit otxt = (UltraMaskedEdit)this.ActiveControl;
                 if (otxt.ButtonsRight.Count == 1)
                 {
                     otxt.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
@@ -1045,7 +1045,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
         {
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
-                UltraMaskedEdit otxt = (UltraMaskedEdit)((Control)this.ActiveControl);
+                UltraMaskedEdit otxt = (UltraMaskedEdit)this.ActiveControl;
                 if (otxt.ButtonsRight.Count == 1)
                 {
                     

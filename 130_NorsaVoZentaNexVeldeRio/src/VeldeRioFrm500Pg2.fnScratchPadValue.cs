@@ -215,16 +215,16 @@ namespace NorsaVo.ZentaNex.VeldeRio
             if (PribeNia.CurrentThemeColor != "DEFAULT")
             {
                 // Apply theming for override button
-                ((UltraMaskedEdit)(this.txtF500NonrefundCrd)).ButtonsRight[0].Appearance.Image = PribeNia.ow;
-                ((UltraMaskedEdit)(this.txtF500PassWithhold)).ButtonsRight[0].Appearance.Image = PribeNia.ow;
-                ((UltraMaskedEdit)(this.txtF500RefundCrd)).ButtonsRight[0].Appearance.Image = PribeNia.ow;
-                ((UltraMaskedEdit)(this.txtF500NonapportLoss)).ButtonsRight[0].Appearance.Image = PribeNia.ow;
-                ((UltraMaskedEdit)(this.txtF500NonapportInc)).ButtonsRight[0].Appearance.Image = PribeNia.ow;
-                ((UltraMaskedEdit)(this.txtF500ApportFact)).ButtonsRight[0].Appearance.Image = PribeNia.ow;
-                ((UltraMaskedEdit)(this.txtF500IncSubVa)).ButtonsRight[0].Appearance.Image = PribeNia.ow;
-                ((UltraMaskedEdit)(this.txtF500TotSubtract)).ButtonsRight[0].Appearance.Image = PribeNia.ow;
-                ((UltraMaskedEdit)(this.txtF500TotAddition)).ButtonsRight[0].Appearance.Image = PribeNia.ow;
-                ((UltraMaskedEdit)(this.txtF500FedTaxInc)).ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                this.txtF500NonrefundCrd.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                this.txtF500PassWithhold.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                this.txtF500RefundCrd.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                this.txtF500NonapportLoss.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                this.txtF500NonapportInc.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                this.txtF500ApportFact.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                this.txtF500IncSubVa.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                this.txtF500TotSubtract.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                this.txtF500TotAddition.ButtonsRight[0].Appearance.Image = PribeNia.ow;
+                this.txtF500FedTaxInc.ButtonsRight[0].Appearance.Image = PribeNia.ow;
                 // Editors take the border colour on both the value and the mask literals. Setting
                 // only one leaves the literals in the old colour.
                 this.txtF500EstTax.Appearance.BorderColor = PribeNia.FromArgb_103_113_156;

@@ -358,7 +358,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                 // The target name is built as "LINKCTRL#" plus the trimmed, upper-cased tag. It is
                 // set before Dispose so it is already in place when this control is disposed.
                 // Nothing happens if saving failed or raised an exception.
-                BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#" + (string)lblyPressed.Tag.ToString().ToUpper().Trim();
+                BraneNo.gstrPRONextUserCtrlName = "LINKCTRL#" + lblyPressed.Tag.ToString().ToUpper().Trim();
                 this.Dispose();
             }
         }

@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.VeldeRio
                         double[] arrContextMenuFieldValues = null;
                         string strContextMenuCondOrderBytmp = "";
                         string[] tmpFind;
-                        tmpFind = (((Infragistics.Win.UltraWinEditors.EditorButtonBase)(tmpMaskEdit.ButtonsRight[0])).Tag).ToString().Split('#');
+                        tmpFind = (tmpMaskEdit.ButtonsRight[0].Tag).ToString().Split('#');
                         // The query string is built as "va#" + the five Tag parts + "#". Example:
                         // "va#VA
                         // 500CR#...#va_CR_fertilize_app_crd#va_fertiapp_carry_ovr_crd#1001##".

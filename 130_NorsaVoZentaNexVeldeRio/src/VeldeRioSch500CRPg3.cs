@@ -514,7 +514,7 @@
              {
                  // Same rule as the text editors: combos are validated by name on leave unless
                  // validation is blocked.
-                 ValidateInputs(((System.Windows.Forms.Control)combo).Name);
+                 ValidateInputs(combo.Name);
              }
          }
          /// <summary>
