@@ -124,15 +124,15 @@ namespace NorsaVo.ZentaNex.RENDALIO
             {
                 // Only the federal boxes get the themed button image. Each of them must already
                 // have a right-hand button at index 0, or this line throws.
-                this.txtVt1041OrdGainFed.ButtonsRight[0].Appearance.Image = (Image)NorsaVo.TalviRel.PribeNia.ow;
-                this.txtVt1041FarmIncomeFed.ButtonsRight[0].Appearance.Image = (Image)NorsaVo.TalviRel.PribeNia.ow;
-                this.txtVt1041NonVtMunicFed.ButtonsRight[0].Appearance.Image = (Image)NorsaVo.TalviRel.PribeNia.ow;
-                this.txtVt1041OtherIncFed.ButtonsRight[0].Appearance.Image = (Image)NorsaVo.TalviRel.PribeNia.ow;
-                this.txtVt1041EstInsFed.ButtonsRight[0].Appearance.Image = (Image)NorsaVo.TalviRel.PribeNia.ow;
-                this.txtVt1041BusiIncFed.ButtonsRight[0].Appearance.Image = (Image)NorsaVo.TalviRel.PribeNia.ow;
-                this.txtVt1041CapiGainFed.ButtonsRight[0].Appearance.Image = (Image)NorsaVo.TalviRel.PribeNia.ow;
-                this.txtVt1041IntIncFed.ButtonsRight[0].Appearance.Image = (Image)NorsaVo.TalviRel.PribeNia.ow;
-                this.txtVt1041OrdDivFed.ButtonsRight[0].Appearance.Image = (Image)NorsaVo.TalviRel.PribeNia.ow;
+                this.txtVt1041OrdGainFed.ButtonsRight[0].Appearance.Image = NorsaVo.TalviRel.PribeNia.ow;
+                this.txtVt1041FarmIncomeFed.ButtonsRight[0].Appearance.Image = NorsaVo.TalviRel.PribeNia.ow;
+                this.txtVt1041NonVtMunicFed.ButtonsRight[0].Appearance.Image = NorsaVo.TalviRel.PribeNia.ow;
+                this.txtVt1041OtherIncFed.ButtonsRight[0].Appearance.Image = NorsaVo.TalviRel.PribeNia.ow;
+                this.txtVt1041EstInsFed.ButtonsRight[0].Appearance.Image = NorsaVo.TalviRel.PribeNia.ow;
+                this.txtVt1041BusiIncFed.ButtonsRight[0].Appearance.Image = NorsaVo.TalviRel.PribeNia.ow;
+                this.txtVt1041CapiGainFed.ButtonsRight[0].Appearance.Image = NorsaVo.TalviRel.PribeNia.ow;
+                this.txtVt1041IntIncFed.ButtonsRight[0].Appearance.Image = NorsaVo.TalviRel.PribeNia.ow;
+                this.txtVt1041OrdDivFed.ButtonsRight[0].Appearance.Image = NorsaVo.TalviRel.PribeNia.ow;
 
 
 

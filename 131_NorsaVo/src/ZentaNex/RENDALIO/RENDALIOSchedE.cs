@@ -228,7 +228,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
             {
                 UltraMaskedEdit txtActive = (UltraMaskedEdit)this.ActiveControl;
                 // Look if theres any button associated and it is of scratch padd type
-                if (((UltraMaskedEdit)txtActive).ButtonsRight.Count == 1 && ((UltraMaskedEdit)txtActive).ButtonsRight[0].Key == "SCRATCH")
+                if (txtActive.ButtonsRight.Count == 1 && txtActive.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // The screen is saved first, and the scratch pad opens only if that save
                     // raised no error flag.
@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                         // form id, field name, tax year, old value, modifier reason. With fewer
                         // parts the indexing below throws. For example, "F#N#Y#V#R" gives
                         // strSysFormId "F" and strModifierReason "R".
-                        string[] arrInputValues = ((UltraMaskedEdit)txtActive).ButtonsRight[0].Tag.ToString().Split('#');
+                        string[] arrInputValues = txtActive.ButtonsRight[0].Tag.ToString().Split('#');
                         strSysFormId = arrInputValues[0]; strFieldName = arrInputValues[1]; strTaxYear = arrInputValues[2];
                         strOldValue = arrInputValues[3]; strModifierReason = arrInputValues[4];
                         frmZentaNexScratchPad objScratch = new frmZentaNexScratchPad("vt", strSysFormId, strFieldName, strTaxYear, strOldValue, strModifierReason);

@@ -597,7 +597,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                 // I#Total interest...#vt_1041_schd_a#vt_1041_tot_int_div#1001" gives strTable "VT
                 // SCH166 PART I", strDescription the line text, strFld "vt_1041_schd_a",
                 // strParentId "vt_1041_tot_int_div" and strParentTranCode "1001".
-                String[] strValues = (((SubObjectBase)t.ButtonsRight[0]).Tag).ToString().Split(new char[] { '#' });
+                String[] strValues = (t.ButtonsRight[0].Tag).ToString().Split(new char[] { '#' });
                 strTable = strValues[0];
                 strDescription = strValues[1];
                 strFld = strValues[2];
@@ -851,7 +851,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                 // Acts only on a masked field with exactly one right button. The accessibility
                 // path presses that button, which raises EditorButtonClick and therefore
                 // OverrideButtonClickTypeOne.
-                if (((UltraMaskedEdit)(t)).ButtonsRight.Count == 1)
+                if (t.ButtonsRight.Count == 1)
                 {
                     //Set active cell to one and show override pop forms - Start
                     t.AccessibilityObject.GetChild(0).GetChild(3).DoDefaultAction();
@@ -868,7 +868,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit t = (UltraMaskedEdit)(object)this.ActiveControl;
-                if (((UltraMaskedEdit)(t)).ButtonsRight.Count == 1)
+                if (t.ButtonsRight.Count == 1)
                 {
                     string strTable = "";
                     string strDescription = "";
@@ -878,9 +878,9 @@ namespace NorsaVo.ZentaNex.RENDALIO
 
                     // No override row is found, and no prompt is shown, when the button has no Tag
                     // or the Tag has no '#'.
-                    if (((SubObjectBase)t.ButtonsRight[0]).Tag != null)
+                    if (t.ButtonsRight[0].Tag != null)
                     {
-                        String s = ((SubObjectBase)t.ButtonsRight[0]).Tag.ToString();
+                        String s = t.ButtonsRight[0].Tag.ToString();
                         DataTable dtBLockRule = new DataTable("RecForDel");
                         dtBLockRule.Columns.Add("StOverrideID");
 
@@ -947,7 +947,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                 UltraMaskedEdit t = (UltraMaskedEdit)(object)this.ActiveControl;
                 // Runs only for a field whose single right button has the Key "SCRATCH". The
                 // override fields are ignored even when this is reached from the context menu.
-                if (((UltraMaskedEdit)(t)).ButtonsRight.Count == 1 && ((UltraMaskedEdit)(t)).ButtonsRight[0].Key == "SCRATCH")
+                if (t.ButtonsRight.Count == 1 && t.ButtonsRight[0].Key == "SCRATCH")
                 {
                     // Saves current entries before the scratch pad opens. If validation fails, the
                     // pad does not open.
@@ -961,7 +961,7 @@ namespace NorsaVo.ZentaNex.RENDALIO
                         string strColSet = "";
                         // The scratch pad tag splits into five parts in the same way. Here parts 3
                         // and 4 are passed on as the update indicator and column set.
-                        String[] strValues = (((SubObjectBase)t.ButtonsRight[0]).Tag).ToString().Split(new char[] { '#' });
+                        String[] strValues = (t.ButtonsRight[0].Tag).ToString().Split(new char[] { '#' });
                         strTable = strValues[0];
                         strDescription = strValues[1];
                         strFld = strValues[2];
