@@ -578,7 +578,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
         {
             if (NorsaVo.TalviRel.PribeNia.CurrentThemeColor != "DEFAULT")
             {
-                ((Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.txtWIDecedentSSN).Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
+                this.txtWIDecedentSSN.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
                 this.txtWIDecedentSSN.MaskLiteralsAppearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
                 this.txtWIEstateLname.Appearance.BorderColor = NorsaVo.TalviRel.PribeNia.FromArgb_103_113_156;
                 this.label14.BackColor = NorsaVo.TalviRel.PribeNia.FromArgb_245_244_247;

@@ -162,7 +162,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
 		private void CalculateRefundMeter()
 		{
-			((Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"]).Location = new System.Drawing.Point(400, 23);
+			this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"].Location = new System.Drawing.Point(400, 23);
 		}
 
 		private void fnScratchPadValue(object sender, System.EventArgs e)
@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 			if (ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
 			{
 				UltraMaskedEdit thisTxtbox = ((UltraMaskedEdit) ActiveControl);
-				if (((UltraMaskedEdit) thisTxtbox).ButtonsRight.Count == 1 && ((UltraMaskedEdit) thisTxtbox).ButtonsRight[0].Key == "SCRATCH")
+				if (thisTxtbox.ButtonsRight.Count == 1 && thisTxtbox.ButtonsRight[0].Key == "SCRATCH")
 				{
 					VerifyAndSaveCustomerInfo();
 
@@ -183,7 +183,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 						string mstrScratchPadStatus = "";
 						string mintstrRecordID = "";
 
-						string[] strScratchPadInfo = ((UltraMaskedEdit) thisTxtbox).ButtonsRight[0].Tag.ToString().Split('#');
+						string[] strScratchPadInfo = thisTxtbox.ButtonsRight[0].Tag.ToString().Split('#');
 
 						mstrTableName = strScratchPadInfo[0];
 						mstrFieldName = strScratchPadInfo[1];
@@ -221,7 +221,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 				if (strFileName != "")
 				{
 					BraneNo.gstrPRONextUserCtrlName = "SHOWHELP#" + strFileName;
-					((Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"]).Location = new System.Drawing.Point(296, 23);
+					this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"].Location = new System.Drawing.Point(296, 23);
 				}
 			}
 		}
@@ -406,7 +406,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 		{
 			bool mblnSetFocus = true;
 			Infragistics.Win.UltraWinEditors.UltraComboEditor thisCombo = ((UltraComboEditor) sender);
-			if (((Control)thisCombo).ClientRectangle.Contains(new System.Drawing.Rectangle(e.Location, new System.Drawing.Size(1, 1))))
+			if (thisCombo.ClientRectangle.Contains(new System.Drawing.Rectangle(e.Location, new System.Drawing.Size(1, 1))))
 			{
 				mblnSetFocus = false;
 			}
@@ -415,10 +415,10 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 				int intDropDownWidth = thisCombo.DropDownListWidth;
 				if (intDropDownWidth == 0)
 				{
-					intDropDownWidth = ((Control)thisCombo).Width;
+					intDropDownWidth = thisCombo.Width;
 				}
 
-				Rectangle mblnDropDownArea = new System.Drawing.Rectangle(0, ((Control)thisCombo).Height, intDropDownWidth, (((Control)thisCombo).Height - 2) * thisCombo.MaxDropDownItems);
+				Rectangle mblnDropDownArea = new System.Drawing.Rectangle(0, thisCombo.Height, intDropDownWidth, (thisCombo.Height - 2) * thisCombo.MaxDropDownItems);
 				if (mblnDropDownArea.Contains(new System.Drawing.Rectangle(e.Location, new System.Drawing.Size(1, 1))))
 				{
 					mblnSetFocus = false;
@@ -441,11 +441,11 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 			thisTextbox.SelectAll();
 			if (thisTextbox.InputMask.IndexOf("double") != -1)
 			{
-				if (((Control)thisTextbox).Text.Trim() != "")
+				if (thisTextbox.Text.Trim() != "")
 				{
-					if (Convert.ToDouble(((Control)thisTextbox).Text) == 0)
+					if (Convert.ToDouble(thisTextbox.Text) == 0)
 					{
-						((Control)thisTextbox).Text = "";
+						thisTextbox.Text = "";
 					}
 				}
 			}
@@ -463,15 +463,15 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
 			if (thisTextbox.InputMask.IndexOf("double") != -1)
 			{
-				if (((Control)thisTextbox).Text.Trim() == "")
+				if (thisTextbox.Text.Trim() == "")
 				{
-					((Control)thisTextbox).Text = thisTextbox.NullText.Trim();
+					thisTextbox.Text = thisTextbox.NullText.Trim();
 				}
-				else if (((Control)thisTextbox).Text.Trim() != "")
+				else if (thisTextbox.Text.Trim() != "")
 				{
-					if (Convert.ToDouble(((Control)thisTextbox).Text) == 0)
+					if (Convert.ToDouble(thisTextbox.Text) == 0)
 					{
-						((Control)thisTextbox).Text = thisTextbox.NullText.Trim();
+						thisTextbox.Text = thisTextbox.NullText.Trim();
 					}
 				}
 			}
@@ -488,22 +488,22 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
 			if (thisTextbox.InputMask.IndexOf("double") != -1)
 			{
-				if (((Control)thisTextbox).Text.Trim() == "")
+				if (thisTextbox.Text.Trim() == "")
 				{
-					((Control)thisTextbox).Text = thisTextbox.NullText.Trim();
+					thisTextbox.Text = thisTextbox.NullText.Trim();
 				}
-				else if (((Control)thisTextbox).Text.Trim() != "")
+				else if (thisTextbox.Text.Trim() != "")
 				{
-					if (Convert.ToDouble(((Control)thisTextbox).Text) == 0)
+					if (Convert.ToDouble(thisTextbox.Text) == 0)
 					{
-						((Control)thisTextbox).Text = thisTextbox.NullText.Trim();
+						thisTextbox.Text = thisTextbox.NullText.Trim();
 					}
 				}
 			}
 
 			if (! mblnIsBlockValidation)
 			{
-				ValidateInputs(((Control)thisTextbox).Name);
+				ValidateInputs(thisTextbox.Name);
 			}
 		}
 	
@@ -536,7 +536,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
 			if (! mblnIsBlockValidation)
 			{
-				ValidateInputs(((Control)thisTextbox).Name);
+				ValidateInputs(thisTextbox.Name);
 			}
 		}
 	
@@ -579,7 +579,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 
 			if (! mblnIsBlockValidation)
 			{
-				ValidateInputs(((Control)thisCombo).Name);
+				ValidateInputs(thisCombo.Name);
 			}
 		}
 	
@@ -590,11 +590,11 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 			thisTextbox.SelectAll();
 			if (thisTextbox.InputMask.IndexOf("double") != -1 && thisTextbox.ReadOnly == false)
 			{
-				if (((Control)thisTextbox).Text.Trim() != "")
+				if (thisTextbox.Text.Trim() != "")
 				{
-					if (Convert.ToDouble(((Control)thisTextbox).Text) == 0)
+					if (Convert.ToDouble(thisTextbox.Text) == 0)
 					{
-						((Control)thisTextbox).Text = "";
+						thisTextbox.Text = "";
 					}
 				}
 			}
@@ -607,15 +607,15 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 			thisTextbox.BorderStyle = UIElementBorderStyle.Dashed;
 			if (thisTextbox.InputMask.IndexOf("double") != -1 && thisTextbox.ReadOnly == false)
 			{
-				if (((Control)thisTextbox).Text.Trim() == "")
+				if (thisTextbox.Text.Trim() == "")
 				{
-					((Control)thisTextbox).Text = thisTextbox.NullText.Trim();
+					thisTextbox.Text = thisTextbox.NullText.Trim();
 				}
-				else if (((Control)thisTextbox).Text.Trim() != "")
+				else if (thisTextbox.Text.Trim() != "")
 				{
-					if (Convert.ToDouble(((Control)thisTextbox).Text) == 0)
+					if (Convert.ToDouble(thisTextbox.Text) == 0)
 					{
-						((Control)thisTextbox).Text = thisTextbox.NullText.Trim();
+						thisTextbox.Text = thisTextbox.NullText.Trim();
 					}
 				}
 			}

@@ -36,7 +36,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
 						};
 						// Parts come back in tag order: form, text, table, field; the fifth part
 						// is not used here.
-						string[] array = ((object)ultraMaskedEdit.ButtonsRight[0].Tag).ToString().Split(separator);
+						string[] array = ultraMaskedEdit.ButtonsRight[0].Tag.ToString().Split(separator);
 						text = array[0];
 						text2 = array[1];
 						text3 = array[2];

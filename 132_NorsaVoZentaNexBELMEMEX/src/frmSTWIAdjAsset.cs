@@ -115,10 +115,10 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             this.txtSTFedAdjBasis.ButtonsRight[0].Appearance.Image = RALDEREXResource.scratchpad;
             this.txtSTWIAdjBasis.ButtonsRight[0].Appearance.Image = RALDEREXResource.scratchpad;
 
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtSTFedAdjBasis.ButtonsRight[0]).Key = SCRATCH_Key;
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtSTWIAdjBasis.ButtonsRight[0]).Key = SCRATCH_Key;
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtSTFedAdjBasis.ButtonsRight[0]).Tag = "WI Schedule C#Federal Amount.#wi_sch_c#wi_fedadj_basis#1001";
-            ((Infragistics.Win.UltraWinEditors.EditorButton)this.txtSTWIAdjBasis.ButtonsRight[0]).Tag = "WI Schedule C#Adjustment.#wi_sch_c#wi_stadj_basis#1001";
+            this.txtSTFedAdjBasis.ButtonsRight[0].Key = SCRATCH_Key;
+            this.txtSTWIAdjBasis.ButtonsRight[0].Key = SCRATCH_Key;
+            this.txtSTFedAdjBasis.ButtonsRight[0].Tag = "WI Schedule C#Federal Amount.#wi_sch_c#wi_fedadj_basis#1001";
+            this.txtSTWIAdjBasis.ButtonsRight[0].Tag = "WI Schedule C#Adjustment.#wi_sch_c#wi_stadj_basis#1001";
         }
 
         //CLEAR ALL INPUTS
@@ -307,7 +307,7 @@ namespace NorsaVo.ZentaNex.BELMEMEX
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit oControl = (Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit)this.ActiveControl;
-                if ((oControl.ButtonsRight.Count == 1) && (((Infragistics.Win.UltraWinEditors.EditorButton)oControl.ButtonsRight[0]).Key == "SCRATCH"))
+                if ((oControl.ButtonsRight.Count == 1) && (oControl.ButtonsRight[0].Key == "SCRATCH"))
                 {
                     // The record is saved first so that a new entry has an ID to key the scratch
                     // pad amounts. If validation fails, the pad does not open.
