@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 {
                     // With the list hidden, Down runs the search first so the list can fill and
                     // open, then selects the first item.
-                    txtSearchForm_TextChanged((object)sender, e);
+                    txtSearchForm_TextChanged(sender, e);
                     if (this.lstSearchList.Visible == true)
                     {
                         this.lstSearchList.Focus();
@@ -371,7 +371,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
                 }
                 else
                 {
-                    txtSearchForm_TextChanged((object)sender, e);
+                    txtSearchForm_TextChanged(sender, e);
                     if (this.lstSearchList.Visible == true)
                     {
                         this.lstSearchList.Focus();

@@ -327,10 +327,10 @@ namespace NorsaVo.ZentaNex.ZenvoTec
             }
 
             label86.Text = "Additions (from Schedule 4V, line 11) ...................................................................";
-            ((SubObjectBase)txtWIAdditions.ButtonsRight[0]).Tag = "Form 4#" + label86.Text.Replace(".", "") + "#wi_ccorp_5#wi_additions#1001";
+            txtWIAdditions.ButtonsRight[0].Tag = "Form 4#" + label86.Text.Replace(".", "") + "#wi_ccorp_5#wi_additions#1001";
 
             label2.Text = "Subtractions (from Schedule 4W, line 15)..................................................................";
-            ((SubObjectBase)txtWISubtractions.ButtonsRight[0]).Tag = "Form 4#" + label2.Text.Replace(".", "") + "#wi_ccorp_5#wi_subtractions#1001";
+            txtWISubtractions.ButtonsRight[0].Tag = "Form 4#" + label2.Text.Replace(".", "") + "#wi_ccorp_5#wi_subtractions#1001";
 
             // Removing dots for a tag or tooltip also removes real periods inside the text, such
             // as the one after "30(f)".
