@@ -1101,7 +1101,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             // starting with "cboCo", and the outer rule only runs for "ALL".
             if (!mblnIsBlockValidation)
             {
-                ValidateInputs(((UltraComboEditor)obje).Name);
+                ValidateInputs(obje.Name);
             }
         }
         private void ComboAfterDropDown(object sender, EventArgs e)

@@ -350,14 +350,14 @@ namespace NorsaVo.ZentaNex.ObneDex
             if (this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
             {
                 UltraMaskedEdit ctrlActive = (UltraMaskedEdit)this.ActiveControl;
-                if ((((EditorButtonControlBase)ctrlActive).ButtonsRight).Count == 1 && (((KeyedSubObjectBase)((EditorButtonControlBase)ctrlActive).ButtonsRight[0]).Key).ToString() == "SCRATCH")
+                if ((((EditorButtonControlBase)ctrlActive).ButtonsRight).Count == 1 && (((EditorButtonControlBase)ctrlActive).ButtonsRight[0].Key).ToString() == "SCRATCH")
                 {
                     VerifyAndSaveCustomerInfo();
                     if (mblnErrFlag == false)
                     {
                         string strControlTablename = "", strControlFieldname = "", strControlValue = "", strPRINumber = "";
                         string strRecordID = "";
-                        string[] strContents = ((SubObjectBase)((EditorButtonControlBase)ctrlActive).ButtonsRight[0]).Tag.ToString().Split('#');
+                        string[] strContents = ((EditorButtonControlBase)ctrlActive).ButtonsRight[0].Tag.ToString().Split('#');
                         strControlTablename = strContents[0];
                         strControlFieldname = strContents[1];
                         strControlValue = strContents[2];

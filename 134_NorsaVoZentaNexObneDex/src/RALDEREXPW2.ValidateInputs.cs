@@ -303,7 +303,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
                         // The button Tag must hold at least four '#'-separated parts: two labels,
                         // maximum length, input mask. Fewer parts throw IndexOutOfRangeException.
-                        String[] sArrayTxt = ((UltraMaskedEdit)ultActiveCtrl).ButtonsRight[0].Tag.ToString().Split('#');
+                        String[] sArrayTxt = ultActiveCtrl.ButtonsRight[0].Tag.ToString().Split('#');
                         strLabel1 = sArrayTxt[0];
                         strLabel2 = sArrayTxt[1];
                         strMaximumLength = sArrayTxt[2];
@@ -375,12 +375,12 @@ namespace NorsaVo.ZentaNex.ObneDex
                         String[] sArrayTxt = strFileName.Split('#');
                         for (int intCount = 0; intCount < sArrayTxt.Length; intCount++)
                         {
-                            dtblHelp.Rows.Add(new Object[] { (string)sArrayTxt[intCount] });
+                            dtblHelp.Rows.Add(new Object[] { sArrayTxt[intCount] });
                         }
                     }
                     else
                     {
-                        dtblHelp.Rows.Add(new Object[] { (string)strFileName });
+                        dtblHelp.Rows.Add(new Object[] { strFileName });
                     }
                     frmHelpShow frmHelpShow =
                     new frmHelpShow("WI", dtblHelp);

@@ -89,11 +89,11 @@ namespace NorsaVo.ZentaNex.ObneDex
                             month = 0;
                             year = 0;
                             if (cboWIPwuPart2mon.SelectedIndex > 0)
-                                month = BraneNo.FormatInt((string)cboWIPwuPart2mon.Value.ToString());
+                                month = BraneNo.FormatInt(cboWIPwuPart2mon.Value.ToString());
                             if (cboWIPwuPart2Day.SelectedIndex > 0)
-                                day = BraneNo.FormatInt((string)cboWIPwuPart2Day.Value.ToString());
+                                day = BraneNo.FormatInt(cboWIPwuPart2Day.Value.ToString());
                             if (cboWIPwuPart2Year.SelectedIndex > 0)
-                                year = BraneNo.FormatInt((string)cboWIPwuPart2Year.Value.ToString());
+                                year = BraneNo.FormatInt(cboWIPwuPart2Year.Value.ToString());
 
                             // This whole-date check runs for every call that gets this far, not
                             // only for "ALL". Any unselected part is passed as 0, so one missing

@@ -378,7 +378,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
-			if (this.GetScrollState((int)System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
+			if (this.GetScrollState(System.Windows.Forms.ScrollableControl.ScrollStateVScrollVisible))
 			{
 				if (keyData == Keys.PageDown) 
 				{

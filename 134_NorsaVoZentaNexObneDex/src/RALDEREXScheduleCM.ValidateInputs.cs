@@ -289,7 +289,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 			// This walks exactly seven Parent levels up. It throws if a level is missing or the
 			// ancestor has no lblRefundMeterEvent. Moving that label to (400, 23) is the signal
 			// sent.
-			Obj = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
+			Obj = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
 			Obj.Location = new Point(400, 23);
 		}
 		private void fnScratchPadValue(Object sender, EventArgs e)
@@ -425,7 +425,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 					Control Obj;
 					// Moving lblIntializeEvent to (296, 23) signals that the help name stored
 					// above is ready. This depends on the same seven-level chain.
-					Obj = (Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
+					Obj = this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"];
 					Obj.Location = new Point(296, 23);
 
 				}

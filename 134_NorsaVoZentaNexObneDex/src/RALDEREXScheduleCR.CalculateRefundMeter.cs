@@ -527,7 +527,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     string tmpParentID = "";
                     if (lclObj.ButtonsRight[0].Tag != null)
                     {
-                        string tag = (string)((UltraMaskedEdit)lclObj).ButtonsRight[0].Tag;
+                        string tag = (string)lclObj.ButtonsRight[0].Tag;
                         DataTable tmpdtbl = new DataTable("RecForDel");
                         tmpdtbl.Columns.Add("StOverrideID");
                         if (tag.IndexOf('#') != -1)

@@ -8,8 +8,8 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// <summary>
         /// Not readonly, so each panel instance starts both amounts at -0.001 but may change them.
         /// </summary>
-        double wi_ma_small_amnt = -(double).001;
-        double wi_ag_small_amnt = -(double).001;
+        double wi_ma_small_amnt = -.001;
+        double wi_ag_small_amnt = -.001;
         bool mblnErrFlag;
         bool mblnisDropDownShowed;
         int overind;

@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 			// The save button is anchored 15 pixels in from the bottom-right corner of the input
 			// group and tabs right after the last amount field.
 			UltraButton ultraButton = jalvoTixFedContextMenu.GenerateSaveButton();
-			((Control)(object)ultraButton).Location = new Point(((Control)gbxInputs).Width - ((Control)(object)ultraButton).Width - 15, ((Control)gbxInputs).Height - ((Control)(object)ultraButton).Height - 15);
+			((Control)(object)ultraButton).Location = new Point(gbxInputs.Width - ((Control)(object)ultraButton).Width - 15, gbxInputs.Height - ((Control)(object)ultraButton).Height - 15);
 			((Control)(object)ultraButton).Name = "cmdSave";
 			((Control)(object)ultraButton).Click += cmdSave_Click;
 			((Control)(object)ultraButton).TabIndex = ((Control)(object)txtWiSchmiCarryUnusedCdt).TabIndex + 1;
@@ -370,7 +370,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 				UltraMaskedEdit ultraMaskedEdit = (UltraMaskedEdit)(object)base.ActiveControl;
 				// Only fields whose single right-hand button has the key "SCRATCH" open a scratch
 				// pad. Other double-clicks do nothing.
-				if (((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight.Count == 1 && ((KeyedSubObjectBase)((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0]).Key == "SCRATCH")
+				if (((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight.Count == 1 && ((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0].Key == "SCRATCH")
 				{
 					// The current screen is saved first, so that the scratch pad and any
 					// recalculation work from the values just typed.
@@ -384,7 +384,7 @@ namespace NorsaVo.ZentaNex.ObneDex
 						string text = "";
 						// The button Tag is split on '#'. It must yield at least four parts, or
 						// the indexing below throws.
-						string[] array = ((SubObjectBase)((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0]).Tag.ToString().Split('#');
+						string[] array = ((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0].Tag.ToString().Split('#');
 						gstrScrDisplayName = array[0];
 						gstrScrDispTableName = array[1];
 						gstrScrDispColumnName = array[2];

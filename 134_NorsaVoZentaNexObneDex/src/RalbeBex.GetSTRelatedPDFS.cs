@@ -186,7 +186,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             WinControl.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             WinControl.SelectAll();
 
-            if (WinControl.InputMask.IndexOf("double") != ((int)-1) && WinControl.ReadOnly == false && WinControl.Text.Trim() != "" && ((double)Convert.ToDouble(WinControl.Text)) == 0)
+            if (WinControl.InputMask.IndexOf("double") != (-1) && WinControl.ReadOnly == false && WinControl.Text.Trim() != "" && ((double)Convert.ToDouble(WinControl.Text)) == 0)
             {
                 WinControl.Text = "";
             }
@@ -200,15 +200,15 @@ namespace NorsaVo.ZentaNex.ObneDex
 
             // On leave, an empty or zero editable numeric field is set back to its NullText, which
             // undoes the blanking done on enter.
-            if (WinControl.InputMask.IndexOf("double") != ((int)-1) && WinControl.ReadOnly == false)
+            if (WinControl.InputMask.IndexOf("double") != (-1) && WinControl.ReadOnly == false)
             {
                 if (WinControl.Text.Trim() == "")
                 {
-                    WinControl.Text = (string)WinControl.NullText.Trim();
+                    WinControl.Text = WinControl.NullText.Trim();
                 }
                 else if (WinControl.Text.Trim() != "" && ((double)Convert.ToDouble(WinControl.Text)) == 0)
                 {
-                    WinControl.Text = (string)WinControl.NullText.Trim();
+                    WinControl.Text = WinControl.NullText.Trim();
                 }
             }
 

@@ -480,7 +480,7 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// </summary>     
         private void AfterInfraComboEnter(System.Object sender, System.EventArgs e)
         {
-            UltraComboEditor tmpCtl = (UltraComboEditor)(UltraComboEditor)sender;
+            UltraComboEditor tmpCtl = (UltraComboEditor)sender;
             tmpCtl.BorderStyle = Infragistics.Win.UIElementBorderStyle.Raised;
             showHelpOnIndex();
         }
@@ -490,7 +490,7 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// </summary>     
         private void AfterInfraComboLeave(System.Object sender, System.EventArgs e)
         {
-            UltraComboEditor tmpCtl = (UltraComboEditor)(UltraComboEditor)sender;
+            UltraComboEditor tmpCtl = (UltraComboEditor)sender;
             tmpCtl.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
         }
 
@@ -499,7 +499,7 @@ namespace NorsaVo.ZentaNex.ObneDex
         /// </summary>     
         private void AfterInfraComboLeaveVerify(System.Object sender, System.EventArgs e)
         {
-            UltraComboEditor tmpCtl = (UltraComboEditor)(UltraComboEditor)sender;
+            UltraComboEditor tmpCtl = (UltraComboEditor)sender;
             tmpCtl.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dashed;
             if (mblnIsBlockValidation == false)
             {

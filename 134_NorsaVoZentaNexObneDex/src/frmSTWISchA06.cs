@@ -140,7 +140,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                 try
                 {
                     string strRetrieveInfo = "SELECT wi_sch_a06_oth_grID, wi_a06_oth_desc, wi_a06_oth_elrevan, wi_a06_oth_elrevan_tc from wi_sch_a06_oth_gr where wi_sch_a06_oth_grID='" + mstrRecordID.ToString() + "'";
-                    dtResData = (System.Data.DataTable)XMLFormConnect.XMLQuery(strRetrieveInfo);
+                    dtResData = XMLFormConnect.XMLQuery(strRetrieveInfo);
                     if (dtResData.Rows.Count > 0)
                     {
                         txtWiA06OthDesc.Text = dtResData.Rows[0]["wi_a06_oth_desc"].ToString().Trim();
@@ -207,7 +207,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     string strCustomerUpdate = "";
                     if (mstrAction.ToUpper() == "ADD")
                     {
-                        System.Data.DataTable dtInsert = (System.Data.DataTable)XMLFormConnect.XMLQuery("insert into wi_sch_a06_oth_gr");
+                        System.Data.DataTable dtInsert = XMLFormConnect.XMLQuery("insert into wi_sch_a06_oth_gr");
                         if (dtInsert.Rows.Count > 0)
                         {
                             mstrRecordID = dtInsert.Rows[0]["wi_sch_a06_oth_grID"].ToString();
