@@ -65,11 +65,11 @@ namespace NorsaVo.ZentaNex.ElmeTo
 
                     chkWIfinal5k1ind.Checked = dtResData.Rows[0]["wi_final_5k1_ind"].ToString().Trim() == "1" ? true : false;
                     chkWIamend5k1ind.Checked = dtResData.Rows[0]["wi_amend_5k1_ind"].ToString().Trim() == "1" ? true : false;
-                    txtWIinclossreconcil.Text = BraneNo.InputFieldFmtAmount(((string)dtResData.Rows[0]["wi_inc_loss_reconcil"].ToString()==null?"":dtResData.Rows[0]["wi_inc_loss_reconcil"].ToString()));
+                    txtWIinclossreconcil.Text = BraneNo.InputFieldFmtAmount((dtResData.Rows[0]["wi_inc_loss_reconcil"].ToString()==null?"":dtResData.Rows[0]["wi_inc_loss_reconcil"].ToString()));
                     
 
                     //for farm assets
-                    txtWIfarmassetsWIlaw.Text =BraneNo.InputFieldFmtAmount(((string)dtResData.Rows[0]["wi_farmassets_wilaw"].ToString()==null?"":dtResData.Rows[0]["wi_farmassets_wilaw"].ToString()));
+                    txtWIfarmassetsWIlaw.Text =BraneNo.InputFieldFmtAmount((dtResData.Rows[0]["wi_farmassets_wilaw"].ToString()==null?"":dtResData.Rows[0]["wi_farmassets_wilaw"].ToString()));
                     // Shareholders resident in WI get the WI source farm asset box disabled and
                     // left unfilled, so its stored amount is never shown for them.
                     if (dtResData.Rows[0]["wi_share_residst"].ToString() == "WI")
@@ -77,7 +77,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                     else
                     {
                         txtWIfarmassetsWIsrc.Enabled = true;
-                        txtWIfarmassetsWIsrc.Text = BraneNo.InputFieldFmtAmount(((string)dtResData.Rows[0]["wi_farmassets_wisrc"].ToString()==null?"":dtResData.Rows[0]["wi_farmassets_wisrc"].ToString()));
+                        txtWIfarmassetsWIsrc.Text = BraneNo.InputFieldFmtAmount((dtResData.Rows[0]["wi_farmassets_wisrc"].ToString()==null?"":dtResData.Rows[0]["wi_farmassets_wisrc"].ToString()));
                     }
                     
 

@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
             bool blnSelectCombo = true;
             UltraComboEditor cmbo = (UltraComboEditor)sender;
 
-            if (((Control)(cmbo)).ClientRectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
+            if (cmbo.ClientRectangle.Contains(new Rectangle(e.Location, new Size(1, 1))))
             {
                 blnSelectCombo = false;
             }
@@ -384,9 +384,9 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 int cmboDropDownWid = cmbo.DropDownListWidth;
                 if (cmboDropDownWid == 0)
                 {
-                    cmboDropDownWid = ((Control)(cmbo)).Width;
+                    cmboDropDownWid = cmbo.Width;
                 }
-                Rectangle rectComboBoxDropDown = new Rectangle(0, ((Control)(cmbo)).Height, cmboDropDownWid, ((((Control)(cmbo)).Height - 2) * ((UltraComboEditor)cmbo).MaxDropDownItems));
+                Rectangle rectComboBoxDropDown = new Rectangle(0, cmbo.Height, cmboDropDownWid, ((cmbo.Height - 2) * cmbo.MaxDropDownItems));
                 if (rectComboBoxDropDown.Contains(new Rectangle(e.Location, new Size(1, 1))))
                 {
                     blnSelectCombo = false;
@@ -415,8 +415,8 @@ namespace NorsaVo.ZentaNex.ElmeTo
             MaskTxtBox.SelectAll();
             if (MaskTxtBox.InputMask.IndexOf("double") != -1)
             {
-                if (((Control)(MaskTxtBox)).Text.Trim() != "" && Convert.ToDouble(((Control)(MaskTxtBox)).Text) == 0.0)
-                    ((Control)(MaskTxtBox)).Text = "";
+                if (MaskTxtBox.Text.Trim() != "" && Convert.ToDouble(MaskTxtBox.Text) == 0.0)
+                    MaskTxtBox.Text = "";
             }
 
             showHelpOnIndex();
@@ -432,13 +432,13 @@ namespace NorsaVo.ZentaNex.ElmeTo
 
             if (MaskTxtBox.InputMask.IndexOf("double") != -1)
             {
-                if (((Control)(MaskTxtBox)).Text.Trim() == "")
+                if (MaskTxtBox.Text.Trim() == "")
                 {
-                    ((Control)(MaskTxtBox)).Text = MaskTxtBox.NullText.Trim();
+                    MaskTxtBox.Text = MaskTxtBox.NullText.Trim();
                 }
-                else if (((Control)(MaskTxtBox)).Text.Trim() != "" && Convert.ToDouble(((Control)(MaskTxtBox)).Text) == 0.0)
+                else if (MaskTxtBox.Text.Trim() != "" && Convert.ToDouble(MaskTxtBox.Text) == 0.0)
                 {
-                    ((Control)(MaskTxtBox)).Text = MaskTxtBox.NullText.Trim();
+                    MaskTxtBox.Text = MaskTxtBox.NullText.Trim();
                 }
             }
         }
@@ -453,18 +453,18 @@ namespace NorsaVo.ZentaNex.ElmeTo
 
             if (MaskTxtBox.InputMask.IndexOf("double") != -1)
             {
-                if (((Control)(MaskTxtBox)).Text.Trim() == "")
+                if (MaskTxtBox.Text.Trim() == "")
                 {
-                    ((Control)(MaskTxtBox)).Text = MaskTxtBox.NullText.Trim();
+                    MaskTxtBox.Text = MaskTxtBox.NullText.Trim();
                 }
-                else if (((Control)(MaskTxtBox)).Text.Trim() != "" && Convert.ToDouble(((Control)(MaskTxtBox)).Text) == 0.0)
+                else if (MaskTxtBox.Text.Trim() != "" && Convert.ToDouble(MaskTxtBox.Text) == 0.0)
                 {
-                    ((Control)(MaskTxtBox)).Text = MaskTxtBox.NullText.Trim();
+                    MaskTxtBox.Text = MaskTxtBox.NullText.Trim();
                 }
             }
             if (!mblnIsBlockValidation)
             {
-                ValidateInputs(((Control)(MaskTxtBox)).Name);
+                ValidateInputs(MaskTxtBox.Name);
             }
         }
 
@@ -496,7 +496,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                 txtTextEditor.Appearance.BackColor = Color.White;
             if (!mblnIsBlockValidation)
             {
-                ValidateInputs(((Control)(txtTextEditor)).Name);
+                ValidateInputs(txtTextEditor.Name);
             }
         }
 
@@ -524,7 +524,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
             txttextBox.BackColor = Color.White;
             if (!mblnIsBlockValidation)
             {
-                ValidateInputs(((Control)(txttextBox)).Name);
+                ValidateInputs(txttextBox.Name);
             }
         }
 
@@ -553,7 +553,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
             cmboGrd.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetMain;
             if (!mblnIsBlockValidation)
             {
-                ValidateInputs(((Control)(cmboGrd)).Name);
+                ValidateInputs(cmboGrd.Name);
             }
         }
         #endregion
@@ -568,8 +568,8 @@ namespace NorsaVo.ZentaNex.ElmeTo
             MaskTxtBox.SelectAll();
             if (MaskTxtBox.InputMask.IndexOf("double") != -1 && !MaskTxtBox.ReadOnly)
             {
-                if (((Control)(MaskTxtBox)).Text.Trim() != "" && Convert.ToDouble(((Control)(MaskTxtBox)).Text) == 0.00)
-                    ((Control)(MaskTxtBox)).Text = "";
+                if (MaskTxtBox.Text.Trim() != "" && Convert.ToDouble(MaskTxtBox.Text) == 0.00)
+                    MaskTxtBox.Text = "";
             }
             showHelpOnIndex();
         }
@@ -580,13 +580,13 @@ namespace NorsaVo.ZentaNex.ElmeTo
             MaskTxtBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.InsetMain;
             if (MaskTxtBox.InputMask.IndexOf("double") != -1 && !MaskTxtBox.ReadOnly)
             {
-                if (((Control)(MaskTxtBox)).Text.Trim() == "")
+                if (MaskTxtBox.Text.Trim() == "")
                 {
-                    ((Control)(MaskTxtBox)).Text = MaskTxtBox.NullText.Trim();
+                    MaskTxtBox.Text = MaskTxtBox.NullText.Trim();
                 }
-                else if (((Control)(MaskTxtBox)).Text.Trim() != "" && Convert.ToDouble(((Control)(MaskTxtBox)).Text) == 0.0)
+                else if (MaskTxtBox.Text.Trim() != "" && Convert.ToDouble(MaskTxtBox.Text) == 0.0)
                 {
-                    ((Control)(MaskTxtBox)).Text = MaskTxtBox.NullText.Trim();
+                    MaskTxtBox.Text = MaskTxtBox.NullText.Trim();
                 }
             }
         }

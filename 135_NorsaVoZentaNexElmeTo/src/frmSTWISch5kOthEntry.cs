@@ -683,7 +683,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
         /// <param name="TmpTxt">Textboxentry</param>
         public void ClearWorkPad(UltraMaskedEdit TmpTxt)
         {
-            UltraMaskedEdit objTxt = (UltraMaskedEdit)TmpTxt;
+            UltraMaskedEdit objTxt = TmpTxt;
             objTxt.Appearance.BackColor = Color.White;
             objTxt.ReadOnly = false;
         }

@@ -532,7 +532,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
 				if(strRecd != "")
 				{
 					BraneNo.gstrPRONextUserCtrlName="SHOWHELP#"+strRecd;
-					((Control)this.Parent.Parent.Parent.Parent.Parent.Parent.Parent).Controls["lblIntializeEvent"].Location = new System.Drawing.Point(296, 23);
+					this.Parent.Parent.Parent.Parent.Parent.Parent.Parent.Controls["lblIntializeEvent"].Location = new System.Drawing.Point(296, 23);
 				}
 			}
 		}
