@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.RI
             if (!BraneNo.canShowBackButton("RI"))
                 return;
             UltraButton cmdJalvotixBack = (UltraButton)this.Controls["cmdJALVOTIXBack"];
-            ((Control)cmdJalvotixBack).Focus();
+            cmdJalvotixBack.Focus();
             this.cmdJALVOTIXBack_Click((object)cmdJalvotixBack, e);
         }
 

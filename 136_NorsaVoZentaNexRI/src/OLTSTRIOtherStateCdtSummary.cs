@@ -58,11 +58,11 @@ namespace NorsaVo.ZentaNex.RI
             if (BraneNo.canShowBackButton("RI"))
             {
                 UltraButton cmdJALVOTIXBack = BraneNo.buildJALVOTIXBackButton();
-                ((Control)cmdJALVOTIXBack).Click += new System.EventHandler(this.cmdJALVOTIXBack_Click);
+                cmdJALVOTIXBack.Click += new System.EventHandler(this.cmdJALVOTIXBack_Click);
                 // The back button is lined up with Save & Continue on Y, keeping the X that
                 // buildJALVOTIXBackButton gave it.
                 cmdJALVOTIXBack.Location = new Point(cmdJALVOTIXBack.Location.X, cmdJALVOTIXSaveandContinue.Location.Y);
-                this.Controls.Add((UltraButton)cmdJALVOTIXBack);
+                this.Controls.Add(cmdJALVOTIXBack);
             }
             // The list is loaded last so all handlers, including ItemCheck, are attached before
             // rows are checked.
