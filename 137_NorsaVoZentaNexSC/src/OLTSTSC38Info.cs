@@ -350,7 +350,7 @@ namespace NorsaVo.ZentaNex.SC
 			if (PribeNia.CurrentThemeColor != "DEFAULT")
 			{
 				lblSCTC38InfoHead.ForeColor = PribeNia.FromArgb_88_18_80;
-				((ControlBase)cmdJALVOTIXSaveandContinue).Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
+				cmdJALVOTIXSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
 			}
 		}
 

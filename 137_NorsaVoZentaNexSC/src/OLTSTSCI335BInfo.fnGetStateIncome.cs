@@ -469,7 +469,7 @@ namespace NorsaVo.ZentaNex.SC
 
         private void JALVOTIXSaveButton_ContextMenu(object sender, EventArgs e)
         {
-            ((Control)cmdJALVOTIXSaveandContinue).Focus();
+            cmdJALVOTIXSaveandContinue.Focus();
             // The keyboard shortcut follows the same path as a click, including validation and
             // screen replacement.
             cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue, e);
@@ -481,7 +481,7 @@ namespace NorsaVo.ZentaNex.SC
             if (System.Convert.ToBoolean(BraneNo.canShowBackButton("SC")) == true)
             {
                 Infragistics.Win.Misc.UltraButton jalvotixBackButtonControl = (Infragistics.Win.Misc.UltraButton)this.Controls["cmdJALVOTIXBack"];
-                ((Control)jalvotixBackButtonControl).Focus();
+                jalvotixBackButtonControl.Focus();
                 cmdJALVOTIXBack_Click(jalvotixBackButtonControl, e);
             }
 

@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.SC
                 Controls.Add(btnJALVOTIXBack);
             }
             TalviRel.JALVOTIXFedContextMenu stateContextMenu = new JALVOTIXFedContextMenu();
-            ContextMenuStrip PDFContextMenu = (System.Windows.Forms.ContextMenuStrip)stateContextMenu.GenerateIndivContextMenu();
+            ContextMenuStrip PDFContextMenu = stateContextMenu.GenerateIndivContextMenu();
             this.ContextMenuStrip = PDFContextMenu;
             // The menu items are found by name, so the generated menu must contain each of these
             // names.

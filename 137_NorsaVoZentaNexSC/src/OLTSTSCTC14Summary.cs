@@ -409,7 +409,7 @@ namespace NorsaVo.ZentaNex.SC
         private void CalculateRefundMeter()
         {
             Control getMainfrm = this.Parent.Parent.Parent;
-            Control getRefundMeter = (Control)(getMainfrm.Controls["lblRefundMeterEvent"]);
+            Control getRefundMeter = getMainfrm.Controls["lblRefundMeterEvent"];
             getRefundMeter.Location = new System.Drawing.Point(400, 23);
         }
         #endregion " Custom Methods calls to Context Menu "

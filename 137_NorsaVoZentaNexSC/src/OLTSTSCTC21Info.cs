@@ -98,7 +98,7 @@ namespace NorsaVo.ZentaNex.SC
                 TextBox sen = (TextBox)sender;
                 // The handler is attached to the inner txtData box, so the parent control's name
                 // is what selects the check in ValidateInputs.
-                ValidateInputs(((Control)sen).Parent.Name);
+                ValidateInputs(sen.Parent.Name);
             }
         }
 

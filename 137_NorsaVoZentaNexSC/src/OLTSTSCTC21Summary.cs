@@ -221,13 +221,13 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXAddButton_ContextMenu(System.Object sender, System.EventArgs e)
         {
             if (cmdTC21Add.Enabled)
-                this.cmdTC21Add_Click((System.Object)sender, (System.EventArgs)e);
+                this.cmdTC21Add_Click(sender, e);
         }
 
         private void JALVOTIXEditButton_ContextMenu(System.Object sender, System.EventArgs e)
         {
             if (cmdTC21Edit.Enabled)
-                this.cmdTC21Edit_Click((System.Object)sender, (System.EventArgs)e);
+                this.cmdTC21Edit_Click(sender, e);
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.SC
         private void JALVOTIXSaveButton_ContextMenu(System.Object sender, System.EventArgs e)
         {
             this.cmdJALVOTIXSaveandContinue.Focus();
-            this.cmdJALVOTIXSaveandContinue_Click((System.Object)this.cmdJALVOTIXSaveandContinue, (System.EventArgs)e);
+            this.cmdJALVOTIXSaveandContinue_Click((System.Object)this.cmdJALVOTIXSaveandContinue, e);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 UltraButton cmdJALVOTIXBack = (UltraButton)this.Controls["cmdJALVOTIXBack"];
                 cmdJALVOTIXBack.Focus();
-                this.cmdJALVOTIXBack_Click((System.Object)cmdJALVOTIXBack, (System.EventArgs)e);
+                this.cmdJALVOTIXBack_Click((System.Object)cmdJALVOTIXBack, e);
             }
         }
 

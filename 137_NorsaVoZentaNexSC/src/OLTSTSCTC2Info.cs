@@ -463,7 +463,7 @@ namespace NorsaVo.ZentaNex.SC
         #region Calculate the Refundmeter in Toolstrip in Parent Form
         private void CalculateRefundMeter()
         {
-            Control genControl = (Control)(this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"]);
+            Control genControl = this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];
             genControl.Location = new System.Drawing.Point(400, 23);
         }
         #endregion Calculate the Refundmeter in Toolstrip in Parent Form

@@ -376,7 +376,7 @@ namespace NorsaVo.ZentaNex.SC
         //*************************************************************************
         private void JALVOTIXSaveButton_ContextMenu(Object sender, EventArgs e)
         {
-            ((Control)cmdJALVOTIXSaveandContinue).Focus();
+            cmdJALVOTIXSaveandContinue.Focus();
             // Focus moves to the button first so the text box being edited loses focus before the
             // save runs.
             cmdJALVOTIXSaveandContinue_Click(cmdJALVOTIXSaveandContinue, e);
@@ -394,7 +394,7 @@ namespace NorsaVo.ZentaNex.SC
                 // Looks the back button up by the name "cmdJALVOTIXBack", so it depends on the
                 // name the builder gives it.
                 UltraButton objJALVOTIXButtonBack = (UltraButton)this.Controls["cmdJALVOTIXBack"];
-                ((Control)objJALVOTIXButtonBack).Focus();
+                objJALVOTIXButtonBack.Focus();
                 cmdJALVOTIXBack_Click(objJALVOTIXButtonBack, e);
             }
 

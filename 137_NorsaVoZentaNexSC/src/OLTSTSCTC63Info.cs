@@ -340,7 +340,7 @@ namespace NorsaVo.ZentaNex.SC
             this.cmdJALVOTIXSaveandContinue.Focus();
             // The context menu reuses the button's handler, so it goes through the same validation
             // and navigation.
-            cmdJALVOTIXSaveandContinue_Click((Object)this.cmdJALVOTIXSaveandContinue, (System.EventArgs)e);
+            cmdJALVOTIXSaveandContinue_Click((Object)this.cmdJALVOTIXSaveandContinue, e);
             
         }
 
@@ -353,7 +353,7 @@ namespace NorsaVo.ZentaNex.SC
                 // "cmdJALVOTIXBack".
                 UltraButton objJALVOTIXBackButton = (UltraButton)this.Controls["cmdJALVOTIXBack"];
                 objJALVOTIXBackButton.Focus();
-                cmdJALVOTIXBack_Click((Object)objJALVOTIXBackButton, (System.EventArgs)e);
+                cmdJALVOTIXBack_Click((Object)objJALVOTIXBackButton, e);
             }
         }
 

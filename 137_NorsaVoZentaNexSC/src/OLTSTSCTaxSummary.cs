@@ -105,8 +105,8 @@ namespace NorsaVo.ZentaNex.SC
             if (BraneNo.canShowBackButton("SC"))
             {
                 UltraButton cmdOLTback_obj = BraneNo.buildJALVOTIXBackButton();
-                ((Control)cmdOLTback_obj).Click += new EventHandler(this.cmdJALVOTIXBack_Click);
-                ((Control)cmdOLTback_obj).Location = new Point(((Control)cmdOLTback_obj).Location.X, ((Control)this.cmdJALVOTIXSaveandContinue).Location.Y);
+                cmdOLTback_obj.Click += new EventHandler(this.cmdJALVOTIXBack_Click);
+                cmdOLTback_obj.Location = new Point(cmdOLTback_obj.Location.X, this.cmdJALVOTIXSaveandContinue.Location.Y);
                 this.Controls.Add(cmdOLTback_obj);
             }
 

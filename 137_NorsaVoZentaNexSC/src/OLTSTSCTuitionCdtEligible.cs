@@ -272,18 +272,18 @@ namespace NorsaVo.ZentaNex.SC
 
                 // The yes-group needs all six answers to be Yes ("1"), including at least 30
                 // credit hours.
-                if ((((object)rdoSCDeplStatus.Value).ToString() == "1" && ((object)rdoSCHscDipAft.Value).ToString() == "1" && ((object)rdoSdtEnrlInd.Value).ToString() == "1" && ((object)rdoInstTutInd.Value).ToString() == "1" && ((object)rdoSdtSeekCerInd.Value).ToString() == "1" && ((object)rdoSCCdtTotHrs.Value).ToString() == "1"))
+                if ((rdoSCDeplStatus.Value.ToString() == "1" && rdoSCHscDipAft.Value.ToString() == "1" && rdoSdtEnrlInd.Value.ToString() == "1" && rdoInstTutInd.Value.ToString() == "1" && rdoSdtSeekCerInd.Value.ToString() == "1" && rdoSCCdtTotHrs.Value.ToString() == "1"))
                 {
                     mintyesflag = 1;
                 }
 
                 // The no-group needs all five disqualifying questions answered No ("0").
-                if ((((object)rdoSCFirstEnroll.Value).ToString() == "0" && (((object)rdoDefSdtLoanInd.Value).ToString() == "0") && (((object)rdoRecSclrchipInd.Value).ToString() == "0") && (((object)rdoGuiltyFelInd.Value).ToString() == "0") && (((object)rdoGuiltyAclDrugInd.Value).ToString() == "0")))
+                if ((rdoSCFirstEnroll.Value.ToString() == "0" && (rdoDefSdtLoanInd.Value.ToString() == "0") && (rdoRecSclrchipInd.Value.ToString() == "0") && (rdoGuiltyFelInd.Value.ToString() == "0") && (rdoGuiltyAclDrugInd.Value.ToString() == "0")))
                 {
                     mintnoflag = 1;
                 }
                 // This is the same as the yes-group, except that the 30-hours answer must be No.
-                if ((((object)rdoSCDeplStatus.Value).ToString() == "1" && ((object)rdoSCHscDipAft.Value).ToString() == "1" && ((object)rdoSdtEnrlInd.Value).ToString() == "1" && ((object)rdoInstTutInd.Value).ToString() == "1" && ((object)rdoSdtSeekCerInd.Value).ToString() == "1" && ((object)rdoSCCdtTotHrs.Value).ToString() == "0"))
+                if ((rdoSCDeplStatus.Value.ToString() == "1" && rdoSCHscDipAft.Value.ToString() == "1" && rdoSdtEnrlInd.Value.ToString() == "1" && rdoInstTutInd.Value.ToString() == "1" && rdoSdtSeekCerInd.Value.ToString() == "1" && rdoSCCdtTotHrs.Value.ToString() == "0"))
                 { mintyesflag1 = 1; }
                 // Validation runs after the flags are set. The flags still hold their new values
                 // when validation fails and nothing is saved.
@@ -349,7 +349,7 @@ namespace NorsaVo.ZentaNex.SC
             {
                 // An empty message means no error, so the background goes white and the error flag
                 // is left unchanged.
-                if ((string)errorInfo == string.Empty)
+                if (errorInfo == string.Empty)
                 {
                     objTextBox.JALVOTIXBackColor = Color.White;
                 }
