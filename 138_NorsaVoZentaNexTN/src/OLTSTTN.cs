@@ -311,8 +311,8 @@ namespace NorsaVo.ZentaNex.TN
             // missing.
             Type tTypeST_Filed_Forms = oOLTSTPDFLibrary.GetType("NorsaVo.ZentaNex.FenriLia.OLTST" + this.Name.Substring(5) +
             "FiledFormsList", false, true);
-            object tObjClassST_Filed_Forms =(System.Object)Activator.CreateInstance(tTypeST_Filed_Forms);
-            DataTable dtShowPdfSummary = (DataTable)tTypeST_Filed_Forms.GetMethod("StateFiledFormsList").Invoke((System.Object)tObjClassST_Filed_Forms, new object[0]);
+            object tObjClassST_Filed_Forms =Activator.CreateInstance(tTypeST_Filed_Forms);
+            DataTable dtShowPdfSummary = (DataTable)tTypeST_Filed_Forms.GetMethod("StateFiledFormsList").Invoke(tObjClassST_Filed_Forms, new object[0]);
             dgvShowPDFSummary.Rows.Clear();
             for (int i = 0; i < dtShowPdfSummary.Rows.Count; i++)
             {

@@ -48,8 +48,8 @@ namespace NorsaVo.ZentaNex.TN
             rdoTnRefundDdInd.ValueChanged += new System.EventHandler(this.rdoTnRefundDdInd_Click);
 
             Infragistics.Win.Appearance btnApprance = new Infragistics.Win.Appearance();
-            this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top
-                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top
+                        | System.Windows.Forms.AnchorStyles.Right);
             btnApprance.BackColor = Color.White;
             this.cmdHelp.Appearance = btnApprance;
             this.cmdHelp.BackColor = System.Drawing.Color.White;
@@ -562,7 +562,7 @@ namespace NorsaVo.ZentaNex.TN
         {
            // The refund meter label is looked up three parents up by name, so this depends on how
            // the screen is nested.
-           Control lblStRfndMeter = (Control)this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];   
+           Control lblStRfndMeter = this.Parent.Parent.Parent.Controls["lblRefundMeterEvent"];   
            lblStRfndMeter.Location = new Point(400, 23);
         }
 

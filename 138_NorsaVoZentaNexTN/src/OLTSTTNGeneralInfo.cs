@@ -100,7 +100,7 @@ namespace NorsaVo.ZentaNex.TN
             // The help button is built here rather than in InitializeComponent, anchored
             // top-right.
             Infragistics.Win.Appearance appearance = new Infragistics.Win.Appearance();
-                      this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+                      this.cmdHelp.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             appearance.BackColor = System.Drawing.Color.White;
             this.cmdHelp.Appearance = appearance;
             this.cmdHelp.BackColor = System.Drawing.Color.White;

@@ -48,7 +48,7 @@ namespace NorsaVo.ZentaNex.TN
             Infragistics.Win.Appearance ap = new Infragistics.Win.Appearance();
             // The help button is anchored top-right at a fixed location and added in code, not
             // through the designer.
-            cmdHelp.Anchor = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right));
+            cmdHelp.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             ap.BackColor = Color.White;
             cmdHelp.Appearance = ap;
             cmdHelp.BackColor = System.Drawing.Color.White;
