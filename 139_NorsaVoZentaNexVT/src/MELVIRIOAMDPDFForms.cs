@@ -143,11 +143,11 @@ namespace NorsaVo.ZentaNex.VT
                 }
             }
 
-            ((Control)cmdJALVOTIXSaveandContinue).Text = "Save && Continue Return";
+            cmdJALVOTIXSaveandContinue.Text = "Save && Continue Return";
             if (strAction.ToUpper().Trim() != "FLOW")
             {
-                ((Control)cmdJALVOTIXSaveandContinue).Text = "Close";
-                ((Control)cmdJALVOTIXSaveandContinue).Location = new Point(582, 515);
+                cmdJALVOTIXSaveandContinue.Text = "Close";
+                cmdJALVOTIXSaveandContinue.Location = new Point(582, 515);
             }
 
 
@@ -259,7 +259,7 @@ namespace NorsaVo.ZentaNex.VT
                     lblOldSTFormsAndStmts.Visible = false;
                     lblhidden.Visible = false;
                     lblVerLine1.Size = new Size(1, 220);
-                    ((Control)cmdJALVOTIXSaveandContinue).Location = new Point(587, 406);
+                    cmdJALVOTIXSaveandContinue.Location = new Point(587, 406);
                 }
             }
             else
@@ -299,7 +299,7 @@ namespace NorsaVo.ZentaNex.VT
             llblFormVTIN111.Click += new EventHandler(llblFormVTIN111_Click);
             llblVTAmdExplanation.Click += new EventHandler(llblVTAmdExplanation_Click);
 
-            ((Control)cmdJALVOTIXSaveandContinue).Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
+            cmdJALVOTIXSaveandContinue.Click += new EventHandler(cmdJALVOTIXSaveandContinue_Click);
         }//Constructor
 
         private void llblWhereToSend_Click(object sender, EventArgs e)
@@ -347,13 +347,13 @@ namespace NorsaVo.ZentaNex.VT
             rtxtPDFWarningNote.Location = new Point(16, 32);
             rtxtPDFWarningNote.BringToFront();
 
-            ((Control)cmdJALVOTIXSaveandContinue).Text = "Try Again";
+            cmdJALVOTIXSaveandContinue.Text = "Try Again";
             if (strAction.ToUpper().Trim() != "FLOW")
-                ((Control)cmdJALVOTIXSaveandContinue).Location = new Point(587, 515);
+                cmdJALVOTIXSaveandContinue.Location = new Point(587, 515);
             else
-                ((Control)cmdJALVOTIXSaveandContinue).Location = new Point(587, 420);
+                cmdJALVOTIXSaveandContinue.Location = new Point(587, 420);
 
-            ((Control)cmdJALVOTIXSaveandContinue).BringToFront();
+            cmdJALVOTIXSaveandContinue.BringToFront();
 
             string[] filetypearry = null;
 
@@ -586,7 +586,7 @@ namespace NorsaVo.ZentaNex.VT
                 // "Try Again" rebuilds a fresh instance of this control, which queries the data
                 // and checks open PDFs again. It then adds that instance to the same parent and
                 // disposes this one.
-                if (((Control)cmdJALVOTIXSaveandContinue).Text == "Try Again")
+                if (cmdJALVOTIXSaveandContinue.Text == "Try Again")
                 {
                     this.Cursor = Cursors.WaitCursor;
                     MELVIRIOAMDPDFForms objMELVIRIOAMDPDFForms = new MELVIRIOAMDPDFForms(strAction);

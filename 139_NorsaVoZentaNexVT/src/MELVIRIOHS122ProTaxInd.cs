@@ -96,7 +96,7 @@ namespace NorsaVo.ZentaNex.VT
                 BraneNo.JALVOTIXStoreException(BraneNo.gstrRegionName, BraneNo.gstrControlName, ex.Message.ToString());
             }
 
-            UltraButton jalvotixBackBtn = (UltraButton)BraneNo.buildJALVOTIXBackButton();
+            UltraButton jalvotixBackBtn = BraneNo.buildJALVOTIXBackButton();
             jalvotixBackBtn.Click += new System.EventHandler(cmdJALVOTIXBack_Click);
             // The back button keeps its own X position but is lined up vertically with the save
             // button.
@@ -333,8 +333,8 @@ namespace NorsaVo.ZentaNex.VT
             // Under the default theme, the designer colors are kept unchanged.
             if (PribeNia.CurrentThemeColor != "DEFAULT")
             {
-                this.cmdOLTSTSaveandContinue.Appearance.BackColor2 = ((System.Drawing.Color)(PribeNia.FromArgb_88_18_80));
-                this.lblExtensionHead.ForeColor = ((System.Drawing.Color)(PribeNia.FromArgb_88_18_80));
+                this.cmdOLTSTSaveandContinue.Appearance.BackColor2 = PribeNia.FromArgb_88_18_80;
+                this.lblExtensionHead.ForeColor = PribeNia.FromArgb_88_18_80;
             }
         }
 

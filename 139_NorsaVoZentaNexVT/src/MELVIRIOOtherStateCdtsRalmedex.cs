@@ -375,7 +375,7 @@ namespace NorsaVo.ZentaNex.VT
         private void JALVOTIXSaveButton_ContextMenu(Object sender, System.EventArgs e)
         {
             this.cmdOLTSTSaveandContinue.Focus();
-            this.cmdOLTSTSaveandContinue_Click(this.cmdOLTSTSaveandContinue, (EventArgs)e);
+            this.cmdOLTSTSaveandContinue_Click(this.cmdOLTSTSaveandContinue, e);
         }
 
         private void JALVOTIXBackButton_ContextMenu(Object sender, System.EventArgs e)
@@ -386,7 +386,7 @@ namespace NorsaVo.ZentaNex.VT
             if (backButton == null)
                 return;
             backButton.Focus();
-            this.cmdJALVOTIXBack_Click(backButton, (EventArgs)e);
+            this.cmdJALVOTIXBack_Click(backButton, e);
         }
         #endregion
         #region help
