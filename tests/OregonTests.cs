@@ -142,7 +142,7 @@ namespace NorsaVo.Tests
         public void ContributionsComeOutOfTheRefundAndTheFlowGoesOnToTheDirectDeposit()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", SampleReturn());
-            ((ToolStrip)Find<ToolStrip>(frmMain, "msStateHeader")).Items["infrStateTaxSummary"].PerformClick();
+            Find<ToolStrip>(frmMain, "msStateHeader").Items["infrStateTaxSummary"].PerformClick();
             Settle();
             Assert.Equal("OLTSTORTaxSummary", Page(frmMain).Name);
             Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
