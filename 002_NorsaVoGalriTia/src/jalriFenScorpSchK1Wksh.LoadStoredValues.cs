@@ -294,7 +294,7 @@ namespace NorsaVo.GalriTia
                             String rptAttrColName = "";
                             String rptKeyIdStrValue = "";
 
-                            String[] btnAction = ((UltraMaskedEdit)actCnt).ButtonsRight[0].Tag.ToString().Split((new Char[] { '#' }));
+                            String[] btnAction = actCnt.ButtonsRight[0].Tag.ToString().Split((new Char[] { '#' }));
                             template = btnAction[0].ToString();
                             functiontype = btnAction[1].ToString();
                             keyAttrColName = btnAction[2].ToString();
