@@ -23,9 +23,9 @@ namespace NorsaVo.ZentaNex.DaldaVex
 				txtControl.Appearance.BackColor = System.Drawing.Color.White;
 
 			if (txtControl.InputMask.IndexOf("double") != -1) {
-				if (((Control) txtControl).Text.Trim() == "") {
+				if (txtControl.Text.Trim() == "") {
 					txtControl.Text = txtControl.NullText.Trim();
-				} else if (((Control) txtControl).Text.Trim() != "") {
+				} else if (txtControl.Text.Trim() != "") {
 					double dblTemp = Convert.ToDouble(txtControl.Text);
 					if (dblTemp == 0) {
 						txtControl.Text = txtControl.NullText.Trim();
@@ -34,7 +34,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			}
 
 			if (!mblnIsBlockValidation) {
-				ValidateInputs(((Control) txtControl).Name);
+				ValidateInputs(txtControl.Name);
 			}
 		}
 
@@ -53,7 +53,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			((TextEditorControlBase) txtControl).Appearance.BackColor = System.Drawing.Color.White;
 
 			if (!mblnIsBlockValidation) {
-				ValidateInputs(((Control) txtControl).Name);
+				ValidateInputs(txtControl.Name);
 			}
 
 		}
@@ -129,7 +129,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			txtControl.BorderStyle = UIElementBorderStyle.Dashed;
 			txtControl.SelectAll();
 			if (txtControl.InputMask.IndexOf("double") != -1 & ! txtControl.ReadOnly) {
-				if (((Control) txtControl).Text.Trim() != "") {
+				if (txtControl.Text.Trim() != "") {
 					double dblTemp = Convert.ToDouble(txtControl.Text);
 					if (dblTemp == 0) {
 						txtControl.Text = "";
@@ -146,10 +146,10 @@ namespace NorsaVo.ZentaNex.DaldaVex
 			UltraMaskedEdit txtControl = (UltraMaskedEdit) sender;
 			txtControl.BorderStyle = UIElementBorderStyle.Solid;
 			if (txtControl.InputMask.IndexOf("double") != -1 & ! txtControl.ReadOnly) {
-				if (((Control) txtControl).Text.Trim() == "") {
+				if (txtControl.Text.Trim() == "") {
 					txtControl.Text = txtControl.NullText.Trim();
 
-				} else if (((Control) txtControl).Text.Trim() != "") {
+				} else if (txtControl.Text.Trim() != "") {
 					double dblTemp = Convert.ToDouble(txtControl.Text);
 					if (dblTemp == 0) {
 						txtControl.Text = txtControl.NullText.Trim();
