@@ -75,7 +75,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
 				return;
 			}
 
-			string val = ((Infragistics.Shared.SubObjectBase)((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0]).Tag.ToString();
+			string val = ((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0].Tag.ToString();
 			// This table collects the override ids to delete. It stays empty if the tag has no '#'
 			// or the lookup finds no row, and the check below then returns.
 			DataTable dataTable = new DataTable("RecForDel");
