@@ -177,7 +177,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                 // The override button's Tag holds five '#'-separated parts: table name, field
                 // name, parent id, tags and old value. Fewer than five parts throws
                 // IndexOutOfRange here, and a null Tag throws before the split.
-                string[] strDecVal = ((Infragistics.Shared.SubObjectBase)meSTOview.ButtonsRight[0]).Tag.ToString().Split('#');
+                string[] strDecVal = meSTOview.ButtonsRight[0].Tag.ToString().Split('#');
                 strTN = strDecVal[0];
                 strFN = strDecVal[1];
                 strPID = strDecVal[2];
@@ -556,7 +556,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
                     string strTN = ""; string strFN = ""; string strPID = ""; string strTags = ""; string strOld = "";
                     if (Movergide.ButtonsRight[0].Tag != null)
                     {
-                        string strTagVal = ((Infragistics.Shared.SubObjectBase)Movergide.ButtonsRight[0]).Tag.ToString();
+                        string strTagVal = Movergide.ButtonsRight[0].Tag.ToString();
                         DataTable dtRec = new DataTable("RecForDel");
                         dtRec.Columns.Add("StOverrideID");
                         if (strTagVal.IndexOf('#') != -1)
