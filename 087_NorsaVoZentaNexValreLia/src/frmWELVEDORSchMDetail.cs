@@ -112,7 +112,7 @@ namespace NorsaVo.ZentaNex.ValreLia
                         }
                         else if (((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight.Count > 0)
                         {
-                            if (((KeyedSubObjectBase)((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0]).Key == "SCRATCH")
+                            if (((EditorButtonControlBase)ultraMaskedEdit).ButtonsRight[0].Key == "SCRATCH")
                             {
                                 ultraMaskedEdit.Enter += new EventHandler(this.AfterMaskedTextBoxEnter);
                                 ultraMaskedEdit.Leave += new EventHandler(this.AfterMaskedTextBoxLeaveVerify);
@@ -412,7 +412,7 @@ namespace NorsaVo.ZentaNex.ValreLia
             if (!this.ActiveControl.GetType().Name.EndsWith("UltraMaskedEdit"))
                 return;
             UltraMaskedEdit activeControl = (UltraMaskedEdit)this.ActiveControl;
-            if (((EditorButtonControlBase)activeControl).ButtonsRight.Count != 1 || ((KeyedSubObjectBase)((EditorButtonControlBase)activeControl).ButtonsRight[0]).Key != "SCRATCH")
+            if (((EditorButtonControlBase)activeControl).ButtonsRight.Count != 1 || ((EditorButtonControlBase)activeControl).ButtonsRight[0].Key != "SCRATCH")
                 return;
             this.VerifyAndSaveCustomerInfo();
             if (this.blnErrFlag)
