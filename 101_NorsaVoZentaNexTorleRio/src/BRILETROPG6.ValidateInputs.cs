@@ -218,7 +218,7 @@ namespace NorsaVo.ZentaNex.TorleRio
 					string strParentID="";
 					if(ctrl.ButtonsRight[0].Tag!=null)
 					{
-						string strTagValue = ((EditorButton)ctrl.ButtonsRight[0]).Tag.ToString();
+						string strTagValue = ctrl.ButtonsRight[0].Tag.ToString();
 						DataTable dtRecDel=new DataTable("RecForDel");
 						dtRecDel.Columns.Add("StOverrideID");
 						if(strTagValue.IndexOf('#')!=-1)
