@@ -407,7 +407,7 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
-        /// <summary>A taxpayer whose SSN is not entered yet: the return is still worked (the EIC child count no longer reads its first digit).</summary>
+        /// <summary>A taxpayer whose SSN is not entered yet: the return is still worked (the EIC child count does not read its first digit).</summary>
         [Fact]
         public void TheShellWorksTheRefundOfATaxpayerWithNoSsnYet()
         {
