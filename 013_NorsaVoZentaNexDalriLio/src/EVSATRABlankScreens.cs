@@ -5,7 +5,7 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.DalriLio
 {
-    // Pages of the forms tree known only by their `new` in the hub (EVSATRA.3.cs): no file of the tree holds
+    // Pages of the forms tree known only by their `new` in the hub (EVSATRA.LoadUserControlOnSelectionMA.cs): no file of the tree holds
     // them, so each is a blank page (ZentaNexBlankScreen).
     public class EVSATRASchZDI : ZentaNexBlankScreen { }
     public class EVSATRASchD : ZentaNexBlankScreen { }
