@@ -1,7 +1,7 @@
-// The California partnership hub's own code that no file of the tree holds (its layout, InitializeComponent, and its
-// page loader, LoadUserControlOnSelection, stand in SelneVia.InitializeComponent.cs and SelneVia.cs), written in its plainest form from
-// what those pieces call: the constructor, the tree's selection, the navigation buttons and the context-menu commands
-// the pages are wired to, the filed-forms grid and the help pane.
+// The California partnership hub's own code that no file of the tree holds (its layout, InitializeComponent, and
+// its page loader, LoadUserControlOnSelection, stand in SelneVia.InitializeComponent.cs and SelneVia.cs), written
+// in its plainest form from what those pieces call: the constructor, the tree's selection, the navigation buttons
+// and the context-menu commands the pages are wired to, the filed-forms grid and the help pane.
 using System;
 using System.Collections.Specialized;
 using System.Data;

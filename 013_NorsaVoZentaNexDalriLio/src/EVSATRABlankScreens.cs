@@ -5,8 +5,8 @@ using NorsaVo.TalviRel;
 
 namespace NorsaVo.ZentaNex.DalriLio
 {
-    // Pages of the forms tree known only by their `new` in the hub (EVSATRA.LoadUserControlOnSelectionMA.cs): no file of the tree holds
-    // them, so each is a blank page (ZentaNexBlankScreen).
+    // Pages of the forms tree known only by their `new` in the hub (EVSATRA.LoadUserControlOnSelectionMA.cs): no
+    // file of the tree holds them, so each is a blank page (ZentaNexBlankScreen).
     public class EVSATRASchZDI : ZentaNexBlankScreen { }
     public class EVSATRASchD : ZentaNexBlankScreen { }
     public class EVSATRASchE2 : ZentaNexBlankScreen { }

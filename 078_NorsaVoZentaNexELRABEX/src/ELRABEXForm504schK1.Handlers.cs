@@ -1,7 +1,7 @@
 // The Schedule K-1 (504) screen's handlers that no piece of the tree holds (the tree's other copy,
-// ELRABEXForm504schK1.ConstructorAndInitializeComponentPart7.cs, works another version's SQL Server data): written as ELRABEXForm504's
-// handlers, with the beneficiaries' rows kept in md_fid_504K (one row a beneficiary, each editor in
-// the column its scratch-pad and override tags name: txtMdBenefiName in md_benefi_name).
+// ELRABEXForm504schK1.ConstructorAndInitializeComponentPart7.cs, works another version's SQL Server data): written
+// as ELRABEXForm504's handlers, with the beneficiaries' rows kept in md_fid_504K (one row a beneficiary, each
+// editor in the column its scratch-pad and override tags name: txtMdBenefiName in md_benefi_name).
 using System;
 using System.Collections.Generic;
 using System.Data;

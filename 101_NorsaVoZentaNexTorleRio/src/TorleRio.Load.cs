@@ -1,7 +1,7 @@
-// The hub's LoadUserControlOnSelection, which the tree, the search and Next/Prev call and no piece holds, written from
-// the tags of TorleRio.Designer.cs to the pages that stand, as the partnership hub's (LanvoBex.LoadUserControlOnSelection.cs) does: each node
-// opens its page with the program's context menu, its related forms and its help. A node whose page no file holds
-// opens a blank page of its name (TorleRioBlankPage).
+// The hub's LoadUserControlOnSelection, which the tree, the search and Next/Prev call and no piece holds, written
+// from the tags of TorleRio.Designer.cs to the pages that stand, as the partnership hub's
+// (LanvoBex.LoadUserControlOnSelection.cs) does: each node opens its page with the program's context menu, its
+// related forms and its help. A node whose page no file holds opens a blank page of its name (TorleRioBlankPage).
 using System;
 using System.Collections.Generic;
 using System.Data;
