@@ -537,6 +537,31 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void InstallmentAgreementKeepsBankAndEmployerNamesAndAddressesWithAnApostrophe()
+        {
+            string strReturn = SampleCopy("MSSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.MS.OLTSTMSInstallmentAgmnt", strReturn);
+            Control ctlPage = Find<Control>(frmMain, "OLTSTMSInstallmentAgmnt");
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ctlPage, "rdoInstallmentAgmt").Value = "1";
+            string[] strBoxes = { "txtBankName", "txtAddress", "txtCity", "txtZip", "txtPhoneNumber", "txtEmpName", "txtAddress1", "txtCity1", "txtZip1", "txtPaymentElrevan", "txtInstallmentElrevan" };
+            string[] strTyped = { "PEOPLE'S BANK", "12 O'NEIL ST", "JACKSON", "39201", "6015550142", "DELTA'S DINER", "4 D'IBERVILLE RD", "BILOXI", "39530", "500", "100" };
+            for (int i = 0; i < strBoxes.Length; i++)
+            {
+                Find<JALVOTIXTxtBox>(ctlPage, strBoxes[i]).JALVOTIXText = strTyped[i];
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboState").Value = "MS";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboState1").Value = "MS";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboMsTaxYearReq").SelectedIndex = 1;
+            Find<Button>(ctlPage, "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal(new[] { "PEOPLE'S BANK", "12 O'NEIL ST", "DELTA'S DINER", "4 D'IBERVILLE RD" }, new[] { "ms_bank_name", "ms_bank_address", "ms_empr_name", "ms_empr_add" }.Select(strColumn => Stored(strColumn, "ms_71_661")));
+            frmMain.Dispose();
+            frmMain = Open("NorsaVo.ZentaNex.MS.OLTSTMSInstallmentAgmnt", strReturn);
+            Assert.Equal("DELTA'S DINER", Find<JALVOTIXTxtBox>(frmMain, "txtEmpName").JALVOTIXText);
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void Hub80105ClearsTheDeductionsMarkOnceTheyAddUpThoughTheExemptionsStillDoNot()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.LanlaVia.OLTSTMS", NewReturn(mstrResident));

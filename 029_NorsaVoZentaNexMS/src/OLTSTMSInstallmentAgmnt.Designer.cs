@@ -549,16 +549,16 @@ namespace NorsaVo.ZentaNex.MS
         {
             StringBuilder stbSql = new StringBuilder(50);
             stbSql.Append("update ms_71_661 set ");
-            stbSql.Append("ms_bank_name='" + txtBankName.JALVOTIXText.ToString() + "'");
-            stbSql.Append(" ,ms_bank_address='" + txtAddress.JALVOTIXText.ToString() + "'");
-            stbSql.Append(" ,ms_bank_city='" + txtCity.JALVOTIXText.ToString() + "'");
+            stbSql.Append("ms_bank_name='" + txtBankName.JALVOTIXText.ToString().Replace("'", "''") + "'");
+            stbSql.Append(" ,ms_bank_address='" + txtAddress.JALVOTIXText.ToString().Replace("'", "''") + "'");
+            stbSql.Append(" ,ms_bank_city='" + txtCity.JALVOTIXText.ToString().Replace("'", "''") + "'");
             stbSql.Append(" ,ms_bank_state='" + cboState.Text.ToString() + "'");
             string ms_bank_zip = txtZip.JALVOTIXText.ToString() + txtZipExt.JALVOTIXText.ToString();
             stbSql.Append(" ,ms_bank_zip='" + ms_bank_zip + "'");
             stbSql.Append(" ,ms_txpyr_tel_no='" + txtPhoneNumber.JALVOTIXText.ToString() + "'");
-            stbSql.Append(" ,ms_empr_name='" + txtEmpName.JALVOTIXText.ToString() + "'");
-            stbSql.Append(" ,ms_empr_add='" + txtAddress1.JALVOTIXText.ToString() + "'");
-            stbSql.Append(" ,ms_empr_city='" + txtCity1.JALVOTIXText.ToString() + "'");
+            stbSql.Append(" ,ms_empr_name='" + txtEmpName.JALVOTIXText.ToString().Replace("'", "''") + "'");
+            stbSql.Append(" ,ms_empr_add='" + txtAddress1.JALVOTIXText.ToString().Replace("'", "''") + "'");
+            stbSql.Append(" ,ms_empr_city='" + txtCity1.JALVOTIXText.ToString().Replace("'", "''") + "'");
             stbSql.Append(" ,ms_empr_state='" + cboState1.Text.ToString() + "'");
             string ms_empr_zip = txtZip1.JALVOTIXText.ToString() + txtZipExt1.JALVOTIXText.ToString();
             stbSql.Append(" ,ms_empr_zip='" + ms_empr_zip + "'");
