@@ -250,6 +250,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void OtherCreditsKeepACgrAccountIdWithAnApostrophe()
+        {
+            Form frmMain = OpenSample();
+            Link(frmMain, "llblOtherCrdtNav_LinkClicked");
+            Find<CheckBox>(Page(frmMain), "chkMtContMulCgraccInd").Checked = true;
+            Text(Page(frmMain), "txtMtContTaxCgraccId", "CGR'123456");
+            Assert.NotEqual("WELVEDOROtherCrdt", Continue(frmMain).Name);
+            Assert.Equal("CGR'123456", XMLConnect.XMLQuery("select mt_cont_tax_cgracc_id from mt_form2a").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void PayingByCheckOnTheTaxSummaryClearsTheWithdrawalAccountGivenBefore()
         {
             Form frmMain = OpenSample();

@@ -213,7 +213,7 @@ namespace NorsaVo.ZentaNex.MT
                         ",mt_contt_tcredit='" + txtMtConttTcredit.JALVOTIXText + "'" +
                         ",mt_contt_tcredit_sp='" + txtMtConttTcreditSp.JALVOTIXText + "'" +
                         ",mt_cont_mul_cgracc_ind=" + Convert.ToInt16(chkMtContMulCgraccInd.Checked).ToString() +
-                        ",mt_cont_tax_cgracc_id='" + txtMtContTaxCgraccId.JALVOTIXText + "'" +
+                        ",mt_cont_tax_cgracc_id='" + txtMtContTaxCgraccId.JALVOTIXText.Replace("'", "''") + "'" +
                         ",mt_bio_blnd_str_cdt='" + txtMtBioBlndStrCdt.JALVOTIXText + "'" +
                         ",mt_bio_blnd_str_cdt_sp='" + txtMtBioBlndStrCdtSp.JALVOTIXText + "'" +
                         ",mt_adop_crdt='" + txtMtAdopCrdt.JALVOTIXText + "'" +
