@@ -298,6 +298,30 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void PlannedGiftKeepsOrganizationEntityAndFundNamesWithAnApostrophe()
+        {
+            string strReturn = SampleReturn("NDSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORPGInd", strReturn);
+            Control ctlPage = Page(frmMain);
+            ((UltraOptionSet)ctlPage.Controls.Find("rdoNd1PgInd", true)[0]).CheckedIndex = 1;
+            ((UltraOptionSet)ctlPage.Controls.Find("rdoNd1PgAdminEntyInd", true)[0]).Value = "1";
+            ((UltraOptionSet)ctlPage.Controls.Find("rdoNd1PgCarryoverCdtInd", true)[0]).CheckedIndex = 0;
+            ((UltraOptionSet)ctlPage.Controls.Find("rdoNd1PgPlanGftGivenInd", true)[0]).Value = "1";
+            string[] strBoxes = { "txtNd1PgQualOrgName", "txtNd1PgQualOrgAddress", "txtNd1PgQualOrgCity", "txtNd1PgQualOrgZip", "txtNd1PgAdminEntyName", "txtNd1PgAdminEntyAddress", "txtNd1PgAdminEntyCity", "txtNd1PgAdminEntyZip", "txtNd1PgQualEndFndName", "txtNd1PgCharContribute" };
+            string[] strTyped = { "St. Mary's Foundation", "12 O'Hara St", "Devil's Lake", "58301", "O'Neil Trust Co", "4 D'Arcy Ave", "Fargo", "58102", "Children's Fund", "6000" };
+            for (int i = 0; i < strBoxes.Length; i++)
+                ((JALVOTIXTxtBox)ctlPage.Controls.Find(strBoxes[i], true)[0]).JALVOTIXText = strTyped[i];
+            ((UltraComboEditor)ctlPage.Controls.Find("cboNd1PgQualOrgState", true)[0]).Value = "ND";
+            ((UltraComboEditor)ctlPage.Controls.Find("cboNd1PgAdminEntyState", true)[0]).Value = "ND";
+            ((Button)SaveButton(ctlPage)).PerformClick();
+            Application.DoEvents();
+            Assert.NotEqual("RENVENORPGInd", Page(frmMain).Name);
+            Assert.Equal(new[] { "St. Mary's Foundation", "12 O'Hara St", "Devil's Lake", "O'Neil Trust Co", "4 D'Arcy Ave", "Children's Fund" },
+                new[] { "qual_org_name", "qual_org_address", "qual_org_city", "admin_enty_name", "admin_enty_address", "qual_end_fnd_name" }.Select(strColumn => Stored("nd_1pg_" + strColumn, "nd_1pg")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void EndowmentFundInTheFirstListedStateIsSaved()
         {
             string strReturn = SampleReturn("NDSAMPLE");

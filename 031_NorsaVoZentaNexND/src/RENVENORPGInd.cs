@@ -484,21 +484,21 @@ namespace NorsaVo.ZentaNex.ND
                     {
                         strQry = "update nd_1pg set ";
                         strQry += "nd_1pg_carryover_cdt_ind='" + BraneNo.FormatInt(rdoNd1PgCarryoverCdtInd.Value.ToString()) + "'";
-                        strQry += ",nd_1pg_qual_org_name='" + txtNd1PgQualOrgName.JALVOTIXText + "'";
-                        strQry += ",nd_1pg_qual_org_address='" + txtNd1PgQualOrgAddress.JALVOTIXText + "'";
-                        strQry += ",nd_1pg_qual_org_city='" + txtNd1PgQualOrgCity.JALVOTIXText + "'";
+                        strQry += ",nd_1pg_qual_org_name='" + txtNd1PgQualOrgName.JALVOTIXText.Replace("'", "''") + "'";
+                        strQry += ",nd_1pg_qual_org_address='" + txtNd1PgQualOrgAddress.JALVOTIXText.Replace("'", "''") + "'";
+                        strQry += ",nd_1pg_qual_org_city='" + txtNd1PgQualOrgCity.JALVOTIXText.Replace("'", "''") + "'";
                         strQry += ",nd_1pg_qual_org_state='" + cboNd1PgQualOrgState.Value + "'";
                         strQry += ",nd_1pg_qual_org_zip='" + txtNd1PgQualOrgZip.JALVOTIXText + "'";
                         strQry += ",nd_1pg_admin_enty_ind ='" + BraneNo.FormatInt(rdoNd1PgAdminEntyInd.Value.ToString()) + "'";
-                        strQry += ",nd_1pg_admin_enty_name='" + txtNd1PgAdminEntyName.JALVOTIXText + "'";
-                        strQry += ",nd_1pg_admin_enty_address='" + txtNd1PgAdminEntyAddress.JALVOTIXText + "'";
-                        strQry += ",nd_1pg_admin_enty_city='" + txtNd1PgAdminEntyCity.JALVOTIXText + "'";
+                        strQry += ",nd_1pg_admin_enty_name='" + txtNd1PgAdminEntyName.JALVOTIXText.Replace("'", "''") + "'";
+                        strQry += ",nd_1pg_admin_enty_address='" + txtNd1PgAdminEntyAddress.JALVOTIXText.Replace("'", "''") + "'";
+                        strQry += ",nd_1pg_admin_enty_city='" + txtNd1PgAdminEntyCity.JALVOTIXText.Replace("'", "''") + "'";
                         strQry += ",nd_1pg_admin_enty_state='" + cboNd1PgAdminEntyState.Value + "'";
                         strQry += ",nd_1pg_admin_enty_zip='" + txtNd1PgAdminEntyZip.JALVOTIXText + "'";
                         if (rdoNd1PgCarryoverCdtInd.CheckedIndex == 0)
                         {
                             strQry += ",nd_1pg_plan_gft_given_ind='" + BraneNo.FormatInt(rdoNd1PgPlanGftGivenInd.Value.ToString()) + "'";
-                            strQry += ",nd_1pg_qual_end_fnd_name='" + txtNd1PgQualEndFndName.JALVOTIXText + "'";
+                            strQry += ",nd_1pg_qual_end_fnd_name='" + txtNd1PgQualEndFndName.JALVOTIXText.Replace("'", "''") + "'";
                             strQry += ",nd_1pg_plan_gift_mthd_ind ='" + BraneNo.FormatInt(rdoNd1PgPlanGiftMthdInd.Value.ToString()) + "'";
                             strQry += ",nd_1pg_mon='" + cboNd1PgMon.Value + "'";
                             strQry += ",nd_1pg_date='" + cboNd1PgDate.Value + "'";
