@@ -356,6 +356,45 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>A 1099 added on the payments page keeps the apostrophes of the payer's name and address and the recipient's name, and the list shows it.</summary>
+        [Fact]
+        public void Form1099KeepsNamesAndAnAddressWithAnApostrophe()
+        {
+            string strReturn = "MESAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "MESAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ME.RALVILIXPayments_1099", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            using (var tmrDialog = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrDialog.Tick += (sender, e) =>
+                {
+                    foreach (Form frmOpen in Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen is frmRALVILIX1099Info && frmOpen.Visible).ToList())
+                    {
+                        tmrDialog.Stop();
+                        foreach (string[] strField in new[] { new[] { "txtPayername", "O'NEIL SUPPLY" }, new[] { "txtPayeraddress", "12 O'HARA RD" }, new[] { "txtPayercity", "PORTLAND" },
+                            new[] { "txtPayerZipcode", "04101" }, new[] { "txtPayerin", "01-2345678" }, new[] { "txtRecipientname", "ELLEN D'ARCY" }, new[] { "txtRecipientaddress", "5 ELM ST" },
+                            new[] { "txtRecipientCity", "BANGOR" }, new[] { "txtRecipientZipcode", "04401" }, new[] { "txtIncomeTaxWithheld", "150" } })
+                            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmOpen, strField[0]).JALVOTIXText = strField[1];
+                        Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmOpen, "cboPayerState").Value = "ME";
+                        Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmOpen, "cboRecipientState").Value = "ME";
+                        Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmOpen, "rdoPriSpoInd").CheckedIndex = 0;
+                        Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmOpen, "rdoTypeOfEntityInd").CheckedIndex = 0;
+                        Find<Button>(frmOpen, "cmdJALVOTIXSaveandContinue").PerformClick();
+                        if (frmOpen.Visible)
+                            frmOpen.Close();
+                    }
+                };
+                tmrDialog.Start();
+                Find<Button>(frmMain, "cmdME1099Add").PerformClick();
+            }
+            Assert.Equal(new object[] { "O'NEIL SUPPLY", "12 O'HARA RD", "ELLEN D'ARCY" }, XMLConnect.XMLQuery("select me_payername,me_payeraddress,me_recipientname from me_1099").Rows[0].ItemArray);
+            ListViewItem lviPayment = Find<ListView>(frmMain, "lvwME1099_Payments").Items[0];
+            Assert.Equal(new[] { "O'NEIL SUPPLY", "ELLEN D'ARCY" }, new[] { lviPayment.SubItems[1].Text, lviPayment.SubItems[2].Text });
+            frmMain.Dispose();
+        }
+
         /// <summary>The wellness program credit's ownership share pasted as text that is no number: Save marks the box and keeps the dialog open, saving nothing.</summary>
         [Fact]
         public void WellnessCreditMarksAnOwnershipThatIsNoNumberInsteadOfThrowingOnSave()

@@ -268,23 +268,23 @@ namespace NorsaVo.ZentaNex.ME
                     }
                 }
                 string updQry = "update me_1099 set ";
-                updQry = updQry + "me_payername ='" + txtPayername.JALVOTIXText + "'";
-                updQry = updQry + ",me_payeraddress='" + txtPayeraddress.JALVOTIXText + "'";
-                updQry = updQry + ",me_payercity='" + txtPayercity.JALVOTIXText + "'";
+                updQry = updQry + "me_payername ='" + txtPayername.JALVOTIXText.Replace("'", "''") + "'";
+                updQry = updQry + ",me_payeraddress='" + txtPayeraddress.JALVOTIXText.Replace("'", "''") + "'";
+                updQry = updQry + ",me_payercity='" + txtPayercity.JALVOTIXText.Replace("'", "''") + "'";
                 updQry += ",me_payerstate='" + cboPayerState.Value + "'";
-                updQry = updQry + ",me_payerzip='" + txtPayerZipcode.JALVOTIXText + "'";
+                updQry = updQry + ",me_payerzip='" + txtPayerZipcode.JALVOTIXText.Replace("'", "''") + "'";
 
-                updQry = updQry + ",me_payerin='" + txtPayerin.JALVOTIXText + "'";
+                updQry = updQry + ",me_payerin='" + txtPayerin.JALVOTIXText.Replace("'", "''") + "'";
                 updQry = updQry + ",me_whose='" + rdoPriSpoInd.CheckedItem.DataValue + "'";
                 updQry = updQry + ",me_typeofentity='" + rdoTypeOfEntityInd.CheckedItem.DataValue + "'";
 
 
 
-                updQry = updQry + ",me_recipientname ='" + txtRecipientname.JALVOTIXText + "'";
-                updQry = updQry + ",me_recipientaddress='" + txtRecipientaddress.JALVOTIXText + "'";
-                updQry = updQry + ",me_recipientcity='" + txtRecipientCity.JALVOTIXText + "'";
+                updQry = updQry + ",me_recipientname ='" + txtRecipientname.JALVOTIXText.Replace("'", "''") + "'";
+                updQry = updQry + ",me_recipientaddress='" + txtRecipientaddress.JALVOTIXText.Replace("'", "''") + "'";
+                updQry = updQry + ",me_recipientcity='" + txtRecipientCity.JALVOTIXText.Replace("'", "''") + "'";
                 updQry += ",me_recipientstate='" + cboRecipientState.Value + "'";
-                updQry = updQry + ",me_recipientzip='" + txtRecipientZipcode.JALVOTIXText + "'";
+                updQry = updQry + ",me_recipientzip='" + txtRecipientZipcode.JALVOTIXText.Replace("'", "''") + "'";
 
                 updQry = updQry + ",me_recipientin='" + me_recip_in + "'";
 
@@ -292,10 +292,10 @@ namespace NorsaVo.ZentaNex.ME
 
 
 
-                updQry = updQry + ",me_incometax ='" + txtIncomeTaxWithheld.JALVOTIXText + "'";
-                updQry = updQry + ",me_inctaxaltpayer='" + txtAltIncomeTaxWithheld.JALVOTIXText + "'";
-                updQry = updQry + ",me_einaltpayer='" + txtEINAltTaxPayer.JALVOTIXText + "'";
-                updQry = updQry + ",me_altpayer='" + txtNameAltTaxPayer.JALVOTIXText + "'";
+                updQry = updQry + ",me_incometax ='" + txtIncomeTaxWithheld.JALVOTIXText.Replace("'", "''") + "'";
+                updQry = updQry + ",me_inctaxaltpayer='" + txtAltIncomeTaxWithheld.JALVOTIXText.Replace("'", "''") + "'";
+                updQry = updQry + ",me_einaltpayer='" + txtEINAltTaxPayer.JALVOTIXText.Replace("'", "''") + "'";
+                updQry = updQry + ",me_altpayer='" + txtNameAltTaxPayer.JALVOTIXText.Replace("'", "''") + "'";
 
                
 
