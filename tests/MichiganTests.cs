@@ -566,6 +566,21 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void GrandRapidsEmployeeExpenseKeepsAnEmployerAndOccupationWithAnApostropheAndAnAmountWithAComma()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMICityGR2106", SampleWith());
+            Find<Button>(frmMain, "cmdGR2106Add").PerformClick();
+            Application.DoEvents();
+            Find<JALVOTIXTxtBox>(frmMain, "txtGREmpId").JALVOTIXText = "O'NEIL TOOL";
+            Find<JALVOTIXTxtBox>(frmMain, "txtGROccupation").JALVOTIXText = "MILLER'S MATE";
+            Find<JALVOTIXTxtBox>(frmMain, "txtGRVehicleExp").JALVOTIXText = "1,200";
+            SaveAndContinue(frmMain);
+            Assert.Equal(new[] { "O'NEIL TOOL", "MILLER'S MATE", "1,200" }, new[] { "mi_gr2106_emp_id", "mi_gr2106_occupation", "mi_gr2106_veh_exp" }.Select(strColumn => Stored(strColumn, "mi_city_gr2106")));
+            Assert.NotNull(Page(frmMain, "OLTSTMICityGR2106"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void AmendedPaymentsPageSavesTheOriginalEarnedIncomeCredit()
         {
             string strReturn = SampleWith();

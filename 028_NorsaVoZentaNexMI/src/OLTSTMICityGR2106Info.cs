@@ -110,16 +110,16 @@ namespace NorsaVo.ZentaNex.MI
                     editedItemIDLOC = dtResData.Rows[0]["mi_city_gr2106ID"].ToString();
                 }
                 updateQuery = "update mi_city_gr2106 set ";
-                updateQuery = updateQuery + "mi_gr2106_emp_id=" + txtGREmpId.JALVOTIXText;
-                updateQuery = updateQuery + ",mi_gr2106_occupation=" + txtGROccupation.JALVOTIXText;
-                updateQuery = updateQuery + ",mi_gr2106_veh_exp=" + txtGRVehicleExp.JALVOTIXText;
-                updateQuery = updateQuery + ",mi_gr2106_transp_exp=" + txtGRTransportExp.JALVOTIXText;
-                updateQuery = updateQuery + ",mi_gr2106_travel_exp=" + txtGRTravelExp.JALVOTIXText;
+                updateQuery = updateQuery + "mi_gr2106_emp_id='" + txtGREmpId.JALVOTIXText.Replace("'", "''") + "'";
+                updateQuery = updateQuery + ",mi_gr2106_occupation='" + txtGROccupation.JALVOTIXText.Replace("'", "''") + "'";
+                updateQuery = updateQuery + ",mi_gr2106_veh_exp='" + txtGRVehicleExp.JALVOTIXText.Replace("'", "''") + "'";
+                updateQuery = updateQuery + ",mi_gr2106_transp_exp='" + txtGRTransportExp.JALVOTIXText.Replace("'", "''") + "'";
+                updateQuery = updateQuery + ",mi_gr2106_travel_exp='" + txtGRTravelExp.JALVOTIXText.Replace("'", "''") + "'";
                 updateQuery = updateQuery + ",mi_gr2106_outside_ind=" + rdoGROustideInd.Value;
-                updateQuery = updateQuery + ",mi_gr2106_buss_exp=" + txtGRBusinessExp.JALVOTIXText;
-                updateQuery = updateQuery + ",mi_gr2106_meals=" + txtGRMeals.JALVOTIXText;
-                updateQuery = updateQuery + ",mi_gr2106_reimburse=" + txtGRReimburse.JALVOTIXText;
-                updateQuery = updateQuery + ",mi_gr2106_perc_ded=" + txtGRPercDed.JALVOTIXText;
+                updateQuery = updateQuery + ",mi_gr2106_buss_exp='" + txtGRBusinessExp.JALVOTIXText.Replace("'", "''") + "'";
+                updateQuery = updateQuery + ",mi_gr2106_meals='" + txtGRMeals.JALVOTIXText.Replace("'", "''") + "'";
+                updateQuery = updateQuery + ",mi_gr2106_reimburse='" + txtGRReimburse.JALVOTIXText.Replace("'", "''") + "'";
+                updateQuery = updateQuery + ",mi_gr2106_perc_ded='" + txtGRPercDed.JALVOTIXText.Replace("'", "''") + "'";
                 updateQuery = updateQuery + " where mi_city_gr2106ID=" + editedItemIDLOC;
                 XMLConnect.XMLQuery(updateQuery);
             }
