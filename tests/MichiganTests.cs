@@ -581,6 +581,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void SaginawIncomePageKeepsAnOtherIncomeDescriptionWithAnApostrophe()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMICitySG", SampleWith());
+            Find<JALVOTIXTxtBox>(frmMain, "txtOtherIncDesc").JALVOTIXText = "TOWN'S PRIZE";
+            Find<JALVOTIXTxtBox>(frmMain, "txtOtherIncExc").JALVOTIXText = "300";
+            SaveAndContinue(frmMain);
+            Assert.Equal(new[] { "TOWN'S PRIZE", "300" }, new[] { "other_inc_desc", "other_inc_exc" }.Select(strColumn => Stored(strColumn, "mi_sg_S1040")));
+            Assert.NotNull(Page(frmMain, "OLTSTMICitySGDeductions"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void AmendedPaymentsPageSavesTheOriginalEarnedIncomeCredit()
         {
             string strReturn = SampleWith();
