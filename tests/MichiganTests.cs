@@ -593,6 +593,20 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void WalkerPageKeepsADesigneeNameWithAnApostropheWhenNoDesigneeIsChosenAfterAll()
+        {
+            Form frmMain = Open(mstrMI + "OLTSTMICityWK", SampleWith());
+            Infragistics.Win.UltraWinEditors.UltraOptionSet rdoDesignee = Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoMiWk3RdDesigneInd");
+            rdoDesignee.CheckedIndex = 0;
+            Find<JALVOTIXTxtBox>(frmMain, "txtMiWkDesigneName").JALVOTIXText = "O'NEIL";
+            rdoDesignee.CheckedIndex = 1;
+            SaveAndContinue(frmMain);
+            Assert.Equal(new[] { "O'NEIL", "" }, new[] { "mi_wk_designe_name", "mi_wk_designe_ph_no" }.Select(strColumn => Stored(strColumn, "mi_city_wk_1040")));
+            Assert.NotNull(Page(frmMain, "OLTSTMICityWKWageSummary"));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void AmendedPaymentsPageSavesTheOriginalEarnedIncomeCredit()
         {
             string strReturn = SampleWith();

@@ -392,15 +392,15 @@ namespace NorsaVo.ZentaNex.MI
                 strPhoneNumber = strPhoneNumber.Replace(")", "");
                 strQuery = "update mi_city_wk_1040 set";
                 strQuery = strQuery + " mi_wk_part_resident_ind='" + rdoMiWkPartResidentInd.Value.ToString() + "'";
-                strQuery = strQuery + ",mi_wk_former_addres='" + txtMiWkFormerAddres.JALVOTIXText + "'";
-                strQuery = strQuery + ",mi_wk_former_city='" + txtMiWkFormerCity.JALVOTIXText + "'";
+                strQuery = strQuery + ",mi_wk_former_addres='" + txtMiWkFormerAddres.JALVOTIXText.Replace("'", "''") + "'";
+                strQuery = strQuery + ",mi_wk_former_city='" + txtMiWkFormerCity.JALVOTIXText.Replace("'", "''") + "'";
                 strQuery = strQuery + ",mi_wk_former_state='" + cboMiWkFormerState.Value.ToString() + "'";
-                strQuery = strQuery + ",mi_wk_former_zip='" + txtMiWkFormerZip.JALVOTIXText + "'";
-                strQuery = strQuery + ",mi_wk_former_zip_ext='" + txtMiWkFormerZipExt.JALVOTIXText + "'";
+                strQuery = strQuery + ",mi_wk_former_zip='" + txtMiWkFormerZip.JALVOTIXText.Replace("'", "''") + "'";
+                strQuery = strQuery + ",mi_wk_former_zip_ext='" + txtMiWkFormerZipExt.JALVOTIXText.Replace("'", "''") + "'";
                 strQuery = strQuery + ",mi_wk_not_mail_form_nxtyr='" + Convert.ToInt16(chkMiWkNotMailFormNxtyr.Checked) + "'";
                 strQuery = strQuery + ",mi_wk_3rd_designe_ind='" + rdoMiWk3RdDesigneInd.Value.ToString() + "'";
-                strQuery = strQuery + ",mi_wk_designe_name='" + txtMiWkDesigneName.JALVOTIXText + "'";
-                strQuery = strQuery + ",mi_wk_designe_ph_no='" + strPhoneNumber + "'";
+                strQuery = strQuery + ",mi_wk_designe_name='" + txtMiWkDesigneName.JALVOTIXText.Replace("'", "''") + "'";
+                strQuery = strQuery + ",mi_wk_designe_ph_no='" + strPhoneNumber.Replace("'", "''") + "'";
                 XMLConnect.XMLQuery(strQuery);
                 CalculateRefundMeter();
             }
