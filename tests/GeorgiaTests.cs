@@ -787,6 +787,31 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Form 4562 amortization: a description and another code section holding a quote are saved as typed and show again.</summary>
+        [Fact]
+        public void Form4562AmortizationKeepsADescriptionAndCodeSectionHoldingAQuote()
+        {
+            NewSingleReturn("50000", "insert into ga_main_frm4562 where ga_main_frm4562_id='1001'");
+            Form frmMain = new Form();
+            Control ucAmort = new NorsaVo.ZentaNex.GA.OBTABEX4562AmortInfo("Add", 0, "Add", 1001);
+            frmMain.Controls.Add(ucAmort);
+            frmMain.Show();
+            foreach (string strCombo in new[] { "cboAmortYear", "cboAmortMonth", "cboAmortDay" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucAmort, strCombo).SelectedIndex = 1;
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucAmort, "cboAmortSecCodes").Value = "Other";
+            foreach (string strEntry in new[] { "txtDescripOfCost=O'Neil lease costs", "txtAmortCodeSec=Sec. 1'A", "txtAmortizeElrevan=6000", "txtAmortizePercent=10" })
+            {
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucAmort, strEntry.Split('=')[0]).JALVOTIXText = strEntry.Split('=')[1];
+            }
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucAmort, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Assert.Equal("O'Neil lease costs|Sec. 1'A", Stored("ga_descrip_of_cost", "ga_frm4562_amort") + "|" + Stored("ga_amort_code_sec", "ga_frm4562_amort"));
+            ucAmort = new NorsaVo.ZentaNex.GA.OBTABEX4562AmortInfo("Edit", Convert.ToDecimal(Stored("ga_frm4562_amortID", "ga_frm4562_amort")), "Add", 1001);
+            Assert.Equal("O'Neil lease costs", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucAmort, "txtDescripOfCost").JALVOTIXText);
+            frmMain.Dispose();
+        }
+
         /// <summary>On a single filer's return without dependants, the 500X dependants page's Save &amp; Continue goes on to the amendment reason page.</summary>
         [Fact]
         public void AmendedDependantsPageOfAReturnWithoutDependantsGoesOnToTheReasonPage()

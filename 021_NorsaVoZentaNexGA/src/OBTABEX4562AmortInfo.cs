@@ -250,7 +250,7 @@ namespace NorsaVo.ZentaNex.GA
                         }
                     }
                     string strSQLValue = "update ga_frm4562_amort set ";
-                    strSQLValue = strSQLValue +"ga_descrip_of_cost='"+txtDescripOfCost.JALVOTIXText+"'";
+                    strSQLValue = strSQLValue +"ga_descrip_of_cost='"+txtDescripOfCost.JALVOTIXText.Replace("'", "''")+"'";
                     strSQLValue = strSQLValue + ",ga_amort_year='" + cboAmortYear.Value.ToString() + "'";
                     if (cboAmortMonth.Value.ToString() != "" && cboAmortDay.Value.ToString() != "" && cboAmortYear.Value.ToString() != "")
                     {
@@ -268,7 +268,7 @@ namespace NorsaVo.ZentaNex.GA
                     strSQLValue = strSQLValue + ",ga_amort_sec_codes='" + cboAmortSecCodes.Value.ToString() + "'";
                     if (cboAmortSecCodes.Value.ToString() == "Other")
                     {
-                        strSQLValue = strSQLValue + ",ga_amort_code_sec='" + txtAmortCodeSec.JALVOTIXText + "'";
+                        strSQLValue = strSQLValue + ",ga_amort_code_sec='" + txtAmortCodeSec.JALVOTIXText.Replace("'", "''") + "'";
                     }
                     else
                     {
