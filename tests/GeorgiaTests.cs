@@ -812,6 +812,26 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Form 4562 property, method page: another method named with a quote is saved as typed and shows again.</summary>
+        [Fact]
+        public void Form4562PropertysOtherMethodHoldingAQuoteIsSavedAndShowsAgain()
+        {
+            NewSingleReturn("50000", "insert into ga_main_frm4562 where ga_main_frm4562_id='1001'", "insert into ga_4562_property where ga_main_frm4562_id='1001' & ga_prop_discrip='Truck' & ga_cost_or_oth_basis='20000'");
+            decimal decPropertyID = Convert.ToDecimal(Stored("ga_4562_propertyID", "ga_4562_property"));
+            Form frmMain = new Form();
+            Control ucMethod = new NorsaVo.ZentaNex.GA.OBTABEX4562PropertyInfoPg3("Edit", decPropertyID, "Edit", 1001);
+            frmMain.Controls.Add(ucMethod);
+            frmMain.Show();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucMethod, "rdoMethodUse").Value = "OTHER";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucMethod, "txtOthMethodUse").JALVOTIXText = "Owner's own";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucMethod, "txtOthMtdPercent").JALVOTIXText = "40";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucMethod, "cmdOLTSaveandContinue")).PerformClick();
+            Assert.Equal("Owner's own", Stored("ga_oth_method_use", "ga_4562_property"));
+            ucMethod = new NorsaVo.ZentaNex.GA.OBTABEX4562PropertyInfoPg3("Edit", decPropertyID, "Edit", 1001);
+            Assert.Equal("Owner's own", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucMethod, "txtOthMethodUse").JALVOTIXText);
+            frmMain.Dispose();
+        }
+
         /// <summary>On a single filer's return without dependants, the 500X dependants page's Save &amp; Continue goes on to the amendment reason page.</summary>
         [Fact]
         public void AmendedDependantsPageOfAReturnWithoutDependantsGoesOnToTheReasonPage()

@@ -103,7 +103,7 @@ namespace NorsaVo.ZentaNex.GA
                     }
                     if (rdoMethodUse.Value.ToString() == "OTHER")
                     {
-                        strUpdQry = strUpdQry + ",ga_oth_method_use='" + txtOthMethodUse.JALVOTIXText + "'";
+                        strUpdQry = strUpdQry + ",ga_oth_method_use='" + txtOthMethodUse.JALVOTIXText.Replace("'", "''") + "'";
                         strUpdQry = strUpdQry + ",ga_oth_mtd_percent='" + txtOthMtdPercent.JALVOTIXText + "'";
                     }
                     else
