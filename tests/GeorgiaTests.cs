@@ -832,6 +832,26 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Form 4562 vehicle: a description holding a quote is saved as typed and shows again.</summary>
+        [Fact]
+        public void Form4562VehicleKeepsADescriptionHoldingAQuote()
+        {
+            NewSingleReturn("50000", "insert into ga_main_frm4562 where ga_main_frm4562_id='1001'");
+            Form frmMain = new Form();
+            Control ucVehicle = new NorsaVo.ZentaNex.GA.OBTABEX4562VehicleInfo("Add", 0, "Add", 1001);
+            frmMain.Controls.Add(ucVehicle);
+            frmMain.Show();
+            foreach (string strEntry in new[] { "txtVechDescrip=Owner's van", "txtBusiInvestMileBef=1000", "txtCommuteMileBef=0", "txtPersonalMileBef=0" })
+            {
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucVehicle, strEntry.Split('=')[0]).JALVOTIXText = strEntry.Split('=')[1];
+            }
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucVehicle, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Assert.Equal("Owner's van", Stored("ga_vech_descrip", "ga_frm4562_vehicle"));
+            ucVehicle = new NorsaVo.ZentaNex.GA.OBTABEX4562VehicleInfo("Edit", Convert.ToDecimal(Stored("ga_frm4562_vehicleID", "ga_frm4562_vehicle")), "Add", 1001);
+            Assert.Equal("Owner's van", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucVehicle, "txtVechDescrip").JALVOTIXText);
+            frmMain.Dispose();
+        }
+
         /// <summary>On a single filer's return without dependants, the 500X dependants page's Save &amp; Continue goes on to the amendment reason page.</summary>
         [Fact]
         public void AmendedDependantsPageOfAReturnWithoutDependantsGoesOnToTheReasonPage()

@@ -241,7 +241,7 @@ namespace NorsaVo.ZentaNex.GA
 						}
 
 					String strSQUER = "update ga_frm4562_vehicle set ";
-					strSQUER = strSQUER + "ga_vech_descrip='" + txtVechDescrip.JALVOTIXText + "'";
+					strSQUER = strSQUER + "ga_vech_descrip='" + txtVechDescrip.JALVOTIXText.Replace("'", "''") + "'";
 					strSQUER = strSQUER + ",ga_tot_busi_invest_mile='" + decWillUse4562UseBus.ToString() + "'";
 					strSQUER = strSQUER + ",ga_tot_commute_mile='" + decTotCommuteMile.ToString() + "'";
 					strSQUER = strSQUER + ",ga_tot_personal_mile='" + decTotPersonalMile.ToString() + "'";
