@@ -953,5 +953,37 @@ namespace NorsaVo.Tests
             Assert.Equal("O'NEIL LABS", Stored("ks_k53_part_name", "ks_k53_prt1"));
             frmMain.Dispose();
         }
+
+        /// <summary>K-34 in the interview, on a copy of the sample: Part B's entries holding a quote are saved as typed and show again.</summary>
+        [Fact]
+        public void InterviewK34PartBKeepsEntriesHoldingAQuote()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KS.OLTSTKS", OpenSampleCopy());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ctlPages.Add(new NorsaVo.ZentaNex.KS.OLTSTKSBusJobCrdtSummary { Location = new System.Drawing.Point(0, 1) });
+            Settle();
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdBusJobCdtAdd").PerformClick();
+            Settle();
+            foreach (string strEntry in new[] { "txtKsk34ALegName=PRAIRIE MILLS LLC", "txtKsk34AEin=48-1234567", "txtKsk34AStrAdd=100 MAIN ST", "txtKsk34ACity=SALINA", "txtKsk34ANaics=311211" })
+            {
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], strEntry.Split('=')[0]).JALVOTIXText = strEntry.Split('=')[1];
+            }
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            foreach (string strDate in new[] { "cboKsk34ABusMon", "cboKsk34ABusDay", "cboKsk34ABusYear", "cboKsk34AInvtMon", "cboKsk34AInvtDay", "cboKsk34AInvtYr" })
+            {
+                Find<UltraComboEditor>(ctlPages[ctlPages.Count - 1], strDate).SelectedIndex = 2;
+            }
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtKsk34BRetNoEmp").JALVOTIXText = "O'NEIL 12";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPages[ctlPages.Count - 1], "txtKsk34A8b").JALVOTIXText = "D'ARCY";
+            Find<Button>(ctlPages[ctlPages.Count - 1], "cmdJALVOTIXSaveandContinue").PerformClick();
+            Settle();
+            Assert.Equal("O'NEIL 12|D'ARCY", Stored("ks_k34_B_ret_no_emp", "ks_k34") + "|" + Stored("ks_k34_A_8b", "ks_k34"));
+            Control ctlPartB = new NorsaVo.ZentaNex.KS.OLTSTKSBusJobCrdtPartB("Edit", Convert.ToDecimal(Stored("ks_k34ID", "ks_k34")));
+            Assert.Equal("O'NEIL 12", Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPartB, "txtKsk34BRetNoEmp").JALVOTIXText);
+            frmMain.Dispose();
+        }
     }
 }

@@ -172,7 +172,7 @@ namespace NorsaVo.ZentaNex.KS
                 try
                 {
                     string strKsk34 = "update ks_k34 set";
-                    strKsk34 = strKsk34 + " ks_k34_B_ret_no_emp='" + txtKsk34BRetNoEmp.JALVOTIXText + "'";
+                    strKsk34 = strKsk34 + " ks_k34_B_ret_no_emp='" + txtKsk34BRetNoEmp.JALVOTIXText.Replace("'", "''") + "'";
                     strKsk34 = strKsk34 + ",ks_k34_B_ret_emp_crd='" + txtKsk34BRetEmpCrd.JALVOTIXText + "'";
                     strKsk34 = strKsk34 + ",ks_k34_B_ret_invst='" + txtKsk34BRetInvst.JALVOTIXText + "'";
                     strKsk34 = strKsk34 + ",ks_k34_B_ret_crd_fct='" + txtKsk34BRetCrdFct.JALVOTIXText + "'";
@@ -181,8 +181,8 @@ namespace NorsaVo.ZentaNex.KS
                     strKsk34 = strKsk34 + ",ks_k34_B_ret_tax='" + txtKsk34BRetTax.JALVOTIXText + "'";
                     strKsk34 = strKsk34 + ",ks_k34_B_ret_own_per='" + txtKsk34BRetOwnPer.JALVOTIXText + "'";
                     strKsk34 = strKsk34 + ",ks_k34_B_ret_defer_ind='" + rdoKsk34BRetDeferInd.Value + "'";
-                    strKsk34 = strKsk34 + ",ks_k34_B_defer_yr='" + cboKsk34BDeferYr.Value + "'";
-                    strKsk34 = strKsk34 + ",ks_k34_A_8b='" + txtKsk34A8b.JALVOTIXText + "'";
+                    strKsk34 = strKsk34 + ",ks_k34_B_defer_yr='" + Convert.ToString(cboKsk34BDeferYr.Value).Replace("'", "''") + "'";
+                    strKsk34 = strKsk34 + ",ks_k34_A_8b='" + txtKsk34A8b.JALVOTIXText.Replace("'", "''") + "'";
                     strKsk34 = strKsk34 + ",ks_k34_A_tot_emp='" + txtKsK34ATotEmp.JALVOTIXText + "'";
                     strKsk34 = strKsk34 + ",ks_k34_A_tot_pay='" + txtKsK34ATotPay.JALVOTIXText + "'";
                     
