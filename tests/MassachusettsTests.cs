@@ -709,5 +709,25 @@ namespace NorsaVo.Tests
             Assert.False(Find<Panel>(frmMain, "pnlSpAffordInfo").Visible);
             frmMain.Dispose();
         }
+
+        /// <summary>Additional dependents: a dependent's name and relation typed with an apostrophe are saved as typed.</summary>
+        [Fact]
+        public void AnAdditionalDependentsNameWithAnApostropheIsSaved()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRAAdditionalDepSumm", NewReturn("014567896"));
+            frmMain.Show();
+            // The summary's Add opens the dependent's page in its own place.
+            var ucDep = new NorsaVo.ZentaNex.MA.EVSATRAAdditionalDepInfo("Add", 0);
+            Find<Control>(frmMain, "EVSATRAAdditionalDepSumm").Parent.Controls.Add(ucDep);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucDep, "txtDepFirstName").JALVOTIXText = "SEAN";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucDep, "txtDepLastName").JALVOTIXText = "O'NEIL";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucDep, "txtDepSsn").JALVOTIXText = "400-12-3456";
+            foreach (string[] strCombo in new[] { new[] { "cboDepBirthyear", "2010" }, new[] { "cboDepBirthmonth", "05" }, new[] { "cboDepBirthday", "17" }, new[] { "cboDepRelation", "SPOUSE'S NIECE" } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucDep, strCombo[0]).Value = strCombo[1];
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucDep, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("SEAN|O'NEIL|SPOUSE'S NIECE", string.Join("|", XMLFormConnect.XMLQuery("select ma_dep_first_name,ma_dep_last_name,ma_dep_relation from ma_add_dep").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }

@@ -185,14 +185,14 @@ namespace NorsaVo.ZentaNex.MA
                         }
                     }
                     strSqlQuery = "update ma_add_dep set ";
-                    strSqlQuery = strSqlQuery + "ma_dep_first_name='" + txtDepFirstName.JALVOTIXText + "'";
-                    strSqlQuery = strSqlQuery + ",ma_dep_last_name='" + txtDepLastName.JALVOTIXText + "'";
-                    strSqlQuery = strSqlQuery + ",ma_dep_middle_ini='" + txtDepInital.JALVOTIXText + "'";
+                    strSqlQuery = strSqlQuery + "ma_dep_first_name='" + txtDepFirstName.JALVOTIXText.Replace("'", "''") + "'";
+                    strSqlQuery = strSqlQuery + ",ma_dep_last_name='" + txtDepLastName.JALVOTIXText.Replace("'", "''") + "'";
+                    strSqlQuery = strSqlQuery + ",ma_dep_middle_ini='" + txtDepInital.JALVOTIXText.Replace("'", "''") + "'";
                     strSqlQuery = strSqlQuery + ",ma_dep_ssn='" + APT.FormatSSN(txtDepSsn.JALVOTIXText) + "'";
                     strSqlQuery = strSqlQuery + ",ma_dep_birthyear='" + cboDepBirthyear.Value + "'";
                     strSqlQuery = strSqlQuery + ",ma_dep_birthday='" + cboDepBirthday.Value + "'";
                     strSqlQuery = strSqlQuery + ",ma_dep_birthmonth='" + cboDepBirthmonth.Value + "'";
-                    strSqlQuery = strSqlQuery + ",ma_dep_relation='" + cboDepRelation.Value + "'";
+                    strSqlQuery = strSqlQuery + ",ma_dep_relation='" + Convert.ToString(cboDepRelation.Value).Replace("'", "''") + "'";
                     strSqlQuery = strSqlQuery + ",ma_dep_eic_ind=0";
                     strSqlQuery = strSqlQuery + " where ma_add_depID='" + ma_add_depID.ToString() + "'";
                     XMLConnect.XMLQuery(strSqlQuery);
