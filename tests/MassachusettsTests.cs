@@ -729,5 +729,25 @@ namespace NorsaVo.Tests
             Assert.Equal("SEAN|O'NEIL|SPOUSE'S NIECE", string.Join("|", XMLFormConnect.XMLQuery("select ma_dep_first_name,ma_dep_last_name,ma_dep_relation from ma_add_dep").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        /// <summary>Direct deposit: an account number pasted with a quote in it is saved as pasted, with the rest of the bank details.</summary>
+        [Fact]
+        public void DirectDepositKeepsAPastedAccountNumberWithAQuote()
+        {
+            string strReturn = NewReturn("014567896");
+            Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRA", strReturn).Dispose();
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRADirect", strReturn);
+            frmMain.Show();
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoBankInfoInd").CheckedIndex = 1;
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(frmMain, "rdoAccountType").CheckedIndex = 0;
+            foreach (string strBox in new[] { "txtRoutingNbr", "txtRetypeRoutingNbr" })
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, strBox).JALVOTIXText = "011000015";
+            foreach (string strBox in new[] { "txtAccountNbr", "txtRetypeAccountNbr" })
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, strBox).txtData.Paste("12345'678");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdOLTSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("12345'678|011000015|C", string.Join("|", XMLFormConnect.XMLQuery("select account_nbr,routing_nbr,account_type from maform1").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }

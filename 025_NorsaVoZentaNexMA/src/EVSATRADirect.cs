@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.MA
                     }
                     if (rdoAccountType.CheckedIndex != -1 && txtAccountNbr.JALVOTIXText.Length > 0)
                     {
-                        strSqlQuery = strSqlQuery + ",account_nbr='" + this.txtAccountNbr.JALVOTIXText + "'";
+                        strSqlQuery = strSqlQuery + ",account_nbr='" + this.txtAccountNbr.JALVOTIXText.Replace("'", "''") + "'";
                     }
                     strSqlQuery = strSqlQuery + ",ewday='" + this.cboEwday.Value + "'";
                     strSqlQuery = strSqlQuery + ",ewmonth='" + this.cboEwmonth.Value + "'";
