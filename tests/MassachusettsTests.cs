@@ -749,5 +749,24 @@ namespace NorsaVo.Tests
             Assert.Equal("12345'678|011000015|C", string.Join("|", XMLFormConnect.XMLQuery("select account_nbr,routing_nbr,account_type from maform1").Rows[0].ItemArray));
             frmMain.Dispose();
         }
+
+        /// <summary>General information: a changed address and city typed with apostrophes are saved as typed.</summary>
+        [Fact]
+        public void AChangedAddressWithApostrophesIsSaved()
+        {
+            string strReturn = NewReturn("014567896");
+            XMLFormConnect.XMLQuery("update ind_label_state set state_filing_ind='1' where state='MA'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MA.EVSATRAGeneralInfo", strReturn);
+            frmMain.Show();
+            Find<CheckBox>(frmMain, "chkMaAddressChangeInd").Checked = true;
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaAddress").JALVOTIXText = "12 O'NEIL ST";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaCity").JALVOTIXText = "MARTHA'S VINEYARD";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboMaState").Value = "MA";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(frmMain, "txtMaZip").JALVOTIXText = "02539";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Settle();
+            Assert.Equal("12 O'NEIL ST|MARTHA'S VINEYARD|02539", string.Join("|", XMLFormConnect.XMLQuery("select ma_address,ma_city,ma_zip from maform1").Rows[0].ItemArray));
+            frmMain.Dispose();
+        }
     }
 }

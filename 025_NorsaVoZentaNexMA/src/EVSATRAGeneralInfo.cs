@@ -442,41 +442,41 @@ namespace NorsaVo.ZentaNex.MA
                     {
                         if (txtMaForeignAddress.JALVOTIXText.Length>35)
                         {
-                            strSqlQuery += ",ma_address='" + txtMaForeignAddress.JALVOTIXText.Substring(0,35) + "'";
+                            strSqlQuery += ",ma_address='" + txtMaForeignAddress.JALVOTIXText.Substring(0,35).Replace("'", "''") + "'";
                         }
                         else
                         {
-                            strSqlQuery += ",ma_address='" + txtMaForeignAddress.JALVOTIXText + "'";
+                            strSqlQuery += ",ma_address='" + txtMaForeignAddress.JALVOTIXText.Replace("'", "''") + "'";
                         }
                         if (txtMaForeignCity.JALVOTIXText.Length>22)
                         {
-                            strSqlQuery += ",ma_city='" + txtMaForeignCity.JALVOTIXText.Substring(0,22) + "'";
+                            strSqlQuery += ",ma_city='" + txtMaForeignCity.JALVOTIXText.Substring(0,22).Replace("'", "''") + "'";
                         }
                         else
                         {
-                            strSqlQuery += ",ma_city='" + txtMaForeignCity.JALVOTIXText + "'";
+                            strSqlQuery += ",ma_city='" + txtMaForeignCity.JALVOTIXText.Replace("'", "''") + "'";
                         }
                         strSqlQuery += ",ma_zip='" + txtMaForeignzip.JALVOTIXText + "'";
-                        strSqlQuery += ",ma_foreign_state='" + txtMaForeignState.JALVOTIXText + "'";
+                        strSqlQuery += ",ma_foreign_state='" + txtMaForeignState.JALVOTIXText.Replace("'", "''") + "'";
                         strSqlQuery += ",ma_foreign_country='" + cboMaForeignCountry.Text + "'";
                     }
                     else
                     {
                         if (txtMaAddress.JALVOTIXText.Length > 35)
                         {
-                            strSqlQuery += ",ma_address='" + txtMaAddress.JALVOTIXText.Substring(0,35) + "'";
+                            strSqlQuery += ",ma_address='" + txtMaAddress.JALVOTIXText.Substring(0,35).Replace("'", "''") + "'";
                         }
                         else
                         {
-                            strSqlQuery += ",ma_address='" + txtMaAddress.JALVOTIXText + "'";
+                            strSqlQuery += ",ma_address='" + txtMaAddress.JALVOTIXText.Replace("'", "''") + "'";
                         }
                         if (txtMaCity.JALVOTIXText.Length > 22)
                         {
-                            strSqlQuery += ",ma_city='" + txtMaCity.JALVOTIXText.Substring(0,22) + "'";
+                            strSqlQuery += ",ma_city='" + txtMaCity.JALVOTIXText.Substring(0,22).Replace("'", "''") + "'";
                         }
                         else
                         {
-                            strSqlQuery += ",ma_city='" + txtMaCity.JALVOTIXText + "'";
+                            strSqlQuery += ",ma_city='" + txtMaCity.JALVOTIXText.Replace("'", "''") + "'";
                         }
                         strSqlQuery += ",ma_state='" + cboMaState.Text + "'";
                         strSqlQuery += ",ma_zip='" + txtMaZip.JALVOTIXText + "'";
