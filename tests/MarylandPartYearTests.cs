@@ -350,5 +350,22 @@ namespace NorsaVo.Tests
             Assert.Null(Stored("md_Sp_change_daytimeno", "md_502inj"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void InjuredSpousesNewAddressWithAnApostropheIsSaved()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMD502INJ1", NewReturn());
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoMore")).Value = 1;
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoStMdSpAddChangeInd")).Value = 1;
+            Application.DoEvents();
+            Find(frmMain, "txtMdSpChangeAdd").Text = "12 O'NEIL ST";
+            Find(frmMain, "txtMdSpChangeCity").Text = "BALTIMORE";
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find(frmMain, "cboMdSpChangeState")).Value = "MD";
+            Find(frmMain, "txtMdSpChangeZip").Text = "21201";
+            Find(frmMain, "txtMdSpChangeDaytimeno").Text = "4105551234";
+            Click(Find(frmMain, "OLTSTMD502INJ1"), "cmdJALVOTIXSaveandContinue");
+            Assert.Equal(new[] { "12 O'NEIL ST", "21201" }, new[] { "md_Sp_change_add", "md_Sp_change_zip" }.Select(strColumn => Stored(strColumn, "md_502inj")));
+            frmMain.Dispose();
+        }
     }
 }

@@ -43,16 +43,16 @@ namespace NorsaVo.ZentaNex.MD
                     queryclause = queryclause + ",st_md_Sp_divorsep_ind='" + rdoStMdSpDivorsepInd.Value + "'";
                     if (rdoStMdSpAddChangeInd.Value.ToString() == "1")
                     {
-                        queryclause = queryclause + ",md_Sp_change_add='" + txtMdSpChangeAdd.JALVOTIXText + "'";
-                        queryclause = queryclause + ",md_Sp_change_city='" + txtMdSpChangeCity.JALVOTIXText + "'";
+                        queryclause = queryclause + ",md_Sp_change_add='" + txtMdSpChangeAdd.JALVOTIXText.Replace("'", "''") + "'";
+                        queryclause = queryclause + ",md_Sp_change_city='" + txtMdSpChangeCity.JALVOTIXText.Replace("'", "''") + "'";
                         queryclause = queryclause + ",md_Sp_change_state= '" + cboMdSpChangeState.Value + "'";
-                        queryclause = queryclause + ",md_Sp_change_zip='" + txtMdSpChangeZip.JALVOTIXText + "'";
+                        queryclause = queryclause + ",md_Sp_change_zip='" + txtMdSpChangeZip.JALVOTIXText.Replace("'", "''") + "'";
                         queryclause = queryclause + ",md_Sp_change_daytimeno='" + txtMdSpChangeDaytimeno.JALVOTIXText + "'";
                     }
                     else
                     {
-                        queryclause = queryclause + ",md_Sp_change_add='" + address1 + "'";
-                        queryclause = queryclause + ",md_Sp_change_city='" + city + "'";
+                        queryclause = queryclause + ",md_Sp_change_add='" + address1.Replace("'", "''") + "'";
+                        queryclause = queryclause + ",md_Sp_change_city='" + city.Replace("'", "''") + "'";
                         queryclause = queryclause + ",md_Sp_change_state='" + state + "'";
                         queryclause = queryclause + ",md_Sp_change_zip='" + addzip + "'";
                         queryclause = queryclause + ",md_Sp_change_daytimeno='" + addphone + "'";
