@@ -367,5 +367,21 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "12 O'NEIL ST", "21201" }, new[] { "md_Sp_change_add", "md_Sp_change_zip" }.Select(strColumn => Stored(strColumn, "md_502inj")));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ExtensionBankDetailsKeepAPastedAccountNumberWithAQuote()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.MD.OLTSTMDExtension", NewReturn());
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoMd502ExtInd")).CheckedIndex = 0;
+            ((Infragistics.Win.UltraWinEditors.UltraOptionSet)Find(frmMain, "rdoMD502EAccType")).CheckedIndex = 0;
+            Find(frmMain, "txtMD502EIncTax").Text = "1000";
+            foreach (string strBox in new[] { "txtMD502Eroutnbr", "txtMD502Eretyperoutnbr" })
+                Find(frmMain, strBox).Text = "011000015";
+            foreach (string strBox in new[] { "txtMD502Eaccnbr", "txtMD502Eretypeaccnbr" })
+                ((JALVOTIXTextControl.JALVOTIXTxtBox)Find(frmMain, strBox)).txtData.Paste("12345'678");
+            Click(Find(frmMain, "OLTSTMDExtension"), "cmdOLTSaveandContinue");
+            Assert.Equal(new[] { "12345'678", "011000015" }, new[] { "md_ext_account_nbr", "md_ext_routing_nbr" }.Select(strColumn => Stored(strColumn, "md_extension_banking")));
+            frmMain.Dispose();
+        }
     }
 }

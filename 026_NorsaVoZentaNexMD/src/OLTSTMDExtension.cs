@@ -222,7 +222,7 @@ namespace NorsaVo.ZentaNex.MD
                         string strMD502EBanking = "update md_extension_banking set";
                         strMD502EBanking += " md_ext_account_type='" + (rdoMD502EAccType.Value) + "'";
                         strMD502EBanking += ",md_ext_routing_nbr='" + txtMD502Eroutnbr.JALVOTIXText + "'";
-                        strMD502EBanking += ",md_ext_account_nbr='" + txtMD502Eaccnbr.JALVOTIXText + "'";
+                        strMD502EBanking += ",md_ext_account_nbr='" + txtMD502Eaccnbr.JALVOTIXText.Replace("'", "''") + "'";
                         
                         if (lblStateWarning.Visible == false)
                         {
