@@ -271,6 +271,27 @@ namespace NorsaVo.Tests
             Find<Button>(frmCredit, "cmdSave").PerformClick();
             Assert.Equal("TX|3000|1", string.Join("|", XMLFormConnect.XMLQuery("select AR_OtherState,AR_OtherStateAGI,state_manualentry_ind from ar_other_state").Rows[0].ItemArray));
         }
+
+        [Fact]
+        public void UnderpaymentPageSavesAnAmountTypedWithAQuoteAndShowsItAgain()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", "ARSAMPLE.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            var frmPayment = new NorsaVo.ZentaNex.AR.frmWELBEZOUnderPayInputInfo("Add", 0);
+            frmPayment.Show();
+            foreach (string strCombo in new[] { "cboAR2210Month", "cboAR2210Date", "cboAR2210Year" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmPayment, strCombo).SelectedIndex = 1;
+            }
+            Find<Control>(frmPayment, "txtARUnderpayPaid").Text = "1'200";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmPayment, "cmdOLTSaveandContinue")).PerformClick();
+            Assert.Equal("1'200", Stored("ar_underpay_paid", "ar_2210_under_payment"));
+            var frmAgain = new NorsaVo.ZentaNex.AR.frmWELBEZOUnderPayInputInfo("Edit", Convert.ToDecimal(Stored("ar_2210_under_paymentID", "ar_2210_under_payment")));
+            Assert.Equal("1'200|01", Find<Control>(frmAgain, "txtARUnderpayPaid").Text + "|" + Find<Control>(frmAgain, "cboAR2210Month").Text);
+            frmAgain.Dispose();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns", strReturn + ".xml"));
+        }
             [Fact]
         public void TaxSummaryLeadsThroughThePenaltyPageAndBankPageToTheFormsPage()
         {

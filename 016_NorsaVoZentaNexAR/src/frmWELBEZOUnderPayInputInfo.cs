@@ -276,7 +276,7 @@ namespace NorsaVo.ZentaNex.AR
                 strSQL.Append("ar_2210_date='" + this.cboAR2210Date.Value + "'");
                 strSQL.Append(" ,ar_2210_month='" + this.cboAR2210Month.Value + "'");
                 strSQL.Append(" ,ar_2210_year='" + this.cboAR2210Year.Value + "'");
-                strSQL.Append(" ,ar_underpay_paid='" + this.txtARUnderpayPaid.JALVOTIXText + "'");
+                strSQL.Append(" ,ar_underpay_paid='" + this.txtARUnderpayPaid.JALVOTIXText.Replace("'", "''") + "'");
                 strSQL.Append(" where ar_2210_under_paymentID='" + UnderPayID + "'");
                 XMLConnect.XMLQuery(strSQL.ToString());
         }
