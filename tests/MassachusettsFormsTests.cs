@@ -487,6 +487,25 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Form2GsFiduciaryStateTypedWithAnApostropheSavesAndShowsAgain()
+        {
+            Control ctl2G = SamplePage("MAFORM2G", out Form frmMain);
+            ctl2G.Controls.Find("cboMaFrm2GFiducStateName", true).First().Text = "N'DJAMENA";
+            ctl2G.Controls.Find("txtMaFrm2GFiducZip", true).First().Text = "B'P 1";
+            // An error in the save is reported (draveLia) and closes the page; the report is closed as the user would.
+            Timer tmrReport = new Timer { Interval = 100 };
+            tmrReport.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "draveLia").ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrReport.Start();
+            ((Infragistics.Win.Misc.UltraButton)ctl2G.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            tmrReport.Dispose();
+            Assert.Equal("N'DJAMENA|B'P 1", string.Join("|", XMLFormConnect.XMLQuery("select ma_frm2g_fiduc_state_name,ma_frm2g_fiduc_zip from ma_form2g").Rows[0].ItemArray));
+            Control ctlAgain = (Control)Activator.CreateInstance(ctl2G.GetType());
+            Assert.Equal("N'DJAMENA", ctlAgain.Controls.Find("cboMaFrm2GFiducStateName", true).First().Text);
+            frmMain.Dispose();
+        }
+
         /// <summary>Form 1 of the joint sample: the EIC and separate filer's rent entries stand in the boxes the page's code disables for a joint return, so they take nothing the Save would drop.</summary>
         [Fact]
         public void Form1sSeparateFilersEntriesAreDisabledWithTheirBoxesForAJointReturn()
