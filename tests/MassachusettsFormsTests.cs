@@ -506,6 +506,35 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void ScheduleCsEmployerIdTypedWithAQuoteIsSavedForTheBusinessEdited()
+        {
+            SamplePage(null, out Form frmMain);
+            // The federal return's business, which the MA page lists.
+            XMLFormConnect.XMLQuery("insert into scheduleC where aloc_state='MA' & schC_principal_business='BAKERY' & schC_travel='400'");
+            TreeView tvwAllForms = (TreeView)frmMain.Controls.Find("tvwAllForms", true).First();
+            Control objHub = tvwAllForms.Parent;
+            while (objHub.GetType().FullName != "NorsaVo.ZentaNex.DalriLio.EVSATRA") objHub = objHub.Parent;
+            objHub.GetType().GetMethod("tvwAllForms_NodeMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(objHub,
+                new object[] { tvwAllForms, new TreeNodeMouseClickEventArgs(tvwAllForms.Nodes.Cast<TreeNode>().First(n => (n.Tag ?? "").ToString() == "MASCHC"), MouseButtons.Left, 1, 0, 0) });
+            Application.DoEvents();
+            SplitContainer objSplit = (SplitContainer)frmMain.Controls.Find("SplitNaviInput", true).First();
+            Control ctlSchC = objSplit.Panel2.Controls[objSplit.Panel2.Controls.Count - 1];
+            ctlSchC.Controls.Find("dgvMASchC", true).Cast<DataGridView>().First().Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)ctlSchC.Controls.Find("cmdSchCEdit", true).First()).PerformClick();
+            Application.DoEvents();
+            ctlSchC.Controls.Find("txtMaSchdCEmpEin", true).First().Text = "04'123456";
+            // An error in the save is reported (draveLia) and closes the page; the report is closed as the user would.
+            Timer tmrReport = new Timer { Interval = 100 };
+            tmrReport.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "draveLia").ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrReport.Start();
+            ((Infragistics.Win.Misc.UltraButton)ctlSchC.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            tmrReport.Dispose();
+            Assert.Equal("04'123456", XMLFormConnect.XMLQuery("select ma_schd_c_emp_ein from ma_schd_C").Rows[0][0].ToString());
+            frmMain.Dispose();
+        }
+
         /// <summary>Form 1 of the joint sample: the EIC and separate filer's rent entries stand in the boxes the page's code disables for a joint return, so they take nothing the Save would drop.</summary>
         [Fact]
         public void Form1sSeparateFilersEntriesAreDisabledWithTheirBoxesForAJointReturn()

@@ -24,7 +24,7 @@ namespace NorsaVo.ZentaNex.DalriLio
                 {
                     sSql = @"update ma_schd_C set ";
                     sSql = sSql + " maC_noofemp     ='" + txtMacNoofemp.Text + "'";
-                    sSql = sSql + ",ma_schd_c_emp_ein     ='" + txtMaSchdCEmpEin.Text + "'";
+                    sSql = sSql + ",ma_schd_c_emp_ein     ='" + EscapeSql(txtMaSchdCEmpEin.Text) + "'";
                     sSql = sSql + " ,maC_excl_int_div     ='" + txtMacExclIntDiv.Text + "'";
                     sSql = sSql + " ,maC_bad_debts_sales   ='" + txtMacBadDebtsSales.Text + "'";
                     sSql = sSql + " ,ma_schc_alw_prior_pal   ='" + ma_schc_alw_prior_pal.Text + "'";
