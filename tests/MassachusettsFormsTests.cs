@@ -535,6 +535,23 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Form2GsAddressWithAnApostropheKeepsOneQuoteWhenOtherIncomeIsOpenedBeforeTheSave()
+        {
+            Control ctl2G = SamplePage("MAFORM2G", out Form frmMain);
+            ctl2G.Controls.Find("txtMaFrm2GFiducAddr", true).First().Text = "12 KING'S ROAD";
+            // Other income saves the page and opens its entries; they are closed as the user would, and the page is saved.
+            Timer tmrDialog = new Timer { Interval = 200 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.GetType().Name == "frmEVSATRAMultiEntrySummary" && frmOpen.Visible).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)ctl2G.Controls.Find("cmdMA2GOthInc", true).First()).PerformClick();
+            tmrDialog.Dispose();
+            ((Infragistics.Win.Misc.UltraButton)ctl2G.Controls.Find("cmdSave", true).First()).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("12 KING'S ROAD", XMLFormConnect.XMLQuery("select ma_frm2g_fiduc_addr from ma_form2g").Rows[0][0]);
+            frmMain.Dispose();
+        }
+
         /// <summary>Form 1 of the joint sample: the EIC and separate filer's rent entries stand in the boxes the page's code disables for a joint return, so they take nothing the Save would drop.</summary>
         [Fact]
         public void Form1sSeparateFilersEntriesAreDisabledWithTheirBoxesForAJointReturn()
