@@ -197,11 +197,10 @@ namespace NorsaVo.ZentaNex.MT
                         TalviRel.XMLConnect.XMLQuery("insert into mt_depent_ct");
                     }
                     string strQuery = "update mt_depent_ct set ";
-                    // Values go into the statement as they are typed. A quote in the text would
-                    // change the statement.
-                    strQuery += "mt_total_depce='" + txtMtTotalDepce.JALVOTIXText + "'";
-                    strQuery += ",mt_total_employee='" + txtMtTotalEmployee.JALVOTIXText + "'";
-                    strQuery += ",mt_pye_incuree='" + txtMtPyeIncuree.JALVOTIXText + "'";
+                    // A quote pasted into an amount is doubled, so it stays inside its value.
+                    strQuery += "mt_total_depce='" + txtMtTotalDepce.JALVOTIXText.Replace("'", "''") + "'";
+                    strQuery += ",mt_total_employee='" + txtMtTotalEmployee.JALVOTIXText.Replace("'", "''") + "'";
+                    strQuery += ",mt_pye_incuree='" + txtMtPyeIncuree.JALVOTIXText.Replace("'", "''") + "'";
                     strQuery += ",mt_whose_depent='" + rdoMtWhoseDepent.Value + "'";
                     TalviRel.XMLConnect.XMLQuery(strQuery);
 
