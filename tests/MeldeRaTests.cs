@@ -559,5 +559,39 @@ namespace NorsaVo.Tests
             ctlHub.FindForm().Dispose();
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
+
+        /// <summary>Form I-335's K-1 entry, a dialog opened from its list, keeps a name and a line typed with a quote.</summary>
+        [Fact]
+        public void I335EntryKeepsANameAndALineTypedWithAQuote()
+        {
+            NewReturn("insert into k1_form_1065 where f1065_pship_name='RIVER PARTNERS' & f1065_pship_in='570000001'",
+                "insert into sc_I335B where sc_sck1_type_inc='P' & fedk1_id='570000001'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Settle();
+            Control ctlHub = frmMain.Controls.Find("OLTSTSC", true).First();
+            Control ctlI335 = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes.Find("SCI335", true)[0]);
+            // Typed into and saved once it shows; an error it reports is closed as the user does.
+            bool blnTyped = false;
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 100 };
+            tmrDialog.Tick += (sender, e) =>
+            {
+                Application.OpenForms.OfType<draveLia>().ToList().ForEach(frmError => frmError.Close());
+                Form frmEntry = Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.GetType().Name == "frmSTSCI335");
+                if (frmEntry != null && !blnTyped)
+                {
+                    blnTyped = true;
+                    Find<UltraMaskedEdit>(frmEntry, "txtSck1Fedk1name").Text = "O'NEIL FARMS";
+                    Find<UltraMaskedEdit>(frmEntry, "txtSCk1OtherInfoElrevan").Text = "SEE O'NEIL";
+                    Find<Button>(frmEntry, "cmdSave").PerformClick();
+                }
+            };
+            tmrDialog.Start();
+            Find<DataGridView>(ctlI335, "dgvSCI335").Rows[0].Selected = true;
+            Find<Button>(ctlI335, "cmdEdit").PerformClick();
+            tmrDialog.Stop();
+            Assert.Equal(new object[] { "O'NEIL FARMS", "SEE O'NEIL" }, XMLFormConnect.XMLQuery("select fedk1_name,sck1_other_info_elrevan from sc_I335B").Rows[0].ItemArray);
+            frmMain.Dispose();
+        }
     }
 }
