@@ -520,5 +520,22 @@ namespace NorsaVo.Tests
             Assert.Null(Stored("or_fed_pen_inc_perc", "or_fed_pen_wksht"));
             frmMain.Dispose();
         }
+
+        /// <summary>An OR-EIS entry keeps its employer, addresses, cities and type of income typed with a quote.</summary>
+        [Fact]
+        public void AmericanIndianIncomeEntryKeepsNamesTypedWithAQuote()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", SampleReturn());
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infraOLTSTORSubtractions"]).DropDownItems["llblAmerican"].PerformClick();
+            Settle();
+            Control ctlPage = Click(frmMain, "cmdAmeradd");
+            foreach (string strBox in new[] { "txtOrEmployerName", "txtOrWorkedAdd", "txtOrWorkedCity", "txtOrLivedAdd", "txtOrLivedCity", "txtOrIncomeType" })
+                Find<JALVOTIXTxtBox>(ctlPage, strBox).JALVOTIXText = "O'NEIL";
+            Find<JALVOTIXTxtBox>(ctlPage, "txtOrExemptIncome").JALVOTIXText = "1000";
+            Assert.Equal("OLTSTORAmerican", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(Enumerable.Repeat("O'NEIL", 6), new[] { "or_Employer_name", "or_worked_add", "or_worked_city", "or_lived_add", "or_lived_city", "or_income_type" }
+                .Select(strColumn => Stored(strColumn, "or_american_indian_sub")));
+            frmMain.Dispose();
+        }
     }
 }

@@ -192,18 +192,18 @@ namespace NorsaVo.ZentaNex.OR
 
                     string strQuery = "update or_american_indian_sub set ";
                     strQuery = (strQuery + ("or_tribe_whose='" + rdoOrTribeWhose.Value + "'"));
-                    strQuery = (strQuery + (",or_Employer_name='" + txtOrEmployerName.JALVOTIXText + "'"));
-                    strQuery = (strQuery + (",or_worked_add='" + txtOrWorkedAdd.JALVOTIXText + "'"));
-                    strQuery = (strQuery + (",or_worked_city='" + txtOrWorkedCity.JALVOTIXText + "'"));
+                    strQuery = (strQuery + (",or_Employer_name='" + txtOrEmployerName.JALVOTIXText.Replace("'", "''") + "'"));
+                    strQuery = (strQuery + (",or_worked_add='" + txtOrWorkedAdd.JALVOTIXText.Replace("'", "''") + "'"));
+                    strQuery = (strQuery + (",or_worked_city='" + txtOrWorkedCity.JALVOTIXText.Replace("'", "''") + "'"));
                     strQuery = (strQuery + (",or_worked_state='" + cboOrWorkedState.Value + "'"));
                     strQuery = (strQuery + (",or_worked_zip='" + txtOrWorkedZip.JALVOTIXText + "'"));
                     strQuery = (strQuery + (",or_worked_zip_ext='" + txtOrWorkedZipExt.JALVOTIXText + "'"));
-                    strQuery = (strQuery + (",or_lived_add='" + txtOrLivedAdd.JALVOTIXText + "'"));
-                    strQuery = (strQuery + (",or_lived_city='" + txtOrLivedCity.JALVOTIXText + "'"));
+                    strQuery = (strQuery + (",or_lived_add='" + txtOrLivedAdd.JALVOTIXText.Replace("'", "''") + "'"));
+                    strQuery = (strQuery + (",or_lived_city='" + txtOrLivedCity.JALVOTIXText.Replace("'", "''") + "'"));
                     strQuery = (strQuery + (",or_lived_state='" + cboOrLivedState.Value + "'"));
                     strQuery = (strQuery + (",or_lived_zip='" + txtOrLivedZip.JALVOTIXText + "'"));
                     strQuery = (strQuery + (",or_lived_zip_ext='" + txtOrLivedZipExt.JALVOTIXText + "'"));
-                    strQuery = (strQuery + (",or_income_type='" + txtOrIncomeType.JALVOTIXText + "'"));
+                    strQuery = (strQuery + (",or_income_type='" + txtOrIncomeType.JALVOTIXText.Replace("'", "''") + "'"));
                     strQuery = (strQuery + (",or_Exempt_income='" + txtOrExemptIncome.JALVOTIXText + "'"));
                     strQuery = (strQuery + (" where or_american_indian_subID='" + mstrRecordID + "'"));
                     XMLConnect.XMLQuery(strQuery);
