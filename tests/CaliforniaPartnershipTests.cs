@@ -328,5 +328,31 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "1200" }, XMLFormConnect.XMLQuery("select ca_short_LLC_income from ca_pship_sch_D").Rows.Cast<System.Data.DataRow>().Select(drRow => BraneNo.FormatAmount(drRow[0].ToString()).ToString()).ToArray());
             frmMain.Dispose();
         }
+
+        /// <summary>A partner's K-1 keeps a disregarded entity's name, its expenditure type and tax shelter number typed with a quote.</summary>
+        [Fact]
+        public void AK1KeepsNamesTypedWithAQuote()
+        {
+            Form frmMain = OpenSample("CA565SAMPLE");
+            Control ucPage = Node(Find<Control>(frmMain, "SelneVia"), "CASCHK1");
+            DataGridView dgvPartners = Find<DataGridView>(ucPage, "dgvCASchdeulek1");
+            dgvPartners.CurrentCell = dgvPartners.Rows[1].Cells[0];
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSubEdit")).PerformClick();
+            Choose(ucPage, "cboSchk1PartTypeEntity", "Disregarded entity");
+            Find<Control>(ucPage, "txtDisentityname").Text = "O'NEIL LLC";
+            Find<Control>(ucPage, "txtDisentitytin").Text = "951234567";
+            Find<Control>(ucPage, "txtExpenditureType").Text = "OWNER'S";
+            Find<CheckBox>(ucPage, "chkTaxShelter").Checked = true;
+            Find<Control>(ucPage, "txtRegistNumber").Text = "TS'1";
+            // An error the save reports is closed as the user does.
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(Find<GroupBox>(ucPage, "gbxCAScheduleK1Inputs"), "cmdSave")).PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal(new object[] { "O'NEIL LLC", "OWNER'S", "TS'1" }, XMLFormConnect.XMLQuery("select ca_part_typ_enty_name,cak1_expenditure_type,cak1_regist_number from ca_pship_sch_K1").Rows[1].ItemArray);
+            frmMain.Dispose();
+        }
     }
 }

@@ -327,7 +327,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         strQueryClause = strQueryClause + ",cak1_179_deduction_colE    ='" + txtcak1_179_deduction_colE.Text + "'";
                         strQueryClause = strQueryClause + ",cak1_line13b_colE          ='" + txtcak1_line13b_colE.Text + "'";
                         strQueryClause = strQueryClause + ",cak1_line13c_colE          ='" + txtcak1_line13c_colE.Text + "'";
-                        strQueryClause = strQueryClause + ",cak1_expenditure_type      ='" + txtExpenditureType.Text + "'";
+                        strQueryClause = strQueryClause + ",cak1_expenditure_type      ='" + txtExpenditureType.Text.Replace("'", "''") + "'";
                         strQueryClause = strQueryClause + ",cak1_line13d_colE          ='" + txtcak1_line13d_colE.Text + "'";
                         strQueryClause = strQueryClause + ",cak1_line13e_colE          ='" + txtcak1_line13e_colE.Text + "'";
                         strQueryClause = strQueryClause + ",cak1_line15a_colE          ='" + txtcak1_tot_withhold_colE.Text + "'";
@@ -379,7 +379,7 @@ namespace NorsaVo.ZentaNex.SelneVia
                         else { strQueryClause = strQueryClause + ",cak1_tax_shelter_ind='0'"; }
                         if (chkTaxShelter.Checked)
                         {
-                            strQueryClause = strQueryClause + ",cak1_regist_number         ='" + txtRegistNumber.Text + "'";
+                            strQueryClause = strQueryClause + ",cak1_regist_number         ='" + txtRegistNumber.Text.Replace("'", "''") + "'";
                         }
                         if (chkcak1_finalk1_ind.Checked)
                         {
@@ -395,7 +395,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 
                         if (cboSchk1PartTypeEntity.SelectedIndex == 10)
                         {
-                            strQueryClause = strQueryClause + ",ca_part_typ_enty_name ='" + txtDisentityname.Text + "'";
+                            strQueryClause = strQueryClause + ",ca_part_typ_enty_name ='" + txtDisentityname.Text.Replace("'", "''") + "'";
                             strQueryClause = strQueryClause + ",ca_part_typ_enty_tin ='" + txtDisentitytin.Text + "'";
                         }
                         else
