@@ -322,6 +322,25 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void AgriculturalPropertyEntityKeepsItsNameWithAnApostrophe()
+        {
+            string strReturn = SampleReturn("NDSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORPropResAgSumm", strReturn);
+            ((Button)frmMain.Controls.Find("cmdAdd", true)[0]).PerformClick();
+            Control ctlPage = Page(frmMain);
+            string[] strBoxes = { "txtNdPropPtcNo", "txtNdPropPtcCounty", "txtNdPropPtcTotTax", "txtNdPropPtcPer" };
+            string[] strTyped = { "O'Hara Farms LLC", "451234567", "2400", "50" };
+            for (int i = 0; i < strBoxes.Length; i++)
+                ((JALVOTIXTxtBox)ctlPage.Controls.Find(strBoxes[i], true)[0]).JALVOTIXText = strTyped[i];
+            ((Button)SaveButton(ctlPage)).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("RENVENORPropResAgSumm", Page(frmMain).Name);
+            Assert.Equal(new[] { "O'Hara Farms LLC", "451234567", "2400", "50", "1200", "1" },
+                new[] { "prop_ptc_no", "prop_ptc_county", "prop_ptc_tot_tax", "prop_ptc_per", "prop_ptc_share", "ptc_complete_ind" }.Select(strColumn => Stored("nd_" + strColumn, "nd_ptc")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void EndowmentFundInTheFirstListedStateIsSaved()
         {
             string strReturn = SampleReturn("NDSAMPLE");

@@ -148,8 +148,8 @@ namespace NorsaVo.ZentaNex.ND
                 try
                 {
                     strSqlQuery = "update nd_ptc set";
-                    strSqlQuery = strSqlQuery + " nd_prop_ptc_no='" + this.txtNdPropPtcNo.JALVOTIXText + "'";
-                    strSqlQuery = strSqlQuery + ",nd_prop_ptc_county='" + this.txtNdPropPtcCounty.JALVOTIXText.ToUpper() + "'";
+                    strSqlQuery = strSqlQuery + " nd_prop_ptc_no='" + this.txtNdPropPtcNo.JALVOTIXText.Replace("'", "''") + "'";
+                    strSqlQuery = strSqlQuery + ",nd_prop_ptc_county='" + this.txtNdPropPtcCounty.JALVOTIXText.ToUpper().Replace("'", "''") + "'";
                     strSqlQuery = strSqlQuery + ",nd_prop_ptc_tot_tax='" + this.txtNdPropPtcTotTax.JALVOTIXText + "'";
                     strSqlQuery = strSqlQuery + ",nd_prop_ptc_per='" + this.txtNdPropPtcPer.JALVOTIXText + "'";
                     strSqlQuery = strSqlQuery + ",nd_prop_ptc_share='" + nd_prop_ptc_share.ToString() + "'";
