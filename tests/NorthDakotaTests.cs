@@ -341,6 +341,26 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void RenaissanceZoneFourthProjectKeepsItsNumbersWithAnApostrophe()
+        {
+            string strReturn = SampleReturn("NDSAMPLE");
+            Form frmMain = Open("NorsaVo.ZentaNex.ND.RENVENORRZInd", strReturn);
+            ((UltraOptionSet)Page(frmMain).Controls.Find("rdoNdRzInd", true)[0]).CheckedIndex = 1;
+            Assert.Equal("RENVENORRZPart4", Walk(frmMain, "RENVENORRZPart4").Last());
+            Control ctlPage = Page(frmMain);
+            ((UltraOptionSet)ctlPage.Controls.Find("rdoNdRzPrjInd4", true)[0]).CheckedIndex = 1;
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtNdRzPrj4", true)[0]).JALVOTIXText = "MINOT'S 4";
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtNdRzPrjNo4", true)[0]).JALVOTIXText = "O'NEIL 7, 9";
+            ((JALVOTIXTxtBox)ctlPage.Controls.Find("txtNdRzCty4", true)[0]).JALVOTIXText = "MINOT";
+            ((Button)SaveButton(ctlPage)).PerformClick();
+            Application.DoEvents();
+            Assert.Equal("RENVENORRZPart5", Page(frmMain).Name);
+            Assert.Equal(new[] { "MINOT'S 4", "O'NEIL 7, 9", "MINOT", "1" },
+                new[] { "prj_no4", "all_prj4", "ren_zon_city4", "zon_prj_ind4" }.Select(strColumn => Stored("nd_rz_" + strColumn, "nd_sch_rz")));
+            frmMain.Dispose();
+        }
+
+        [Fact]
         public void EndowmentFundInTheFirstListedStateIsSaved()
         {
             string strReturn = SampleReturn("NDSAMPLE");

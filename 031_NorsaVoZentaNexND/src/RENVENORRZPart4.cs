@@ -180,12 +180,12 @@ namespace NorsaVo.ZentaNex.ND
 				try
 				{
 					String strQuery = "update nd_sch_rz set";
-					strQuery = strQuery  + " nd_rz_prj_no4='" + txtNdRzPrj4.JALVOTIXText + "'";
+					strQuery = strQuery  + " nd_rz_prj_no4='" + txtNdRzPrj4.JALVOTIXText.Replace("'", "''") + "'";
 					strQuery = strQuery  + ",nd_rz_ren_zon_city4='" + BraneNo.FormatName(txtNdRzCty4.JALVOTIXText) + "'";
 					strQuery = strQuery  + ",nd_rz_prj_str4='" + BraneNo.FormatName(txtNdRzStr4.JALVOTIXText) + "'";
 					strQuery = strQuery  + ",nd_rz_zon_prj_ind4='" + rdoNdRzPrjInd4.Value + "'";
 					if (rdoNdRzPrjInd4.CheckedIndex == 1)
-					{strQuery = strQuery  + ",nd_rz_all_prj4='" + txtNdRzPrjNo4.JALVOTIXText + "'";
+					{strQuery = strQuery  + ",nd_rz_all_prj4='" + txtNdRzPrjNo4.JALVOTIXText.Replace("'", "''") + "'";
 					}else{strQuery = strQuery  + ",nd_rz_all_prj4=' '";}
 					strQuery = strQuery  + ",nd_rz_tot_qual_his_prop='" + BraneNo.FormatAmount(txtNdRzHisProp.JALVOTIXText) + "'";
 					strQuery = strQuery  + ",nd_rz_his_tax_crdt='" + BraneNo.FormatAmount(txtNdRzHisPass.JALVOTIXText) + "'";
