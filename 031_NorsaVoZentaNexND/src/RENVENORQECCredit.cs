@@ -122,10 +122,9 @@ namespace NorsaVo.ZentaNex.ND
                 try
                 {
                     strSqlQuery = "update nd_1qec set";
-                    // The field text is put into the SQL literal as typed, so a quote in the text
-                    // changes the statement. There is no where clause, so every row of nd_1qec
-                    // gets the value.
-                    strSqlQuery += " nd_1qec_unused_cdt_cryovr='" + txtNd1QecUnusedCdtCryovr.JALVOTIXText + "'";
+                    // A quote in the field text is doubled, so it stays inside its value. There is
+                    // no where clause, so every row of nd_1qec gets the value.
+                    strSqlQuery += " nd_1qec_unused_cdt_cryovr='" + txtNd1QecUnusedCdtCryovr.JALVOTIXText.Replace("'", "''") + "'";
                     XMLConnect.XMLQuery(strSqlQuery);
                     // Runs only after the update succeeds, since a throw skips to the catch.
                     CalculateRefundMeter();
