@@ -109,6 +109,29 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>A part-year filer's Form 39NR keeps the insulation's description and the medical savings and first-time homebuyer account numbers typed with a quote.</summary>
+        [Fact]
+        public void Form39NRKeepsADescriptionAndAccountNumbersTypedWithAQuote()
+        {
+            Form frmMain = OpenSample();
+            Control ucHub = Find<Control>(frmMain, "MELTEZA");
+            PartYear(ucHub);
+            Control ucPage = Node(ucHub, "ID39NR");
+            Find<Control>(ucPage, "txtIdInsulationIdresidence").Text = "500";
+            Find<Control>(ucPage, "txtIdEnerEffUpDesc").Text = "OWNER'S WINDOWS";
+            Find<Control>(ucPage, "txtIdMedicalAccountnbr").Text = "MSA'12";
+            Find<Control>(ucPage, "txtId39NrHomebuyerAccnbr").Text = "FHB'34";
+            // An error the save reports is closed as the user does.
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            Save(ucPage);
+            tmrDialog.Stop();
+            Assert.Equal(new object[] { "500.00", "OWNER'S WINDOWS", "MSA'12", "FHB'34" },
+                XMLFormConnect.XMLQuery("select id_39NRinsulate,id_39NRinsulate_descr,id_39NRaccno,id_39nr_homebuyer_accnbr from id_39NR where id_39NRcolumn='B'").Rows[0].ItemArray);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void Form56SavedOnItsPageIsListedAndWritten()
         {

@@ -77,12 +77,12 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					// Column A takes the "tot" fields and the A-side boxes, while column B below
 					// takes the "id" fields and the B-side boxes.
 					this.strQueryClause = "update id_39NR set";
-					this.strQueryClause = this.strQueryClause + " id_39NRdiv='" + this.txtId39Nrdivtot.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRcollege='" + this.txtId39Nrcollegetot.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRnet='" + this.txtId39Nrnettot.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRpartner='" + this.txtId39Nrpartnertot.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRotheradd='" + this.txtId39NrmedSavA.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRbonus_depreciation='" + this.txtId39NrbonusDepreciationtot.Text + "'";
+					this.strQueryClause = this.strQueryClause + " id_39NRdiv='" + this.txtId39Nrdivtot.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRcollege='" + this.txtId39Nrcollegetot.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRnet='" + this.txtId39Nrnettot.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRpartner='" + this.txtId39Nrpartnertot.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRotheradd='" + this.txtId39NrmedSavA.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRbonus_depreciation='" + this.txtId39NrbonusDepreciationtot.Text.Replace("'", "''") + "'";
 					// Only the free-text explanation fields pass through Formatdescription;
 					// amounts are stored as typed.
 					this.strQueryClause = this.strQueryClause + ",id_39NRbonus_deprec_exp='" + BraneNo.Formatdescription(this.txtId39NrbonusDeprecExp.Text) + "'";
@@ -98,12 +98,12 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					this.strQueryClause += " where id_39NRcolumn='A'";
 					XMLFormConnect.XMLQuery(this.strQueryClause);
 					this.strQueryClause = "update id_39NR set";
-					this.strQueryClause = this.strQueryClause + " id_39NRdiv='" + this.txtId39Nrdivid.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRcollege='" + this.txtId39Nrcollegeid.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRpartner='" + this.txtId39Nrpartnerid.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRotheradd='" + this.txtId39NrmedSavB.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRbonus_depreciation='" + this.txtId39NrbonusDepreciationid.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39nr_retplan='" + this.txt39NRRetPlanB.Text + "'";
+					this.strQueryClause = this.strQueryClause + " id_39NRdiv='" + this.txtId39Nrdivid.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRcollege='" + this.txtId39Nrcollegeid.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRpartner='" + this.txtId39Nrpartnerid.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRotheradd='" + this.txtId39NrmedSavB.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRbonus_depreciation='" + this.txtId39NrbonusDepreciationid.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39nr_retplan='" + this.txt39NRRetPlanB.Text.Replace("'", "''") + "'";
 					this.strQueryClause += " where id_39NRcolumn='B'";
 					XMLFormConnect.XMLQuery(this.strQueryClause);
 					this.dtResData = XMLFormConnect.XMLQuery("select id_39NRID from id_39NR");
@@ -115,26 +115,26 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					// The A and B rows receive mostly the same values. They differ in share
 					// (sharea/shareb) and gov, and only row A gets adopt.
 					this.strQueryClause = "update id_39NR set";
-					this.strQueryClause = this.strQueryClause + " id_39NRcarryover='" + this.txtIdNetOperationcarryover.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRcarryback='" + this.txtIdNetOperationcarryback.Text + "'";
+					this.strQueryClause = this.strQueryClause + " id_39NRcarryover='" + this.txtIdNetOperationcarryover.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRcarryback='" + this.txtIdNetOperationcarryback.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_39NRcarrytotal='" + id_net_operationtotal + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRworker='" + this.txtIdWorkersInsurance.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NR_nrmilitary='" + this.txtId39NrNrmilitary.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRshare='" + this.txtId39Nrsharea.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRinsulate='" + this.txtIdInsulationIdresidence.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRdonation='" + this.txtIdTechologyDonation.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRlottery='" + this.txtIdLotIncome.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRcolsave='" + this.txtIdCollegeSaving.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRadopt='" + this.txtIdAdoptExpense.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRamerican='" + this.txtIdIncomeEarned.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRhealth='" + this.txtIdHealthInsurance.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRlong='" + this.txtIdLongtermInsurance.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRmilitary='" + this.txtIdMilitaryPay.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRworker='" + this.txtIdWorkersInsurance.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NR_nrmilitary='" + this.txtId39NrNrmilitary.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRshare='" + this.txtId39Nrsharea.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRinsulate='" + this.txtIdInsulationIdresidence.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRdonation='" + this.txtIdTechologyDonation.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRlottery='" + this.txtIdLotIncome.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRcolsave='" + this.txtIdCollegeSaving.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRadopt='" + this.txtIdAdoptExpense.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRamerican='" + this.txtIdIncomeEarned.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRhealth='" + this.txtIdHealthInsurance.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRlong='" + this.txtIdLongtermInsurance.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRmilitary='" + this.txtIdMilitaryPay.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_39NRbonusdepexp1='" + BraneNo.Formatdescription(this.txtIdBonusdepexp1.Text) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRbonus='" + this.txtIdFedBonus.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRbonus='" + this.txtIdFedBonus.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_39NRothersubexplain='" + BraneNo.Formatdescription(this.txtIdOthersubexplain.Text) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRother='" + this.txtIdOthersub.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRothersubtotal='" + this.txtIdOthersub.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRother='" + this.txtIdOthersub.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRothersubtotal='" + this.txtIdOthersub.Text.Replace("'", "''") + "'";
 					// If no option is selected and the radio group's Value is null, ToString
 					// throws and the exception is reported through the catch below.
 					this.strQueryClause = this.strQueryClause + ",id_39NRqualify1='" + this.rdoIdMaintainDepedent.Value.ToString() + "'";
@@ -143,28 +143,28 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					this.strQueryClause += " where id_39NRcolumn='A'";
 					XMLFormConnect.XMLQuery(this.strQueryClause);
 					this.strQueryClause = "update id_39NR set";
-					this.strQueryClause = this.strQueryClause + " id_39NRcarryover='" + this.txtIdNetOperationcarryover.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRcarryback='" + this.txtIdNetOperationcarryback.Text + "'";
+					this.strQueryClause = this.strQueryClause + " id_39NRcarryover='" + this.txtIdNetOperationcarryover.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRcarryback='" + this.txtIdNetOperationcarryback.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_39NRcarrytotal='" + id_net_operationtotal + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRworker='" + this.txtIdWorkersInsurance.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NR_nrmilitary='" + this.txtId39NrNrmilitary.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRshare='" + this.txtId39Nrshareb.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRinsulate='" + this.txtIdInsulationIdresidence.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRdonation='" + this.txtIdTechologyDonation.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRlottery='" + this.txtIdLotIncome.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRcolsave='" + this.txtIdCollegeSaving.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRamerican='" + this.txtIdIncomeEarned.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRhealth='" + this.txtIdHealthInsurance.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRlong='" + this.txtIdLongtermInsurance.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRmilitary='" + this.txtIdMilitaryPay.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRworker='" + this.txtIdWorkersInsurance.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NR_nrmilitary='" + this.txtId39NrNrmilitary.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRshare='" + this.txtId39Nrshareb.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRinsulate='" + this.txtIdInsulationIdresidence.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRdonation='" + this.txtIdTechologyDonation.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRlottery='" + this.txtIdLotIncome.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRcolsave='" + this.txtIdCollegeSaving.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRamerican='" + this.txtIdIncomeEarned.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRhealth='" + this.txtIdHealthInsurance.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRlong='" + this.txtIdLongtermInsurance.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRmilitary='" + this.txtIdMilitaryPay.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_39NRbonusdepexp1='" + BraneNo.Formatdescription(this.txtIdBonusdepexp1.Text) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRbonus='" + this.txtIdFedBonus.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRbonus='" + this.txtIdFedBonus.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_39NRothersubexplain='" + BraneNo.Formatdescription(this.txtIdOthersubexplain.Text) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRother='" + this.txtIdOthersub.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRothersubtotal='" + this.txtIdOthersub.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRother='" + this.txtIdOthersub.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRothersubtotal='" + this.txtIdOthersub.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_39NRqualify1='" + this.rdoIdMaintainDepedent.Value.ToString() + "'";
 					this.strQueryClause = this.strQueryClause + ",id_39NRqualify2='" + this.rdoIdMaintainDepedent2.Value.ToString() + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRgov='" + this.txtId39NRUSobligB.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRgov='" + this.txtId39NRUSobligB.Text.Replace("'", "''") + "'";
 					this.strQueryClause += " where id_39NRcolumn='B'";
 					XMLFormConnect.XMLQuery(this.strQueryClause);
 					// This update has no where clause, so it sets these id_43 fields on every row
@@ -172,17 +172,17 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					this.strQueryClause = "update id_43 set";
 					this.strQueryClause = this.strQueryClause + " id_43nol_carry='" + this.idcarry + "'";
 					this.strQueryClause = this.strQueryClause + ",id_43maintaicrd_ded_ind='" + this.rdoId43MaintaicrdDedInd.Value.ToString() + "'";
-					this.strQueryClause = this.strQueryClause + ",id_43education='" + this.txtIdEducationEntitie.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_43youth='" + this.txtIdConteYouth.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_43organdon='" + this.txtIDLiveOrgandon.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_43education='" + this.txtIdEducationEntitie.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_43youth='" + this.txtIdConteYouth.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_43organdon='" + this.txtIDLiveOrgandon.Text.Replace("'", "''") + "'";
 					XMLFormConnect.XMLQuery(this.strQueryClause);
 					// This update has no where clause, so it applies to every id_healthlong row.
 					this.strQueryClause = "update id_healthlong set";
-					this.strQueryClause = this.strQueryClause + " id_hl_health='" + this.txtIdHlHealth.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_hl_long='" + this.txtIdHlLong.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_hl_tothealth='" + this.txtIdHlTothealth.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_hl_totlong='" + this.txtIdHlTotlong.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_other_medical='" + this.txtIdOtherMedical.Text + "'";
+					this.strQueryClause = this.strQueryClause + " id_hl_health='" + this.txtIdHlHealth.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_hl_long='" + this.txtIdHlLong.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_hl_tothealth='" + this.txtIdHlTothealth.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_hl_totlong='" + this.txtIdHlTotlong.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_other_medical='" + this.txtIdOtherMedical.Text.Replace("'", "''") + "'";
 					XMLFormConnect.XMLQuery(this.strQueryClause);
 					double contribution = 0.0;
 					double interest = 0.0;
@@ -215,17 +215,17 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					this.strQueryClause = this.strQueryClause + ",id_39NRInterest='" + interest + "'";
 					this.strQueryClause = this.strQueryClause + ",id_39NRContInttot='" + contributionInterestTotal + "'";
 					this.strQueryClause = this.strQueryClause + ",id_39NRaccinst='" + BraneNo.Formatdescription(this.txtIdMedicalFinancialint.Text) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRaccno='" + this.txtIdMedicalAccountnbr.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRaccno='" + this.txtIdMedicalAccountnbr.Text.Replace("'", "''") + "'";
 					XMLFormConnect.XMLQuery(this.strQueryClause);
 					// This update has no where clause, so both column rows receive the same
 					// retirement and homebuyer values.
 					this.strQueryClause = "update id_39NR set";
-					this.strQueryClause = this.strQueryClause + " id_39NRrete='" + this.txtIdRetirmentBenifits.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39NRretg='" + this.txtId39Nrretg.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39nr_homebuyer_contri='" + this.txtId39NrHomebuyerContri.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39nr_homebuyer_int='" + this.txtId39NrHomebuyerInt.Text + "'";
+					this.strQueryClause = this.strQueryClause + " id_39NRrete='" + this.txtIdRetirmentBenifits.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRretg='" + this.txtId39Nrretg.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39nr_homebuyer_contri='" + this.txtId39NrHomebuyerContri.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39nr_homebuyer_int='" + this.txtId39NrHomebuyerInt.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_39nr_homebuyer_finan='" + BraneNo.Formatdescription(this.txtId39NrHomebuyerFinan.Text) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_39nr_homebuyer_accnbr='" + this.txtId39NrHomebuyerAccnbr.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39nr_homebuyer_accnbr='" + this.txtId39NrHomebuyerAccnbr.Text.Replace("'", "''") + "'";
 					if (this.chkId39NrHomebuyerInd.Checked)
 					{
 						this.strQueryClause += ",id_39nr_homebuyer_ind ='1'";
@@ -234,7 +234,7 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					{
 						this.strQueryClause += ",id_39nr_homebuyer_ind ='0'";
 					}
-					this.strQueryClause = this.strQueryClause + ",id_39NRinsulate_descr='" + this.txtIdEnerEffUpDesc.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_39NRinsulate_descr='" + this.txtIdEnerEffUpDesc.Text.Replace("'", "''") + "'";
 					XMLFormConnect.XMLQuery(this.strQueryClause);
 					double amount1 = 0.0;
 					double amount2 = 0.0;
@@ -255,10 +255,10 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					this.strQueryClause = this.strQueryClause + ",id_type_device2='" + BraneNo.Formatdescription(this.txtIdTypeDevice2.Text) + "'";
 					this.strQueryClause = this.strQueryClause + ",id_type_device3='" + BraneNo.Formatdescription(this.txtIdTypeDevice3.Text) + "'";
 					this.strQueryClause = this.strQueryClause + ",id_type_device4='" + BraneNo.Formatdescription(this.txtIdTypeDevice4.Text) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_cost_total1='" + this.txtIdCostTotal1.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_cost_total2='" + this.txtIdCostTotal2.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_cost_total3='" + this.txtIdCostTotal3.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_cost_total4='" + this.txtIdCostTotal4.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_cost_total1='" + this.txtIdCostTotal1.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_cost_total2='" + this.txtIdCostTotal2.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_cost_total3='" + this.txtIdCostTotal3.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_cost_total4='" + this.txtIdCostTotal4.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_amount1='" + amount1 + "'";
 					this.strQueryClause = this.strQueryClause + ",id_amount2='" + amount2 + "'";
 					this.strQueryClause = this.strQueryClause + ",id_amount3='" + amount3 + "'";
@@ -304,11 +304,11 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					this.strQueryClause = this.strQueryClause + ",id_dependentlastname='" + BraneNo.FormatName(this.txtIdDependentlastnameA.Text.Trim()) + "'";
 					// SSN and the birth date parts are stored exactly as typed, with no formatting
 					// applied.
-					this.strQueryClause = this.strQueryClause + ",id_dependentssn='" + this.txtIdDependentssnA.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentssn='" + this.txtIdDependentssnA.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentrel='" + BraneNo.FormatName(this.txtIddependentrelA.Text.Trim()) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_dependentmonth='" + this.txtIdDependentmonthA.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_dependentday='" + this.txtIdDependentdayA.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_dependentyear='" + this.txtIdDependentyearA.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentmonth='" + this.txtIdDependentmonthA.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentday='" + this.txtIdDependentdayA.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentyear='" + this.txtIdDependentyearA.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentfullmonths='" + this.id_dependentfullmonthsA.ToString() + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentdisable='" + this.id_dependentdisableA.ToString() + "'";
 					this.strQueryClause += " where id_dependenttype='person1'";
@@ -333,11 +333,11 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					this.strQueryClause = this.strQueryClause + " id_dependentname='" + BraneNo.FormatName(this.txtIdDependentnameB.Text.Trim()) + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentinitial='" + BraneNo.FormatName(this.txtIdDependentinitialB.Text.Trim()) + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentlastname='" + BraneNo.FormatName(this.txtIdDependentlastnameB.Text.Trim()) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_dependentssn='" + this.txtIdDependentssnB.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentssn='" + this.txtIdDependentssnB.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentrel='" + BraneNo.FormatName(this.txtIddependentrelB.Text.Trim()) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_dependentmonth='" + this.txtIdDependentmonthB.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_dependentday='" + this.txtIdDependentdayB.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_dependentyear='" + this.txtIdDependentyearB.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentmonth='" + this.txtIdDependentmonthB.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentday='" + this.txtIdDependentdayB.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentyear='" + this.txtIdDependentyearB.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentfullmonths='" + this.id_dependentfullmonthsB.ToString() + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentdisable='" + this.id_dependentdisableB.ToString() + "'";
 					this.strQueryClause += " where id_dependenttype='person2'";
@@ -362,11 +362,11 @@ namespace NorsaVo.ZentaNex.CalnoLia
 					this.strQueryClause = this.strQueryClause + " id_dependentname='" + BraneNo.FormatName(this.txtIdDependentnameC.Text.Trim()) + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentinitial='" + BraneNo.FormatName(this.txtIdDependentinitialC.Text.Trim()) + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentlastname='" + BraneNo.FormatName(this.txtIdDependentlastnameC.Text.Trim()) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_dependentssn='" + this.txtIdDependentssnC.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentssn='" + this.txtIdDependentssnC.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentrel='" + BraneNo.FormatName(this.txtIddependentrelC.Text.Trim()) + "'";
-					this.strQueryClause = this.strQueryClause + ",id_dependentmonth='" + this.txtIdDependentmonthC.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_dependentday='" + this.txtIdDependentdayC.Text + "'";
-					this.strQueryClause = this.strQueryClause + ",id_dependentyear='" + this.txtIdDependentyearC.Text + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentmonth='" + this.txtIdDependentmonthC.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentday='" + this.txtIdDependentdayC.Text.Replace("'", "''") + "'";
+					this.strQueryClause = this.strQueryClause + ",id_dependentyear='" + this.txtIdDependentyearC.Text.Replace("'", "''") + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentfullmonths='" + this.id_dependentfullmonthsC.ToString() + "'";
 					this.strQueryClause = this.strQueryClause + ",id_dependentdisable='" + this.id_dependentdisableC.ToString() + "'";
 					this.strQueryClause += " where id_dependenttype='person3'";
