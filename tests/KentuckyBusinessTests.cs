@@ -155,6 +155,33 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Form 720's pass-through entity withholding list keeps an entity's city typed with a quote, with its other entries.</summary>
+        [Fact]
+        public void Form720PtewhKeepsACityTypedWithAQuote()
+        {
+            const string strHub = "NorsaVo.ZentaNex.PelviLin.PelviLin";
+            Form frmMain = Open(strHub, SampleCopy("KY720SAMPLE"));
+            OpenNode(frmMain, strHub, "KYPTEWH");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(frmMain, "cmdPTEWHAdd")).PerformClick();
+            Find<Control>(frmMain, "txtKyValtavoFein").Text = "611234568";
+            Find<Control>(frmMain, "txtKyValtavoLLTAccNo").Text = "123456";
+            Find<Control>(frmMain, "txtKyValtavoName").Text = "OHARAFARMS";
+            Find<Control>(frmMain, "txtKyValtavoAddress").Text = "100MAIN";
+            Find<Control>(frmMain, "txtKyValtavoCity").Text = "O'BANNON";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "CboKyValtavoState").Text = "KY";
+            Find<Control>(frmMain, "txtKyValtavoZip").Text = "40601";
+            // An error the save reports is closed as the user does.
+            Timer tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(Find<Control>(frmMain, "gbxKYState"), "cmdSave")).PerformClick();
+            Application.DoEvents();
+            tmrDialog.Stop();
+            Assert.Equal(new object[] { "OHARAFARMS", "100MAIN", "O'BANNON", "KY", "40601", "611234568" },
+                XMLFormConnect.XMLQuery("select ky_pass_entity_name,ky_pass_entity_addr,ky_pass_entity_city,ky_pass_entity_state,ky_pass_entity_zip,ky_pass_entity_FEIN from ky_ptewh_corp").Rows.Cast<DataRow>().Last().ItemArray);
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void Form765LletIsAtLeastTheMinimumAndTheOverpaymentIsRefunded()
         {

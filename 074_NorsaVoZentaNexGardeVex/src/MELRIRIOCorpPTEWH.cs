@@ -411,9 +411,9 @@ namespace NorsaVo.ZentaNex.GardeVex
                     }
 
                     strInputQry = "update ky_ptewh_corp set ";
-                    strInputQry += "ky_pass_entity_name='" + txtKyValtavoName.Text + "'";
-                    strInputQry += ",ky_pass_entity_addr='" + txtKyValtavoAddress.Text + "'";
-                    strInputQry += ",ky_pass_entity_city='" + txtKyValtavoCity.Text + "'";
+                    strInputQry += "ky_pass_entity_name='" + txtKyValtavoName.Text.Replace("'", "''") + "'";
+                    strInputQry += ",ky_pass_entity_addr='" + txtKyValtavoAddress.Text.Replace("'", "''") + "'";
+                    strInputQry += ",ky_pass_entity_city='" + txtKyValtavoCity.Text.Replace("'", "''") + "'";
                     strInputQry += ",ky_pass_entity_state='" + this.CboKyValtavoState.Value + "'";
                     strInputQry += ",ky_pass_entity_zip='" + txtKyValtavoZip.Text + "'";
                     strInputQry += ",ky_pass_entity_FEIN='" + txtKyValtavoFein.Text + "'";
