@@ -196,5 +196,26 @@ namespace NorsaVo.Tests
             Assert.Equal("03/03", Find<Control>(frmMain, "cboPaPhIntPenMonth").Text + "/" + Find<Control>(frmMain, "cboPaPhIntPenDate").Text);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void TheBIRTKeepsAnAccountNumberTypedWithAQuote()
+        {
+            string strReturn = "PaLocalTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "PA20SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.SolmeVio.JALNEVIAPHBPT", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            // An error the save reports is closed as the user does.
+            System.Windows.Forms.Timer tmrClose = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrClose.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen != frmMain && frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrClose.Start();
+            Find<Control>(frmMain, "txtPaPhCityAccNbr").Text = "O'BRIEN";
+            Find<Control>(frmMain, "txtPaPhBptezSales").Text = "260000";
+            Find<Infragistics.Win.Misc.UltraButton>(frmMain, "cmdSave").PerformClick();
+            tmrClose.Stop();
+            Assert.Equal("O'BRIEN 260000", Stored("pa_city_ph_bpt", "pa_ph_city_acc_nbr") + " " + Stored("pa_city_ph_bpt", "pa_ph_bptez_sales"));
+            frmMain.Dispose();
+        }
     }
 }

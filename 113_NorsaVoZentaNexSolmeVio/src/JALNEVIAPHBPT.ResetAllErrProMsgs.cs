@@ -171,7 +171,7 @@ namespace NorsaVo.ZentaNex.SolmeVio
 					sqlStmt = sqlStmt + "pa_ph_est_pay_frm_bpt='" + txtPaPhEstPayFrmBpt.Text + "'";
 					sqlStmt = sqlStmt + ",pa_ph_app_tax_due='" + txtPaPhAppTaxDue.Text + "'";
 					sqlStmt = sqlStmt + ",pa_ph_app_bus_pri_tax='" + txtPaPhAppBusPriTax.Text + "'";
-                    sqlStmt = sqlStmt + ",pa_ph_city_acc_nbr='" + txtPaPhCityAccNbr.Text + "'";
+                    sqlStmt = sqlStmt + ",pa_ph_city_acc_nbr='" + txtPaPhCityAccNbr.Text.Replace("'", "''") + "'";
 					sqlStmt = sqlStmt + ",pa_ph_city_fein='" + txtPaPhCityFein.Text + "'";
 					sqlStmt = sqlStmt + ",pa_ph_bpt_mtd_ind='" + rdoPaPhBptMtdInd.Value + "'";
 					sqlStmt = sqlStmt + ",pa_ph_int_pen_month='" + cboPaPhIntPenMonth.Text + "'";
