@@ -359,11 +359,11 @@ namespace NorsaVo.Tests
         }
 
         /// <summary>Saves a Form 6325 veteran through the entry dialog of Section A (or B) and its own save.</summary>
-        private static void SaveForm6325VeteranThroughItsDialog(bool blnSectionB, string strSsn)
+        private static void SaveForm6325VeteranThroughItsDialog(bool blnSectionB, string strSsn, string strName = "KODIAK VETERAN")
         {
             Form frmEntry = blnSectionB ? (Form)new NorsaVo.ZentaNex.DalteRio.frmSYVEDEX6325EmployeeInfo1("Add", "0") : new NorsaVo.ZentaNex.DalteRio.frmSYVEDEX6325EmployeeInfo("Add", "0");
             string strSuffix = blnSectionB ? "a" : "";
-            Find<Control>(frmEntry, "txtAk6325NamQuaVet" + strSuffix).Text = "KODIAK VETERAN";
+            Find<Control>(frmEntry, "txtAk6325NamQuaVet" + strSuffix).Text = strName;
             Find<Control>(frmEntry, "txtAk6325SocSecNum" + strSuffix).Text = strSsn;
             Find<Control>(frmEntry, "txtAk6325hours" + strSuffix).Text = "400";
             foreach (string strCombo in new[] { "cboAk6325BeginMonth", "cboAk6235BeginDay", "cboAk6325BeginYear", "cboAk6325EndMonth", "cboAk6325EndDay", "cboAk6325EndYear" })
@@ -418,6 +418,24 @@ namespace NorsaVo.Tests
             File.Delete(strFile);
         }
     
+
+        /// <summary>A seasonal veteran's name (Part II) typed with an apostrophe is kept as typed.</summary>
+        [Fact]
+        public void Form6325KeepsASeasonalVeteransNameWithAnApostrophe()
+        {
+            Form frmMain;
+            string strFile;
+            OpenFormsSamplePage("AKF6325", out frmMain, out strFile);
+            // An error report a broken save opens is closed, so the test ends.
+            var tmrError = new System.Windows.Forms.Timer { Interval = 200 };
+            tmrError.Tick += (sender, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Modal && frmOpen.Visible)?.Close();
+            tmrError.Start();
+            SaveForm6325VeteranThroughItsDialog(true, "333333333", "O'BRIEN");
+            tmrError.Dispose();
+            Assert.Equal("O'BRIEN|333333333|400", string.Join("|", XMLFormConnect.XMLQuery("select ak_6325_nam_qua_veta,ak_6325_soc_sec_numa,ak_6325_nam_hoursa from ak_corp_6325_secb").Rows.Cast<DataRow>().Single().ItemArray));
+            frmMain.Dispose();
+            File.Delete(strFile);
+        }
 
         /// <summary>Opens the hub on a copy of AK1120SFORMS, then the page its tree holds under the tag.</summary>
         private static Control OpenFormsSamplePage(string strTag, out Form frmMain, out string strFile)

@@ -853,7 +853,7 @@ namespace NorsaVo.ZentaNex.DalteRio
                         }
                     }
                     strQueryClause = "update ak_corp_6325_secb set ";
-                    strQueryClause += "ak_6325_nam_qua_veta='" + txtAk6325NamQuaVeta.Text + "'";
+                    strQueryClause += "ak_6325_nam_qua_veta='" + txtAk6325NamQuaVeta.Text.Replace("'", "''") + "'";
                     strQueryClause += ",ak_6325_soc_sec_numa='" + txtAk6325SocSecNuma.Text + "'";                   
                     strQueryClause += ",ak_6325_dis_datea='" + cboAk6325BeginMontha.Value.ToString() + cboAk6235BeginDaya.Value.ToString() + cboAk6325BeginYeara.Value.ToString() + "'";
                     strQueryClause += ",ak_6325_emp_datea='" + cboAk6325EndMontha.Value.ToString() + cboAk6325EndDaya.Value.ToString() + cboAk6325EndYeara.Value.ToString() + "'";
