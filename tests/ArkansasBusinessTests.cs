@@ -314,5 +314,38 @@ namespace NorsaVo.Tests
             Assert.Equal(new[] { "Laura", "Mark" }, XMLFormConnect.XMLQuery("select schB_first_name from ar_estate_schB").Rows.Cast<DataRow>().Select(drRow => drRow[0].ToString()));
             frmMain.Dispose();
         }
+
+        /// <summary>The extension keeps the address and city it is to be returned to, typed with an apostrophe.</summary>
+        [Fact]
+        public void Ar1100ExtensionKeepsAnAddressAndCityTypedWithAnApostrophe()
+        {
+            // In the filing season of the tax year, before the deadline the screen checks.
+            int intTaxYear = BraneNo.TaxYear;
+            BraneNo.TaxYear = DateTime.Today.Year;
+            // An error report a broken save opens is closed, so the test ends.
+            var tmrError = new Timer { Interval = 200 };
+            tmrError.Tick += (sender, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(frmOpen => frmOpen.Modal && frmOpen.Visible)?.Close();
+            try
+            {
+                Form frmMain = Open("JallaVan.WELBEZOExtensionForm", SampleReturn("AR1100SAMPLE"));
+                Find<UltraOptionSet>(frmMain, "rdoOptExtnInd").CheckedIndex = 0;
+                Enter(frmMain, "txtArExtRefName", "OZARK TIMBER");
+                Enter(frmMain, "txtArExtRefTeleNo", "5015551234");
+                Enter(frmMain, "txtArExtRefAddr", "12 KING'S ROAD");
+                Enter(frmMain, "txtArExtRefCity", "O'KEAN");
+                Find<UltraComboEditor>(frmMain, "cboArExtRefState").Value = "AR";
+                Enter(frmMain, "txtArExtRefZip", "72449");
+                tmrError.Start();
+                Click(frmMain, "cmdSave");
+                Assert.Equal("OZARK TIMBER|12 KING'S ROAD|O'KEAN|AR|72449|1", string.Join("|", XMLFormConnect.XMLQuery("select ar_ext_ref_name,ar_ext_ref_addr,ar_ext_ref_city,ar_ext_ref_state,ar_ext_ref_zip,state_1120_ext_ind from ar_1120_extension")
+                    .Rows.Cast<DataRow>().Single().ItemArray));
+                frmMain.Dispose();
+            }
+            finally
+            {
+                tmrError.Dispose();
+                BraneNo.TaxYear = intTaxYear;
+            }
+        }
     }
 }

@@ -357,12 +357,12 @@ namespace NorsaVo.ZentaNex.JallaVan
                         XMLFormConnect.XMLQuery("update ar_1120_extension set " +
                                        "st_extension_pay_elrevan='"+ txtArExtnPayElrevan.Text +"'"+
                                         ",state_1120_ext_ind='" + rdoOptExtnInd.Value + "'" +
-                                        ",ar_ext_ref_name='" + txtArExtRefName.Text + "'" +
+                                        ",ar_ext_ref_name='" + txtArExtRefName.Text.Replace("'", "''") + "'" +
                                         ",ar_ext_ref_Teleno='" + txtArExtRefTeleNo.Text + "'" +
-                                        ",ar_ext_ref_addr='" + txtArExtRefAddr.Text + "'" +
-                                        ",ar_ext_ref_city='" + txtArExtRefCity.Text + "'" +
-                                        ",ar_ext_ref_state='" + cboArExtRefState.Value.ToString() + "'" +
-                                        ",ar_ext_ref_zip='" + txtArExtRefZip.Text + "'" +
+                                        ",ar_ext_ref_addr='" + txtArExtRefAddr.Text.Replace("'", "''") + "'" +
+                                        ",ar_ext_ref_city='" + txtArExtRefCity.Text.Replace("'", "''") + "'" +
+                                        ",ar_ext_ref_state='" + cboArExtRefState.Value.ToString().Replace("'", "''") + "'" +
+                                        ",ar_ext_ref_zip='" + txtArExtRefZip.Text.Replace("'", "''") + "'" +
                                         ",ar_ext_time_ind='" + str60.ToString() + "'");
                         XMLFormConnect.XMLQuery("update ind_label_state set state_ext_ind='" +rdoOptExtnInd.Value  +
                                         "'" +
