@@ -226,6 +226,31 @@ namespace NorsaVo.Tests
             Assert.Equal("GA|40", Stored("tn_corp_formIENc_state,tn_corp_formIENc_apprratio", "tn_corp_formIEN_C"));
         }
 
+        /// <summary>Form IE-N's other-state apportionment keeps a tax type typed with a quote, and its state and ratio.</summary>
+        [Fact]
+        public void IntangibleExpenseApportionmentKeepsATaxTypeWithAnApostrophe()
+        {
+            Form frmMain = Open("OLTSTTNFAE170IE", NewReturn());
+            Click(frmMain, "cmdAddSecA");
+            Enter(frmMain, "txtTnIENFedFormNo", "1120");
+            Enter(frmMain, "txtTNIENfeins", "621234567");
+            Click(frmMain, "cmdSave");
+            frmMain.Dispose();
+            var frmOtherState = new NorsaVo.ZentaNex.QuateTro.frmOLTSTTN170FormIEN("EDIT", Stored("tn_corp_formIENID", "tn_corp_formIEN"), "ADD", "0");
+            frmOtherState.Show();
+            Choose(frmOtherState, "cboTnStateIncorpFormIEN", "GA");
+            Enter(frmOtherState, "txtTnFormIENTaxTypForName", "O'BRIEN EXCISE");
+            Enter(frmOtherState, "txtTnFormIENRatio", "40");
+            // An error the save reports is closed as the user does.
+            var tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            Click(frmOtherState, "cmdSave");
+            tmrDialog.Dispose();
+            frmOtherState.Dispose();
+            Assert.Equal("GA|O'BRIEN EXCISE|40", Stored("tn_corp_formIENc_state,tn_corp_formIENc_taxtype,tn_corp_formIENc_apprratio", "tn_corp_formIEN_C"));
+        }
+
         [Fact]
         public void ApportionmentSavedOnItsScheduleIsWhatTheCalculationApportionsBy()
         {

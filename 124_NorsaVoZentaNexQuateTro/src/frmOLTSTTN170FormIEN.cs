@@ -521,7 +521,7 @@ namespace NorsaVo.ZentaNex.QuateTro
                     objStringBuilder.Remove(0, objStringBuilder.Length);
                     objStringBuilder.Append("update tn_corp_formIEN_C set");                    
                     objStringBuilder.Append(" tn_corp_formIENc_state='" + cboTnStateIncorpFormIEN.Value + "'");
-                    objStringBuilder.Append(",tn_corp_formIENc_taxtype='" + txtTnFormIENTaxTypForName.Text + "'");
+                    objStringBuilder.Append(",tn_corp_formIENc_taxtype='" + txtTnFormIENTaxTypForName.Text.Replace("'", "''") + "'");
                     objStringBuilder.Append(",tn_corp_formIENc_elrevan='" + dblIENIntgAmount +  "'");
                     objStringBuilder.Append(",tn_corp_formIENc_apprratio='" + dblIENAppRatio +  "'");
                     objStringBuilder.Append(",tn_corp_formIENc_appramt='" + dblIENAppAmount + "'");
