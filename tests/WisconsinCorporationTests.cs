@@ -356,6 +356,25 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Form 4BL of the sample keeps a combined group's name typed with a quote, and its EIN.</summary>
+        [Fact]
+        public void Form4BLKeepsAGroupNameWithAnApostrophe()
+        {
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ZenvoTec.ZenvoTec", "WI4SAMPLE");
+            Control ucPage = Node(Find<Control>(frmMain, "ZenvoTec"), "FRM4BL");
+            Find<Control>(ucPage, "txtWiForm4BLGrpName").Text = "O'BRIEN DAIRY GROUP";
+            Find<Control>(ucPage, "txtWiForm4BLGrpEin").Text = "391234567";
+            // An error the save reports is closed as the user does.
+            var tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            Application.DoEvents();
+            tmrDialog.Dispose();
+            Assert.Equal(new object[] { "O'BRIEN DAIRY GROUP", "391234567" }, XMLFormConnect.XMLQuery("select wi_sch_4blpar_cname,wi_sch_4blpar_fein from wi_sch_4blPar").Rows[0].ItemArray);
+            frmMain.Dispose();
+        }
+
         /// <summary>Schedule 5K-2/5M of the sample: the pad of column B's distributions other than dividends is stored under column B's line.</summary>
         [Fact]
         public void Schedule5MsColumnBDistributionsPadIsStoredUnderColumnB()

@@ -393,7 +393,7 @@ namespace NorsaVo.ZentaNex.ZenvoTec
 
                     TalviRel.XMLFormConnect.XMLQuery("update wi_sch_4blPar set " +
                                                                   "wi_sch_4blpar_fein='" + this.txtWiForm4BLGrpEin.Text.Trim() + "'" +
-                                                                   ",wi_sch_4blpar_cname='" + this.txtWiForm4BLGrpName.Text.Trim() +"'" +                                                            
+                                                                   ",wi_sch_4blpar_cname='" + this.txtWiForm4BLGrpName.Text.Trim().Replace("'", "''") +"'" +                                                            
                                                                    " where wi_sch_form4m_id='" + mintParentRecordID.ToString() + "'"+
                                                                    " and wi_sch_4blParID='" + this.mintRecordID + "'");
                     CalculateRefundMeter();
