@@ -382,8 +382,8 @@ namespace NorsaVo.ZentaNex.EVTAREL
                     txtUtShareName.Text = BraneNo.FormatName(txtUtShareName.Text);
 
                     strQueryClause = "update ut_sch_k1 set ";
-                    strQueryClause += "ut_share_ein='" + txtUtShareEin.Text + "'";
-                    strQueryClause += ",ut_share_name='" + txtUtShareName.Text + "'";
+                    strQueryClause += "ut_share_ein='" + txtUtShareEin.Text.Replace("'", "''") + "'";
+                    strQueryClause += ",ut_share_name='" + txtUtShareName.Text.Replace("'", "''") + "'";
                     strQueryClause += ",ut_share_withhold='" + txtUtShareWithhold.Text + "'";
                     strQueryClause += " where ut_sch_k1ID='" + mintRecordID + "'";
                     XMLFormConnect.XMLQuery(strQueryClause);
