@@ -421,6 +421,24 @@ namespace NorsaVo.Tests
             Assert.Equal("PLANT 19500000", XMLFormConnect.XMLQuery("select ny_desc_prop,ny_inve_tax_cdt from ny_ct46_scha").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + BraneNo.FormatAmount(drRow[1].ToString())).Single());
         }
 
+        /// <summary>CT-3.1's investment capital entry, created as its page would, keeps a description of the asset typed with a quote.</summary>
+        [Fact]
+        public void CT31InvestmentCapitalEntryKeepsADescriptionWithAnApostrophe()
+        {
+            NewReturn("132345692");
+            Form frmEntry = new NorsaVo.ZentaNex.TorleRio.frmBRILETRO1PG3schedules("PART1", "Add", "0", "Investment capital");
+            frmEntry.Show();
+            Find<Control>(frmEntry, "txtNyCt31AsstDescr").Text = "O'BRIEN FUND";
+            Find<Control>(frmEntry, "txtNyCt31AvgFmv").Text = "5000";
+            Timer tmrReport = new Timer { Interval = 200 };
+            tmrReport.Tick += (sender, e) => { foreach (draveLia frmReport in Application.OpenForms.OfType<draveLia>().ToList()) frmReport.Close(); };
+            tmrReport.Start();
+            frmEntry.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmEntry, new object[] { null, EventArgs.Empty });
+            tmrReport.Dispose();
+            Assert.Equal("O'BRIEN FUND 5000 PART1", XMLFormConnect.XMLQuery("select ny_ct3_1_asst_descr,ny_ct3_1_avg_fmv,ny_ct3_1_form_type from ny_ct3_1_inv_capital").Rows.Cast<System.Data.DataRow>()
+                .Select(drRow => drRow[0] + " " + BraneNo.FormatAmount(drRow[1].ToString()) + " " + drRow[2]).Single());
+        }
+
         /// <summary>CT-245: Reset while editing the second activity shows that activity again and adds nothing to the date lists.</summary>
         [Fact]
         public void ResetWhileEditingTheSecondCT245ActivityShowsThatActivity()

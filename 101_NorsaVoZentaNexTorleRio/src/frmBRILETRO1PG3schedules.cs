@@ -643,7 +643,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                             }
 
                             strQueryClause = "update ny_ct3_1_inv_capital set ";
-                            strQueryClause = strQueryClause + "ny_ct3_1_asst_descr='" + txtNyCt31AsstDescr.Text + "'";
+                            strQueryClause = strQueryClause + "ny_ct3_1_asst_descr='" + txtNyCt31AsstDescr.Text.Replace("'", "''") + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_share_asst='" + txtNyCt31ShareAsst.Text + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_mth_acqr='" + cboNyCt31MthAcqr.Value + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_dt_acqr='" + cboNyCt31DtAcqr.Value + "'";
@@ -674,7 +674,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 mstrAction = "EDIT";
                             }
                             strQueryClause = "update ny_ct3_1_inv_capital set ";
-                            strQueryClause = strQueryClause + "ny_ct3_1_asst_descr='" + txtNyCt31AsstDescr.Text + "'";
+                            strQueryClause = strQueryClause + "ny_ct3_1_asst_descr='" + txtNyCt31AsstDescr.Text.Replace("'", "''") + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_share_asst='" + txtNyCt31ShareAsst.Text + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_mth_acqr='" + cboNyCt31MthAcqr.Value + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_dt_acqr='" + cboNyCt31DtAcqr.Value + "'";
@@ -705,7 +705,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 mstrAction = "EDIT";
                             }
                             strQueryClause = "update ny_ct3_1_inv_capital set ";
-                            strQueryClause = strQueryClause + "ny_ct3_1_asst_descr='" + txtNyCt31AsstDescr.Text + "'";
+                            strQueryClause = strQueryClause + "ny_ct3_1_asst_descr='" + txtNyCt31AsstDescr.Text.Replace("'", "''") + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_share_asst='" + txtNyCt31ShareAsst.Text + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_mth_acqr='" + cboNyCt31MthAcqr.Value + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_dt_acqr='" + cboNyCt31DtAcqr.Value + "'";
@@ -731,7 +731,7 @@ namespace NorsaVo.ZentaNex.TorleRio
                                 mstrAction = "EDIT";
                             }
                             strQueryClause = "update ny_ct3_1_inv_capital set ";
-                            strQueryClause = strQueryClause + "ny_ct3_1_asst_descr='" + txtNyCt31AsstDescr.Text + "'";
+                            strQueryClause = strQueryClause + "ny_ct3_1_asst_descr='" + txtNyCt31AsstDescr.Text.Replace("'", "''") + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_share_asst='" + txtNyCt31ShareAsst.Text + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_mth_acqr='" + cboNyCt31MthAcqr.Value + "'";
                             strQueryClause = strQueryClause + ",ny_ct3_1_dt_acqr='" + cboNyCt31DtAcqr.Value + "'";
