@@ -187,6 +187,42 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Clicks the page's Save; an error report the save shows is closed, so the test reads what was stored.</summary>
+        private static void SaveClosingAnErrorReport(Control ucPage)
+        {
+            Timer tmrReport = new Timer { Interval = 100 };
+            tmrReport.Tick += delegate
+            {
+                foreach (Form frmReport in Application.OpenForms.OfType<draveLia>().Where(frmOpen => frmOpen.Visible).ToList())
+                    frmReport.Close();
+            };
+            tmrReport.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            tmrReport.Stop();
+        }
+
+        /// <summary>A corporate partner's K-1 keeps the grantor's EIN, QEZE allocation, period, factor and other items typed with a quote.</summary>
+        [Fact]
+        public void TheCorporatePartnersScheduleKeepsTextTypedWithAQuote()
+        {
+            string strReturn = NewReturn("131234572");
+            XMLFormConnect.XMLQuery("insert into ny_selviria04_cp where ny_f1065_part_name='EMPIRE HOLDINGS INC' & ny_f1065_part_in='131111111'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "LanvoBex"), "SELVIRIA04CP");
+            Find<DataGridView>(ucPage, "dgvNYShare").Rows[0].Selected = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdEdit")).PerformClick();
+            string[] strBoxes = { "txtDisregGrantEin", "txtNy204QezeZoneAlloc", "txtNyCpNyBenePeriod", "txtNyCpAreaAlloFac", "txtNy204CpOthIncExp", "txtNy204CpOthDedExp", "txtNy204CpOthRepPar" };
+            foreach (string strBox in strBoxes)
+                Find<Control>(ucPage, strBox).Text = "O'BRIEN";
+            Find<Infragistics.Win.UltraWinEditors.UltraOptionSet>(ucPage, "rdoNyFormClaimInd").CheckedIndex = 0;
+            SaveClosingAnErrorReport(ucPage);
+            System.Data.DataRow drRow = XMLFormConnect.XMLQuery("select ny_f1065_part_name,ny_k1_disreg_grant_ein,ny_k1_qeze_zone_alloc,ny_cp_ny_bene_period,ny_cp_area_allo_fac,ny_204cp_oth_inc_exp,ny_204cp_oth_ded_exp,ny_204cp_oth_rep_par from ny_selviria04_cp").Rows[0];
+            Assert.Equal("EMPIRE HOLDINGS INC," + string.Join(",", strBoxes.Select(strBox => "O'BRIEN")), string.Join(",", drRow.ItemArray));
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void TheIT204IsWrittenWithTheReturnsValues()
         {

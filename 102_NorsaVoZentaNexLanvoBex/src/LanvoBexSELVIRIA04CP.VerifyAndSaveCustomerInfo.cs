@@ -31,7 +31,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				strQueryUpdate = strQueryUpdate + ",ny_k1_recap_inv_ez_buss='" + txtNy204RecapInvEzBuss.Text + "'";
 				strQueryUpdate = strQueryUpdate + ",ny_k1_recap_cont_ez_comm='" + txtNy204RecapContEzComm.Text + "'";
 				strQueryUpdate = strQueryUpdate + ",ny_k1_qeze_emp_incr='" + txtNy204QezeEmpIncr.Text + "'";
-				strQueryUpdate = strQueryUpdate + ",ny_k1_qeze_zone_alloc='" + txtNy204QezeZoneAlloc.Text + "'";
+				strQueryUpdate = strQueryUpdate + ",ny_k1_qeze_zone_alloc='" + txtNy204QezeZoneAlloc.Text.Replace("'", "''") + "'";
 				strQueryUpdate = strQueryUpdate + ",ny_k1_qeze_benef_fact='" + txtNy204QezeBenefFact.Text + "'";
 				strQueryUpdate = strQueryUpdate + ",ny_k1_excel_jobs='" + txtNyK1ExcelJobs.Text + "'";
 				strQueryUpdate = strQueryUpdate + ",ny_k1_excel_invest='" + txtNyK1ExcelInvest.Text + "'";
@@ -68,7 +68,7 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				{
 					strQueryUpdate = strQueryUpdate + ",ny_k1_selviria658e_ind='0'";
 				}
-				strQueryUpdate = strQueryUpdate + ",ny_k1_disreg_grant_ein='" + txtDisregGrantEin.Text + "'";
+				strQueryUpdate = strQueryUpdate + ",ny_k1_disreg_grant_ein='" + txtDisregGrantEin.Text.Replace("'", "''") + "'";
 				if ((cboFrinsYear.Text.Trim() != "")){
 					if ((cboFrinsMonth.Text.Trim() != "")){
 						if ((cboFrinsDate.Text.Trim() != "")) {
@@ -157,12 +157,12 @@ namespace NorsaVo.ZentaNex.LanvoBex
 				strQueryUpdate = strQueryUpdate + ",ny_cp_tot_avg_liab_stocks='" + txtNyCpLiaAttBusCap.Text + "'";
 				strQueryUpdate = strQueryUpdate + ",ny_cp_tot_avg_liab_cash='" + txtNyCpLiaAttInvCap.Text + "'";
 				strQueryUpdate = strQueryUpdate + ",ny_cp_buss_cer_num='" + NorsaVo.TalviRel.BraneNo.FixText(txtNyCpBussCerNum.Text) + "'";
-				strQueryUpdate = strQueryUpdate + ",ny_cp_ny_bene_period='" + txtNyCpNyBenePeriod.Text + "'";
-				strQueryUpdate = strQueryUpdate + ",ny_cp_area_allo_fac='" + txtNyCpAreaAlloFac.Text + "'";
+				strQueryUpdate = strQueryUpdate + ",ny_cp_ny_bene_period='" + txtNyCpNyBenePeriod.Text.Replace("'", "''") + "'";
+				strQueryUpdate = strQueryUpdate + ",ny_cp_area_allo_fac='" + txtNyCpAreaAlloFac.Text.Replace("'", "''") + "'";
 
-				strQueryUpdate = strQueryUpdate + ",ny_204cp_oth_inc_exp='" + txtNy204CpOthIncExp.Text + "'";
-				strQueryUpdate = strQueryUpdate + ",ny_204cp_oth_ded_exp='" + txtNy204CpOthDedExp.Text + "'";
-				strQueryUpdate = strQueryUpdate + ",ny_204cp_oth_rep_par='" + txtNy204CpOthRepPar.Text + "'";
+				strQueryUpdate = strQueryUpdate + ",ny_204cp_oth_inc_exp='" + txtNy204CpOthIncExp.Text.Replace("'", "''") + "'";
+				strQueryUpdate = strQueryUpdate + ",ny_204cp_oth_ded_exp='" + txtNy204CpOthDedExp.Text.Replace("'", "''") + "'";
+				strQueryUpdate = strQueryUpdate + ",ny_204cp_oth_rep_par='" + txtNy204CpOthRepPar.Text.Replace("'", "''") + "'";
 
 				strQueryUpdate = strQueryUpdate + ",ny_cp_6112_prepare_cdt='" + txtNyCp6112PrepareCdt.Text + "'";
 				strQueryUpdate = strQueryUpdate + ",ny_cp_6112_prop_cdt='" + txtNyCp6112PropCdt.Text + "'";
