@@ -223,6 +223,21 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>The IT-204-LL keeps a disregarded entity's EIN typed with an apostrophe beside the source income.</summary>
+        [Fact]
+        public void TheIT204LLKeepsTheDisregardedEntitysEINTypedWithAnApostrophe()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.LanvoBex.LanvoBex", NewReturn("131234573"));
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "LanvoBex"), "SELVIRIA04LL");
+            Find<Control>(ucPage, "txtNyLlcDisregEntEin").Text = "O'BRIEN";
+            Find<Control>(ucPage, "txtNySrcIncColb").Text = "300000";
+            SaveClosingAnErrorReport(ucPage);
+            Assert.Equal("O'BRIEN 300000", XMLFormConnect.XMLQuery("select ny_llc_disreg_ent_ein,ny_src_inc_colb from ny_buss_selviria04ll").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0] + " " + BraneNo.FormatAmount(drRow[1].ToString())).Single());
+            frmMain.Dispose();
+        }
+
         [Fact]
         public void TheIT204IsWrittenWithTheReturnsValues()
         {

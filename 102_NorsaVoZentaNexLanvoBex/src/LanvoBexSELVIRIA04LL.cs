@@ -354,7 +354,7 @@ namespace NorsaVo.ZentaNex.LanvoBex {
 							StrQry += ",ny_trans_acq_ent_ind='" + rdoNyTransAcqEntInd.Value.ToString() + "'";
 							StrQry += ",ny_src_inc_colb='" + txtNySrcIncColb.Text + "'";
 							StrQry += ",ny_llc_llp_fee='" + dblFilFee + "'";
-							StrQry += ",ny_llc_disreg_ent_ein='" + txtNyLlcDisregEntEin.Text + "'";
+							StrQry += ",ny_llc_disreg_ent_ein='" + txtNyLlcDisregEntEin.Text.Replace("'", "''") + "'";
 							StrQry += ",ny_llc_disreg_ent_fee='" + txtNyLlcDisregEntFee.Text + "'";
 
 							XMLFormConnect.XMLQuery(StrQry);
