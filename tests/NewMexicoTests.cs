@@ -436,5 +436,25 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { 0, 1 }, new[] { intOwn, intOther });
         }
+
+        [Fact]
+        public void PIT4PhysicalAddressAndApprovalNumberWithAnApostropheAreSaved()
+        {
+            Form frmMain = OpenSamplePage(new NorsaVo.ZentaNex.NM.GALREVANPIT4());
+            // The page as the shell opens it, once the return is open: its state list comes from the reference tables.
+            Control ctlPage = new NorsaVo.ZentaNex.NM.GALREVANPIT4();
+            Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls.Add(ctlPage);
+            foreach (string[] strBox in new[] { new[] { "PhyAddr1", "12 O'KEEFE ROAD" }, new[] { "PhyAddr2", "KING'S COURT" }, new[] { "PhyCity", "LOS O'JOS" },
+                new[] { "PhyZip", "87501" }, new[] { "CrdtAprovlNum", "O'NEIL-7" }, new[] { "ProjectTotElrevan", "1,200" } })
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNmPit4" + strBox[0]).JALVOTIXText = strBox[1];
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNmPit4PhyState").Value = "NM";
+            foreach (string strCombo in new[] { "Part1Date", "Part1Month", "Part1Year", "Part2Date", "Part2Month", "Part2Year" })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNmPit4" + strCombo).SelectedIndex = 1;
+            Find<Button>(ctlPage, "cmdOLTSaveandContinue").PerformClick();
+            Application.DoEvents();
+            DataRow drSaved = XMLFormConnect.XMLQuery("select nm_pit4_phy_addr1,nm_pit4_phy_addr2,nm_pit4_phy_city,nm_pit4_phy_state,nm_pit4_phy_zip,nm_pit4_crdt_aprovl_num,nm_pit4_project_tot_elrevan from nm_pit4").Rows[0];
+            frmMain.Dispose();
+            Assert.Equal(new[] { "12 O'KEEFE ROAD", "KING'S COURT", "LOS O'JOS", "NM", "87501", "O'NEIL-7", "1,200" }, drSaved.ItemArray.Select(objValue => objValue.ToString()));
+        }
     }
 }

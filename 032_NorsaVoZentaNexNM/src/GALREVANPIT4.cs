@@ -377,9 +377,9 @@ namespace NorsaVo.ZentaNex.NM
                     qry1 = "update nm_pit4 set";
                     qry1 += " nm_pit4_artcul_loc_ind='" +rdoNmPit4ArtculLocInd.Value +"'";
                     qry1 += ",nm_pit4_crs_id_num='" + txtNmPit4CrsIdNum.JALVOTIXText + "'";
-                    qry1 += ",nm_pit4_phy_addr1='" + txtNmPit4PhyAddr1.JALVOTIXText + "'";
-                    qry1 += ",nm_pit4_phy_addr2='" + txtNmPit4PhyAddr2.JALVOTIXText + "'";
-                    qry1 += ",nm_pit4_phy_city='" + txtNmPit4PhyCity.JALVOTIXText + "'";
+                    qry1 += ",nm_pit4_phy_addr1='" + txtNmPit4PhyAddr1.JALVOTIXText.Replace("'", "''") + "'";
+                    qry1 += ",nm_pit4_phy_addr2='" + txtNmPit4PhyAddr2.JALVOTIXText.Replace("'", "''") + "'";
+                    qry1 += ",nm_pit4_phy_city='" + txtNmPit4PhyCity.JALVOTIXText.Replace("'", "''") + "'";
                     qry1 += ",nm_pit4_phy_state='" + cboNmPit4PhyState.Value + "'";
                     qry1 += ",nm_pit4_phy_zip='" + txtNmPit4PhyZip.JALVOTIXText + "'";
                     qry1 += ",nm_pit4_phy_zipext='" + txtNmPit4PhyZipext.JALVOTIXText + "'";
@@ -399,7 +399,7 @@ namespace NorsaVo.ZentaNex.NM
                     qry1 += ",nm_pit4_pri_apprv_elrevan='" + txtNmPit4PriApprvElrevan.JALVOTIXText + "'";
                     qry1 += ",nm_pit4_current_appamt='" + txtNmPit4CurrentAppamt.JALVOTIXText + "'";
                     qry1 += ",nm_pit4_claimnt_pryrcdt='" + txtNmPit4ClaimntPryrcdt.JALVOTIXText + "'";
-                    qry1 += ",nm_pit4_crdt_aprovl_num='" + txtNmPit4CrdtAprovlNum.JALVOTIXText + "'";
+                    qry1 += ",nm_pit4_crdt_aprovl_num='" + txtNmPit4CrdtAprovlNum.JALVOTIXText.Replace("'", "''") + "'";
                     qry1 += " where nm_pit4ID='" + NMPIT4ID + "'";
                     XMLConnect.XMLQuery(qry1);
                     XMLConnect.manageSessionHistory("INSERT", this.Name, "NM");
