@@ -456,5 +456,19 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { "12 O'KEEFE ROAD", "KING'S COURT", "LOS O'JOS", "NM", "87501", "O'NEIL-7", "1,200" }, drSaved.ItemArray.Select(objValue => objValue.ToString()));
         }
+
+        [Fact]
+        public void RPD41361OwnerNameWithAnApostropheIsSaved()
+        {
+            Control ctlPage = new NorsaVo.ZentaNex.NM.GALREVANRPD41361();
+            Form frmMain = OpenSamplePage(ctlPage);
+            foreach (string[] strBox in new[] { new[] { "txtNmRpd41361NamOwner", "ROSA O'BRIEN" }, new[] { "txtNmRpd41361Ssn", "005567890" }, new[] { "txtNMTaxCrtApvd", "1200" } })
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, strBox[0]).JALVOTIXText = strBox[1];
+            Find<Button>(ctlPage, "cmdOLTSaveandContinue").PerformClick();
+            Application.DoEvents();
+            DataRow drSaved = XMLFormConnect.XMLQuery("select nm_rpd41361_nam_owner,nm_rpd41361_ssn,nm_rpd41361_tx_crt_apvd from nm_rpd41361").Rows[0];
+            frmMain.Dispose();
+            Assert.Equal(new[] { "ROSA O'BRIEN", "005567890", "1200" }, drSaved.ItemArray.Select(objValue => objValue.ToString()));
+        }
     }
 }

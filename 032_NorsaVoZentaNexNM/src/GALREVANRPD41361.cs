@@ -232,7 +232,7 @@ namespace NorsaVo.ZentaNex.NM
                         nm_rpd41361ID = dt41361.Rows[0]["nm_rpd41361ID"].ToString();
                     }
                     XMLConnect.XMLQuery("update nm_rpd41361 set "
-                                    + "nm_rpd41361_nam_owner='" + txtNmRpd41361NamOwner.JALVOTIXText + "'"
+                                    + "nm_rpd41361_nam_owner='" + txtNmRpd41361NamOwner.JALVOTIXText.Replace("'", "''") + "'"
                                     + ",nm_rpd41361_ssn='" + txtNmRpd41361Ssn.JALVOTIXText + "'"
                                     + ",nm_rpd41361_tx_crt_apvd='" + txtNMTaxCrtApvd.JALVOTIXText + "'"
                                     + ",nm_rpd41361_avl_cdt_clim='" + txtNMAvlCdtClim.JALVOTIXText + "'"
