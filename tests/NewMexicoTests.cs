@@ -470,5 +470,22 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { "ROSA O'BRIEN", "005567890", "1200" }, drSaved.ItemArray.Select(objValue => objValue.ToString()));
         }
+
+        [Fact]
+        public void RPD41386EmailAndApprovalNumberWithAnApostropheAreSaved()
+        {
+            Control ctlPage = new NorsaVo.ZentaNex.NM.GALREVANRPD41386();
+            Form frmMain = OpenSamplePage(ctlPage);
+            foreach (string[] strBox in new[] { new[] { "txtNmRpd41386CrsNum", "02123456007" }, new[] { "txtNmRpd41386PhoneNum", "5055550100" },
+                new[] { "txtNmRpd41386Email", "O'NEIL@MESA.COM" }, new[] { "txtrpdNm41386ApprvNum", "O'KEEFE-7" } })
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, strBox[0]).JALVOTIXText = strBox[1];
+            foreach (string[] strCombo in new[] { new[] { "FromMon", "1" }, new[] { "FromDate", "1" }, new[] { "FromYear", "1" }, new[] { "ToMon", "12" }, new[] { "4ToDate", "31" }, new[] { "ToYear", "1" } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNmRpd41386" + strCombo[0]).SelectedIndex = int.Parse(strCombo[1]);
+            Find<Button>(ctlPage, "cmdOLTSaveandContinue").PerformClick();
+            Application.DoEvents();
+            DataRow drSaved = XMLFormConnect.XMLQuery("select nm_rpd41386_crs_num,nm_rpd41386_phone_num,nm_rpd41386_email,nm_rpd41386_apprv_num,nm_rpd41386_to_date from nm_rpd41386").Rows[0];
+            frmMain.Dispose();
+            Assert.Equal(new[] { "02123456007", "5055550100", "O'NEIL@MESA.COM", "O'KEEFE-7", "31" }, drSaved.ItemArray.Select(objValue => objValue.ToString()));
+        }
     }
 }

@@ -278,17 +278,17 @@ namespace NorsaVo.ZentaNex.NM
                 {
                     //update - code changes based on DUL 47017
                     String updateSQL = "update nm_rpd41386 set ";
-                    updateSQL = updateSQL + "nm_rpd41386_crs_num='" + this.txtNmRpd41386CrsNum.JALVOTIXText + "'";
+                    updateSQL = updateSQL + "nm_rpd41386_crs_num='" + this.txtNmRpd41386CrsNum.JALVOTIXText.Replace("'", "''") + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_from_mon='" + this.cboNmRpd41386FromMon.Value + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_from_date='" + this.cboNmRpd41386FromDate.Value + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_from_year='" + this.cboNmRpd41386FromYear.Value + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_to_mon='" + this.cboNmRpd41386ToMon.Value + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_to_date='" + this.cboNmRpd413864ToDate.Value + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_to_year='" + this.cboNmRpd41386ToYear.Value + "'";
-                    updateSQL = updateSQL + ",nm_rpd41386_phone_num='" + this.txtNmRpd41386PhoneNum.JALVOTIXText + "'";
-                    updateSQL = updateSQL + ",nm_rpd41386_email='" + this.txtNmRpd41386Email.JALVOTIXText + "'";
+                    updateSQL = updateSQL + ",nm_rpd41386_phone_num='" + this.txtNmRpd41386PhoneNum.JALVOTIXText.Replace("'", "''") + "'";
+                    updateSQL = updateSQL + ",nm_rpd41386_email='" + this.txtNmRpd41386Email.JALVOTIXText.Replace("'", "''") + "'";
                     updateSQL = updateSQL + ",nm_rpd41386_tax_ref='" + BraneNo.FormatAmount(this.txtNmRpd41386TaxRef.JALVOTIXText) + "'"; // SSCR 71517
-                    updateSQL = updateSQL + ",nm_rpd41386_apprv_num='" + this.txtrpdNm41386ApprvNum.JALVOTIXText + "'";
+                    updateSQL = updateSQL + ",nm_rpd41386_apprv_num='" + this.txtrpdNm41386ApprvNum.JALVOTIXText.Replace("'", "''") + "'";
                     //
                     XMLConnect.XMLQuery(updateSQL);
                 }
