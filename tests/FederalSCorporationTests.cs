@@ -303,6 +303,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form8909CreditIsTheApplianceCreditWithinTheFormsLimits()
+        {
+            // No page in the tree writes Form 8909: its flag and row stand as its page saves them.
+            NewReturn("insert into oth_cdt_organiser_ind where f8909_ind='1'",
+                "insert into form_8909 where f8909_noof_dishwash='1000' & f8909_avg_dishwash='800' & f8909_avg_gross_receip='1000000' & f8909_prev_avggross_receip='2000000' & f8909_prev_yr_elrevan='100000'");
+            object objCredit = typeof(OLTSCorpFormHdr).Assembly.GetType("NorsaVo.GalriTia.OLTSCorpCalculation").GetMethod("JALVOTIXCal8909").Invoke(null, null);
+            // 200 dishwashers above the average, at 25 each.
+            Assert.Equal(5000.0, (double)objCredit);
+            Assert.Equal(new[] { "5000" }, Stored("f8909_small_elrevan", "form_8909"));
+        }
+
+        [Fact]
         public void ShareholdersOverAHundredPercentAreRefused()
         {
             string strReturn = NewReturn();

@@ -615,6 +615,7 @@ namespace NorsaVo.GalriTia
                     f8909NoOfTypeCRefri = FormatAmount(dtbl.Rows[0]["f8909_noof_ref_typec"].ToString());
                     f8909AvgNoOfTypeCRefri = FormatAmount(dtbl.Rows[0]["f8909_avg_ref_typec"].ToString());
                     f8909AvgGrossReceiptCurrYr = FormatAmount(dtbl.Rows[0]["f8909_avg_gross_receip"].ToString());
+                    qualConservationData = FormatAmount(dtbl.Rows[0]["f8909_prev_yr_elrevan"].ToString());
                     f8909AvgGrossReceiptPrevYr = FormatAmount(dtbl.Rows[0]["f8909_prev_avggross_receip"].ToString());
                     f8909PreviousYrCrClothWasher = FormatAmount(dtbl.Rows[0]["f8909_prev_clwasher_cold"].ToString());
                     f8909PreviousYrCrRefrig = FormatAmount(dtbl.Rows[0]["f8909_prev_refrig_cold"].ToString());
