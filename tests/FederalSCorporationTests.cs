@@ -303,6 +303,18 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void ScheduleFsForm7205DeductionEntersItsOtherExpensesWithTheirTotalStamped()
+        {
+            // No page in the tree writes Schedule F or Form 7205: their rows stand as those pages save them.
+            NewReturn("insert into scheduleF where accounting_mtd='Cash' & sale_prod_raised='50000' & chemicals='1000'",
+                "insert into form_7205 where f7205_attach_form='SCHF' & f7205_attach_id='1001' & f7205_sec179d_ded_tot='4000'");
+            Calculate();
+            Assert.Equal(new[] { "4000" }, Stored("tot_other_exp", "schF_oth_expense"));
+            // 1,000 of chemicals and the 4,000 deduction, taken from 50,000 of produce.
+            Assert.Equal(new[] { "5000", "45000" }, new[] { "tota_exp_ln12toln34f", "net_farm_profit_loss" }.Select(strColumn => Stored(strColumn, "scheduleF").Single()));
+        }
+
+        [Fact]
         public void Form8909CreditIsTheApplianceCreditWithinTheFormsLimits()
         {
             // No page in the tree writes Form 8909: its flag and row stand as its page saves them.

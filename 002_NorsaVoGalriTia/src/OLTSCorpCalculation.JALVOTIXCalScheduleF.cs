@@ -605,12 +605,39 @@ namespace NorsaVo.GalriTia
                         scheduleFID + "' & description_name='AMORTIZATION' & descrip_amount='" + amor_4562_elrevan + "'");
                 }
 
+                // The FORM 7205 row uses the same delete-then-insert, which keeps at most one such
+                // row per farm. It too comes before exp_sum, so the other-expense total, the total
+                // expenses and net_farm_profit take this run's deduction.
+                DataTable dt_7205 = XMLQuery("select schF_oth_expenseID from schF_oth_expense where scheduleF_id='" +
+                                   scheduleFID + "' & description_name='FORM 7205'");
+
+                if (dt_7205.Rows.Count > 0)
+                {
+                    XMLQuery("delete from schF_oth_expense where scheduleF_id='" + scheduleFID + "' & description_name='FORM 7205'");
+                }
+
+                double f7205_elrevan = 0;
+                // Only the first form_7205 row attached to this farm is read.
+                dt_7205 = XMLQuery("select f7205_sec179d_ded_tot from form_7205 where f7205_attach_form='SCHF' & f7205_attach_id='" + scheduleFID + "'");
+
+                if (dt_7205.Rows.Count > 0)
+                {
+                    f7205_elrevan = FormatAmount(dt_7205.Rows[0]["f7205_sec179d_ded_tot"].ToString());
+                }
+
+                // Only a positive amount gets a FORM 7205 row.
+                if (f7205_elrevan > 0)
+                {
+                    XMLQuery("insert into schF_oth_expense where scheduleF_id='" +
+                        scheduleFID + "' & description_name='FORM 7205' & descrip_amount= '" + f7205_elrevan + "'");
+                }
+
                 // exp_sum is declared outside the loop and shared across farms, so it is reset
                 // here for each one.
                 exp_sum = 0;
 
                 // This sums every other-expense row of this farm as it stands at this point,
-                // including the AMORTIZATION row just written.
+                // including the AMORTIZATION and FORM 7205 rows just written.
                 DataTable dt11 = XMLQuery("select descrip_amount from schF_oth_expense where " +
                                    "scheduleF_id='" + scheduleFID + "'");
 
@@ -652,33 +679,6 @@ namespace NorsaVo.GalriTia
                 if (material_part_ind == "1")
                 {
                     net_farm_profit = JALVOTIXRound(net_farm_profit - f8582_allow_loss);
-                }
-
-                // The FORM 7205 row uses the same delete-then-insert, which keeps at most one such
-                // row per farm. This step runs after exp_sum and net_farm_profit have been
-                // computed above.
-                DataTable dt_7205 = XMLQuery("select schF_oth_expenseID from schF_oth_expense where scheduleF_id='" +
-                                   scheduleFID + "' & description_name='FORM 7205'");
-
-                if (dt_7205.Rows.Count > 0)
-                {
-                    XMLQuery("delete from schF_oth_expense where scheduleF_id='" + scheduleFID + "' & description_name='FORM 7205'");
-                }
-
-                double f7205_elrevan = 0;
-                // Only the first form_7205 row attached to this farm is read.
-                dt_7205 = XMLQuery("select f7205_sec179d_ded_tot from form_7205 where f7205_attach_form='SCHF' & f7205_attach_id='" + scheduleFID + "'");
-
-                if (dt_7205.Rows.Count > 0)
-                {
-                    f7205_elrevan = FormatAmount(dt_7205.Rows[0]["f7205_sec179d_ded_tot"].ToString());
-                }
-
-                // Only a positive amount gets a FORM 7205 row.
-                if (f7205_elrevan > 0)
-                {
-                    XMLQuery("insert into schF_oth_expense where scheduleF_id='" +
-                        scheduleFID + "' & description_name='FORM 7205' & descrip_amount= '" + f7205_elrevan + "'");
                 }
 
                 // Results for both methods are written, so the figures only the other method fills
