@@ -115,7 +115,31 @@ namespace NorsaVo.Tests
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
 
-        private static void Call(Form frmOn, string strHandler)
+        /// <summary>Schedule K-2 opened from the hub on a copy of the sample whose K-2 table holds another form's row first: the page shows and saves its own row and leaves the other form's as it was.</summary>
+        [Fact]
+        public void ScheduleK2ShowsAndSavesItsOwnFormsRow()
+        {
+            string strReturn = "UiTest" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "F1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            // No page in the tree writes a K-2 row for another form, so the test stores one.
+            XMLFormConnect.XMLQuery("insert into corp_schK2 where schK2_corp_return_type='" + BraneNo.gstrProductFormType + "' & schK2K3_corp_form_info='F1120SSK3' & schk2_amended_ind='1'");
+            OLTSCorpFormHdr ucHeader = (OLTSCorpFormHdr)frmMain.Controls.Find("OLTSCorpFormHdr", true).First();
+            ucHeader.LoadUserControlOnSelection("K2");
+            Application.DoEvents();
+            Control.ControlCollection ctlPages = ((SplitContainer)ucHeader.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls;
+            Control ucPage = ctlPages[ctlPages.Count - 1];
+            Call(ucPage, "cmdSave_Click");
+            Assert.False(((CheckBox)ucPage.Controls.Find("chkSchk2AmendedInd", true).First()).Checked);
+            Assert.Equal("1", XMLFormConnect.XMLQuery("select schk2_amended_ind from corp_schK2 where schK2K3_corp_form_info='F1120SSK3'").Rows[0]["schk2_amended_ind"].ToString());
+            frmMain.Dispose();
+            File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
+        }
+
+        private static void Call(Control frmOn, string strHandler)
         {
             frmOn.GetType().GetMethod(strHandler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frmOn, new object[] { frmOn, EventArgs.Empty });
         }

@@ -23,8 +23,7 @@ namespace NorsaVo.GalriTia {
 					if (XMLFormConnect.XMLQuery("select corp_schK2ID from corp_schK2 where schK2_corp_return_type='" + BraneNo.gstrProductFormType + "' & schK2K3_corp_form_info='F1120SSK2'").Rows.Count == 0) {
 						XMLFormConnect.XMLQuery("insert into corp_schK2 where schK2_corp_return_type='" + BraneNo.gstrProductFormType + "' & schK2K3_corp_form_info='F1120SSK2'");
 					}
-					// The update has no where clause, so it is applied to every row in corp_schK2
-					// and not only to the F1120SSK2 row created above.
+					// The update is applied only to the F1120SSK2 row, like the Part I update below.
 					string strUpdateString = "update corp_schK2 set ";
 					// Each Yes/No pair is stored as '1' for Yes, '0' for No and '' when neither
 					// box is checked. Yes is tested first, so it wins if both are checked.
@@ -150,6 +149,7 @@ namespace NorsaVo.GalriTia {
 					}
 					// A save from this screen always marks the record as visited.
 					strUpdateString = strUpdateString + ",imported_not_visited_ind='0'";
+					strUpdateString = strUpdateString + " where schK2K3_corp_form_info='F1120SSK2'";
 					XMLFormConnect.XMLQuery(strUpdateString);
 					if (XMLFormConnect.XMLQuery("select corp_schK2_partIID from corp_schK2_partI where schK2_corp_return_type='" + BraneNo.gstrProductFormType + "' & schK2K3_corp_form_info='F1120SSK2'").Rows.Count == 0) {
 						XMLFormConnect.XMLQuery("insert into corp_schK2_partI where schK2_corp_return_type='" + BraneNo.gstrProductFormType + "' & schK2K3_corp_form_info='F1120SSK2'");
