@@ -89,7 +89,7 @@ namespace NorsaVo.GalriTia
             editorButton1.Appearance = appearance2;
             editorButton1.ButtonStyle = UIElementButtonStyle.WindowsXPCommandButton;
             editorButton1.Key = "SCRATCH";
-            editorButton1.Tag = "FORM 1120S(SCHEUDLE K)#14e Gross income sourced at shareholder level#scorp_schK#schK_grsinc_sharehold#1001";
+            editorButton1.Tag = "FORM 1120S(SCHEUDLE K)#14e Foreign branch category#scorp_schK#forgnbran_categ_sharehold#1001";
             this.txtForgnbranCategSharehold.ButtonsRight.Add(editorButton1);
             this.txtForgnbranCategSharehold.ClipMode = MaskMode.IncludeBoth;
             this.txtForgnbranCategSharehold.DataMode = MaskMode.IncludeBoth;
