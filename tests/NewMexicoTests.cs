@@ -487,5 +487,23 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
             Assert.Equal(new[] { "02123456007", "5055550100", "O'NEIL@MESA.COM", "O'KEEFE-7", "31" }, drSaved.ItemArray.Select(objValue => objValue.ToString()));
         }
+
+        [Fact]
+        public void RPD41243IdentifierPhoneAndEmailWithAQuoteAreSaved()
+        {
+            Control ctlPage = new NorsaVo.ZentaNex.NM.GALREVANRPD41243();
+            Form frmMain = OpenSamplePage(ctlPage);
+            // The CRS number and phone boxes take only digits as typed; a paste still puts a quote in them.
+            foreach (string[] strBox in new[] { new[] { "txtNmRpd41243CrsIdNum", "0212'456007" }, new[] { "txtNmRpd41243PhoneNumber", "505555'123" } })
+                Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, strBox[0]).txtData.Paste(strBox[1]);
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ctlPage, "txtNmRpd41243EmailAddrs").JALVOTIXText = "O'NEIL@MESA.COM";
+            foreach (string[] strCombo in new[] { new[] { "FromMonth", "1" }, new[] { "FromDate", "1" }, new[] { "FromYear", "1" }, new[] { "ToMonth", "12" }, new[] { "ToDate", "31" }, new[] { "ToYear", "1" } })
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ctlPage, "cboNmRpd41243" + strCombo[0]).SelectedIndex = int.Parse(strCombo[1]);
+            Find<Button>(ctlPage, "cmdOLTSaveandContinue").PerformClick();
+            Application.DoEvents();
+            DataTable dtSaved = XMLFormConnect.XMLQuery("select nm_rpd41243_crs_id_num,nm_rpd41243_phone_number,nm_rpd41243_email_addrs,nm_rpd41243_to_date from nm_rpd41243");
+            frmMain.Dispose();
+            Assert.Equal(new[] { "0212'456007", "505555'123", "O'NEIL@MESA.COM", "31" }, dtSaved.Rows.Cast<DataRow>().SelectMany(drSaved => drSaved.ItemArray).Select(objValue => objValue.ToString()));
+        }
     }
 }

@@ -285,15 +285,15 @@ namespace NorsaVo.ZentaNex.NM
                     string strUpdate;
                     strUpdate = "update nm_rpd41243 set ";
 
-                    strUpdate = strUpdate + "nm_rpd41243_crs_id_num='" + txtNmRpd41243CrsIdNum.JALVOTIXText + "'";
+                    strUpdate = strUpdate + "nm_rpd41243_crs_id_num='" + txtNmRpd41243CrsIdNum.JALVOTIXText.Replace("'", "''") + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_from_month='" + cboNmRpd41243FromMonth.Value + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_from_date='" + cboNmRpd41243FromDate.Value + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_from_year='" + cboNmRpd41243FromYear.Value + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_to_month='" + cboNmRpd41243ToMonth.Value + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_to_date='" + cboNmRpd41243ToDate.Value + "'";
                     strUpdate = strUpdate + ",nm_rpd41243_to_year='" + cboNmRpd41243ToYear.Value + "'";
-                    strUpdate = strUpdate + ",nm_rpd41243_phone_number='" + txtNmRpd41243PhoneNumber.JALVOTIXText + "'";
-                    strUpdate = strUpdate + ",nm_rpd41243_email_addrs='" + txtNmRpd41243EmailAddrs.JALVOTIXText + "'";
+                    strUpdate = strUpdate + ",nm_rpd41243_phone_number='" + txtNmRpd41243PhoneNumber.JALVOTIXText.Replace("'", "''") + "'";
+                    strUpdate = strUpdate + ",nm_rpd41243_email_addrs='" + txtNmRpd41243EmailAddrs.JALVOTIXText.Replace("'", "''") + "'";
 
                     XMLConnect.XMLQuery(strUpdate);
                 }
