@@ -115,7 +115,7 @@ namespace NorsaVo.Tests
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }
 
-        /// <summary>Schedule K-2 opened from the hub on a copy of the sample whose K-2 table holds another form's row first: the page shows and saves its own row and leaves the other form's as it was.</summary>
+        /// <summary>Schedule K-2 opened from the hub on a copy of the sample whose K-2 table holds another form's row first: the page and the calculation show, save and total its own row and leave the other form's as it was.</summary>
         [Fact]
         public void ScheduleK2ShowsAndSavesItsOwnFormsRow()
         {
@@ -126,7 +126,7 @@ namespace NorsaVo.Tests
             frmMain.Show();
             Application.DoEvents();
             // No page in the tree writes a K-2 row for another form, so the test stores one.
-            XMLFormConnect.XMLQuery("insert into corp_schK2 where schK2_corp_return_type='" + BraneNo.gstrProductFormType + "' & schK2K3_corp_form_info='F1120SSK3' & schk2_amended_ind='1'");
+            XMLFormConnect.XMLQuery("insert into corp_schK2 where schK2_corp_return_type='" + BraneNo.gstrProductFormType + "' & schK2K3_corp_form_info='F1120SSK3' & schk2_amended_ind='1' & schK2_s8_net_inc_tot='7'");
             OLTSCorpFormHdr ucHeader = (OLTSCorpFormHdr)frmMain.Controls.Find("OLTSCorpFormHdr", true).First();
             ucHeader.LoadUserControlOnSelection("K2");
             Application.DoEvents();
@@ -135,6 +135,9 @@ namespace NorsaVo.Tests
             Call(ucPage, "cmdSave_Click");
             Assert.False(((CheckBox)ucPage.Controls.Find("chkSchk2AmendedInd", true).First()).Checked);
             Assert.Equal("1", XMLFormConnect.XMLQuery("select schk2_amended_ind from corp_schK2 where schK2K3_corp_form_info='F1120SSK3'").Rows[0]["schk2_amended_ind"].ToString());
+            // The calculation's K-2 totals go to this form's row too.
+            typeof(OLTSCorpFormHdr).Assembly.GetType("NorsaVo.GalriTia.OLTSCorpCalculation").GetMethod("CalculateSCorpReturn").Invoke(null, null);
+            Assert.Equal("7", XMLFormConnect.XMLQuery("select schK2_s8_net_inc_tot from corp_schK2 where schK2K3_corp_form_info='F1120SSK3'").Rows[0]["schK2_s8_net_inc_tot"].ToString());
             frmMain.Dispose();
             File.Delete(Path.Combine(strReturns, strReturn + ".xml"));
         }

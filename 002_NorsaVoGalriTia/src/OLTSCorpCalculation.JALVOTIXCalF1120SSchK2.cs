@@ -99,8 +99,8 @@ namespace NorsaVo.GalriTia
             sql = sql + ",schK2_s3_fdi_oth_int,schK2_s3_dei_avg_asset,schK2_s3_fdi_avg_asset,schK2_s3_dei_s734b_adj,schK2_s3_fdi_s734b_adj,schK2_s3_dei_ast_s1861,schK2_s3_fdi_ast_s1861";
             sql = sql + ",schK2_s3_dei_oth_ast10t,schK2_s3_fdi_oth_ast10t,schK2_s3_dei_ast_appor,schK2_s3_fdi_ast_appor,schK2_s3_dei_tot_asset,schK2_s3_fdi_tot_asset,schK2_s2_purch_taxbef";
             sql = sql + ",schK2_s2_rent_taxbef,schK2_s2_notexp_taxbef,schK2_s2_inter_taxbef,schK2_s2_tang_taxbef,schK2_s2_s59ad3_taxbef,schK2_s2_nonqul_taxbef,schK2_s2_reduce_taxbef,schK2_s2_othpay_taxbef,schK2_p3s4_frgntax_ind";
-            sql = sql + " from corp_schK2";
-            // Only the first corp_schK2 row is read. If there is none, every section input stays
+            sql = sql + " from corp_schK2 where schK2K3_corp_form_info = 'F1120SSK2'";
+            // Only the K-2 form's corp_schK2 row is read. If there is none, every section input stays
             // 0, s10Line12 stays an empty string, and the section totals written at 862 come out
             // as zero.
             DataTable schk2 = XMLQuery(sql);
@@ -955,7 +955,7 @@ namespace NorsaVo.GalriTia
                 Elrevan57 = Elrevan57 + NetTotal;
                 Elrevan71 = Elrevan71 + c16Total;
             }
-            // Every total is written in this single update. All values must be final before this
+            // Every total is written in this single update of the K-2 form's row. All values must be final before this
             // point, because nothing later recomputes them.
             sql = "update corp_schK2 set ";
             sql = sql + "schK2_p2s1_tot_US_grs = '" + Line24CurTyTotal.ToString() + "'";
@@ -1040,6 +1040,7 @@ namespace NorsaVo.GalriTia
             sql = sql + ",schK2_s8_net_inc_tot = '" + Elrevan56.ToString() + "'";
             sql = sql + ",schK2_s8_avg_asset_tot = '" + Elrevan57.ToString() + "'";
             sql = sql + ",schk2_s8_curyr_tot = '" + Elrevan71.ToString() + "'";
+            sql = sql + " where schK2K3_corp_form_info = 'F1120SSK2'";
             XMLQuery(sql);
 
         }
