@@ -375,6 +375,40 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>
+        /// A shareholder's name saved with a quote on the federal K-1 page, then Form 1CNS's entry of that shareholder
+        /// (a row no page in the tree adds: the screen has no Add button) saved: it keeps the name and the address.
+        /// </summary>
+        [Fact]
+        public void Form1CNSKeepsAFederalShareholderNameWithAnApostrophe()
+        {
+            Form frmMain = OpenSample("NorsaVo.GalriTia.OLTSCorpFormHdr", "F1120SSAMPLE");
+            Control ucHeader = Find<Control>(frmMain, "OLTSCorpFormHdr");
+            ucHeader.GetType().GetMethod("LoadUserControlOnSelection").Invoke(ucHeader, new object[] { "K1" });
+            Application.DoEvents();
+            Control ucK1 = Find<SplitContainer>(ucHeader, "SplitNaviInput").Panel2.Controls.Cast<Control>().Last();
+            Find<DataGridView>(ucK1, "dgv1120sSchK1Summary").CurrentCell = Find<DataGridView>(ucK1, "dgv1120sSchK1Summary").Rows[0].Cells[0];
+            Find<Button>(ucK1, "cmdSchK11120sEdit").PerformClick();
+            Find<Control>(ucK1, "txtF1120ShareName").Text = "ANNA O'BRIEN";
+            Find<Control>(ucK1, "txtF1120IrsCenter").Text = "OGDEN";
+            var tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ucK1.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucK1, new object[] { null, EventArgs.Empty });
+            frmMain.Dispose();
+            XMLFormConnect.XMLQuery("insert into wi_scorp_sch2 where wi_sch2_ssn='400112222'");
+            frmMain = Program.CreateWindow("NorsaVo.ZentaNex.ElmeTo.ElmeTo", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "FRM1CNS");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSch1CNSEdit")).PerformClick();
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboWIsh2filingstatus").Value = "S";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal(new object[] { "ANNA O'BRIEN", "12 PINE ST BEND OR 97701" }, XMLFormConnect.XMLQuery("select wi_sch2_name,wi_name_address from wi_scorp_sch2").Rows[0].ItemArray);
+            frmMain.Dispose();
+        }
+
         /// <summary>Schedule 5K-2/5M of the sample: the pad of column B's distributions other than dividends is stored under column B's line.</summary>
         [Fact]
         public void Schedule5MsColumnBDistributionsPadIsStoredUnderColumnB()

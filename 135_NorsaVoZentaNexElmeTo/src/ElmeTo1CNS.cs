@@ -535,7 +535,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                         f1120_share_zip = dtResData.Rows[0]["f1120_share_zip"].ToString();
                     }
                     strQueryClause = "update wi_scorp_sch2 set";
-                    strQueryClause = strQueryClause + " wi_sch2_name='" + f1120_share_name + "'";
+                    strQueryClause = strQueryClause + " wi_sch2_name='" + f1120_share_name.Replace("'", "''") + "'";
                     if (this.cboWIsch2ssn.Text != "")
                     {
                         strQueryClause = strQueryClause + ",wi_sch2_ssn='" + cboWIsch2ssn.Value + "'";
