@@ -375,6 +375,33 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Schedule 5K-1 of the sample keeps a shareholder ID typed with a quote, and a trust's name with one.</summary>
+        [Fact]
+        public void Schedule5K1KeepsATypedShareholderIdAndATrustNameWithAnApostrophe()
+        {
+            Form frmMain = OpenSample("NorsaVo.ZentaNex.ElmeTo.ElmeTo", "WI5SSAMPLE");
+            Control ucPage = Node(Find<Control>(frmMain, "ElmeTo"), "SCH5K1");
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSchK1Edit")).PerformClick();
+            Application.DoEvents();
+            // Typed over the chosen ID, which leaves no entry chosen.
+            var cboId = Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucPage, "cboWIK1ShareholderId");
+            cboId.SelectedIndex = -1;
+            cboId.Text = "O'BRIEN";
+            Find<Control>(ucPage, "cboWIshareresidst").Text = "WI";
+            ((CheckBox)Find<Control>(ucPage, "chkWIentsharetrst")).Checked = true;
+            ((CheckBox)Find<Control>(ucPage, "chkWITrustInd")).Checked = true;
+            Find<Control>(ucPage, "txtWIK1Trustname").Text = "O'BRIEN FAMILY TRUST";
+            Find<Control>(ucPage, "txtWIK1FEIN").Text = "391234567";
+            var tmrDialog = new Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdSave")).PerformClick();
+            tmrDialog.Dispose();
+            Assert.Equal(new object[] { "O'BRIEN", "O'BRIEN FAMILY TRUST", "391234567" },
+                XMLFormConnect.XMLQuery("select wi_share_hold_id,wi_scorpk1_trustname,wi_scorpk1_fein from wi_scorp_k1 where wi_scorp_k1ID='1001'").Rows[0].ItemArray);
+            frmMain.Dispose();
+        }
+
         /// <summary>
         /// A shareholder's name saved with a quote on the federal K-1 page, then Form 1CNS's entry of that shareholder
         /// (a row no page in the tree adds: the screen has no Add button) saved: it keeps the name and the address.

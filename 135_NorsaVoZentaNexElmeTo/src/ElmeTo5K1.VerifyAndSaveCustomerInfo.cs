@@ -35,7 +35,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                     strSql += "f1120_corp_in,f1120_corp_name,f1120_corp_add1,f1120_corp_city,f1120_corp_state,f1120_corp_zip,f1120_share_in,";
                     strSql += "f1120_share_add1,f1120_share_city,f1120_share_state,f1120_share_zip";
 
-                    strSql += " from k1_form_1120s where f1120_share_in='" + cboWIK1ShareholderId.Value + "'";
+                    strSql += " from k1_form_1120s where f1120_share_in='" + Convert.ToString(cboWIK1ShareholderId.Value).Replace("'", "''") + "'";
 
                     dtResData = XMLFormConnect.XMLQuery(strSql);
 
@@ -63,7 +63,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                         strQueryClause = strQueryClause + ",wi_inc_loss_reconcil='" + txtWIinclossreconcil.Text + "'";
                     }
 
-                    strQueryClause = strQueryClause + ",wi_share_hold_id='" + cboWIK1ShareholderId.Value + "'";
+                    strQueryClause = strQueryClause + ",wi_share_hold_id='" + Convert.ToString(cboWIK1ShareholderId.Value).Replace("'", "''") + "'";
                     strQueryClause = strQueryClause + ",wi_farmassets_wilaw='" + txtWIfarmassetsWIlaw.Text + "'";
 
                     if (cboWIK1ShareholderId.Text == "WI")
@@ -88,7 +88,7 @@ namespace NorsaVo.ZentaNex.ElmeTo
                     strQueryClause = strQueryClause + ",wi_share_ownperc='" + txtWIshareownperc.Text + "'";
                     if (cboWIshareresidst.Text != "")
                     {
-                        strQueryClause = strQueryClause + ",wi_share_residst='" + cboWIshareresidst.Value + "'";
+                        strQueryClause = strQueryClause + ",wi_share_residst='" + Convert.ToString(cboWIshareresidst.Value).Replace("'", "''") + "'";
                     }
                     strQueryClause = strQueryClause + ",wi_appor_percind='" + Convert.ToInt16(chkWIapporpercind.Checked) + "'";
 
@@ -113,15 +113,15 @@ namespace NorsaVo.ZentaNex.ElmeTo
                         strQueryClause = strQueryClause + ",wi_scorpk1_fname='" + BraneNo.FormatName(txtWIK1Fname.Text) + "'";
                         strQueryClause = strQueryClause + ",wi_scorpk1_midintial='" + BraneNo.FormatName(txtWIK1Midintial.Text) + "'";
                         strQueryClause = strQueryClause + ",wi_scorpk1_lname='" + BraneNo.FormatName(txtWIK1Lname.Text) + "'";
-                        strQueryClause = strQueryClause + ",wi_scorpk1_ssn='" + txtWIK1SSN.Text + "'";
+                        strQueryClause = strQueryClause + ",wi_scorpk1_ssn='" + txtWIK1SSN.Text.Replace("'", "''") + "'";
                     }
                     else if (chkWITrustInd.Checked)
                     {
                         strQueryClause += ",wi_5k1_trust_ind='1'";
 
                         //Numbers and alphabets
-                        strQueryClause = strQueryClause + ",wi_scorpk1_trustname='" + txtWIK1Trustname.Text + "'";
-                        strQueryClause = strQueryClause + ",wi_scorpk1_fein='" + txtWIK1FEIN.Text + "'";
+                        strQueryClause = strQueryClause + ",wi_scorpk1_trustname='" + txtWIK1Trustname.Text.Replace("'", "''") + "'";
+                        strQueryClause = strQueryClause + ",wi_scorpk1_fein='" + txtWIK1FEIN.Text.Replace("'", "''") + "'";
                         strQueryClause += ",wi_scorpk1_fname=''";
                         strQueryClause += ",wi_scorpk1_midintial=''";
                         strQueryClause += ",wi_scorpk1_lname=''";
