@@ -832,6 +832,29 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        /// <summary>Form 4562 property, first page: a description and another property type holding a quote are saved as typed, the description also as the vehicle's.</summary>
+        [Fact]
+        public void Form4562PropertysDescriptionAndOtherTypeHoldingAQuoteAreSaved()
+        {
+            NewSingleReturn("50000", "insert into ga_main_frm4562 where ga_main_frm4562_id='1001'", "insert into ga_4562_property where ga_main_frm4562_id='1001' & ga_prop_discrip='Truck' & ga_cost_or_oth_basis='20000'");
+            Form frmMain = new Form();
+            Control ucProperty = new NorsaVo.ZentaNex.GA.OBTABEX4562PropertyInfoPg1("Edit", Convert.ToDecimal(Stored("ga_4562_propertyID", "ga_4562_property")), "Edit", 1001);
+            frmMain.Controls.Add(ucProperty);
+            frmMain.Show();
+            foreach (string strCombo in new[] { "cboYear", "cboMonth", "cboDay" })
+            {
+                Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucProperty, strCombo).SelectedIndex = 2;
+            }
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucProperty, "cboVehicleTypeInd").Value = "2";
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(ucProperty, "cboPropertyType").Value = "OTHER";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucProperty, "txtPropDiscrip").JALVOTIXText = "OWNER'S VAN";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucProperty, "txtOthProperType").JALVOTIXText = "OWNER'S";
+            Find<JALVOTIXTextControl.JALVOTIXTxtBox>(ucProperty, "txtElectedCost").JALVOTIXText = "0";
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucProperty, "cmdJALVOTIXSaveandContinue")).PerformClick();
+            Assert.Equal("OWNER'S VAN|OWNER'S|OWNER'S VAN", Stored("ga_prop_discrip", "ga_4562_property") + "|" + Stored("ga_oth_proper_type", "ga_4562_property") + "|" + Stored("ga_vech_descrip", "ga_frm4562_vehicle"));
+            frmMain.Dispose();
+        }
+
         /// <summary>Form 4562 vehicle: a description holding a quote is saved as typed and shows again.</summary>
         [Fact]
         public void Form4562VehicleKeepsADescriptionHoldingAQuote()

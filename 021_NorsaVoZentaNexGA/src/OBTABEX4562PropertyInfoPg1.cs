@@ -307,9 +307,9 @@ namespace NorsaVo.ZentaNex.GA {
                     }
                     string cmdStr = "update ga_4562_property set ";
                     if (this.txtPropDiscrip.JALVOTIXText.Length > 100) {
-                        cmdStr = cmdStr + "ga_prop_discrip='" + this.txtPropDiscrip.JALVOTIXText.Substring(0, 100) + "'";
+                        cmdStr = cmdStr + "ga_prop_discrip='" + this.txtPropDiscrip.JALVOTIXText.Substring(0, 100).Replace("'", "''") + "'";
                     } else {
-                        cmdStr = cmdStr + "ga_prop_discrip='" + this.txtPropDiscrip.JALVOTIXText + "'";
+                        cmdStr = cmdStr + "ga_prop_discrip='" + this.txtPropDiscrip.JALVOTIXText.Replace("'", "''") + "'";
                     }
                     cmdStr = cmdStr + ",ga_date_year='" + this.cboYear.Value + "'";
                     if (this.cboMonth.Value + "" != "" & this.cboDay.Value + "" != "" & this.cboYear.Value + "" != "") {
@@ -324,7 +324,7 @@ namespace NorsaVo.ZentaNex.GA {
                     cmdStr = cmdStr + ",ga_cost_or_oth_basis='" + this.txtCostOrOthBasis.JALVOTIXText + "'";
                     cmdStr = cmdStr + ",ga_elected_cost='" + this.txtElectedCost.JALVOTIXText + "'";
                     if (this.cboPropertyType.Value.ToString() == "OTHER") {
-                        cmdStr = cmdStr + ",ga_oth_proper_type='" + this.txtOthProperType.JALVOTIXText + "'";
+                        cmdStr = cmdStr + ",ga_oth_proper_type='" + this.txtOthProperType.JALVOTIXText.Replace("'", "''") + "'";
                     } else {
                         cmdStr = cmdStr + ",ga_oth_proper_type=''";
                     }
@@ -397,9 +397,9 @@ namespace NorsaVo.ZentaNex.GA {
 
                         cmdStr = "update ga_frm4562_vehicle set ";
                         if (this.txtPropDiscrip.JALVOTIXText.Length > 50) {
-                            cmdStr = cmdStr + "ga_vech_descrip='" + this.txtPropDiscrip.JALVOTIXText.Substring(0, 50) + "'";
+                            cmdStr = cmdStr + "ga_vech_descrip='" + this.txtPropDiscrip.JALVOTIXText.Substring(0, 50).Replace("'", "''") + "'";
                         } else {
-                            cmdStr = cmdStr + "ga_vech_descrip='" + this.txtPropDiscrip.JALVOTIXText + "'";
+                            cmdStr = cmdStr + "ga_vech_descrip='" + this.txtPropDiscrip.JALVOTIXText.Replace("'", "''") + "'";
                         }
                         cmdStr = cmdStr + " where ga_main_frm4562_id='" + mdecParentRecordID + "' & ga_vech_prop_id='" + mdecRecordID + "'";
 
