@@ -754,5 +754,30 @@ namespace NorsaVo.Tests
             Assert.Equal(450, BraneNo.FormatAmount(Find<Control>(Find<Control>(frmMain, "MELRIRIOSchRC_Rinfo"), "txtkytaxcreapprc").Text));
             frmMain.Dispose();
         }
+
+        /// <summary>Schedule RC-R on a copy of the sample: a type of equipment holding a quote is saved as typed.</summary>
+        [Fact]
+        public void ScheduleRcrsTypeOfEquipmentHoldingAQuoteIsSaved()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.KY.MELRIRIO", SampleCopy());
+            Control ucShell = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview");
+            while (ucShell.GetType().FullName != "NorsaVo.ZentaNex.KY.MELRIRIO")
+            {
+                ucShell = ucShell.Parent;
+            }
+            ucShell.GetType().GetMethod("llblSchrcr_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ucShell, new object[] { ucShell, EventArgs.Empty });
+            Application.DoEvents();
+            Click(Find<Control>(frmMain, "cmdkyschrcrAdd"));
+            Control ucItem = Find<Control>(frmMain, "MELRIRIOSchRC_Rinfo");
+            Find<Control>(ucItem, "txtkysecatypequ").Text = "OWNER'S TRACTOR";
+            Find<CheckBox>(ucItem, "chkkyrevcodelessind").Checked = true;
+            foreach (string strCombo in new[] { "cbokyequpurmm", "cbokyequpurdd", "cbokyequpuryy", "cbokyequdismm", "cbokyequdisdd", "cbokyequdisyy", "cbokyaprcremm", "cbokyaprcreyy" })
+            {
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)Find<Control>(ucItem, strCombo)).SelectedIndex = 1;
+            }
+            Click(Find<Control>(ucItem, "cmdJALVOTIXSaveandContinue"));
+            Assert.Equal("OWNER'S TRACTOR", Stored("ky_seca_typ_equ", "ky_sch_rcr_items"));
+            frmMain.Dispose();
+        }
     }
 }

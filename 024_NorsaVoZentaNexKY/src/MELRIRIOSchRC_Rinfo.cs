@@ -178,7 +178,7 @@ namespace NorsaVo.ZentaNex.KY
                 strUpdate += ",ky_tax_crdt_inc='" + txtkytaxcreinc.JALVOTIXText + "'";
 
                 strUpdate += ",ky_rcr_pr_sp_ind ='" + rdokyrcrprspind.Value + "'";
-                strUpdate += ",ky_seca_typ_equ='" + txtkysecatypequ.JALVOTIXText + "'";
+                strUpdate += ",ky_seca_typ_equ='" + txtkysecatypequ.JALVOTIXText.Replace("'", "''") + "'";
                 strUpdate += ",ky_rev_code_less_ind='" + Convert.ToInt16(chkkyrevcodelessind.Checked) + "'";
                 strUpdate += ",ky_rev_code_more_ind='" + Convert.ToInt16(chkkyrevcodemoreind.Checked) + "'";
 
