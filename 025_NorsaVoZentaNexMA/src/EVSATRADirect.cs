@@ -239,7 +239,7 @@ namespace NorsaVo.ZentaNex.MA
                     strSqlQuery = strSqlQuery + ",ewday='" + this.cboEwday.Value + "'";
                     strSqlQuery = strSqlQuery + ",ewmonth='" + this.cboEwmonth.Value + "'";
                     strSqlQuery = strSqlQuery + ",ewyear='" + this.cboEwyear.Value + "'";
-                    strSqlQuery = strSqlQuery + ",ma_owe_partial_pay='" + this.txtMaOwePartialPay.JALVOTIXText + "'";
+                    strSqlQuery = strSqlQuery + ",ma_owe_partial_pay='" + this.txtMaOwePartialPay.JALVOTIXText.Replace("'", "''") + "'";
                     if (ma_tax_due > 0)
                     {
                         strSqlQuery = strSqlQuery + ",bank_info_ind='" + this.rdoBankInfoInd.CheckedIndex + "'";
