@@ -506,5 +506,21 @@ namespace NorsaVo.Tests
             Assert.Equal(-1, cboCredit.FindStringExact("Research credit"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void ScheduleA04KeepsAQuoteInItsOtherPropertyDescriptionAcrossSaves()
+        {
+            string strReturn = NewReturn("A-04");
+            Form frmMain = Open("RALDEREXScheduleA04", strReturn);
+            Find<Control>(frmMain, "txtWiA04BoyOth").Text = "100";
+            Find<Control>(frmMain, "txtWIA04ReasOth").Text = "O'BRIEN RENT";
+            Click(Find<Control>(frmMain, "cmdSave"));
+            Click(Find<Control>(frmMain, "cmdSave"));
+            frmMain.Dispose();
+            Assert.Equal("O'BRIEN RENT", XMLFormConnect.XMLQuery("select wi_a04_reas_oth from wi_sch_a04").Rows[0]["wi_a04_reas_oth"].ToString());
+            frmMain = Open("RALDEREXScheduleA04", strReturn);
+            Assert.Equal("O'BRIEN RENT", Find<Control>(frmMain, "txtWIA04ReasOth").Text);
+            frmMain.Dispose();
+        }
     }
 }

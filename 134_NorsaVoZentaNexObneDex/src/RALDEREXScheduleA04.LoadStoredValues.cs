@@ -74,7 +74,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     txtWiA04DevShipOut.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["wi_a04_dev_ship_out"].ToString());
                     // The reason text is a description, not an amount, so it goes through the
                     // description formatter instead of the amount one.
-                    txtWIA04ReasOth.Text = BraneNo.FormatCorpdescription(dtResData.Rows[0]["wi_a04_reas_oth"].ToString());
+                    txtWIA04ReasOth.Text = BraneNo.FormatCorpdescription(dtResData.Rows[0]["wi_a04_reas_oth"].ToString()).Replace("''", "'");
                     txtWiA04Rentals.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["wi_a04_rentals"].ToString());
                     txtWiA04RentalsTc.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["wi_a04_rentals_tc"].ToString());
                     txtWiA04WagOthCom.Text = BraneNo.InputFieldFmtAmount(dtResData.Rows[0]["wi_a04_wag_oth_com"].ToString());

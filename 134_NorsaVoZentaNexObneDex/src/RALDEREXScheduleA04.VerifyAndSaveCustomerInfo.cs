@@ -52,7 +52,7 @@ namespace NorsaVo.ZentaNex.ObneDex
                     strQueryClause = strQueryClause + ",wi_a04_eoy_oth='" + txtWiA04EoyOth.Text + "'";
                     strQueryClause = strQueryClause + ",wi_a04_boy_oth_tc='" + txtWiA04BoyOthTc.Text + "'";
                     strQueryClause = strQueryClause + ",wi_a04_eoy_oth_tc='" + txtWiA04EoyOthTc.Text + "'";
-                    strQueryClause = strQueryClause + ",wi_a04_reas_oth='" + txtWIA04ReasOth.Text + "'";
+                    strQueryClause = strQueryClause + ",wi_a04_reas_oth='" + txtWIA04ReasOth.Text.Replace("'", "''") + "'";
                     strQueryClause = strQueryClause + ",wi_a04_rentals='" + txtWiA04Rentals.Text + "'";
                     strQueryClause = strQueryClause + ",wi_a04_rentals_tc='" + txtWiA04RentalsTc.Text + "'";
                     strQueryClause = strQueryClause + ",wi_a04_wag_oth_com='" + txtWiA04WagOthCom.Text + "'";
@@ -122,7 +122,7 @@ namespace NorsaVo.ZentaNex.ObneDex
             {
                 txtWIA04ReasOth.Appearance.BackColor = System.Drawing.Color.White;
                 errproSTWI.SetError(txtWIA04ReasOth, "");
-                txtWIA04ReasOth.Text = NorsaVo.TalviRel.BraneNo.Formatdescription(txtWIA04ReasOth.Text.ToString());
+                txtWIA04ReasOth.Text = NorsaVo.TalviRel.BraneNo.Formatdescription(txtWIA04ReasOth.Text.ToString()).Replace("''", "'");
 
                 if (txtWIA04ReasOth.Text.Trim() == "" && (NorsaVo.TalviRel.BraneNo.FormatAmount(txtWiA04BoyOth.Text.Trim()) != 0 || NorsaVo.TalviRel.BraneNo.FormatAmount(txtWiA04EoyOth.Text.Trim()) != 0 || NorsaVo.TalviRel.BraneNo.FormatAmount(txtWiA04BoyOthTc.Text.Trim()) != 0 || NorsaVo.TalviRel.BraneNo.FormatAmount(txtWiA04EoyOthTc.Text.Trim()) != 0))
                 {
