@@ -423,5 +423,26 @@ namespace NorsaVo.Tests
             Assert.Equal("01 15", Stored("ri_es_mon_4qtr", "ri_1040_es") + " " + Stored("ri_es_day_4qtr", "ri_1040_es"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void RI6238OtherOwnersNameAndAddressWithAnApostropheAreSaved()
+        {
+            Form frmMain = OpenShell(NewReturn("insert into ind_label_state where state='RI' & state_filing_ind='0' & st_page_id='470'"));
+            ((ToolStripMenuItem)Find<ToolStrip>(frmMain, "msStateHeader").Items["infrOLTSTRICredits"]).DropDownItems["llblRI6238"].PerformClick();
+            Settle();
+            Find<UltraOptionSet>(Page(frmMain), "rdoRI6238Ind").Value = "1";
+            // Unit 1 claimed by its owner, the lead removed; then the owner's page.
+            Control ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Find<UltraComboEditor>(ctlPage, "cboRIUt1ClmdInd").Value = "1";
+            Find<UltraComboEditor>(ctlPage, "cboRIUt1LRInd").Value = "1";
+            ctlPage = Click(frmMain, "cmdJALVOTIXSaveandContinue");
+            Find<JALVOTIXTxtBox>(ctlPage, "txtRIOthOwnNam").JALVOTIXText = "ROSA O'BRIEN";
+            Find<JALVOTIXTxtBox>(ctlPage, "txtRIOthOwnAdd").JALVOTIXText = "12 O'NEIL ST";
+            Find<JALVOTIXTxtBox>(ctlPage, "txtRIOthOwnZip").JALVOTIXText = "02903";
+            Find<UltraComboEditor>(ctlPage, "cboRIOthOwnSt").Value = "RI";
+            Assert.Equal("OLTSTRIPayments", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            Assert.Equal(new[] { "ROSA O'BRIEN", "12 O'NEIL ST" }, new[] { "ri_6238_oth_own_nam", "ri_6238_oth_own_add" }.Select(strColumn => Stored(strColumn, "ri_6238")));
+            frmMain.Dispose();
+        }
     }
 }
