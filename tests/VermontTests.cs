@@ -324,6 +324,20 @@ namespace NorsaVo.Tests
             Assert.Equal("", Stored("vt_district", "vt_in111"));
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void LC142TenantNamedWithAnApostropheIsSaved()
+        {
+            NewReturn("150");
+            // Nothing in the tree opens the tenant dialog: it is created as its LC-142 certificate would, adding a tenant to certificate 1001.
+            Form frmTenant = new NorsaVo.ZentaNex.VT.frmVTLC142TenantInfo("EDIT", 1001, "ADD", 0);
+            frmTenant.Show();
+            Enter(frmTenant, "txtTenantFname", "ROSA");
+            Enter(frmTenant, "txtTenantLname", "O'BRIEN");
+            Find<Button>(frmTenant, "cmdOLTSTSaveandContinue").PerformClick();
+            frmTenant.Dispose();
+            Assert.Equal(new[] { "1001", "ROSA", "O'BRIEN" }, new[] { "vt_lc142_id", "vt_tenant_fname", "vt_tenant_lname" }.Select(strColumn => Stored(strColumn, "vt_lc142_tenant")));
+        }
     }
 }
 

@@ -110,8 +110,8 @@ namespace NorsaVo.ZentaNex.VT
 						}
 					}
 					string strSQL = "update vt_lc142_tenant set ";
-					strSQL = strSQL + "vt_tenant_fname='" + txtTenantFname.JALVOTIXText + "'";
-					strSQL = strSQL + ",vt_tenant_lname='" + txtTenantLname.JALVOTIXText + "'";
+					strSQL = strSQL + "vt_tenant_fname='" + txtTenantFname.JALVOTIXText.Replace("'", "''") + "'";
+					strSQL = strSQL + ",vt_tenant_lname='" + txtTenantLname.JALVOTIXText.Replace("'", "''") + "'";
 					strSQL = strSQL + " where vt_lc142_id='" + mdecRecordID.ToString() + "' & vt_lc142_tenantID='" + mdecChildRecordID.ToString() + "'";
                     XMLConnect.XMLQuery(strSQL.ToString());
 					CalculateRefundMeter();
