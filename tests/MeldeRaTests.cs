@@ -593,5 +593,23 @@ namespace NorsaVo.Tests
             Assert.Equal(new object[] { "O'NEIL FARMS", "SEE O'NEIL" }, XMLFormConnect.XMLQuery("select fedk1_name,sck1_other_info_elrevan from sc_I335B").Rows[0].ItemArray);
             frmMain.Dispose();
         }
+
+        [Fact]
+        public void TaxCreditsSavedKeepTheTC13TotalApartFromTheTC36Subtotal()
+        {
+            // No page of the tree writes these two totals: the row stands as a return brings it.
+            NewReturn("insert into sc_1040TC where sc_tot_tc13_cdt='300' & sc_TC36_sub_line='500'");
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.MeldeRa.OLTSTSC", XMLConnect.gstrFileName);
+            frmMain.Show();
+            Settle();
+            Control ctlHub = frmMain.Controls.Find("OLTSTSC", true).First();
+            Control ctlCredits = OpenNode(ctlHub, Find<TreeView>(ctlHub, "tvwAllForms").Nodes["SCTC"]);
+            Assert.Equal("500.00", Find<Label>(ctlCredits, "lblScTC36Elrevan").Text);
+            Find<Button>(ctlCredits, "cmdSave").PerformClick();
+            Settle();
+            DataRow drSaved = XMLFormConnect.XMLQuery("select sc_tot_tc13_cdt,sc_TC36_sub_line from sc_1040TC").Rows[0];
+            frmMain.Dispose();
+            Assert.Equal(new[] { 300.0, 500.0 }, drSaved.ItemArray.Select(objValue => BraneNo.FormatAmount(objValue.ToString())));
+        }
     }
 }

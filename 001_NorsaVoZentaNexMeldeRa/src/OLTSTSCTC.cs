@@ -15,6 +15,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
         public string strQueryClause;
         private bool mblnIsBlockValidation = false;
         private bool mblnIsExceptionThrown = false;
+        private string mstrScTC13Cdt;
         #endregion
 
         #region "Constructor"
@@ -144,7 +145,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
             lblScTC9Elrevan.Text = "0.00";
             lblScTC11Elrevan.Text = "0.00";
             lblScTC12Elrevan.Text = "0.00";
-            lblScTC36Elrevan.Text = "0.00";
+            mstrScTC13Cdt = "0.00";
             lblScTC14Elrevan.Text = "0.00";
             lblScTC19Elrevan.Text = "0.00";
             lblScTC21Elrevan.Text = "0.00";
@@ -237,10 +238,8 @@ namespace NorsaVo.ZentaNex.MeldeRa
                     lblScTC9Elrevan.Text = BraneNo.InputFieldFmtAmount(dtbQueryResult.Rows[0]["sc_tot_tc9_cdt"].ToString().Trim());
                     lblScTC11Elrevan.Text = BraneNo.InputFieldFmtAmount(dtbQueryResult.Rows[0]["sc_tot_tc11_cdt"].ToString().Trim());
                     lblScTC12Elrevan.Text = BraneNo.InputFieldFmtAmount(dtbQueryResult.Rows[0]["sc_tot_tc12_cdt"].ToString().Trim());
-                    // Column sc_tot_tc13_cdt is shown in lblScTC36Elrevan. Line 227 then overwrites
-                    // that label with sc_TC36_sub_line, so the later assignment is the one that is
-                    // displayed.
-                    lblScTC36Elrevan.Text = BraneNo.InputFieldFmtAmount(dtbQueryResult.Rows[0]["sc_tot_tc13_cdt"].ToString().Trim());
+                    // The screen has no TC-13 line: its total is kept as loaded and saved back unchanged.
+                    mstrScTC13Cdt = BraneNo.InputFieldFmtAmount(dtbQueryResult.Rows[0]["sc_tot_tc13_cdt"].ToString().Trim());
                     lblScTC14Elrevan.Text = BraneNo.InputFieldFmtAmount(dtbQueryResult.Rows[0]["sc_tot_tc14_cdt"].ToString().Trim());
                     lblScTC19Elrevan.Text = BraneNo.InputFieldFmtAmount(dtbQueryResult.Rows[0]["sc_tot_tc19_cdt"].ToString().Trim());
                     lblScTC21Elrevan.Text = BraneNo.InputFieldFmtAmount(dtbQueryResult.Rows[0]["sc_tot_tc21_cdt"].ToString().Trim());
@@ -402,7 +401,7 @@ namespace NorsaVo.ZentaNex.MeldeRa
                                                ",sc_tot_tc9_cdt='" + lblScTC9Elrevan.Text + "'" +
                                                ",sc_tot_tc11_cdt='" + lblScTC11Elrevan.Text + "'" +
                                                ",sc_tot_tc12_cdt='" + lblScTC12Elrevan.Text + "'" +
-                                               ",sc_tot_tc13_cdt='" + lblScTC36Elrevan.Text + "'" +
+                                               ",sc_tot_tc13_cdt='" + mstrScTC13Cdt + "'" +
                                                ",sc_tot_tc14_cdt='" + lblScTC14Elrevan.Text + "'" +
                                                ",sc_tot_tc19_cdt='" + lblScTC19Elrevan.Text + "'" +
                                                ",sc_tot_tc21_cdt='" + lblScTC21Elrevan.Text + "'" +
