@@ -236,13 +236,13 @@ namespace NorsaVo.ZentaNex.SC
 
                 gstrSQLQuery = "update sc_schTC12A set ";
 
-                gstrSQLQuery = gstrSQLQuery + "sc_noOfemp_1taxyear='" + txtTC12ANoOfemp1styear.JALVOTIXText + "'";
+                gstrSQLQuery = gstrSQLQuery + "sc_noOfemp_1taxyear='" + txtTC12ANoOfemp1styear.JALVOTIXText.Replace("'", "''") + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_noOfmonth_1taxyear='" + txtTC12ANoOfmonth1styear.JALVOTIXText + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_noOfemp_2taxyear='" + txtTC12ANoOfemp2ndyear.JALVOTIXText + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_noOfemp_2taxyear='" + txtTC12ANoOfemp2ndyear.JALVOTIXText.Replace("'", "''") + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_noOfmonth_2taxyear='" + txtTC12ANoOfmonth2ndyear.JALVOTIXText + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_noOfemp_3taxyear='" + txtTC12ANoOfemp3rdyear.JALVOTIXText + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_noOfemp_3taxyear='" + txtTC12ANoOfemp3rdyear.JALVOTIXText.Replace("'", "''") + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_noOfmonth_3taxyear='" + txtTC12ANoOfmonth3rdyear.JALVOTIXText + "'";
-                gstrSQLQuery = gstrSQLQuery + ",sc_noOfemp_4taxyear='" + txtTC12ANoOfemp4thyear.JALVOTIXText + "'";
+                gstrSQLQuery = gstrSQLQuery + ",sc_noOfemp_4taxyear='" + txtTC12ANoOfemp4thyear.JALVOTIXText.Replace("'", "''") + "'";
                 gstrSQLQuery = gstrSQLQuery + ",sc_noOfmonth_4taxyear='" + txtTC12ANoOfmonth4thyear.JALVOTIXText + "'";
 
 
