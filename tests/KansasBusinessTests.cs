@@ -143,6 +143,19 @@ namespace NorsaVo.Tests
             Assert.Contains("97300", strWords);
         }
 
+        [Fact]
+        public void SCorporationCalculationKeepsAShareholderNameWithAnApostrophe()
+        {
+            string strReturn = "KS1120SSAMPLE" + Guid.NewGuid().ToString("N");
+            string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
+            File.Copy(Path.Combine(strReturns, "KS1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
+            Program.SetGlobals(strReturn);
+            // The shareholder as the federal Schedule K-1 page stores it.
+            XMLFormConnect.XMLQuery("insert into k1_form_1120s where f1120_share_name='O''BRIEN FARMS' & f1120_share_in='481234567' & f1120_share_percent='100' & f1120s_res_state='KS'");
+            Program.CreateWindow("NorsaVo.ZentaNex.CyviNo.OLTSTKSSCorpFiledFormsList", strReturn).Dispose();
+            Assert.Equal("O'BRIEN FARMS", Stored("ks_part2_name", "ks_scorp_schk1"));
+        }
+
         /// <summary>The K-41 hub's K-59: its qualified investment typed with letters keeps its digits, which the corporations' credit calculation reads as a number.</summary>
         [Fact]
         public void K59sQualifiedInvestmentTakesDigitsOnly()

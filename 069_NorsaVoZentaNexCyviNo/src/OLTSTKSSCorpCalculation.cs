@@ -539,11 +539,11 @@ namespace NorsaVo.ZentaNex.CyviNo
                     }
                     string strUpdate = "update ks_scorp_schk1 set";
                     strUpdate = strUpdate + " ks_part2_k1_fed_id='" + ChildID.ToString() + "'";
-                    strUpdate = strUpdate + ", ks_part2_name='" + NameofBusiness.ToString() + "'";
+                    strUpdate = strUpdate + ", ks_part2_name='" + NameofBusiness.ToString().Replace("'", "''") + "'";
                     strUpdate = strUpdate + ", ks_part2_nonres_ind='" + NonResInd.ToString() + "'";
                     strUpdate = strUpdate + ", ks_part2_addr='" + Address.ToString() + "'";
                     strUpdate = strUpdate + ", ks_part2_city='" + City.ToString() + "'";
-                    strUpdate = strUpdate + ", ks_part2_state='" + State.ToString() + "'";
+                    strUpdate = strUpdate + ", ks_part2_state='" + State.ToString().Replace("'", "''") + "'";
                     strUpdate = strUpdate + ", ks_part2_zip='" + ZIPCode.ToString() + "'";
                     strUpdate = strUpdate + ", ks_part2_ein='" + FEIN.ToString() + "'";
                     strUpdate = strUpdate + ", ks_part2_own_per='" + PercentOwned.ToString() + "'";
