@@ -74,6 +74,22 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void TaxExemptInterestKeepsItsPayersNameWithAnApostrophe()
+        {
+            NewReturn();
+            // The federal 1099-INT, which no page of this tree writes, with a name as the federal pages store it.
+            XMLFormConnect.XMLQuery("insert into int1099 where payerin='470123456' & payername='O''NEIL SAVINGS' & tax_exempt_1099int='300' & int_on_USSav='200'");
+            // A failed calculation reports its error (draveLia), which is closed as the user would.
+            using (var tmrReport = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrReport.Tick += (sender, e) => System.Windows.Forms.Application.OpenForms.OfType<draveLia>().ToList().ForEach(frmReport => frmReport.Close());
+                tmrReport.Start();
+                new BRINERENAuditCalculations().CalculateSTNEReturn();
+            }
+            Assert.Equal("O'NEIL SAVINGS|O'NEIL SAVINGS", XMLFormConnect.XMLQuery("select ne_sch_tax_inc_type from ne_sch_tax_exmpt_inc").Rows[0][0] + "|" + XMLFormConnect.XMLQuery("select ne_sch_partB_type from ne_sch_partB_exempt").Rows[0][0]);
+        }
+
+        [Fact]
         public void TheEstimatedTaxWorksheetStoresItsTaxFromTheRateSchedule()
         {
             NewReturn();

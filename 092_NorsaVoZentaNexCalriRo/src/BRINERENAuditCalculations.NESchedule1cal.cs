@@ -202,7 +202,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                         decOvertaxexmptamnt = GetOverRideAmount("ne_sch_tax_exmpt_inc", "ne_sch_tax_inc_elrevan", Convert.ToString(intID),dbltaxexmptamnt);
                         strQueryClause = "update ne_sch_tax_exmpt_inc set ";
                         strQueryClause = strQueryClause + "ne_sch_tax_inc_ein='" + strtaxexmptIn + "'";
-                        strQueryClause = strQueryClause + ",ne_sch_tax_inc_type='" + strtaxexmptName + "'";
+                        strQueryClause = strQueryClause + ",ne_sch_tax_inc_type='" + strtaxexmptName.Replace("'", "''") + "'";
                         strQueryClause = strQueryClause + ",ne_sch_tax_inc_elrevan='" + decOvertaxexmptamnt + "'";
                         strQueryClause = strQueryClause + " where ne_sch_tax_exmpt_incID='" + intID + "'";
                         XMLFormConnect.XMLQuery(strQueryClause);
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.CalriRo
                         decOverexmptamnt = GetOverRideAmount("ne_sch_partB_exempt", "ne_sch_partB_elrevan", Convert.ToString(intexmtpB), dblexmptamnt);
                         string strPartBQuery = "update ne_sch_partB_exempt set ";
                         strPartBQuery = strPartBQuery + "ne_sch_partB_ein='" + strtaxexmptIn + "'";
-                        strPartBQuery = strPartBQuery + ",ne_sch_partB_type='" + strtaxexmptName + "'";
+                        strPartBQuery = strPartBQuery + ",ne_sch_partB_type='" + strtaxexmptName.Replace("'", "''") + "'";
                         strPartBQuery = strPartBQuery + ",ne_sch_partB_elrevan='" + decOverexmptamnt + "'";
                         strPartBQuery = strPartBQuery + " where ne_sch_partB_exemptID='" + intexmtpB + "'";
                         XMLFormConnect.XMLQuery(strPartBQuery);
