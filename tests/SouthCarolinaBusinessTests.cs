@@ -155,6 +155,24 @@ namespace NorsaVo.Tests
             frmMain.Dispose();
         }
 
+        [Fact]
+        public void Sc1120SavesAStateTypedWithAQuote()
+        {
+            string strReturn = NewReturn("insert into sc_ccorp_1120 where sc_file='987654321'");
+            Form frmMain = Open("DordeTo.OLTSTSC1120", strReturn);
+            Find<Infragistics.Win.UltraWinEditors.UltraComboEditor>(frmMain, "cboScCcorpFedState").Value = "N'C";
+            Enter(frmMain, "txtScCcorpFedAuditCont", "ANN LEE");
+            // A failed save reports its error (draveLia), which is closed as the user would.
+            using (var tmrReport = new Timer { Interval = 200 })
+            {
+                tmrReport.Tick += (sender, e) => Application.OpenForms.OfType<draveLia>().ToList().ForEach(frmReport => frmReport.Close());
+                tmrReport.Start();
+                Click(frmMain, "cmdSave");
+            }
+            frmMain.Dispose();
+            Assert.Equal("N'C|ANN LEE", Stored("sc_ccorp_fed_state", "sc_ccorp_1120") + "|" + Stored("sc_ccorp_fed_audit_cont", "sc_ccorp_1120"));
+        }
+
         [Theory]
         [InlineData("98765", "4")]
         [InlineData("123456789", "5")]

@@ -189,7 +189,7 @@ namespace NorsaVo.ZentaNex.DordeTo
                     strSql = strSql + ",sc_ccorp_county='" + txtScCcorpCounty.Text + "'";
                     strSql = strSql + ",sc_ccorp_fed_city='" + txtScCcorpFedCity.Text + "'";
                     strSql = strSql + ",sc_ccorp_fed_audit_loc='" + txtScCcorpFedAuditLoc.Text + "'";
-                    strSql = strSql + ",sc_ccorp_fed_state='" + cboScCcorpFedState.Text + "'";
+                    strSql = strSql + ",sc_ccorp_fed_state='" + cboScCcorpFedState.Text.Replace("'", "''") + "'";
                     strSql = strSql + ",sc_ccorp_fed_audit_cont='" + txtScCcorpFedAuditCont.Text + "'";
                     strSql = strSql + ",sc_ccorp_phone_num='" + txtScCcorpPhoneNum.Text + "'";
                     strSql = strSql + ",sc_ccorp_tot_gross_rep='" + this.txtScCcorpTotGrossRep.Text + "'";
@@ -237,7 +237,7 @@ namespace NorsaVo.ZentaNex.DordeTo
 
                     strSql = strSql + ",sc_ccorp_chg_officers='" + Convert.ToInt16(this.chkScCcorpChgOfficers.Checked) + "'";
 
-                    strSql = strSql + ",sc_ccorp_fed_state='" + this.cboScCcorpFedState.Value + "'";
+                    strSql = strSql + ",sc_ccorp_fed_state='" + Convert.ToString(this.cboScCcorpFedState.Value).Replace("'", "''") + "'";
                     
                     XMLFormConnect.XMLQuery(strSql);
 
