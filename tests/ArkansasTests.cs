@@ -119,6 +119,27 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void NonresidentPageTwoSavesItsAmountsWithAQuoteInTheExceptionBox()
+        {
+            string strReturn = NewReturn("insert into ind_label_state where state='AR' & state_filing_ind='1' & st_page_id='160'");
+            Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", strReturn);
+            Control ctlPage = Node(frmMain, "AR1000NRPG2");
+            Find<Control>(ctlPage, "txtArException").Text = "FARMER'S";
+            Find<Control>(ctlPage, "txtArPayWithExt").Text = "500";
+            bool blnReported = false;
+            // A failed save reports its error (draveLia), which is closed as the user would.
+            using (var tmrReport = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                tmrReport.Tick += (sender, e) => Application.OpenForms.OfType<draveLia>().ToList().ForEach(frmReport => { blnReported = true; frmReport.Close(); });
+                tmrReport.Start();
+                Find<Button>(ctlPage, "cmdSave").PerformClick();
+            }
+            frmMain.Dispose();
+            // The calculation the save runs then puts the penalty page's exception code in the box's column.
+            Assert.Equal("False|500", blnReported + "|" + Stored("ar_pay_with_ext", "ar_1000"));
+        }
+
+        [Fact]
         public void PageOneOpensTheSpouseDeafBoxOfAJointArkansasReturn()
         {
             Form frmMain = Open("NorsaVo.ZentaNex.FenraTix.WELBEZO", NewReturn(mstrResident));

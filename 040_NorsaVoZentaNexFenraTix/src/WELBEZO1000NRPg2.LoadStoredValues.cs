@@ -256,7 +256,7 @@ namespace NorsaVo.ZentaNex.FenraTix
                     teldeLixInfo = teldeLixInfo + ",ar_pay_with_ext='" + this.txtArPayWithExt.Text + "'";
 
                     teldeLixInfo = teldeLixInfo + ",ar_elrevan_applied_next='" + this.txtArElrevanAppliedNext.Text + "'";
-                    teldeLixInfo = teldeLixInfo + ",ar_exception='" + this.txtArException.Text + "'";
+                    teldeLixInfo = teldeLixInfo + ",ar_exception='" + this.txtArException.Text.Replace("'", "''") + "'";
                     teldeLixInfo = teldeLixInfo + ",ar_penalty='" + this.txtArPenalty.Text + "'";
                     teldeLixInfo = teldeLixInfo + ",ar_st_non_tax_elrevan='" + this.txtTotStexElrevan.Text + "'";
                     teldeLixInfo = teldeLixInfo + ",ar_low_inc_table_ind='" + System.Convert.ToInt16(chkArLowIncTableInd.Checked) + "'";
