@@ -149,9 +149,26 @@ namespace NorsaVo.Tests
             string strReturn = "KS1120SSAMPLE" + Guid.NewGuid().ToString("N");
             string strReturns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Returns");
             File.Copy(Path.Combine(strReturns, "KS1120SSAMPLE.xml"), Path.Combine(strReturns, strReturn + ".xml"));
-            Program.SetGlobals(strReturn);
-            // The shareholder as the federal Schedule K-1 page stores it.
-            XMLFormConnect.XMLQuery("insert into k1_form_1120s where f1120_share_name='O''BRIEN FARMS' & f1120_share_in='481234567' & f1120_share_percent='100' & f1120s_res_state='KS'");
+            // The shareholder is added on the federal Schedule K-1 page, which keeps the quote.
+            Form frmMain = Program.CreateWindow("NorsaVo.GalriTia.OLTSCorpFormHdr", strReturn);
+            frmMain.Show();
+            Application.DoEvents();
+            Control ucHeader = frmMain.Controls.Find("OLTSCorpFormHdr", true).First();
+            ucHeader.GetType().GetMethod("LoadUserControlOnSelection").Invoke(ucHeader, new object[] { "K1" });
+            Application.DoEvents();
+            Control ucK1 = ((SplitContainer)ucHeader.Controls.Find("SplitNaviInput", true).First()).Panel2.Controls.Cast<Control>().Last();
+            ((Button)ucK1.Controls.Find("cmdSchK11120sAdd", true).First()).PerformClick();
+            foreach (string[] strEntry in new[] { new[] { "txtF1120IrsCenter", "OGDEN" }, new[] { "txtF1120ShareName", "O'BRIEN FARMS" },
+                new[] { "txtF1120ShareIn", "481234567" }, new[] { "txtF1120ShareZip", "66601" }, new[] { "txtF1120ShareAdd1", "9 OAK ST" }, new[] { "txtF1120ShareCity", "TOPEKA" } })
+                ucK1.Controls.Find(strEntry[0], true).First().Text = strEntry[1];
+            var cboState = (UltraComboEditor)ucK1.Controls.Find("cboF1120ShareState", true).First();
+            cboState.SelectedIndex = cboState.Items.Cast<Infragistics.Win.ValueListItem>().ToList().FindIndex(objItem => objItem.DisplayText == "KS");
+            var tmrDialog = new System.Windows.Forms.Timer { Interval = 300 };
+            tmrDialog.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(frmOpen => frmOpen.Modal).ToList().ForEach(frmOpen => frmOpen.Close());
+            tmrDialog.Start();
+            ucK1.GetType().GetMethod("cmdSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ucK1, new object[] { null, EventArgs.Empty });
+            tmrDialog.Dispose();
+            frmMain.Dispose();
             Program.CreateWindow("NorsaVo.ZentaNex.CyviNo.OLTSTKSSCorpFiledFormsList", strReturn).Dispose();
             Assert.Equal("O'BRIEN FARMS", Stored("ks_part2_name", "ks_scorp_schk1"));
         }
