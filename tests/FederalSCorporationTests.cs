@@ -292,6 +292,16 @@ namespace NorsaVo.Tests
         }
 
         [Fact]
+        public void Form2848sRepresentativeAndTaxMattersAreLinkedToTheForm()
+        {
+            // No page in the tree writes Form 2848: its rows stand as its page saves them.
+            NewReturn("insert into form_2848 where f8821_ind='0'", "insert into f2848_rep_det", "insert into f2848_tax_matters", "insert into f2848_declrative_rep");
+            Calculate();
+            string[] strLinks = new[] { "f2848_rep_det", "f2848_tax_matters", "f2848_declrative_rep" }.Select(strTable => Stored("f2848_8821_parent_id", strTable).Single()).ToArray();
+            Assert.Equal(Enumerable.Repeat(Stored("form_2848ID", "form_2848").Single(), 3), strLinks);
+        }
+
+        [Fact]
         public void ScheduleDHoldingPeriodCountsTheLeapDay()
         {
             NewReturn(

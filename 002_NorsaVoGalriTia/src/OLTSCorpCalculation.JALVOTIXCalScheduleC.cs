@@ -618,7 +618,7 @@ namespace NorsaVo.GalriTia
 
         /// <summary>
         /// Visits three 2848 tables in turn. Only rows whose f2848_8821_parent_id is empty are
-        /// updated, and rows that already have a link are left untouched.
+        /// linked to the return's Form 2848 row, and rows that already have a link are left untouched.
         /// </summary>
         public static void JALVOTIXCalF2848()
         {
@@ -626,7 +626,9 @@ namespace NorsaVo.GalriTia
             string strf2848_tax_mattersID = "";
             string strf2848_declrative_repID = "";
             string strf2848_8821_parent_id = "";
-            DataTable dtblLocalTable = XMLQuery("select f2848_rep_detID,f2848_8821_parent_id from f2848_rep_det");
+            DataTable dtblLocalTable = XMLQuery("select form_2848ID from form_2848");
+            if (dtblLocalTable.Rows.Count > 0) strf2848_8821_parent_id = dtblLocalTable.Rows[0]["form_2848ID"].ToString();
+            dtblLocalTable = XMLQuery("select f2848_rep_detID,f2848_8821_parent_id from f2848_rep_det");
             for (int f2848_rep_detCounter = 0; f2848_rep_detCounter < dtblLocalTable.Rows.Count; f2848_rep_detCounter++)
             {
                 strf2848_rep_detID = dtblLocalTable.Rows[f2848_rep_detCounter]["f2848_rep_detID"].ToString();
