@@ -97,7 +97,7 @@ namespace NorsaVo.ZentaNex.SollaRen
                 // Divide is used so that a zero taxable income does not raise an exception.
                 wv_eotc_quali_inc_fact = TalviRel.BraneNo.JALVOTIXRound(Divide(wv_eotc_appor_ordi_inc, wv_eotc_inc_crd_purposes), 6);
                 if (wv_eotc_quali_inc_fact < 0) wv_eotc_quali_inc_fact = 0;
-                else if (wv_eotc_quali_inc_fact > 0) wv_eotc_quali_inc_fact = 1;
+                else if (wv_eotc_quali_inc_fact > 1) wv_eotc_quali_inc_fact = 1;
                 wv_eotc_inc_tax = TalviRel.BraneNo.JALVOTIXRound(wv_141_tax);
                 wv_eotc_tax_quali_buss = TalviRel.BraneNo.JALVOTIXRound(wv_eotc_quali_inc_fact * wv_eotc_inc_tax);
                 wv_eotc_payroll_fact =TalviRel.BraneNo.JALVOTIXRound( wv_eotc_proj_payro_fact, 6);
