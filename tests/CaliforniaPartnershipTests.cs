@@ -354,5 +354,32 @@ namespace NorsaVo.Tests
             Assert.Equal(new object[] { "O'NEIL LLC", "OWNER'S", "TS'1" }, XMLFormConnect.XMLQuery("select ca_part_typ_enty_name,cak1_expenditure_type,cak1_regist_number from ca_pship_sch_K1").Rows[1].ItemArray);
             frmMain.Dispose();
         }
+
+        /// <summary>With two entities on Schedule EO, a save from the menu after the second one's entry is saved leaves the first one's SOS and FEIN, and Add from the menu does nothing.</summary>
+        [Fact]
+        public void ScheduleEOsMenuSaveKeepsTheOtherEntitysNumbers()
+        {
+            Form frmMain = OpenSample("CA565SAMPLE");
+            XMLFormConnect.XMLQuery("insert into ca_pship_sch_eo where ca_sch_eo_name_entity='COASTAL HOLDINGS LLC' & ca_sch_eo_sos_file='201811112222' & ca_sch_eo_efin='951111111'");
+            XMLFormConnect.XMLQuery("insert into ca_pship_sch_eo where ca_sch_eo_name_entity='MOJAVE LAND PARTNERS' & ca_sch_eo_sos_file='201933334444' & ca_sch_eo_efin='952222222'");
+            Control ucHub = Find<Control>(frmMain, "SelneVia");
+            // Schedule EO applies to a partnership that holds an interest in another partnership or LLC.
+            Control ucPage = Node(ucHub, "CA565PG2");
+            Find<CheckBox>(ucPage, "chkBusinessIndA").Checked = true;
+            Find<Control>(ucPage, "txtca_numof_partners").Text = "2";
+            Find<CheckBox>(ucPage, "chkca_other_part_LLC_ind").Checked = true;
+            ((Infragistics.Win.Misc.UltraButton)Find<Control>(ucPage, "cmdCA100SSave")).PerformClick();
+            ucPage = Node(ucHub, "CASCHEO");
+            DataGridView dgvEntities = Find<DataGridView>(ucPage, "dgvCASchdeuleEO");
+            dgvEntities.CurrentCell = dgvEntities.Rows[1].Cells[0];
+            ucPage.ContextMenuStrip.Items["editButtonToolStripMenuItem"].PerformClick();
+            Find<Control>(ucPage, "txtca_sch_EO_efin").Text = "953333333";
+            ucPage.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].PerformClick();
+            ucPage.ContextMenuStrip.Items["saveButtonToolStripMenuItem"].PerformClick();
+            // The screen has no Add button: Add from the menu leaves it as it is.
+            ucPage.ContextMenuStrip.Items["addButtonToolStripMenuItem"].PerformClick();
+            Assert.Equal("951111111|95-3333333", string.Join("|", XMLFormConnect.XMLQuery("select ca_sch_eo_efin from ca_pship_sch_eo").Rows.Cast<System.Data.DataRow>().Select(drRow => drRow[0].ToString())));
+            frmMain.Dispose();
+        }
     }
 }

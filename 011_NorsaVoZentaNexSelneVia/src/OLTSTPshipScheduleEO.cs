@@ -875,8 +875,8 @@ namespace NorsaVo.ZentaNex.SelneVia
         }
 
         /// <summary>
-        /// Writes the current SOS, FEIN and indicator into ca_pship_sch_eo. The update has no where
-        /// clause, so every row gets these values.
+        /// Writes the current SOS, FEIN and indicator into the row last shown or saved
+        /// (gdecRecordID) of ca_pship_sch_eo.
         /// </summary>
         private void VerifyAndSaveCustomerInfo()
         {
@@ -889,7 +889,8 @@ namespace NorsaVo.ZentaNex.SelneVia
                     XMLFormConnect.XMLQuery("update ca_pship_sch_eo set "
                     + "ca_sch_eo_sos_file    ='" + txtca_sch_EO_sos_file.Text + "'"
                     + ",ca_sch_eo_efin    ='" + txtca_sch_EO_efin.Text + "'"
-                    + (chkca_sch_eo_sour_inc_ind.Checked == true ? ",ca_sch_eo_sour_inc_ind='1'" : ",ca_sch_eo_sour_inc_ind='0'"));
+                    + (chkca_sch_eo_sour_inc_ind.Checked == true ? ",ca_sch_eo_sour_inc_ind='1'" : ",ca_sch_eo_sour_inc_ind='0'")
+                    + " where ca_pship_sch_eoID='" + gdecRecordID.ToString() + "'");
                 }
                 catch (Exception err)
                 {
@@ -974,7 +975,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 
         /// <summary>
         /// Loads the selected grid row into the entry fields, with the percentages put through the
-        /// shared amount format.
+        /// shared amount format, and makes it the row that VerifyAndSaveCustomerInfo writes.
         /// </summary>
         private void ShowSavedData()
         {
@@ -982,6 +983,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 
             if (dtBankData.Rows.Count > 0)
             {
+                gdecRecordID = Convert.ToDecimal(dgvCASchdeuleEO.SelectedRows[0].Cells["ID"].Value);
                 txtca_sch_EO_name_entity.Text = dtBankData.Rows[0]["ca_sch_eo_name_entity"].ToString();
                 txtca_sch_EO_sos_file.Text = dtBankData.Rows[0]["ca_sch_eo_sos_file"].ToString();
                 txtca_sch_EO_efin.Text = dtBankData.Rows[0]["ca_sch_eo_efin"].ToString();
@@ -1319,9 +1321,8 @@ namespace NorsaVo.ZentaNex.SelneVia
 
         private void JALVOTIXAddButton_ContextMenu(object sender, EventArgs e)
         {
-            // Reads a child control named "cmdSCHEOAdd"; when no such control exists the indexer
-            // returns null and this throws.
-            if (this.Controls["cmdSCHEOAdd"].Enabled)
+            // This screen has no child control named "cmdSCHEOAdd", so Add does nothing here.
+            if (this.Controls["cmdSCHEOAdd"] != null && this.Controls["cmdSCHEOAdd"].Enabled)
             {
                 cmdSCHEOAdd_Click(sender, e);
             }
