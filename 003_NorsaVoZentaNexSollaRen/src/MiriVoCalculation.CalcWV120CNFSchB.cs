@@ -188,6 +188,10 @@ namespace NorsaVo.ZentaNex.SollaRen
                             wv_ccorp_scheduleCID = dtClauseData.Rows[0]["wv_ccorp_scheduleCID"].ToString();
                         }
                     }
+                    else
+                    {
+                        wv_ccorp_scheduleCID = dtSchCData.Rows[0]["wv_ccorp_scheduleCID"].ToString();
+                    }
 
                     // The business name is cut to 35 characters before formatting. Because the
                     // field itself is reassigned, the shortened name persists for later use.
