@@ -255,9 +255,9 @@ namespace NorsaVo.ZentaNex.SollaRen
 
             mobjPDF.setfont(mintPDFfont, mdblPDFfontSize);
             mobjPDF.show_xy(SetStmLineData(strorg_name, 35), 40, 662);
-            // The FEIN must have at least two characters, or Substring throws. A space goes after
-            // the first two, so "123456789" prints as "12 3456789".
-            mobjPDF.show_xy(strorg_fein.Substring(0, 2) + " " + strorg_fein.Substring(2), 190, 557);
+            // A space goes after the first two characters, so "123456789" prints as "12 3456789";
+            // a shorter FEIN prints as it is.
+            mobjPDF.show_xy(strorg_fein.Length >= 2 ? strorg_fein.Substring(0, 2) + " " + strorg_fein.Substring(2) : strorg_fein, 190, 557);
             mobjPDF.show_xy(SetStmLineData(strorg_addr, 35), 40, 627);
             mobjPDF.show_xy(SetStmLineData(strorg_city, 22), 40, 591);
             mobjPDF.show_xy(strorg_state, 190, 591);
@@ -267,8 +267,8 @@ namespace NorsaVo.ZentaNex.SollaRen
             mobjPDF.show_xy(SetStmLineData(strnr_city, 22), 314, 591);
             mobjPDF.show_xy(strnr_state, 454, 591);
             mobjPDF.show_xy(strnr_zip, 491, 591);
-            // The same two-character split and minimum length apply to the SSN.
-            mobjPDF.show_xy(strnr_ssn.Substring(0, 2) + " " + strnr_ssn.Substring(2), 312, 557);
+            // The same two-character split applies to the SSN.
+            mobjPDF.show_xy(strnr_ssn.Length >= 2 ? strnr_ssn.Substring(0, 2) + " " + strnr_ssn.Substring(2) : strnr_ssn, 312, 557);
             // Only type codes "0" to "3" mark a box. Any other value leaves all four boxes empty.
             if (strnr_type_ind == "0")
                 mobjPDF.show_xy("X", 36, 520);
