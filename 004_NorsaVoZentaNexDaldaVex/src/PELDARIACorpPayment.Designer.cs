@@ -442,7 +442,7 @@ namespace NorsaVo.ZentaNex.DaldaVex
             this.txtAccHolderName.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtAccHolderName.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAccHolderName.Location = new System.Drawing.Point(346, 219);
-            this.txtAccHolderName.MaxLength = 9;
+            this.txtAccHolderName.MaxLength = 22;
             this.txtAccHolderName.Name = "txtAccHolderName";
             this.txtAccHolderName.Size = new System.Drawing.Size(214, 18);
             this.txtAccHolderName.TabIndex = 7;

@@ -175,7 +175,7 @@ namespace NorsaVo.ZentaNex.QuaneVio
             this.txtvalstname.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtvalstname.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtvalstname.Location = new System.Drawing.Point(395, 141);
-            this.txtvalstname.MaxLength = 9;
+            this.txtvalstname.MaxLength = 35;
             this.txtvalstname.Name = "txtvalstname";
             this.txtvalstname.Size = new System.Drawing.Size(191, 15);
             this.txtvalstname.TabIndex = 2;
