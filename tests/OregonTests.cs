@@ -537,5 +537,26 @@ namespace NorsaVo.Tests
                 .Select(strColumn => Stored(strColumn, "or_american_indian_sub")));
             frmMain.Dispose();
         }
+
+        /// <summary>The WFHDC worksheet's decimal from the prior year's schedule takes the fraction typed, 0.45, and goes on to the providers.</summary>
+        [Fact]
+        public void WfhdcWorksheetsDecimalTakesTheFractionTyped()
+        {
+            Form frmMain = Open("NorsaVo.ZentaNex.OR.OLTSTOR", SampleReturn());
+            Control.ControlCollection ctlPages = Find<SplitContainer>(frmMain, "SplitFedInputScrPreview").Panel2.Controls;
+            ctlPages.Add(new NorsaVo.ZentaNex.OR.OLTSTORWFHDCWKST());
+            JALVOTIXTxtBox txtDecimal = Find<JALVOTIXTxtBox>(Page(frmMain), "txtOrDecimalVal");
+            txtDecimal.JALVOTIXText = "";
+            foreach (char chrKey in "0.45")
+            {
+                KeyPressEventArgs e = new KeyPressEventArgs(chrKey);
+                typeof(TextBox).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(txtDecimal.txtData, new object[] { e });
+                if (!e.Handled)
+                    txtDecimal.txtData.AppendText(chrKey.ToString());
+            }
+            Assert.Equal("0.45", txtDecimal.JALVOTIXText);
+            Assert.Equal("OLTSTORWFHDCProvSummary", Click(frmMain, "cmdJALVOTIXSaveandContinue").Name);
+            frmMain.Dispose();
+        }
     }
 }

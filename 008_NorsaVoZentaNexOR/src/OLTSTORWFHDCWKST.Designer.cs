@@ -301,7 +301,7 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrDecimalVal.JALVOTIXShowAsLabel = false;
             this.txtOrDecimalVal.JALVOTIXText = "0";
             this.txtOrDecimalVal.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrDecimalVal.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerNnumber;
+            this.txtOrDecimalVal.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Decimal;
             this.txtOrDecimalVal.JALVOTIXUpperCase = true;
             this.txtOrDecimalVal.Size = new System.Drawing.Size(117, 19);
             this.txtOrDecimalVal.TabIndex = 5;
@@ -374,7 +374,7 @@ namespace NorsaVo.ZentaNex.OR
             this.txtOrDecimalNrVal.JALVOTIXShowAsLabel = false;
             this.txtOrDecimalNrVal.JALVOTIXText = "0";
             this.txtOrDecimalNrVal.JALVOTIXTextAlign = System.Windows.Forms.HorizontalAlignment.Left;
-            this.txtOrDecimalNrVal.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.IntegerNnumber;
+            this.txtOrDecimalNrVal.JALVOTIXTextBoxType = JALVOTIXTextControl.TextBoxType.Decimal;
             this.txtOrDecimalNrVal.JALVOTIXUpperCase = true;
             this.txtOrDecimalNrVal.Size = new System.Drawing.Size(117, 19);
             this.txtOrDecimalNrVal.TabIndex = 0;
