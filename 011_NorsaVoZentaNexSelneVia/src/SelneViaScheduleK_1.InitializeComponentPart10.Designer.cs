@@ -528,7 +528,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             editorButton16.Appearance = appearance119;
             editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Button3D;
             editorButton16.Key = "SCRATCH";
-            editorButton16.Tag = "CA PShip Sch K#Ordinary income (loss) from trade or business activities#ca_pship_sch_K#ca_schK_busi_inc#1001";
+            editorButton16.Tag = "CA PShip Sch K#Net short-term capital gain (loss)#ca_pship_sch_K#ca_schK_shcap_gain#1001";
             this.ultraMaskedEdit9.ButtonsRight.Add(editorButton16);
             this.ultraMaskedEdit9.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.ultraMaskedEdit9.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;

@@ -77,8 +77,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             editorButton40.Appearance = appearance81;
             editorButton40.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton40.Key = "SCRATCH";
-            editorButton40.Tag = "CA PShip Sch K#Ordinary income (loss) from trade or business activities#ca_pship_sch_K#" +
-                "ca_schK_busi_inc#1001";
+            editorButton40.Tag = "CA PShip Sch K#Net long-term capital gain (loss)#ca_pship_sch_K#ca_schK_lgcap_gain#1001";
             this.ultraMaskedEdit8.ButtonsRight.Add(editorButton40);
             this.ultraMaskedEdit8.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.ultraMaskedEdit8.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -444,8 +443,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             editorButton50.Appearance = appearance155;
             editorButton50.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton50.Key = "SCRATCH";
-            editorButton50.Tag = "CA PShip Sch K#Ordinary income (loss) from trade or business activities#ca_pship_sch_K#" +
-                "ca_schK_busi_inc#1001";
+            editorButton50.Tag = "CA PShip Sch K#Royalties#ca_pship_sch_K#ca_schK_royl_inc#1001";
             this.ultraMaskedEdit7.ButtonsRight.Add(editorButton50);
             this.ultraMaskedEdit7.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.ultraMaskedEdit7.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
@@ -631,8 +629,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             editorButton55.Appearance = appearance131;
             editorButton55.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton55.Key = "SCRATCH";
-            editorButton55.Tag = "CA PShip Sch K#Ordinary income (loss) from trade or business activities#ca_pship_sch_K#" +
-                "ca_schK_busi_inc#1001";
+            editorButton55.Tag = "CA PShip Sch K#Dividends#ca_pship_sch_K#ca_schK_div_inc#1001";
             this.ultraMaskedEdit6.ButtonsRight.Add(editorButton55);
             this.ultraMaskedEdit6.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
             this.ultraMaskedEdit6.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;

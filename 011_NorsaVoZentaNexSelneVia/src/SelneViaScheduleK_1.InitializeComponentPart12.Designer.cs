@@ -155,8 +155,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				editorButton85.Appearance = appearance363;
 				editorButton85.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
 				editorButton85.Key = "SCRATCH";
-				editorButton85.Tag = "CA PShip Sch K#Ordinary income (loss) from trade or business activities#ca_pship_sch_K#" +
-					"ca_schK_busi_inc#1001";
+				editorButton85.Tag = "CA PShip Sch K#Interest income#ca_pship_sch_K#ca_schK_interest_inc#1001";
 				this.ultraMaskedEdit5.ButtonsRight.Add(editorButton85);
 				this.ultraMaskedEdit5.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
 				this.ultraMaskedEdit5.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
@@ -342,8 +341,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				editorButton88.Appearance = appearance372;
 				editorButton88.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
 				editorButton88.Key = "SCRATCH";
-				editorButton88.Tag = "CA PShip Sch K#Ordinary income (loss) from trade or business activities#ca_pship_sch_K#" +
-					"ca_schK_busi_inc#1001";
+				editorButton88.Tag = "CA PShip Sch K#Guaranteed payments to partners#ca_pship_sch_K#ca_schK_guarant_payment#1001";
 				this.ultraMaskedEdit4.ButtonsRight.Add(editorButton88);
 				this.ultraMaskedEdit4.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
 				this.ultraMaskedEdit4.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
@@ -531,8 +529,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 				editorButton91.Appearance = appearance381;
 				editorButton91.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsVista;
 				editorButton91.Key = "SCRATCH";
-				editorButton91.Tag = "CA PShip Sch K#Ordinary income (loss) from trade or business activities#ca_pship_sch_K#" +
-					"ca_schK_busi_inc#1001";
+				editorButton91.Tag = "CA PShip Sch K#Gross income (loss) from other rental activities#ca_pship_sch_K#ca_schK_gross_inc#1001";
 				this.ultraMaskedEdit3.ButtonsRight.Add(editorButton91);
 				this.ultraMaskedEdit3.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
 				this.ultraMaskedEdit3.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;

@@ -120,8 +120,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             editorButton9.Appearance = appearance117;
             editorButton9.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton9.Key = "SCRATCH";
-            editorButton9.Tag = "CA PShip Sch K#Total Loss under IRC Section 1231#ca_pship_sch_K#ca_schK_1231_loss" +
-                "#1001";
+            editorButton9.Tag = "CA PShip Sch K#Other deductions#ca_pship_sch_K#ca_schK_other_deduct#1001";
             this.ultraMaskedEdit20.ButtonsRight.Add(editorButton9);
             this.ultraMaskedEdit20.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.ultraMaskedEdit20.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
@@ -200,8 +199,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             editorButton10.Appearance = appearance120;
             editorButton10.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton10.Key = "SCRATCH";
-            editorButton10.Tag = "CA PShip Sch K#Total Loss under IRC Section 1231#ca_pship_sch_K#ca_schK_1231_loss" +
-                "#1001";
+            editorButton10.Tag = "CA PShip Sch K#Deductions-portfolio#ca_pship_sch_K#ca_schK_pfolio_deduct_inc#1001";
             this.ultraMaskedEdit19.ButtonsRight.Add(editorButton10);
             this.ultraMaskedEdit19.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.ultraMaskedEdit19.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
@@ -352,8 +350,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             editorButton13.Appearance = appearance129;
             editorButton13.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton13.Key = "SCRATCH";
-            editorButton13.Tag = "CA PShip Sch K#Total Loss under IRC Section 1231#ca_pship_sch_K#ca_schK_1231_loss" +
-                "#1001";
+            editorButton13.Tag = "CA PShip Sch K#Section 59(e)(2) expenditures#ca_pship_sch_K#ca_schK_expenditures#1001";
             this.ultraMaskedEdit18.ButtonsRight.Add(editorButton13);
             this.ultraMaskedEdit18.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.ultraMaskedEdit18.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
@@ -432,8 +429,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             editorButton14.Appearance = appearance132;
             editorButton14.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton14.Key = "SCRATCH";
-            editorButton14.Tag = "CA PShip Sch K#Total Loss under IRC Section 1231#ca_pship_sch_K#ca_schK_1231_loss" +
-                "#1001";
+            editorButton14.Tag = "CA PShip Sch K#Investment interest expense#ca_pship_sch_K#ca_schK_invest_deduct#1001";
             this.ultraMaskedEdit17.ButtonsRight.Add(editorButton14);
             this.ultraMaskedEdit17.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.ultraMaskedEdit17.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
@@ -513,8 +509,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             editorButton15.Appearance = appearance135;
             editorButton15.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton15.Key = "SCRATCH";
-            editorButton15.Tag = "CA PShip Sch K#Total Loss under IRC Section 1231#ca_pship_sch_K#ca_schK_1231_loss" +
-                "#1001";
+            editorButton15.Tag = "CA PShip Sch K#Charitable contributions#ca_pship_sch_K#ca_schK_chari_contri#1001";
             this.ultraMaskedEdit16.ButtonsRight.Add(editorButton15);
             this.ultraMaskedEdit16.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.ultraMaskedEdit16.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
@@ -641,8 +636,7 @@ namespace NorsaVo.ZentaNex.SelneVia
             editorButton17.Appearance = appearance141;
             editorButton17.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Borderless;
             editorButton17.Key = "SCRATCH";
-            editorButton17.Tag = "CA PShip Sch K#Total Loss under IRC Section 1231#ca_pship_sch_K#ca_schK_1231_loss" +
-                "#1001";
+            editorButton17.Tag = "CA PShip Sch K#Expense deduction for recovery property#ca_pship_sch_K#ca_schK_exp_deduct#1001";
             this.ultraMaskedEdit15.ButtonsRight.Add(editorButton17);
             this.ultraMaskedEdit15.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             this.ultraMaskedEdit15.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;

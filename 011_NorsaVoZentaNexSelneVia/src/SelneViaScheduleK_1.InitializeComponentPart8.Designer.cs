@@ -196,7 +196,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 		editorButton12.Appearance = appearance46;
 		editorButton12.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 		editorButton12.Key = "SCRATCH";
-		editorButton12.Tag = "CA PShip Sch K#Total Loss under IRC Section 1231#ca_pship_sch_K#ca_schK_1231_loss#1001";
+		editorButton12.Tag = "CA PShip Sch K#Total Other Loss#ca_pship_sch_K#ca_schK_other_loss#1001";
 		this.ultraMaskedEdit14.ButtonsRight.Add(editorButton12);
 		this.ultraMaskedEdit14.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
 		this.ultraMaskedEdit14.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
@@ -404,7 +404,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 		editorButton16.Appearance = appearance58;
 		editorButton16.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 		editorButton16.Key = "SCRATCH";
-		editorButton16.Tag = "CA PShip Sch K#Total Loss under IRC Section 1231#ca_pship_sch_K#ca_schK_1231_loss#1001";
+		editorButton16.Tag = "CA PShip Sch K#Total Other Income#ca_pship_sch_K#ca_schK_other_inc#1001";
 		this.ultraMaskedEdit13.ButtonsRight.Add(editorButton16);
 		this.ultraMaskedEdit13.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
 		this.ultraMaskedEdit13.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
@@ -577,7 +577,7 @@ namespace NorsaVo.ZentaNex.SelneVia
 		editorButton19.Appearance = appearance67;
 		editorButton19.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
 		editorButton19.Key = "SCRATCH";
-		editorButton19.Tag = "CA PShip Sch K#Total Loss under IRC Section 1231#ca_pship_sch_K#ca_schK_1231_loss#1001";
+		editorButton19.Tag = "CA PShip Sch K#Other portfolio income (loss)#ca_pship_sch_K#ca_schK_pfolio_inc#1001";
 		this.ultraMaskedEdit12.ButtonsRight.Add(editorButton19);
 		this.ultraMaskedEdit12.ClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
 		this.ultraMaskedEdit12.DataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
