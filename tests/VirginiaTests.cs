@@ -745,5 +745,19 @@ namespace NorsaVo.Tests
             Assert.Null(Value("va_wrk_tot_eligi_crd", "va_CR_wrk_tax_cdt"));
             frmMain.Dispose();
         }
+
+        /// <summary>Form 502 Fed-1's foreign-address box for the partnership recaptions the partnership's own address, and the representative's stays as it was.</summary>
+        [Fact]
+        public void Form502Fed1sForeignPartnershipAddressKeepsTheRepresentativesCaptions()
+        {
+            Form frmMain = Program.CreateWindow("NorsaVo.ZentaNex.QuaneVio.OLTSTVA", NewReturn());
+            frmMain.Show();
+            Control ctlForm = OpenForm(frmMain, "VA502FED1");
+            string strRepresentative = Find<Label>(ctlForm, "label80").Text;
+            Find<CheckBox>(ctlForm, "chkVa502fedEntFrInd").Checked = true;
+            Assert.Equal(strRepresentative, Find<Label>(ctlForm, "label80").Text);
+            Assert.StartsWith("Enter the Foreign City", Find<Label>(ctlForm, "lblcity").Text);
+            frmMain.Dispose();
+        }
     }
 }

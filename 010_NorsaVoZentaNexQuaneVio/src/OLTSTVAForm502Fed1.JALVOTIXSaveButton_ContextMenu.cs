@@ -134,19 +134,19 @@ namespace NorsaVo.ZentaNex.QuaneVio
                 txtVa502fedEntFrCtyCd.ReadOnly = false;
                 txtVa502fedEntFrZip.ReadOnly = false;
                 txtVa502fedEntSt.TabStop = true;
-                label77.Enabled = true;
-                label87.Text = @"Enter the Foreign Address ..............................................................";
-                label80.Text = @"Enter the Foreign City  ....................................................................";
-                label79.Text = @"Enter the Foreign State or Province ...............................................";
-				label78.Text = @"Enter the Foreign Zip  .....................................................................";
+                label87.Enabled = true;
+                lbladdr1.Text = @"Enter the Foreign Address ..............................................................";
+                lblcity.Text = @"Enter the Foreign City  ....................................................................";
+                lblstate.Text = @"Enter the Foreign State or Province ...............................................";
+				lblzip.Text = @"Enter the Foreign Zip  .....................................................................";
             }
             else
             {
-                label87.Text = @"Enter the Address ...........................................................................";
-                label80.Text = @"Enter the City  .................................................................................";
-                label79.Text = @"Enter the State ...............................................................................";
-				label78.Text = @"Enter the Zip  ..................................................................................";
-                label77.Enabled = false;
+                lbladdr1.Text = @"Enter the Address ...........................................................................";
+                lblcity.Text = @"Enter the City  .................................................................................";
+                lblstate.Text = @"Enter the State ...............................................................................";
+				lblzip.Text = @"Enter the Zip  ..................................................................................";
+                label87.Enabled = false;
                 // Only the foreign zip is cleared on return to a domestic address; the foreign
                 // street and country code keep their text while disabled.
                 txtVa502fedEntFrZip.Text = "";

@@ -107,15 +107,14 @@ namespace NorsaVo.ZentaNex.QuaneVio
 
                         this.txtVa502fedEntSt.TabStop = true;
 
-                        // label77 is enabled only for a foreign entity and disabled otherwise. The
-                        // representative block below may change its text but never its Enabled
-                        // state.
-                        this.label77.Enabled = true;
+                        // label87, the country's caption, is enabled only for a foreign entity and
+                        // disabled otherwise.
+                        this.label87.Enabled = true;
 
-                        this.label87.Text = "Enter the Foreign Address ..............................................................";
-                        this.label80.Text = "Enter the Foreign City  ....................................................................";
-                        this.label79.Text = "Enter the Foreign State or Province ...............................................";
-                        this.label78.Text = "Enter the Foreign Zip  .....................................................................";
+                        this.lbladdr1.Text = "Enter the Foreign Address ..............................................................";
+                        this.lblcity.Text = "Enter the Foreign City  ....................................................................";
+                        this.lblstate.Text = "Enter the Foreign State or Province ...............................................";
+                        this.lblzip.Text = "Enter the Foreign Zip  .....................................................................";
 
                         // The foreign address lines and city go into the same Add1, Add2 and City
                         // boxes used for a domestic address. Only the state, country code and zip
@@ -133,12 +132,12 @@ namespace NorsaVo.ZentaNex.QuaneVio
                     }
                     else
                     {
-                        this.label87.Text = "Enter the Address ...........................................................................";
-                        this.label80.Text = "Enter the City  .................................................................................";
-                        this.label79.Text = "Enter the State ...............................................................................";
-                        this.label78.Text = "Enter the Zip  ..................................................................................";
+                        this.lbladdr1.Text = "Enter the Address ...........................................................................";
+                        this.lblcity.Text = "Enter the City  .................................................................................";
+                        this.lblstate.Text = "Enter the State ...............................................................................";
+                        this.lblzip.Text = "Enter the Zip  ..................................................................................";
 
-                        this.label77.Enabled = false;
+                        this.label87.Enabled = false;
 
                         this.txtVa502fedEntSt.Enabled = true;
                         this.txtVa502fedEntFrSt.Enabled = false;
